@@ -1,0 +1,321 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Unity;
+using Il2CppInterop.Runtime.InteropTypes;
+
+public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
+{
+    /// <summary>
+    /// These hold native field offsets or handles for the wrapped object. Each one belongs to a
+    /// specific native field, so they must not be reordered or reused for another field.
+    /// </summary>
+    private static readonly IntPtr FieldHandle01;
+    private static readonly IntPtr FieldHandle02;
+    private static readonly IntPtr FieldHandle03;
+    private static readonly IntPtr FieldHandle04;
+    private static readonly IntPtr FieldHandle05;
+    private static readonly IntPtr FieldHandle06;
+    private static readonly IntPtr FieldHandle07;
+    private static readonly IntPtr FieldHandle08;
+    private static readonly IntPtr FieldHandle09;
+    private static readonly IntPtr FieldHandle10;
+    private static readonly IntPtr FieldHandle11;
+    private static readonly IntPtr FieldHandle12;
+    private static readonly IntPtr FieldHandle13;
+    private static readonly IntPtr FieldHandle14;
+    private static readonly IntPtr FieldHandle15;
+    private static readonly IntPtr FieldHandle16;
+    private static readonly IntPtr FieldHandle17;
+    private static readonly IntPtr FieldHandle18;
+    private static readonly IntPtr FieldHandle19;
+    private static readonly IntPtr FieldHandle20;
+    private static readonly IntPtr FieldHandle21;
+    private static readonly IntPtr FieldHandle22;
+    private static readonly IntPtr FieldHandle23;
+    private static readonly IntPtr FieldHandle24;
+    private static readonly IntPtr FieldHandle25;
+    private static readonly IntPtr FieldHandle26;
+    private static readonly IntPtr FieldHandle27;
+    private static readonly IntPtr FieldHandle28;
+    private static readonly IntPtr FieldHandle29;
+    private static readonly IntPtr FieldHandle30;
+    private static readonly IntPtr FieldHandle31;
+    private static readonly IntPtr FieldHandle32;
+    private static readonly IntPtr FieldHandle33;
+    private static readonly IntPtr FieldHandle34;
+    private static readonly IntPtr FieldHandle35;
+    private static readonly IntPtr FieldHandle36;
+
+    /// <summary>
+    /// Each of these pointers identifies one native method by its signature. Calls through them
+    /// only work once they hold the runtime's method info, and a zero pointer would make
+    /// il2cpp_runtime_invoke fail.
+    /// </summary>
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Int32_InputAction_InputBehavior_ConfigVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyConfigVars_Internal_Static_Void_ConfigVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method01_Internal_Static_Void_UpdateLoopType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StaticInit_Internal_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RefreshState_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method02_Internal_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method03_Private_Void_InputManager_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method04_Private_Void_InputManager_Single_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FlushState_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Prepare_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDeadZone_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetSmoothing_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetSensitivity_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetTimeScale_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDelay_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetCoordinateMode_Public_AxisCoordinateMode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetRawCoordinateMode_Public_AxisCoordinateMode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetScaleFactor_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOffset_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method05_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method06_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method07_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method08_Public_AxisCoordinateMode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method09_Public_AxisCoordinateMode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method10_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method11_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method12_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method13_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method14_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method15_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method16_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method16_Public_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method17_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method17_Public_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method18_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method18_Public_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method19_Public_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method19_Public_Boolean_Single_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method20_Public_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method21_Public_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method21_Public_Boolean_Single_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method22_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method23_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method24_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method25_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method26_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method27_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method28_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method29_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method30_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method31_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method32_Private_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method33_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method34_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method35_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method36_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method37_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method38_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method39_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method39_Public_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method40_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method40_Public_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method41_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method41_Public_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method42_Public_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method42_Public_Boolean_Single_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method43_Public_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method44_Public_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method44_Public_Boolean_Single_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method45_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method46_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method47_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method48_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method49_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method50_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method51_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method52_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method53_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method54_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method55_Private_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method56_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method57_Internal_InputActionEventData_UpdateLoopType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method58_Public_IList_1_InputActionSourceData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method59_Public_Boolean_ControllerType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method59_Public_Boolean_ControllerType_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method59_Public_Boolean_Controller_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method60_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method61_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method62_Private_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method63_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method64_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method65_Private_Void_Controller_ControllerMap_ActionElementMap_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method66_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method67_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method68_Private_Static_Void_byref_ButtonStateFlags_ButtonStateFlags_0;
+
+    /// <summary>
+    /// Static call that hands a configuration object to native code. No instance of this proxy is
+    /// needed.
+    /// </summary>
+    public static unsafe void ApplyConfigVars(Rewired.Data.ConfigVars configVars)
+    {
+        var ptr = IntPtr.Zero;
+        // The runtime expects an array of pointers to the arguments. A reference-type argument is
+        // stored as the object pointer itself, not as a pointer to a local. The stackalloc buffer
+        // lives only for this call, so the native side must not keep it.
+        var __args = stackalloc void*[1];
+        // Il2CppObjectBaseToPtr yields a zero pointer for a null wrapper, so a null configVars
+        // reaches the native side as a null argument rather than failing here. Whether that is
+        // accepted is up to the native method.
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(configVars);
+        // The pointer to the native method is passed as the first argument. IntPtr.Zero is the
+        // instance because the target is static. ptr is passed by reference, and the runtime
+        // writes the address of any thrown native exception into it; it stays zero on success. The
+        // return value is unused because the method returns void.
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyConfigVars_Internal_Static_Void_ConfigVars_0, IntPtr.Zero, (void**)__args, ref ptr);
+        // This turns a non-zero exception pointer into a managed exception, so native failures
+        // surface here instead of being silently dropped.
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    public static unsafe void StaticInit()
+    {
+        var ptr = IntPtr.Zero;
+        // A null argument array is valid for a method that takes no parameters. Adding a parameter
+        // on the native side would require building an argument buffer as ApplyConfigVars does.
+        void** __args = null;
+        // This is a static call, so the instance is IntPtr.Zero. Its effects depend only on native
+        // static state, and calling it again repeats whatever the native method does.
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StaticInit_Internal_Static_Void_0, IntPtr.Zero, (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    /// <summary>
+    /// Instance call. It requires this proxy to wrap a live native object.
+    /// </summary>
+    public unsafe void RefreshState()
+    {
+        var ptr = IntPtr.Zero;
+        void** __args = null;
+        // Il2CppObjectBaseToPtrNotNull throws if this wrapper no longer points at a live native
+        // object, so a disposed or collected proxy fails before any native code runs.
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    public unsafe void FlushState()
+    {
+        var ptr = IntPtr.Zero;
+        void** __args = null;
+        // Same calling pattern as RefreshState. Any state flushed here belongs to the native
+        // object behind this wrapper, not to managed fields.
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushState_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    public unsafe void Prepare()
+    {
+        var ptr = IntPtr.Zero;
+        void** __args = null;
+        // Instance call with no arguments. It needs the native object pointer to be valid for the
+        // duration of the call.
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Prepare_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    public unsafe float GetDeadZone()
+    {
+        var ptr = IntPtr.Zero;
+        void** __args = null;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeadZone_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        // The exception must be checked before unboxing: when the native call throws, the returned
+        // boxed value is not a valid object, and unboxing it would read through a bad pointer.
+        // After the check, ptr is reused to hold the address of the unboxed float inside the
+        // managed box returned by the runtime.
+        return *(float*)(ptr = IL2CPP.il2cpp_object_unbox(intPtr));
+    }
+
+    public unsafe float GetSmoothing()
+    {
+        var ptr = IntPtr.Zero;
+        void** __args = null;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSmoothing_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        // Same pattern as GetDeadZone: check for an exception first, then read the boxed float.
+        return *(float*)(ptr = IL2CPP.il2cpp_object_unbox(intPtr));
+    }
+
+    public unsafe float GetSensitivity()
+    {
+        var ptr = IntPtr.Zero;
+        void** __args = null;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSensitivity_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        // Same pattern as GetDeadZone. The value is a fresh read from native state on every call
+        // and is not cached.
+        return *(float*)(ptr = IL2CPP.il2cpp_object_unbox(intPtr));
+    }
+
+    public unsafe double GetTimeScale()
+    {
+        var ptr = IntPtr.Zero;
+        void** __args = null;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTimeScale_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        // Double results come back boxed the same way as float ones. The cast width must match the
+        // native return type: reading a float box as a double would read past the value.
+        return *(double*)(ptr = IL2CPP.il2cpp_object_unbox(intPtr));
+    }
+
+    public unsafe double GetDelay()
+    {
+        var ptr = IntPtr.Zero;
+        void** __args = null;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDelay_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        // Same pattern as GetTimeScale, reading an eight-byte double from the box.
+        return *(double*)(ptr = IL2CPP.il2cpp_object_unbox(intPtr));
+    }
+
+    public unsafe Rewired.AxisCoordinateMode GetCoordinateMode()
+    {
+        var ptr = IntPtr.Zero;
+        void** __args = null;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        // The enum is read directly from its boxed storage. This relies on
+        // Rewired.AxisCoordinateMode having the same underlying size here as in the native
+        // definition.
+        return *(Rewired.AxisCoordinateMode*)(ptr = IL2CPP.il2cpp_object_unbox(intPtr));
+    }
+
+    public unsafe Rewired.AxisCoordinateMode GetRawCoordinateMode()
+    {
+        var ptr = IntPtr.Zero;
+        void** __args = null;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRawCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        // Same unboxing as GetCoordinateMode. The native method is separate, so the two may return
+        // different modes.
+        return *(Rewired.AxisCoordinateMode*)(ptr = IL2CPP.il2cpp_object_unbox(intPtr));
+    }
+
+    public unsafe float GetScaleFactor()
+    {
+        var ptr = IntPtr.Zero;
+        void** __args = null;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScaleFactor_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        // The float is read from the box only after the exception check has passed.
+        return *(float*)(ptr = IL2CPP.il2cpp_object_unbox(intPtr));
+    }
+
+    public unsafe float GetOffset()
+    {
+        var ptr = IntPtr.Zero;
+        void** __args = null;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOffset_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        // Same unboxing pattern as GetScaleFactor. Each getter makes one native call, so reading
+        // several values makes several round trips.
+        return *(float*)(ptr = IL2CPP.il2cpp_object_unbox(intPtr));
+    }
+}

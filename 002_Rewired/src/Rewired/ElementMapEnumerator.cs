@@ -1,0 +1,62 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+
+namespace Rewired
+{
+    public partial class ControllerMap : Il2CppSystem.Object
+    {
+        public sealed partial class ElementMapEnumerator : Il2CppSystem.Object
+        {
+            private static readonly nint NativeFieldInfoPtr_Index;
+
+            private static readonly nint NativeFieldInfoPtr_ConflictInfo;
+
+            private static readonly nint NativeFieldInfoPtr_Count;
+
+            private static readonly nint NativeFieldInfoPtr_Map;
+
+            private static readonly nint NativeFieldInfoPtr_Source;
+
+            private static readonly nint itemFieldInfo;
+
+            private static readonly nint NativeFieldInfoPtr_HasNext;
+
+            private static readonly nint NativeFieldInfoPtr_IsValid;
+
+            private static readonly nint NativeFieldInfoPtr_Cursor;
+
+            private static readonly nint limitFieldInfo;
+
+            private static readonly nint NativeFieldInfoPtr_ElementIndex;
+
+            private static readonly nint NativeFieldInfoPtr_Step;
+
+            private static readonly nint stateFieldPtr;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            public unsafe bool MoveNext()
+            {
+                // The first call only checks that the wrapper is backed by an object and throws
+                // otherwise; its result is unused.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                nint num = default(nint);
+                // The invoke slot receives any managed exception thrown on the native side instead
+                // of letting it unwind through native code.
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref num);
+                // Rethrows that native exception in managed code before the result is unboxed, so
+                // a failed step never reads a result.
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                // The native call returns a boxed boolean; its payload is unboxed and read as the
+                // step's outcome, true while another element is available.
+                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            }
+        }
+    }
+}

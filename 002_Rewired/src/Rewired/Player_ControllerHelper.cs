@@ -1,0 +1,12 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+
+namespace Rewired;
+
+public sealed partial class Player
+{
+    public sealed partial class ControllerHelper : Il2CppSystem.Object
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+
+namespace Rewired;
+
+public sealed partial class Player
+{
+    public sealed partial class ControllerHelper
+    {
+        public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper
+        {
+        }
+    }
+}

@@ -1,0 +1,354 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Rewired;
+using Rewired.Data;
+
+public partial class ControllerInputManager : PlatformInputManager
+{
+    //
+    // Properties
+    //
+    public unsafe ConfigVars configVars
+    {
+        get
+        {
+            // The offset comes from the native field info on every access rather than being fixed
+            // here. This keeps the read in step with the native layout. A zero pointer means the
+            // native field holds no object.
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb));
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ConfigVars>(intPtr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // The store goes through the write barrier so the IL2CPP garbage collector sees the
+            // new reference. A plain pointer store would skip that. A null value stores a zero
+            // pointer, which the getter reads back as null.
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Action<int, ControllerDataUpdater> ControllerDataUpdated
+    {
+        get
+        {
+            // This returns null when nothing is subscribed to the native field.
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ControllerDataUpdatedFieldInfoPtr));
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int, ControllerDataUpdater>>(intPtr);
+        }
+        set
+        {
+            // This replaces the whole delegate stored in the native field. Any handlers held by
+            // the previous value are dropped, and nothing is combined with them.
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ControllerDataUpdatedFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe PlatformInputManager LinkedManager
+    {
+        get
+        {
+            // When no manager is linked the native field is zero and this returns null.
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi));
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlatformInputManager>(intPtr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // Assigning null clears the native link; the getter then returns null.
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager> BridgedMapFactory
+    {
+        get
+        {
+            // This returns null when no factory has been stored in the native field.
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE));
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>>(intPtr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Func<int> NextIdProvider
+    {
+        get
+        {
+            // This returns null when no id source has been stored in the native field.
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM));
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<int>>(intPtr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Func<PidVid, bool> PidVidFilter
+    {
+        get
+        {
+            // This returns null when no filter has been stored. Callers must check for null before
+            // invoking the filter.
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_sFUjQLILmuaPxPXRsYKSJJuSsVag));
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<PidVid, bool>>(intPtr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_sFUjQLILmuaPxPXRsYKSJJuSsVag)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public partial class DeviceEntry : Il2CppSystem.Object
+    {
+        private static readonly nint BridgedSlotPtr01;
+        private static readonly nint BridgedSlotPtr02;
+        private static readonly nint BridgedSlotPtr03;
+        private static readonly nint BridgedSlotPtr04;
+        private static readonly nint BridgedSlotPtr05;
+        private static readonly nint BridgedSlotPtr06;
+        private static readonly nint BridgedSlotPtr07;
+        private static readonly nint BridgedSlotPtr08;
+        private static readonly nint BridgedSlotPtr09;
+        private static readonly nint BridgedSlotPtr10;
+        private static readonly nint BridgedSlotPtr11;
+        private static readonly nint BridgedSlotPtr12;
+        private static readonly nint BridgedSlotPtr13;
+        private static readonly nint BridgedSlotPtr14;
+        private static readonly nint BridgedSlotPtr15;
+        private static readonly nint BridgedSlotPtr16;
+        private static readonly nint BridgedSlotPtr17;
+        private static readonly nint BridgedSlotPtr18;
+        private static readonly nint BridgedSlotPtr19;
+        private static readonly nint BridgedSlotPtr20;
+        private static readonly nint BridgedSlotPtr21;
+        private static readonly nint BridgedSlotPtr22;
+        private static readonly nint nativeBridgeMapFactoryInfo;
+        private static readonly nint BridgedSlotPtr24;
+        private static readonly nint nativeIsConnectedInfo;
+        private static readonly nint nativeActiveExtensionInfo;
+        private static readonly nint nativeHasOverrideInfo;
+        /// <summary>
+        /// Each handle is passed to the runtime invoke by the member that uses it. It must hold a
+        /// valid native method handle before that member runs.
+        /// </summary>
+        private static readonly nint NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
+        private static readonly nint NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
+        private static readonly nint NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
+        private static readonly nint NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
+        private static readonly nint NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
+        private static readonly nint NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0;
+        private static readonly nint NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
+        private static readonly nint NativeMethodInfoPtr_Refresh_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_CopyFrom_Public_Void_DeviceEntry_0;
+        private static readonly nint NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
+        private static readonly nint NativeMethodInfoPtr_CompareTo_Public_Int32_DeviceEntry_0;
+        private static readonly nint NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0;
+        private static readonly nint NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+        private static readonly nint NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+        private static readonly nint NativeMethodInfoPtr_UpdateState_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ClearState_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_SetAxisValue_Private_Void_Axis_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_SetButtonValue_Private_Void_Button_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0;
+        private static readonly nint NativeMethodInfoPtr_GetAxisValue_Private_Single_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_GetButtonValue_Private_Single_Button_0;
+        private static readonly nint NativeMethodInfoPtr_GetHatValue_Private_Single_Int32_Int32_HatType_0;
+        private static readonly nint NativeMethodInfoPtr_GetAxisDirectionValue_Private_Single_Int32_AxisDirection_0;
+        private static readonly nint NativeMethodInfoPtr_Initialize_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_BuildName_Private_String_0;
+        private static readonly nint NativeMethodInfoPtr_Apply_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly nint NativeMethodInfoPtr_Apply_Private_Void_BridgedController_0;
+        private static readonly nint NativeMethodInfoPtr_CreateHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+        private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_CompareEntries_Public_Static_Int32_DeviceEntry_DeviceEntry_0;
+        private static readonly nint NativeMethodInfoPtr_CompareEntriesAlt_Public_Static_Int32_DeviceEntry_DeviceEntry_0;
+        //
+        // Properties
+        //
+        public unsafe virtual int rewiredId
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc  = default(IntPtr);
+                // A value-type result comes back boxed. It is unboxed and read as an int below, so
+                // the return type must stay Int32 for the pointer cast to match.
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.DeviceEntry.NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                // This must come before the result is used. When the native call throws, the
+                // returned pointer carries no valid result.
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public unsafe virtual int inputManagerId
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc  = default(IntPtr);
+                // This reads the boxed Int32 from the native getter, the same way the rewired id
+                // getter does.
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.DeviceEntry.NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public unsafe virtual string name
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc  = default(IntPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.DeviceEntry.NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                // The returned pointer is a native string, converted into a new managed string
+                // here.
+                return IL2CPP.Il2CppStringToManaged(intPtr);
+            }
+        }
+
+        public unsafe virtual Il2CppSystem.Nullable<long> systemId
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc  = default(IntPtr);
+                IntPtr num  = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.DeviceEntry.NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return new Il2CppSystem.Nullable<long>(num);
+            }
+        }
+
+        public unsafe virtual int unityId
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc  = default(IntPtr);
+                // This reads the boxed Int32 from the native getter, the same way the other id
+                // getters do.
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.DeviceEntry.NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public unsafe virtual Il2CppSystem.Guid instanceGuid
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc  = default(IntPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.DeviceEntry.NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                // This copies the Guid out of the boxed result. The cast assumes the native getter
+                // returns a boxed Guid of the same layout.
+                return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public unsafe virtual Il2CppSystem.Guid persistentGuid
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc  = default(IntPtr);
+                // This is read like the instance guid, by copying the Guid out of the boxed
+                // result.
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.DeviceEntry.NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public unsafe virtual Controller.Extension extension
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc  = default(IntPtr);
+                
+                // A reference result comes back as a bare object pointer and is not unboxed.
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.DeviceEntry.NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                IntPtr intPtr2 = intPtr;
+                Controller.Extension result;
+                // A zero pointer means the native getter returned null, so no wrapper is fetched
+                // from the pool.
+                if (intPtr == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    // The pool hands back a wrapper for this native object instead of always
+                    // building a new one.
+                    result = Il2CppObjectPool.Get<Controller.Extension>(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc  = default(IntPtr);
+                // The runtime takes arguments as an array of pointers, and this one-slot array
+                // lives only for this call. A reference-type argument is passed as its object
+                // pointer. A null value passes a zero pointer.
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                // The setter returns nothing, so only the exception slot matters after the call.
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.DeviceEntry.NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+        
+        public unsafe virtual void StopVibration()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc  = default(IntPtr);
+            // The call has no arguments and returns nothing, so only the exception slot is checked
+            // afterward.
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.DeviceEntry.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        //
+        // Constructors
+        //
+        public unsafe DeviceEntry(Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager> mapFactory) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerInputManager.DeviceEntry>.NativeClassPtr))
+        {
+            IntPtr exc  = default(IntPtr);
+            // This is a one-element argument array for the native constructor. Its slot holds the
+            // map factory's object pointer, which is zero when the factory is null.
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(mapFactory);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.DeviceEntry.NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+}

@@ -1,0 +1,383 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+public partial class FlagGroup : Il2CppSystem.Object
+{
+	public partial class HidDeviceStatus : Il2CppSystem.Object
+	{
+		/// <summary>
+		/// Each static handle identifies one native field or method; every accessor below passes
+		/// its own handle to il2cpp_runtime_invoke, so handles must not be swapped between
+		/// accessors.
+		/// </summary>
+		private static readonly IntPtr bufferAddressFieldInfoPtr;
+
+		private static readonly IntPtr field02InfoPtr;
+
+		private static readonly IntPtr field03InfoPtr;
+
+		private static readonly IntPtr field04InfoPtr;
+
+		private static readonly IntPtr field05InfoPtr;
+
+		private static readonly IntPtr field06InfoPtr;
+
+		private static readonly IntPtr pathFieldInfoPtr;
+
+		private static readonly IntPtr field08InfoPtr;
+
+		private static readonly IntPtr field09InfoPtr;
+
+		private static readonly IntPtr field10InfoPtr;
+
+		private static readonly IntPtr indexFieldInfoPtr;
+
+		private static readonly IntPtr field12InfoPtr;
+
+		private static readonly IntPtr field13InfoPtr;
+
+		private static readonly IntPtr field14InfoPtr;
+
+		private static readonly IntPtr targetFieldInfoPtr;
+
+		private static readonly IntPtr itemsFieldInfoPtr;
+
+		private static readonly IntPtr field17InfoPtr;
+
+		private static readonly IntPtr field18InfoPtr;
+
+		private static readonly IntPtr originFieldInfoPtr;
+
+		private static readonly IntPtr field20InfoPtr;
+
+		private static readonly IntPtr field21InfoPtr;
+
+		/// <summary>
+		/// Method handles below are used only by the accessors that share their names; handles with
+		/// no accessor in this class are kept alongside them.
+		/// </summary>
+		private static readonly IntPtr createMethodInfoPtr;
+
+		private static readonly IntPtr constructorMethodInfoPtr;
+
+		private static readonly IntPtr getNativePointerMethodInfoPtr;
+
+		private static readonly IntPtr getIsReadyMethodInfoPtr;
+
+		private static readonly IntPtr setReadyMethodInfoPtr;
+
+		private static readonly IntPtr getIsEnabledMethodInfoPtr;
+
+		private static readonly IntPtr getOwner2MethodInfoPtr;
+
+		private static readonly IntPtr getParent2MethodInfoPtr;
+
+		private static readonly IntPtr getDisplayName2MethodInfoPtr;
+
+		private static readonly IntPtr getIsVisibleMethodInfoPtr;
+
+		private static readonly IntPtr setBooleanMethodInfoPtr;
+
+		private static readonly IntPtr checkStateMethodInfoPtr;
+
+		private static readonly IntPtr refreshMethodInfoPtr;
+
+		private static readonly IntPtr tryGetValueMethodInfoPtr;
+
+		private static readonly IntPtr readBufferMethodInfoPtr;
+
+		private static readonly IntPtr getDescriptionMethodInfoPtr;
+
+		private static readonly IntPtr getDescriptionBytesMethodInfoPtr;
+
+		private static readonly IntPtr getTitleMethodInfoPtr;
+
+		private static readonly IntPtr getTitleBytesMethodInfoPtr;
+
+		private static readonly IntPtr getLabelMethodInfoPtr;
+
+		private static readonly IntPtr getLabelBytesMethodInfoPtr;
+
+		private static readonly IntPtr getChildrenMethodInfoPtr;
+
+		private static readonly IntPtr getItemsMethodInfoPtr;
+
+		private static readonly IntPtr getTagMethodInfoPtr;
+
+		private static readonly IntPtr getName2MethodInfoPtr;
+
+		private static readonly IntPtr getCountMethodInfoPtr;
+
+		private static readonly IntPtr getIndex2MethodInfoPtr;
+
+		private static readonly IntPtr getIsDirtyMethodInfoPtr;
+
+		private static readonly IntPtr getInfoStringMethodInfoPtr;
+
+		private static readonly IntPtr getStateFlagMethodInfoPtr;
+
+		private static readonly IntPtr disposeMethodInfoPtr;
+
+		private static readonly IntPtr checkMethodInfoPtr;
+
+		private static readonly IntPtr createBufferMethodInfoPtr;
+
+		private static readonly IntPtr createBuffer2MethodInfoPtr;
+
+		public virtual unsafe IntPtr NativePointer
+		{
+			get
+			{
+				// The first call only checks that this wrapper still has a native object and
+				// throws otherwise; its result is discarded and fetched again for the invoke.
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				// The native call reports exceptions through this out value instead of throwing,
+				// so it starts as zero and is checked after every invoke.
+				IntPtr exc = default;
+				// A null argument array is passed because the native getter takes no parameters.
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getNativePointerMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				// Raising here must come before unboxing, because when the native call throws, the
+				// returned pointer is not a boxed result and must not be read.
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				// Value-type results come back boxed; unbox yields a pointer to the payload, which
+				// is read as IntPtr. The read type must match the native return type exactly, or
+				// the wrong bytes are taken.
+				return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+		}
+
+		/// <summary>
+		/// Unlike the other flags this is a method rather than a property, but it is invoked the
+		/// same way with no arguments.
+		/// </summary>
+		public virtual unsafe bool IsReady()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default;
+			void** ptr = null;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getIsReadyMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		public virtual unsafe bool IsEnabled
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getIsEnabledMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+		}
+
+		/// <summary>
+		/// Each read invokes the native getter again, so repeated reads may return different
+		/// wrappers if the native value changes.
+		/// </summary>
+		public virtual unsafe NativeShortRecord Owner2
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getOwner2MethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				IntPtr value = intPtr;
+				// A zero pointer means the native side returned null; any other pointer is wrapped
+				// through the object pool.
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<NativeShortRecord>(value);
+			}
+		}
+
+		public virtual unsafe NativeWindowsController Parent2
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getParent2MethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				IntPtr value = intPtr;
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<NativeWindowsController>(value);
+			}
+		}
+
+		public virtual unsafe string DisplayName2
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getDisplayName2MethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				// The native string is converted into a managed copy, so later changes on the
+				// native side do not show through.
+				return IL2CPP.Il2CppStringToManaged(intPtr);
+			}
+		}
+
+		public virtual unsafe bool IsVisible
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getIsVisibleMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+		}
+
+		/// <summary>
+		/// The native method returns nothing, so the invoke result is ignored and only the
+		/// exception check matters.
+		/// </summary>
+		public virtual unsafe void Refresh()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default;
+			void** ptr = null;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(refreshMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public virtual unsafe string GetDescription()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default;
+			void** ptr = null;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getDescriptionMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
+		}
+
+		public virtual unsafe string GetTitle()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default;
+			void** ptr = null;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getTitleMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
+		}
+
+		public virtual unsafe string GetLabel()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default;
+			void** ptr = null;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getLabelMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
+		}
+
+		public virtual unsafe Il2CppReferenceArray<BindingData> Children
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getChildrenMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				IntPtr value = intPtr;
+				// The array wrapper refers to the native array rather than copying it, so writes
+				// through it reach the runtime object.
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<BindingData>>(value);
+			}
+		}
+
+		public virtual unsafe Il2CppReferenceArray<DeviceDescriptor> Items
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getItemsMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				IntPtr value = intPtr;
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<DeviceDescriptor>>(value);
+			}
+		}
+
+		public virtual unsafe string Tag
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getTagMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
+			}
+		}
+
+		public virtual unsafe string Name2
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getName2MethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
+			}
+		}
+
+		public virtual unsafe int Count
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getCountMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				// The count is read as a 32-bit int, matching the boxed native result.
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+		}
+
+		public virtual unsafe int Index2
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getIndex2MethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+		}
+
+		public virtual unsafe bool IsDirty
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				void** ptr = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getIsDirtyMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				// Like the other flags, this reads the native value on every access and caches
+				// nothing on the managed side.
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+		}
+	}
+}

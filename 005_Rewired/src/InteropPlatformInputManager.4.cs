@@ -1,0 +1,411 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppSystem.Collections;
+using Rewired;
+using Rewired.Platforms;
+using Rewired.Utils;
+using UnityEngine;
+
+public partial class InteropPlatformInputManager : PlatformInputManager
+{
+	public partial class ControllerDataUpdater2 : Il2CppSystem.Object
+	{
+		/// <summary>
+		/// These static readonly pointers can only be assigned in an initializer or a static
+		/// constructor. Every member below passes one of them to the runtime, so each must be set
+		/// before any instance of this class is used.
+		/// </summary>
+		private static readonly IntPtr NativeFieldSlot01;
+
+		private static readonly IntPtr NativeFieldSlot02;
+
+		private static readonly IntPtr NativeFieldSlot03;
+
+		private static readonly IntPtr NativeFieldSlot04;
+
+		private static readonly IntPtr NativeFieldSlot05;
+
+		private static readonly IntPtr NativeFieldSlot06;
+
+		private static readonly IntPtr NativeFieldSlot07;
+
+		private static readonly IntPtr NativeFieldSlot08;
+
+		private static readonly IntPtr NativeFieldSlot09;
+
+		private static readonly IntPtr NativeFieldSlot10;
+
+		private static readonly IntPtr NativeFieldSlot11;
+
+		private static readonly IntPtr NativeFieldSlot12;
+
+		private static readonly IntPtr NativeFieldSlot13;
+
+		private static readonly IntPtr NativeFieldSlot14;
+
+		private static readonly IntPtr NativeFieldSlot15;
+
+		private static readonly IntPtr NativeFieldSlot16;
+
+		private static readonly IntPtr NativeFieldSlot17;
+
+		private static readonly IntPtr NativeFieldSlot18;
+
+		private static readonly IntPtr NativeFieldSlot19;
+
+		private static readonly IntPtr NativeFieldSlot20;
+
+		private static readonly IntPtr NativeFieldSlot21;
+
+		private static readonly IntPtr mapFactoryFieldPtr;
+
+		private static readonly IntPtr NativeFieldSlot23;
+
+		private static readonly IntPtr displayNameFieldPtr;
+
+		private static readonly IntPtr isEnabledFieldPtr;
+
+		private static readonly IntPtr isDefaultFieldPtr;
+
+		private static readonly IntPtr isAvailableFieldPtr;
+
+		/// <summary>
+		/// Each method pointer's name records the parameter and return types of the native method.
+		/// The argument block passed at the call must match that signature in both count and order.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_get_HardwareName_Public_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ProductName_Public_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsConnected_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_Boolean_ControllerHost_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Action_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ShouldUpdate_Public_Boolean_UpdateMode_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CanUpdate_Public_Boolean_UpdateMode_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetConnected_Public_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ClearState_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ReleaseHardware_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_HandleDisconnect_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryConnect_Private_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_PollDevice_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ResetValues_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ReadButtons_Private_Void_Il2CppStructArray_1_Boolean_byref_PackedInputState_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ReadAxes_Private_Void_Il2CppStructArray_1_Boolean_byref_PackedInputState_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_Il2CppStructArray_1_Boolean_byref_PackedInputState_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_XInputAxis_byref_PackedInputState_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_Il2CppStructArray_1_Boolean_byref_PackedInputState_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_XInputButton_Il2CppStructArray_1_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RefreshName_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_BuildName_Private_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyInfo_Private_Void_BridgedControllerHWInfo_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyInfo_Private_Void_BridgedController_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DisposeInternal_Protected_Virtual_New_Void_Boolean_0;
+
+		public unsafe string HardwareName
+		{
+			get
+			{
+				IntPtr intPtr = default(IntPtr);
+				// The getter takes no arguments, so a null argument block is passed.
+				void** parms = null;
+				// The last argument receives any exception the native code throws. It starts as
+				// zero, meaning no exception.
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HardwareName_Public_get_String_0, base.Pointer, (void**)parms, ref intPtr);
+				// This check must come before the result is read. When the native call throws, the
+				// returned pointer cannot be used.
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
+			}
+		}
+
+		public unsafe string ProductName
+		{
+			get
+			{
+				IntPtr intPtr = default(IntPtr);
+				void** parms = null;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProductName_Public_get_String_0, base.Pointer, (void**)parms, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
+			}
+		}
+
+		public unsafe bool IsConnected
+		{
+			get
+			{
+				IntPtr intPtr = default(IntPtr);
+				void** parms = null;
+				// A bool result comes back boxed as a native object. It is unboxed below instead
+				// of being read as a pointer.
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected_Public_get_Boolean_0, base.Pointer, (void**)parms, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				// Unboxing gives the address of the value inside the box. Dereferencing it copies
+				// the bool out.
+				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+		}
+
+		public virtual unsafe int rewiredId
+		{
+			get
+			{
+				IntPtr intPtr = default(IntPtr);
+				void** parms = null;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, base.Pointer, (void**)parms, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				// The int is copied out of the native box. Later native changes to the id are not
+				// reflected in the returned value.
+				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+		}
+
+		public virtual unsafe int inputManagerId
+		{
+			get
+			{
+				IntPtr intPtr = default(IntPtr);
+				void** parms = null;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, base.Pointer, (void**)parms, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+		}
+
+		public virtual unsafe string name
+		{
+			get
+			{
+				IntPtr intPtr = default(IntPtr);
+				void** parms = null;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, base.Pointer, (void**)parms, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
+			}
+		}
+
+		public virtual unsafe Il2CppSystem.Nullable<long> systemId
+		{
+			get
+			{
+				IntPtr intPtr = default(IntPtr);
+				void** parms = null;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, base.Pointer, (void**)parms, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				// The returned native pointer is wrapped as it is, without being unboxed here. The
+				// wrapper reads the value and whether it is present.
+				return new Il2CppSystem.Nullable<long>(intPtr2);
+			}
+		}
+
+		public virtual unsafe int unityId
+		{
+			get
+			{
+				IntPtr intPtr = default(IntPtr);
+				void** parms = null;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, base.Pointer, (void**)parms, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+		}
+
+		public virtual unsafe Rewired.Controller.Extension extension
+		{
+			get
+			{
+				IntPtr intPtr = default(IntPtr);
+				void** parms = null;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, base.Pointer, (void**)parms, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				// A zero pointer means the native property returned null. Any other pointer is
+				// looked up in the object pool, so the same native object maps to the same managed
+				// wrapper across calls.
+				return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Rewired.Controller.Extension>(intPtr2) : null;
+			}
+		}
+
+		public virtual unsafe Il2CppSystem.Guid instanceGuid
+		{
+			get
+			{
+				IntPtr intPtr = default(IntPtr);
+				void** parms = null;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, base.Pointer, (void**)parms, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				// The Guid struct is copied out of the native box by value. Holding the result
+				// does not track later changes to the native GUID.
+				return *(Il2CppSystem.Guid*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+		}
+
+		public virtual unsafe Il2CppSystem.Guid persistentGuid
+		{
+			get
+			{
+				IntPtr intPtr = default(IntPtr);
+				void** parms = null;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, base.Pointer, (void**)parms, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				// This follows the same unbox-and-copy rule as instanceGuid. The two GUIDs come
+				// from separate native getters and may differ.
+				return *(Il2CppSystem.Guid*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+		}
+
+		public virtual unsafe void StopVibration()
+		{
+			IntPtr intPtr = default(IntPtr);
+			void** parms = null;
+			// The native method returns void, so the result pointer carries no value. Only the
+			// exception slot matters.
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, base.Pointer, (void**)parms, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public virtual unsafe void Update()
+		{
+			IntPtr intPtr = default(IntPtr);
+			void** parms = null;
+			// Any exception raised during the native per-frame update is passed on to the caller
+			// here.
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, base.Pointer, (void**)parms, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe void ClearState()
+		{
+			IntPtr intPtr = default(IntPtr);
+			void** parms = null;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearState_Public_Void_0, base.Pointer, (void**)parms, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe void ReleaseHardware()
+		{
+			IntPtr intPtr = default(IntPtr);
+			void** parms = null;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseHardware_Public_Void_0, base.Pointer, (void**)parms, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public virtual unsafe void FillData(ControllerDataUpdater dataUpdater)
+		{
+			IntPtr intPtr = default(IntPtr);
+			// One pointer-sized slot (8 bytes on a 64-bit process) holds the single argument. It
+			// is stack memory that lives only until this method returns.
+			IntPtr* parms = stackalloc IntPtr[1];
+			*parms = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
+			// The argument block is passed as a pointer to its first slot. For a one-argument
+			// method, the native side reads exactly that slot.
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, base.Pointer, (void**)parms, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe BridgedControllerHWInfo GetHardwareInfo()
+		{
+			IntPtr intPtr = default(IntPtr);
+			void** parms = null;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0, base.Pointer, (void**)parms, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			// A null hardware info from the native side becomes null here. Callers must handle
+			// that case before reading any fields.
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<BridgedControllerHWInfo>(intPtr2) : null;
+		}
+
+		public virtual unsafe BridgedController ToBridgedController()
+		{
+			IntPtr intPtr = default(IntPtr);
+			void** parms = null;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, base.Pointer, (void**)parms, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			// As with the other reference-typed results, a zero pointer returns null and any other
+			// pointer goes through the object pool.
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<BridgedController>(intPtr2) : null;
+		}
+
+		public virtual unsafe ControllerDisconnectedEventArgs ToControllerDisconnectedEventArgs()
+		{
+			IntPtr intPtr = default(IntPtr);
+			void** parms = null;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, base.Pointer, (void**)parms, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			// The event arguments object is built on the native side. This only wraps the result,
+			// or returns null when the native result is zero.
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<ControllerDisconnectedEventArgs>(intPtr2) : null;
+		}
+
+		public unsafe void HandleDisconnect()
+		{
+			IntPtr intPtr = default(IntPtr);
+			void** parms = null;
+			// The native method is private, but it is still invoked through its method pointer.
+			// Access rules are not checked on this path.
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleDisconnect_Private_Void_0, base.Pointer, (void**)parms, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+	}
+}

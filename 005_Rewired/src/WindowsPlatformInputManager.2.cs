@@ -1,0 +1,11 @@
+using System;
+using Rewired;
+
+public partial class WindowsPlatformInputManager : PlatformInputManager
+{
+	/// <summary>
+	/// Public auto-property; any caller can replace the whole flag group.
+	/// </summary>
+	public FlagGroup Flags { get; set; }
+
+}

@@ -1,0 +1,12 @@
+using _System = System;
+using Epic.OnlineServices;
+
+namespace Epic.OnlineServices.RTCAudio
+{
+	/// <summary>
+	/// Data for the <see cref="Epic.OnlineServices.RTCAudio.RTCAudioInterface.GetAudioInputDevicesCount" /> method.
+	/// </summary>
+	public struct GetAudioInputDevicesCountOptions
+	{
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Epic.OnlineServices.UI
+{
+	public sealed class OnMemoryMonitorCallbackInternal : Il2CppSystem.MulticastDelegate
+	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_MemoryMonitorCallbackInfoInternal_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_MemoryMonitorCallbackInfoInternal_AsyncCallback_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_MemoryMonitorCallbackInfoInternal_IAsyncResult_0;
+
+		static OnMemoryMonitorCallbackInternal()
+		{
+			Il2CppClassPointerStore<OnMemoryMonitorCallbackInternal>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Epic.OnlineServices.UI", "OnMemoryMonitorCallbackInternal");
+			OnMemoryMonitorCallbackInternal.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnMemoryMonitorCallbackInternal>.NativeClassPtr, 100671521);
+			OnMemoryMonitorCallbackInternal.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_MemoryMonitorCallbackInfoInternal_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnMemoryMonitorCallbackInternal>.NativeClassPtr, 100671522);
+			OnMemoryMonitorCallbackInternal.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_MemoryMonitorCallbackInfoInternal_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnMemoryMonitorCallbackInternal>.NativeClassPtr, 100671523);
+			OnMemoryMonitorCallbackInternal.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_MemoryMonitorCallbackInfoInternal_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnMemoryMonitorCallbackInternal>.NativeClassPtr, 100671524);
+		}
+
+		public OnMemoryMonitorCallbackInternal(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

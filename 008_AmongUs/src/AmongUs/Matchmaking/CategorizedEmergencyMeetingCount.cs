@@ -1,0 +1,11 @@
+namespace AmongUs.Matchmaking;
+
+/// <summary>
+/// Three buckets ordered low to high.
+/// </summary>
+public enum CategorizedEmergencyMeetingCount
+{
+    Low = 0,
+    Medium = 1,
+    High = 2,
+}

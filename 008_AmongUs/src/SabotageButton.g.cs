@@ -1,0 +1,50 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+public class SabotageButton : ActionButton
+{
+    private static readonly IntPtr NativeMethodInfoPtr_DoClick_Public_Virtual_Void_0;
+    public override unsafe void DoClick()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc;
+        var ptrs = (void**)null;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoClick_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+    public unsafe void Refresh()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc;
+        var ptrs = (void**)null;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    public unsafe SabotageButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SabotageButton>.NativeClassPtr))
+    {
+        IntPtr exc;
+        var ptrs = (void**)null;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    static SabotageButton()
+    {
+        Il2CppClassPointerStore<SabotageButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SabotageButton");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SabotageButton>.NativeClassPtr);
+        NativeMethodInfoPtr_DoClick_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SabotageButton>.NativeClassPtr, 100668548);
+        NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SabotageButton>.NativeClassPtr, 100668549);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SabotageButton>.NativeClassPtr, 100668550);
+    }
+
+    public SabotageButton(IntPtr pointer) : base(pointer)
+    {
+    }
+}
