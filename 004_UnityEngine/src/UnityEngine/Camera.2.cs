@@ -13,7 +13,8 @@ namespace UnityEngine
             // A null other passes as a zero pointer rather than throwing, unlike the receiver,
             // which uses the NotNull conversion.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // A managed exception is raised only after the native call returns, if the engine
             // reported one through exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -22,7 +23,8 @@ namespace UnityEngine
         {
             get
             {
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_commandBufferCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+                IntPtr exception = IntPtr.Zero;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_commandBufferCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns the int boxed, so it is unboxed and read through a
                 // pointer; the returned object must not be null here.
@@ -32,7 +34,8 @@ namespace UnityEngine
         public unsafe void RemoveAllCommandBuffers()
         {
             // Removes every command list, so commandBufferCount should read 0 afterwards.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAllCommandBuffers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAllCommandBuffers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public static unsafe void FireOnPreCull(Camera cam)
@@ -41,31 +44,36 @@ namespace UnityEngine
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(cam);
             // Static native methods are invoked with a zero instance pointer; only cam is passed,
             // and a null cam becomes a zero pointer.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireOnPreCull_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)args, out var exception);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireOnPreCull_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public static unsafe void FireOnPreRender(Camera cam)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(cam);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireOnPreRender_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)args, out var exception);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireOnPreRender_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public static unsafe void FireOnPostRender(Camera cam)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(cam);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireOnPostRender_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)args, out var exception);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireOnPostRender_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public unsafe void OnlyUsedForTesting1()
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnlyUsedForTesting1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnlyUsedForTesting1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public unsafe void OnlyUsedForTesting2()
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnlyUsedForTesting2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnlyUsedForTesting2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

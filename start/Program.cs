@@ -1,0 +1,2 @@
+// The program's start: each part in the build runs one of its jobs in turn.
+Part004.Run();
