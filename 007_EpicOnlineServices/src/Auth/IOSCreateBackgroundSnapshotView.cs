@@ -17,7 +17,8 @@ public sealed class IOSCreateBackgroundSnapshotView : Il2CppSystem.MulticastDele
 		// The native method pointer must already be set by the static constructor; this instance
 		// must be non-null because the NotNull conversion rejects a null wrapper, while result may
 		// be null.
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IOSCreateBackgroundSnapshotView.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IOSCreateBackgroundSnapshotView.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// Rethrows any exception raised inside the native call as a managed exception before the
 		// return value is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -16,7 +16,8 @@ public sealed class IOSCreateBackgroundSnapshotViewInternal : Il2CppSystem.Multi
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 		// Requires the static constructor to have resolved the EndInvoke method pointer and this
 		// wrapper to be non-null; a null result is passed through as a null pointer.
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IOSCreateBackgroundSnapshotViewInternal.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IOSCreateBackgroundSnapshotViewInternal.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Reads the pointer-sized payload out of the boxed return object; the native result
 		// arrives boxed and must be unboxed before use.

@@ -41,7 +41,8 @@ public sealed class LogoutCallbackInfo : Il2CppSystem.ValueType
         {
             // Instance calls on a value type need the unboxed data pointer as "this", which is why
             // the boxed object is unboxed before the invoke.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
             // A native exception is rethrown here before the result pointer is read, so a failed
             // call never dereferences a null result.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -55,7 +56,8 @@ public sealed class LogoutCallbackInfo : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer means the native property is null; otherwise the pool returns a
             // wrapper for that native object.
@@ -72,7 +74,8 @@ public sealed class LogoutCallbackInfo : Il2CppSystem.ValueType
             {
             IL2CPP.Il2CppObjectBaseToPtr(value)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -81,7 +84,8 @@ public sealed class LogoutCallbackInfo : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ProductUserId>(result);
         }
@@ -92,7 +96,8 @@ public sealed class LogoutCallbackInfo : Il2CppSystem.ValueType
             {
             IL2CPP.Il2CppObjectBaseToPtr(value)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -136,7 +141,8 @@ public sealed class LogoutCallbackInfo : Il2CppSystem.ValueType
     /// </summary>
     public unsafe Il2CppSystem.Nullable<Result> GetResultCode()
     {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Il2CppSystem.Nullable<Result>(result);
     }

@@ -27,7 +27,8 @@ public sealed class LogoutOptions : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ProductUserId>(result);
         }
@@ -41,7 +42,8 @@ public sealed class LogoutOptions : Il2CppSystem.ValueType
             {
             IL2CPP.Il2CppObjectBaseToPtr(value)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

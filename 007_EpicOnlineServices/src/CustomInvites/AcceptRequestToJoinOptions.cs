@@ -17,11 +17,11 @@ namespace Epic.OnlineServices.CustomInvites
 				// The result of this call is discarded. It still throws if the wrapper has no
 				// native object, before any native call is made.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				IntPtr* arguments = null;
 				// The object is unboxed so the native getter receives a pointer to the value
 				// itself, as instance methods on value types expect, rather than the box header.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(AcceptRequestToJoinOptions.NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(AcceptRequestToJoinOptions.NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
 				// A native exception is turned into a managed throw here, so the result below is
 				// read only when the call succeeded.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -32,11 +32,11 @@ namespace Epic.OnlineServices.CustomInvites
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				// One argument slot on the stack. It is valid only for the duration of this call.
 				IntPtr* arguments = stackalloc IntPtr[1];
 				*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(AcceptRequestToJoinOptions.NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
+				IL2CPP.il2cpp_runtime_invoke(AcceptRequestToJoinOptions.NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -46,19 +46,19 @@ namespace Epic.OnlineServices.CustomInvites
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				IntPtr* arguments = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(AcceptRequestToJoinOptions.NativeMethodInfoPtr_get_TargetUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(AcceptRequestToJoinOptions.NativeMethodInfoPtr_get_TargetUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ProductUserId>(result);
 			}
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				IntPtr* arguments = stackalloc IntPtr[1];
 				*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(AcceptRequestToJoinOptions.NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
+				IL2CPP.il2cpp_runtime_invoke(AcceptRequestToJoinOptions.NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

@@ -42,7 +42,8 @@ public sealed class OnRequestToJoinReceivedCallback : Il2CppSystem.MulticastDele
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)data);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnRequestToJoinReceivedCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_RequestToJoinReceivedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+        IntPtr ex = IntPtr.Zero;
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnRequestToJoinReceivedCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_RequestToJoinReceivedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
         // Rethrows any exception raised inside the native delegate as a managed exception; without
         // it native failures would be silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -57,7 +58,8 @@ public sealed class OnRequestToJoinReceivedCallback : Il2CppSystem.MulticastDele
         // Callback and state may be null and are passed as a zero pointer.
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnRequestToJoinReceivedCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_RequestToJoinReceivedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+        IntPtr ex = IntPtr.Zero;
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnRequestToJoinReceivedCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_RequestToJoinReceivedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         IntPtr intPtr3 = intPtr2;
         // A zero native result maps to null instead of a wrapper around an invalid pointer.
@@ -72,7 +74,8 @@ public sealed class OnRequestToJoinReceivedCallback : Il2CppSystem.MulticastDele
         *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)data);
         // The async result may be null; it is forwarded as a zero pointer.
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnRequestToJoinReceivedCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_RequestToJoinReceivedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+        IntPtr ex = IntPtr.Zero;
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnRequestToJoinReceivedCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_RequestToJoinReceivedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -42,7 +42,8 @@ public sealed class OnRequestToJoinRejectedCallback : Il2CppSystem.MulticastDele
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)data);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnRequestToJoinRejectedCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnRequestToJoinRejectedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+        IntPtr ex = IntPtr.Zero;
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnRequestToJoinRejectedCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnRequestToJoinRejectedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
         // Surfaces a native exception as a managed one; dropping this call would hide failures
         // inside the callback.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -57,7 +58,8 @@ public sealed class OnRequestToJoinRejectedCallback : Il2CppSystem.MulticastDele
         // Callback and state are optional and become zero pointers when null.
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnRequestToJoinRejectedCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnRequestToJoinRejectedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+        IntPtr ex = IntPtr.Zero;
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnRequestToJoinRejectedCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnRequestToJoinRejectedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         IntPtr intPtr3 = intPtr2;
         // A zero result returns null rather than wrapping an invalid pointer.
@@ -72,7 +74,8 @@ public sealed class OnRequestToJoinRejectedCallback : Il2CppSystem.MulticastDele
         *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)data);
         // A null async result is sent as a zero pointer.
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnRequestToJoinRejectedCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnRequestToJoinRejectedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+        IntPtr ex = IntPtr.Zero;
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnRequestToJoinRejectedCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnRequestToJoinRejectedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -29,7 +29,7 @@ public sealed class OnRequestToJoinResponseReceivedCallback : Il2CppSystem.Multi
 		// each slot is read.
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_RequestToJoinResponseReceivedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_RequestToJoinResponseReceivedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 		// num receives a native exception pointer. When it is nonzero, this rethrows it on the
 		// managed side.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -44,7 +44,7 @@ public sealed class OnRequestToJoinResponseReceivedCallback : Il2CppSystem.Multi
 		// callback and object may be null; they are passed as zero pointers.
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
 		intPtr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(@object);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_RequestToJoinResponseReceivedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_RequestToJoinResponseReceivedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// A zero native result becomes null rather than a wrapper around a null pointer.
 		return (num2 != 0) ? Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(num2) : null;
@@ -58,7 +58,7 @@ public sealed class OnRequestToJoinResponseReceivedCallback : Il2CppSystem.Multi
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_RequestToJoinResponseReceivedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_RequestToJoinResponseReceivedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -29,7 +29,7 @@ public sealed class OnSendCustomNativeInviteRequestedCallback : Il2CppSystem.Mul
 		// Uses a single slot because the native Invoke takes only data.
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_SendCustomNativeInviteRequestedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_SendCustomNativeInviteRequestedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 		// Turns a native exception reported through num into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
@@ -44,7 +44,7 @@ public sealed class OnSendCustomNativeInviteRequestedCallback : Il2CppSystem.Mul
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
 		intPtr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(@object);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_SendCustomNativeInviteRequestedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_SendCustomNativeInviteRequestedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// Returns null when the native call yields a zero pointer.
 		return (num2 != 0) ? Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(num2) : null;
@@ -58,7 +58,7 @@ public sealed class OnSendCustomNativeInviteRequestedCallback : Il2CppSystem.Mul
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_SendCustomNativeInviteRequestedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_SendCustomNativeInviteRequestedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -23,8 +23,8 @@ namespace Epic.OnlineServices.CustomInvites
 			IntPtr* args = stackalloc IntPtr[1];
 			// data must not be null, since it is passed on as a native object pointer.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_SendRequestToJoinCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_SendRequestToJoinCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -36,8 +36,8 @@ namespace Epic.OnlineServices.CustomInvites
 			// callback and object may be null; they are passed as a zero pointer.
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_SendRequestToJoinCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_SendRequestToJoinCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero handle from the native side becomes null rather than a wrapper around
 			// nothing.
@@ -54,8 +54,8 @@ namespace Epic.OnlineServices.CustomInvites
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_SendRequestToJoinCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_SendRequestToJoinCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -46,7 +46,7 @@ public sealed class RequestToJoinReceivedCallbackInfo : Il2CppSystem.ValueType
 			// The instance is a boxed value type, so it is unboxed to give the invoked method a
 			// pointer to the raw fields; passing the box itself would make the method read the
 			// object header as data.
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ex);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ex);
 			// A native exception is rethrown here as a managed one, so the result is never read
 			// after a failed call.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -75,7 +75,7 @@ public sealed class RequestToJoinReceivedCallbackInfo : Il2CppSystem.ValueType
 			// is valid only during this call.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out arg1);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref arg1);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg1);
 		}
 	}
@@ -90,7 +90,7 @@ public sealed class RequestToJoinReceivedCallbackInfo : Il2CppSystem.ValueType
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FromUserId_Public_get_ProductUserId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ex);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FromUserId_Public_get_ProductUserId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ex);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 			IntPtr value = intPtr2;
 			ProductUserId result;
@@ -111,7 +111,7 @@ public sealed class RequestToJoinReceivedCallbackInfo : Il2CppSystem.ValueType
 			IntPtr arg1 = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FromUserId_Public_set_Void_ProductUserId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out arg1);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FromUserId_Public_set_Void_ProductUserId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref arg1);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg1);
 		}
 	}
@@ -126,7 +126,7 @@ public sealed class RequestToJoinReceivedCallbackInfo : Il2CppSystem.ValueType
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToUserId_Public_get_ProductUserId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ex);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToUserId_Public_get_ProductUserId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ex);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 			IntPtr value = intPtr2;
 			ProductUserId result;
@@ -147,7 +147,7 @@ public sealed class RequestToJoinReceivedCallbackInfo : Il2CppSystem.ValueType
 			IntPtr arg1 = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ToUserId_Public_set_Void_ProductUserId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out arg1);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ToUserId_Public_set_Void_ProductUserId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref arg1);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg1);
 		}
 	}
@@ -161,7 +161,7 @@ public sealed class RequestToJoinReceivedCallbackInfo : Il2CppSystem.ValueType
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ex);
+		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ex);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 		return new Il2CppSystem.Nullable<Result>(value);
 	}

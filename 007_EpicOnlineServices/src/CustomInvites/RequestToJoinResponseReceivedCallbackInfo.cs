@@ -47,7 +47,7 @@ public sealed class RequestToJoinResponseReceivedCallbackInfo : Il2CppSystem.Val
             IntPtr exc = default(IntPtr);
             // Instance methods on a boxed value type expect a pointer to the unboxed data, not the
             // box itself, so the receiver is unboxed before every invoke.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
             // Rethrows any native exception as a managed one; a nonzero exc pointer means the
             // getter failed and ptr must not be used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -63,7 +63,7 @@ public sealed class RequestToJoinResponseReceivedCallbackInfo : Il2CppSystem.Val
             // pointers, and a reference argument is passed as the object pointer itself.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -74,7 +74,7 @@ public sealed class RequestToJoinResponseReceivedCallbackInfo : Il2CppSystem.Val
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FromUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FromUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ProductUserId>(ptr);
         }
@@ -84,7 +84,7 @@ public sealed class RequestToJoinResponseReceivedCallbackInfo : Il2CppSystem.Val
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FromUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FromUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -95,7 +95,7 @@ public sealed class RequestToJoinResponseReceivedCallbackInfo : Il2CppSystem.Val
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ProductUserId>(ptr);
         }
@@ -105,7 +105,7 @@ public sealed class RequestToJoinResponseReceivedCallbackInfo : Il2CppSystem.Val
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ToUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ToUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -116,7 +116,7 @@ public sealed class RequestToJoinResponseReceivedCallbackInfo : Il2CppSystem.Val
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Response_Public_get_RequestToJoinResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Response_Public_get_RequestToJoinResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns the struct boxed; unboxing and dereferencing copies it
             // out, so changes to the returned value do not reach the stored field. A null box here
@@ -131,7 +131,7 @@ public sealed class RequestToJoinResponseReceivedCallbackInfo : Il2CppSystem.Val
         IntPtr exc = default(IntPtr);
         // The native method returns a boxed Nullable<Result>; the wrapper is built around that
         // returned pointer rather than unboxing it here.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Il2CppSystem.Nullable<Result>(result);
     }

@@ -29,10 +29,10 @@ public sealed class SendRequestToJoinOptions : Il2CppSystem.ValueType
 			// The result is discarded. This call only makes the getter fail before invoking if the
 			// wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			// Methods on a value type take the unboxed data pointer as their instance, not the
 			// box.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 			// Rethrows any exception the native getter raised before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer becomes null. Otherwise the pool supplies a wrapper for that native
@@ -44,8 +44,8 @@ public sealed class SendRequestToJoinOptions : Il2CppSystem.ValueType
 			// One-slot argument array for the invoke. A null value goes in as a zero pointer.
 			IntPtr* obj = stackalloc IntPtr[1];
 			*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out exc);
+			IntPtr exc = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -54,8 +54,8 @@ public sealed class SendRequestToJoinOptions : Il2CppSystem.ValueType
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ProductUserId>(result);
 		}
@@ -63,8 +63,8 @@ public sealed class SendRequestToJoinOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* obj = stackalloc IntPtr[1];
 			*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out exc);
+			IntPtr exc = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -29,10 +29,10 @@ public sealed class SetCustomInviteOptions : Il2CppSystem.ValueType
 			// Called only for its check. It makes the getter stop early when the wrapper has no
 			// native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			// Passes the unboxed data pointer, because value-type methods expect that as their
 			// instance.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result maps to null, and any other pointer gets a pooled wrapper.
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ProductUserId>(result);
@@ -42,8 +42,8 @@ public sealed class SetCustomInviteOptions : Il2CppSystem.ValueType
 			// Single-slot argument block. A null value is sent as a zero pointer.
 			IntPtr* obj = stackalloc IntPtr[1];
 			*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out exc);
+			IntPtr exc = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref exc);
 			// A native exception from the setter is rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -53,8 +53,8 @@ public sealed class SetCustomInviteOptions : Il2CppSystem.ValueType
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Payload_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Payload_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Utf8String follows the same rule: a zero pointer gives null.
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Utf8String>(result);
@@ -63,8 +63,8 @@ public sealed class SetCustomInviteOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* obj = stackalloc IntPtr[1];
 			*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Payload_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out exc);
+			IntPtr exc = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Payload_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

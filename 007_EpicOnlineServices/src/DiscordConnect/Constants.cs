@@ -15,7 +15,8 @@ public class Constants : Il2CppSystem.Object
 {
     public unsafe Constants() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Constants>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(Constants.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+        IntPtr exception = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(Constants.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

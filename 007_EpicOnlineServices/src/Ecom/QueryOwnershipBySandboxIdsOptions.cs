@@ -48,10 +48,10 @@ namespace Epic.OnlineServices.Ecom
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr intPtr = IntPtr.Zero;
 				// The object is unboxed because the runtime type is a value type; the invoke needs
 				// a pointer to its data, not the box.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
 				// Any exception thrown on the runtime side is rethrown here before the return
 				// value is used.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -74,7 +74,8 @@ namespace Epic.OnlineServices.Ecom
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A null value becomes a zero pointer, which the setter receives as-is.
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&value2), out var obj);
+				IntPtr obj = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&value2), ref obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 		}
@@ -88,8 +89,8 @@ namespace Epic.OnlineServices.Ecom
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandboxIds_Public_get_Il2CppReferenceArray_1_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
+				IntPtr intPtr = IntPtr.Zero;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandboxIds_Public_get_Il2CppReferenceArray_1_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppReferenceArray<Utf8String> result;
@@ -107,7 +108,8 @@ namespace Epic.OnlineServices.Ecom
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SandboxIds_Public_set_Void_Il2CppReferenceArray_1_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&value2), out var obj);
+				IntPtr obj = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SandboxIds_Public_set_Void_Il2CppReferenceArray_1_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&value2), ref obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 		}

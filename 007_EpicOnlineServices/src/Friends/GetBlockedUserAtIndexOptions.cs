@@ -39,7 +39,7 @@ public sealed class GetBlockedUserAtIndexOptions : Il2CppSystem.ValueType
 			void** parms = null;
 			// The receiver is the unboxed payload, because instance methods on a native value type
 			// expect a pointer to the raw data, not to the box.
-			nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, out exc_ptr);
+			nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, ref exc_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
 			// A zero return maps to null; otherwise the object pool hands back a wrapper for the
 			// native object.
@@ -51,7 +51,7 @@ public sealed class GetBlockedUserAtIndexOptions : Il2CppSystem.ValueType
 			nint exc_ptr = default(nint);
 			// A null value is passed as a zero pointer, which clears the native field.
 			void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(value) };
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc_ptr);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
 		}
 	}
@@ -67,7 +67,7 @@ public sealed class GetBlockedUserAtIndexOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc_ptr = default(nint);
 			void** parms = null;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, out exc_ptr);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, ref exc_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
 			// The native invoke returns a boxed int, so the result is unboxed and read as four
 			// bytes.

@@ -31,7 +31,7 @@ public sealed class GetBlockedUsersCountOptions : Il2CppSystem.ValueType
 			nint exc_ptr = default(nint);
 			void** parms = null;
 			// Instance calls on a native value type take the unboxed data pointer as the receiver.
-			nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, out exc_ptr);
+			nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, ref exc_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
 			// A zero native result comes back as null rather than as an empty wrapper.
 			return (ret != IntPtr.Zero) ? Il2CppObjectPool.Get<EpicAccountId>(ret) : null;
@@ -42,7 +42,7 @@ public sealed class GetBlockedUsersCountOptions : Il2CppSystem.ValueType
 			nint exc_ptr = default(nint);
 			// Passing null stores a zero pointer in the native field.
 			void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(value) };
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc_ptr);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
 		}
 	}

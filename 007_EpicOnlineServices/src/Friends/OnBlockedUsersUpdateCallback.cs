@@ -45,7 +45,7 @@ public sealed class OnBlockedUsersUpdateCallback : Il2CppSystem.MulticastDelegat
 		// its object pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnBlockedUsersUpdateInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnBlockedUsersUpdateInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		// A runtime exception arrives through exc and is raised here as a managed exception, after
 		// the call has completed.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -61,7 +61,7 @@ public sealed class OnBlockedUsersUpdateCallback : Il2CppSystem.MulticastDelegat
 		// unlike the info argument.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnBlockedUsersUpdateInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnBlockedUsersUpdateInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.IAsyncResult result;
@@ -84,7 +84,7 @@ public sealed class OnBlockedUsersUpdateCallback : Il2CppSystem.MulticastDelegat
 		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		// The async result may be null here as well and is passed through as a zero pointer.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnBlockedUsersUpdateInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnBlockedUsersUpdateInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -3,28 +3,16 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Epic.OnlineServices;
 using Epic.OnlineServices.Auth;
-using Epic.OnlineServices.Achievements;
-using Epic.OnlineServices.AntiCheatClient;
 using Epic.OnlineServices.AntiCheatCommon;
-using Epic.OnlineServices.AntiCheatServer;
 using Epic.OnlineServices.Connect;
 using Epic.OnlineServices.Ecom;
 using Epic.OnlineServices.Friends;
-using Epic.OnlineServices.Leaderboards;
 using Epic.OnlineServices.Lobby;
-using Epic.OnlineServices.Logging;
 using Epic.OnlineServices.Mods;
-using Epic.OnlineServices.P2P;
 using Epic.OnlineServices.Platform;
-using Epic.OnlineServices.PlayerDataStorage;
-using Epic.OnlineServices.Presence;
-using Epic.OnlineServices.ProgressionSnapshot;
 using Epic.OnlineServices.RTC;
-using Epic.OnlineServices.RTCAdmin;
 using Epic.OnlineServices.Sanctions;
 using Epic.OnlineServices.Sessions;
-using Epic.OnlineServices.Stats;
-using Epic.OnlineServices.TitleStorage;
 using Epic.OnlineServices.UI;
 using Epic.OnlineServices.UserInfo;
 
@@ -58,10 +46,10 @@ namespace Epic.OnlineServices.Friends
 				// The NotNull conversion throws when the wrapper has no native object, so the
 				// invoke never runs against a zero pointer.
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				// The native method is an instance method on a value type, so it is given the
 				// unboxed data address rather than the boxed object pointer.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exception);
 				// Turns a native exception into a managed one before the result is touched. A
 				// failed call therefore never reaches the pool lookup.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -75,8 +63,8 @@ namespace Epic.OnlineServices.Friends
 				IntPtr* arguments = stackalloc IntPtr[1];
 				// A null value becomes a zero pointer here, which clears the native ClientData.
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr exception;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)arguments, out exception);
+				IntPtr exception = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)arguments, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -90,8 +78,8 @@ namespace Epic.OnlineServices.Friends
 			get
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exception);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Zero maps to null, the same as for ClientData, so callers must check before
 				// using the id.
@@ -102,8 +90,8 @@ namespace Epic.OnlineServices.Friends
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* arguments = stackalloc IntPtr[1];
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr exception;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)arguments, out exception);
+				IntPtr exception = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)arguments, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -116,8 +104,8 @@ namespace Epic.OnlineServices.Friends
 			get
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exception);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<EpicAccountId>(result);
 			}
@@ -126,8 +114,8 @@ namespace Epic.OnlineServices.Friends
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* arguments = stackalloc IntPtr[1];
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr exception;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)arguments, out exception);
+				IntPtr exception = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)arguments, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -140,8 +128,8 @@ namespace Epic.OnlineServices.Friends
 			get
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Blocked_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exception);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Blocked_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A value-type return comes back boxed, so the bool is read from the unboxed data
 				// of the result.
@@ -156,8 +144,8 @@ namespace Epic.OnlineServices.Friends
 		public unsafe Il2CppSystem.Nullable<Result> GetResultCode()
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Il2CppSystem.Nullable<Result>(result);
 		}

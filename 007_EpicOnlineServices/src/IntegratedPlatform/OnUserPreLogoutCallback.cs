@@ -29,7 +29,7 @@ public sealed class OnUserPreLogoutCallback : Il2CppSystem.MulticastDelegate
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
         // Native exceptions come back through the out pointer instead of unwinding, so the next
         // line must run before the result is used.
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(OnUserPreLogoutCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_IntegratedPlatformPreLogoutAction_byref_UserPreLogoutCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(OnUserPreLogoutCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_IntegratedPlatformPreLogoutAction_byref_UserPreLogoutCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // The enum result arrives boxed, and unboxing reads its value from the native object.
         return *(IntegratedPlatformPreLogoutAction*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
@@ -43,7 +43,7 @@ public sealed class OnUserPreLogoutCallback : Il2CppSystem.MulticastDelegate
         // Unlike data, the callback and state may be null and are passed as zero pointers.
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(OnUserPreLogoutCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_UserPreLogoutCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(OnUserPreLogoutCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_UserPreLogoutCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // A zero result maps to null. Otherwise the pooled wrapper for that pointer is returned.
         return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(ptr2);
@@ -55,7 +55,7 @@ public sealed class OnUserPreLogoutCallback : Il2CppSystem.MulticastDelegate
         nint* ptr = stackalloc nint[2];
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(OnUserPreLogoutCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntegratedPlatformPreLogoutAction_byref_UserPreLogoutCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(OnUserPreLogoutCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntegratedPlatformPreLogoutAction_byref_UserPreLogoutCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         return *(IntegratedPlatformPreLogoutAction*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
     }

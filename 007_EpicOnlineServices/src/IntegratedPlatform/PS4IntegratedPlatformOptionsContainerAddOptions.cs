@@ -39,7 +39,7 @@ namespace Epic.OnlineServices.IntegratedPlatform
                 System.IntPtr* ptr = default(System.IntPtr*);
                 // Because the type is a value type, the call receives the unboxed data pointer as
                 // its instance, not the boxed object.
-                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.IntegratedPlatform.PS4IntegratedPlatformOptionsContainerAddOptions.NativeMethodInfoPtr_get_Options_Public_get_Nullable_1_PS4Options_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out val);
+                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.IntegratedPlatform.PS4IntegratedPlatformOptionsContainerAddOptions.NativeMethodInfoPtr_get_Options_Public_get_Nullable_1_PS4Options_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref val);
                 // A native exception comes back through the out value and is rethrown here as a
                 // managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(val);
@@ -55,7 +55,7 @@ namespace Epic.OnlineServices.IntegratedPlatform
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 // The value is unboxed the same way, so a null value throws before the native
                 // setter is reached.
-                IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.IntegratedPlatform.PS4IntegratedPlatformOptionsContainerAddOptions.NativeMethodInfoPtr_set_Options_Public_set_Void_Nullable_1_PS4Options_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out val);
+                IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.IntegratedPlatform.PS4IntegratedPlatformOptionsContainerAddOptions.NativeMethodInfoPtr_set_Options_Public_set_Void_Nullable_1_PS4Options_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
             }
         }

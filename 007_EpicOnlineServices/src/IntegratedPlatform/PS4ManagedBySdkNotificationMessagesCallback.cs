@@ -38,7 +38,7 @@ namespace Epic.OnlineServices.IntegratedPlatform
             System.IntPtr val = default(System.IntPtr);
             System.IntPtr* ptr = stackalloc System.IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
-            IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.IntegratedPlatform.PS4ManagedBySdkNotificationMessagesCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out val);
+            IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.IntegratedPlatform.PS4ManagedBySdkNotificationMessagesCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref val);
             // A native exception raised inside EndInvoke is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(val);
         }

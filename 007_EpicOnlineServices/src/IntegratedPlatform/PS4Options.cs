@@ -43,7 +43,8 @@ public sealed class PS4Options : Il2CppSystem.ValueType
 			IntPtr* args = null;
 			// The native type is a value type, so the instance is unboxed to pass a pointer to its
 			// data as the call target.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer from the runtime maps to null; otherwise the pooled wrapper for that
 			// native object is returned.
@@ -54,7 +55,8 @@ public sealed class PS4Options : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Type_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exc);
+			IntPtr exc = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Type_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -65,7 +67,8 @@ public sealed class PS4Options : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Flags_Public_get_IntegratedPlatformManagementFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Flags_Public_get_IntegratedPlatformManagementFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The invoke result is a boxed enum, so it is unboxed and read in place.
 			return *(IntegratedPlatformManagementFlags*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -78,7 +81,8 @@ public sealed class PS4Options : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitOptions_Public_get_Nullable_1_PS4OptionsInitOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitOptions_Public_get_Nullable_1_PS4OptionsInitOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned pointer is wrapped directly in a Nullable proxy; no null check is made
 			// on the result.
@@ -89,7 +93,8 @@ public sealed class PS4Options : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InitOptions_Public_set_Void_Nullable_1_PS4OptionsInitOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exc);
+			IntPtr exc = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InitOptions_Public_set_Void_Nullable_1_PS4OptionsInitOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

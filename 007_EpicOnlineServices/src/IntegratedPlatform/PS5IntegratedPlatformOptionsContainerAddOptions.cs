@@ -20,11 +20,11 @@ namespace Epic.OnlineServices.IntegratedPlatform
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
+				IntPtr exc = IntPtr.Zero;
 				// The native type is a value type, so its accessor is called on the unboxed data
 				// rather than on the box; the result comes back boxed and is wrapped as a
 				// Nullable.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PS5IntegratedPlatformOptionsContainerAddOptions.NativeMethodInfoPtr_get_Options_Public_get_Nullable_1_PS5Options_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PS5IntegratedPlatformOptionsContainerAddOptions.NativeMethodInfoPtr_get_Options_Public_get_Nullable_1_PS5Options_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				// Turns a native exception raised by the accessor into a managed throw.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new Il2CppSystem.Nullable<PS5Options>(intPtr);
@@ -32,10 +32,10 @@ namespace Epic.OnlineServices.IntegratedPlatform
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
+				IntPtr exc = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IL2CPP.il2cpp_runtime_invoke(PS5IntegratedPlatformOptionsContainerAddOptions.NativeMethodInfoPtr_set_Options_Public_set_Void_Nullable_1_PS5Options_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
+				IL2CPP.il2cpp_runtime_invoke(PS5IntegratedPlatformOptionsContainerAddOptions.NativeMethodInfoPtr_set_Options_Public_set_Void_Nullable_1_PS5Options_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

@@ -39,8 +39,8 @@ public sealed class PS5Options : ValueType
             // Called for its null check only; it throws before anything reaches the runtime when
             // this wrapper has no object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr asyncException;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out asyncException);
+            IntPtr asyncException = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref asyncException);
             Il2CppException.RaiseExceptionIfNecessary(asyncException);
             IntPtr intPtr2 = intPtr;
             // A zero result maps to null; otherwise the pool returns a wrapper for that runtime
@@ -50,10 +50,10 @@ public sealed class PS5Options : ValueType
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr asyncException;
+            IntPtr asyncException = IntPtr.Zero;
             // A null value is passed as a zero pointer, which clears the type on the runtime side.
             IntPtr* value2 = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Type_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value2, out asyncException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Type_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value2, ref asyncException);
             Il2CppException.RaiseExceptionIfNecessary(asyncException);
         }
     }
@@ -63,8 +63,8 @@ public sealed class PS5Options : ValueType
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr asyncException;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Flags_Public_get_IntegratedPlatformManagementFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out asyncException);
+            IntPtr asyncException = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Flags_Public_get_IntegratedPlatformManagementFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref asyncException);
             Il2CppException.RaiseExceptionIfNecessary(asyncException);
             // The getter result arrives boxed, so it is unboxed and read as the flags enum; a zero
             // pointer here would be dereferenced.
@@ -81,8 +81,8 @@ public sealed class PS5Options : ValueType
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr asyncException;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitOptions_Public_get_Nullable_1_PS5OptionsInitOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out asyncException);
+            IntPtr asyncException = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitOptions_Public_get_Nullable_1_PS5OptionsInitOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref asyncException);
             Il2CppException.RaiseExceptionIfNecessary(asyncException);
             // Wraps the returned boxed nullable as-is; no check is made for a zero pointer.
             return new Nullable<PS5OptionsInitOptions>(intPtr);
@@ -90,11 +90,11 @@ public sealed class PS5Options : ValueType
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr asyncException;
+            IntPtr asyncException = IntPtr.Zero;
             // The value must be non-null because it is unboxed before the call; the runtime
             // receives a pointer to its raw data.
             IntPtr* value2 = stackalloc nint[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)) };
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InitOptions_Public_set_Void_Nullable_1_PS5OptionsInitOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value2, out asyncException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InitOptions_Public_set_Void_Nullable_1_PS5OptionsInitOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value2, ref asyncException);
             Il2CppException.RaiseExceptionIfNecessary(asyncException);
         }
     }

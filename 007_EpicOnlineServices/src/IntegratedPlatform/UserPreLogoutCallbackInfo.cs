@@ -20,12 +20,12 @@ namespace Epic.OnlineServices.IntegratedPlatform
             get
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = null;
                 // Methods on a value type are invoked on the unboxed data, not on the box, so the
                 // object pointer is unboxed first. The argument array is null because the getter
                 // takes no parameters.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, ref intPtr);
                 // A native exception is rethrown here before the returned pointer is touched, so a
                 // failed call never produces a wrapper.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -47,12 +47,12 @@ namespace Epic.OnlineServices.IntegratedPlatform
             set
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr intPtr = IntPtr.Zero;
                 // One stack slot holds the single argument. The runtime expects an array of
                 // pointers to arguments, even for one value.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -62,11 +62,11 @@ namespace Epic.OnlineServices.IntegratedPlatform
             get
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = null;
                 // Follows the same unbox-and-invoke pattern as ClientData. A null result means no
                 // platform type is set.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_get_PlatformType_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_get_PlatformType_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Utf8String result;
@@ -83,10 +83,10 @@ namespace Epic.OnlineServices.IntegratedPlatform
             set
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_set_PlatformType_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_set_PlatformType_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -96,10 +96,10 @@ namespace Epic.OnlineServices.IntegratedPlatform
             get
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = null;
                 // A null result means the native side holds no platform user id.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_get_LocalPlatformUserId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_get_LocalPlatformUserId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Utf8String result;
@@ -116,10 +116,10 @@ namespace Epic.OnlineServices.IntegratedPlatform
             set
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_set_LocalPlatformUserId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_set_LocalPlatformUserId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -129,10 +129,10 @@ namespace Epic.OnlineServices.IntegratedPlatform
             get
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = null;
                 // A zero result maps to null, meaning there is no Epic account for this user.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_get_AccountId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_get_AccountId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 EpicAccountId result;
@@ -149,10 +149,10 @@ namespace Epic.OnlineServices.IntegratedPlatform
             set
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_set_AccountId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_set_AccountId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -162,10 +162,10 @@ namespace Epic.OnlineServices.IntegratedPlatform
             get
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = null;
                 // A zero result maps to null, meaning there is no product user id.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_get_ProductUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_get_ProductUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 ProductUserId result;
@@ -182,10 +182,10 @@ namespace Epic.OnlineServices.IntegratedPlatform
             set
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_set_ProductUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_set_ProductUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -197,11 +197,11 @@ namespace Epic.OnlineServices.IntegratedPlatform
         public unsafe Il2CppSystem.Nullable<Result> GetResultCode()
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = null;
             // As with the getters, no arguments are passed and the call goes through the unboxed
             // value.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserPreLogoutCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The wrapper is built from the raw returned pointer. Any native exception has already
             // been raised on the previous line.

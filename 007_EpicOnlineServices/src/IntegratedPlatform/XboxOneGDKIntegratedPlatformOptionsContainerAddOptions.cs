@@ -26,10 +26,10 @@ namespace Epic.OnlineServices.IntegratedPlatform
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr intPtr = IntPtr.Zero;
 				// Instance methods of a value type take a pointer to the unboxed data rather than
 				// the box, so this is unboxed before the call.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKIntegratedPlatformOptionsContainerAddOptions.NativeMethodInfoPtr_get_Options_Public_get_Nullable_1_XboxOneGDKXBLOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKIntegratedPlatformOptionsContainerAddOptions.NativeMethodInfoPtr_get_Options_Public_get_Nullable_1_XboxOneGDKXBLOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 				// The native exception is raised here, before the returned pointer is wrapped and
 				// handed to the caller.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -38,12 +38,12 @@ namespace Epic.OnlineServices.IntegratedPlatform
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr intPtr = IntPtr.Zero;
 				// The one argument is a pointer to the unboxed Nullable data, so a null wrapper
 				// for value is rejected instead of meaning no options.
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKIntegratedPlatformOptionsContainerAddOptions.NativeMethodInfoPtr_set_Options_Public_set_Void_Nullable_1_XboxOneGDKXBLOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKIntegratedPlatformOptionsContainerAddOptions.NativeMethodInfoPtr_set_Options_Public_set_Void_Nullable_1_XboxOneGDKXBLOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}

@@ -41,8 +41,8 @@ namespace Epic.OnlineServices.IntegratedPlatform
 			{
 				// Checks the wrapper before any native call. The returned pointer is discarded.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKXBLOptions.NativeMethodInfoPtr_get_Type_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
+				IntPtr intPtr = IntPtr.Zero;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKXBLOptions.NativeMethodInfoPtr_get_Type_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero return means the game-side string is null. Any other pointer is mapped to
 				// a wrapper taken from the object pool.
@@ -51,10 +51,10 @@ namespace Epic.OnlineServices.IntegratedPlatform
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr intPtr = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKXBLOptions.NativeMethodInfoPtr_set_Type_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKXBLOptions.NativeMethodInfoPtr_set_Type_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -64,8 +64,8 @@ namespace Epic.OnlineServices.IntegratedPlatform
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKXBLOptions.NativeMethodInfoPtr_get_Flags_Public_get_IntegratedPlatformManagementFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
+				IntPtr intPtr = IntPtr.Zero;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKXBLOptions.NativeMethodInfoPtr_get_Flags_Public_get_IntegratedPlatformManagementFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The runtime returns the enum boxed, so the value is read from the unboxed data.
 				return *(IntegratedPlatformManagementFlags*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -77,18 +77,18 @@ namespace Epic.OnlineServices.IntegratedPlatform
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKXBLOptions.NativeMethodInfoPtr_get_InitOptions_Public_get_Nullable_1_XboxOneGDKXBLOptionsInitOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
+				IntPtr intPtr = IntPtr.Zero;
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKXBLOptions.NativeMethodInfoPtr_get_InitOptions_Public_get_Nullable_1_XboxOneGDKXBLOptionsInitOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new Il2CppSystem.Nullable<XboxOneGDKXBLOptionsInitOptions>(num);
 			}
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr intPtr = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKXBLOptions.NativeMethodInfoPtr_set_InitOptions_Public_set_Void_Nullable_1_XboxOneGDKXBLOptionsInitOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKXBLOptions.NativeMethodInfoPtr_set_InitOptions_Public_set_Void_Nullable_1_XboxOneGDKXBLOptionsInitOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}

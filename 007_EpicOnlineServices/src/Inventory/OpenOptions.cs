@@ -37,10 +37,10 @@ namespace Epic.OnlineServices.Inventory
 				// before any native call.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* param = null;
-				IntPtr exc;
+				IntPtr exc = IntPtr.Zero;
 				// Value-type methods expect a pointer to the unboxed data rather than the box,
 				// hence il2cpp_object_unbox before invoking.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
 				// Rethrows any exception raised inside the native getter as a managed one, so a
 				// failed call never returns a stale result.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,8 +53,8 @@ namespace Epic.OnlineServices.Inventory
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* param = stackalloc IntPtr[1];
 				*param = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr exc;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -65,8 +65,8 @@ namespace Epic.OnlineServices.Inventory
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* param = null;
-				IntPtr exc;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == (nint)0 ? null : Il2CppObjectPool.Get<ProductUserId>(result);
 			}
@@ -75,8 +75,8 @@ namespace Epic.OnlineServices.Inventory
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* param = stackalloc IntPtr[1];
 				*param = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr exc;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -87,8 +87,8 @@ namespace Epic.OnlineServices.Inventory
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* param = null;
-				IntPtr exc;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InventoryName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InventoryName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == (nint)0 ? null : Il2CppObjectPool.Get<Utf8String>(result);
 			}
@@ -97,8 +97,8 @@ namespace Epic.OnlineServices.Inventory
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* param = stackalloc IntPtr[1];
 				*param = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr exc;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InventoryName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InventoryName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

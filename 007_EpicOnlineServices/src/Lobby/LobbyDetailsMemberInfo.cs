@@ -52,7 +52,7 @@ public sealed class LobbyDetailsMemberInfo : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// Instance methods on a value type expect the address of the unboxed data, not the
 			// box, so the boxed pointer is unboxed before the call.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
 			// A managed exception thrown by the native getter comes back in exc, and is raised
 			// here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -77,7 +77,7 @@ public sealed class LobbyDetailsMemberInfo : Il2CppSystem.ValueType
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
 			// The setter changes the unboxed data in place, so the new value shows up in this same
 			// boxed object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -88,7 +88,7 @@ public sealed class LobbyDetailsMemberInfo : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Platform_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Platform_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results from il2cpp_runtime_invoke come back boxed, so the uint is read
 			// from the unboxed payload.
@@ -102,7 +102,7 @@ public sealed class LobbyDetailsMemberInfo : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowsCrossplay_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowsCrossplay_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool is read the same way, as one byte from the unboxed result.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -122,13 +122,13 @@ public sealed class LobbyDetailsMemberInfo : Il2CppSystem.ValueType
 		NativeFieldInfoPtr__UserId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, "<UserId>k__BackingField");
 		NativeFieldInfoPtr__Platform_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, "<Platform>k__BackingField");
 		NativeFieldInfoPtr__AllowsCrossplay_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, "<AllowsCrossplay>k__BackingField");
-		NativeMethodInfoPtr_get_UserId_Public_get_ProductUserId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674244u);
-		NativeMethodInfoPtr_set_UserId_Public_set_Void_ProductUserId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674245u);
-		NativeMethodInfoPtr_get_Platform_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674246u);
-		NativeMethodInfoPtr_set_Platform_Public_set_Void_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674247u);
-		NativeMethodInfoPtr_get_AllowsCrossplay_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674248u);
-		NativeMethodInfoPtr_set_AllowsCrossplay_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674249u);
-		NativeMethodInfoPtr_Set_Internal_Void_byref_LobbyDetailsMemberInfoInternal_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674250u);
+		NativeMethodInfoPtr_get_UserId_Public_get_ProductUserId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674244);
+		NativeMethodInfoPtr_set_UserId_Public_set_Void_ProductUserId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674245);
+		NativeMethodInfoPtr_get_Platform_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674246);
+		NativeMethodInfoPtr_set_Platform_Public_set_Void_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674247);
+		NativeMethodInfoPtr_get_AllowsCrossplay_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674248);
+		NativeMethodInfoPtr_set_AllowsCrossplay_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674249);
+		NativeMethodInfoPtr_Set_Internal_Void_byref_LobbyDetailsMemberInfoInternal_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LobbyDetailsMemberInfo>.NativeClassPtr, 100674250);
 	}
 
 	/// <summary>
@@ -169,7 +169,7 @@ public sealed class LobbyDetailsMemberInfo : Il2CppSystem.ValueType
 			// Reference fields are written through the write-barrier stub so the native garbage
 			// collector sees the new reference. A raw store could let the referenced object be
 			// collected.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (void*)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UserId_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UserId_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
 		}
 	}
 

@@ -6,8 +6,6 @@ using Epic.OnlineServices.Connect;
 using Epic.OnlineServices.Ecom;
 using Epic.OnlineServices.Friends;
 using Epic.OnlineServices.Lobby;
-using Epic.OnlineServices.P2P;
-using Epic.OnlineServices.Presence;
 using Epic.OnlineServices.Sessions;
 using Epic.OnlineServices.UI;
 using Epic.OnlineServices.UserInfo;
@@ -37,10 +35,10 @@ public sealed class LobbyModificationSetBucketIdOptions : Il2CppSystem.ValueType
 		{
 			// Throws before any runtime call if this proxy has no native pointer.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj;
+			IntPtr obj = IntPtr.Zero;
 			// The getter runs on the unboxed data, so the runtime method sees the value's fields
 			// and not the box header.
-			IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BucketId_Public_get_Utf8String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
+			IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BucketId_Public_get_Utf8String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
 			// An exception raised inside the runtime comes back through obj and is rethrown here
 			// as a managed exception.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -50,12 +48,12 @@ public sealed class LobbyModificationSetBucketIdOptions : Il2CppSystem.ValueType
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr;
+			IntPtr ptr = IntPtr.Zero;
 			// This is a one-slot argument array on the stack. A null value is passed as a zero
 			// pointer.
 			IntPtr* ptr2 = stackalloc IntPtr[1];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BucketId_Public_set_Void_Utf8String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BucketId_Public_set_Void_Utf8String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}

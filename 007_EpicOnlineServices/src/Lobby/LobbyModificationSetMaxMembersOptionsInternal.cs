@@ -7,8 +7,6 @@ using Epic.OnlineServices.Connect;
 using Epic.OnlineServices.Ecom;
 using Epic.OnlineServices.Friends;
 using Epic.OnlineServices.Lobby;
-using Epic.OnlineServices.P2P;
-using Epic.OnlineServices.Presence;
 using Epic.OnlineServices.Sessions;
 using Epic.OnlineServices.UI;
 using Epic.OnlineServices.UserInfo;

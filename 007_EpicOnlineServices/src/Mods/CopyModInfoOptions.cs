@@ -27,7 +27,7 @@ namespace Epic.OnlineServices.Mods
 				IntPtr* args = null;
 				// Instance methods of a value type expect the unboxed data pointer, not the boxed
 				// object.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CopyModInfoOptions.NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CopyModInfoOptions.NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref zero);
 				// Turns a native exception into a managed one before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr value = intPtr;
@@ -41,7 +41,7 @@ namespace Epic.OnlineServices.Mods
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CopyModInfoOptions.NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out zero);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CopyModInfoOptions.NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -52,7 +52,7 @@ namespace Epic.OnlineServices.Mods
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* args = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CopyModInfoOptions.NativeMethodInfoPtr_get_Type_Public_get_ModEnumerationType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CopyModInfoOptions.NativeMethodInfoPtr_get_Type_Public_get_ModEnumerationType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native result comes back boxed, so the enum is read from its unboxed data.
 				return *(ModEnumerationType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -48,7 +48,7 @@ public sealed class IntegratedPlatform : Il2CppSystem.Object
 		void** param = null;
 		// The constructor takes no arguments, so no argument array is passed. The return value is
 		// discarded because a constructor yields nothing.
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 		// A native exception comes back through exc and is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -89,7 +89,7 @@ public sealed class PS4Interface : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** param = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -131,7 +131,7 @@ public sealed class PS4VMCommitFunc : Il2CppSystem.MulticastDelegate
 		// One slot for the single IAsyncResult argument.
 		void** param = stackalloc void*[1];
 		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime hands back the bool boxed, so the value is read through the unboxed pointer.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -184,7 +184,7 @@ public sealed class PS4VMCommitFuncInternal : Il2CppSystem.MulticastDelegate
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[1];
 		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Reading as bool here would take only one byte of the int and misreport the result.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -24,12 +24,12 @@ namespace Epic.OnlineServices.PS4
 		/// <returns>The return value from the pending asynchronous invocation.</returns>
 		public unsafe bool EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
-			IntPtr exceptionPtr;
+			IntPtr exceptionPtr = IntPtr.Zero;
 			// One slot is enough because EndInvoke takes a single argument; the runtime reads it
 			// as an array of argument pointers.
 			IntPtr* ptrs = stackalloc IntPtr[1];
 			*ptrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, ref exceptionPtr);
 			// A native exception is surfaced as a managed one here, before the return value is
 			// unboxed, so a failed call never reads a missing result.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

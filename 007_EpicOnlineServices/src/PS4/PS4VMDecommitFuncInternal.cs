@@ -23,12 +23,12 @@ namespace Epic.OnlineServices.PS4
 		/// <returns>The return value from the pending asynchronous invocation.</returns>
 		public unsafe int EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
-			IntPtr exceptionPtr;
+			IntPtr exceptionPtr = IntPtr.Zero;
 			// EndInvoke has exactly one argument, the async result, so a single stack slot holds
 			// the argument pointer array.
 			IntPtr* ptrs = stackalloc IntPtr[1];
 			*ptrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, ref exceptionPtr);
 			// Any exception raised natively is rethrown here, before unboxing, so the int is read
 			// only after a successful call.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

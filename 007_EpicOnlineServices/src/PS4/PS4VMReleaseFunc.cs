@@ -23,12 +23,12 @@ namespace Epic.OnlineServices.PS4
 		/// <returns>The return value from the pending asynchronous invocation.</returns>
 		public unsafe bool EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
-			IntPtr exceptionPtr;
+			IntPtr exceptionPtr = IntPtr.Zero;
 			// A single argument pointer suffices because the native EndInvoke takes only the async
 			// result.
 			IntPtr* ptrs = stackalloc IntPtr[1];
 			*ptrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, ref exceptionPtr);
 			// Native exceptions are converted to managed ones before the result is touched, so no
 			// garbage is unboxed after a failure.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

@@ -24,12 +24,12 @@ namespace Epic.OnlineServices.PS5
         {
             // Throws before any native work if this wrapper no longer points at a native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
+            IntPtr exc = IntPtr.Zero;
             // The native invoke takes an array of argument pointers, so the single argument goes
             // into a one-slot stack buffer.
             IntPtr* array = stackalloc IntPtr[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads the Int32 straight out of the boxed return object; this expects the native
             // method to always return a boxed value type.

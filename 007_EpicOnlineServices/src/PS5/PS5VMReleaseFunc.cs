@@ -23,11 +23,11 @@ namespace Epic.OnlineServices.PS5
         {
             // Fails early when this wrapper has no native object behind it.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
+            IntPtr exc = IntPtr.Zero;
             // One argument pointer is passed to the native invoke through a stack buffer.
             IntPtr* array = stackalloc IntPtr[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the Boolean in place; a non-boxed or null return would not be readable here.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

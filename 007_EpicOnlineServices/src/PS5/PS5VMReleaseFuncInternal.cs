@@ -24,12 +24,12 @@ namespace Epic.OnlineServices.PS5
         {
             // Throws at once if this wrapper has no native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
+            IntPtr exc = IntPtr.Zero;
             // The native invoke reads its arguments from an array of pointers; one slot holds the
             // result handle.
             IntPtr* array = stackalloc IntPtr[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads the Int32 directly out of the boxed native return value.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -40,8 +40,8 @@ namespace Epic.OnlineServices.PS5
 		/// </summary>
 		public unsafe IntegratedPlatform() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IntegratedPlatform>.NativeClassPtr))
 		{
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(IntegratedPlatform.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(IntegratedPlatform.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			// An exception thrown by the native constructor is rethrown here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -84,8 +84,8 @@ namespace Epic.OnlineServices.PS5
 	{
 		public unsafe PS5Interface() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PS5Interface>.NativeClassPtr))
 		{
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(PS5Interface.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(PS5Interface.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -128,12 +128,12 @@ namespace Epic.OnlineServices.PS5
 			// The converted pointer is discarded. The call only makes sure this wrapper yields a
 			// native object before any arguments are marshalled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			// One slot per parameter. The runtime reads arguments through this array, and a
 			// reference-type argument is passed as its object pointer directly.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(PS5VMCommitFunc.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(PS5VMCommitFunc.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns the result boxed, so it is unboxed and read as a one-byte bool.
 			// Reading it with another width would misread the value.
@@ -190,10 +190,10 @@ namespace Epic.OnlineServices.PS5
 		public unsafe int EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(PS5VMCommitFuncInternal.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(PS5VMCommitFuncInternal.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// This variant's EndInvoke returns a 32-bit int, not a bool. The unbox must be read
 			// with the matching width.
@@ -252,10 +252,10 @@ namespace Epic.OnlineServices.PS5
 		public unsafe bool EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(PS5VMDecommitFunc.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(PS5VMDecommitFunc.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}

@@ -20,11 +20,11 @@ namespace Epic.OnlineServices.Platform
 			{
 				// Throws when this wrapper has no native object, before any runtime call is made.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
+				IntPtr exc = IntPtr.Zero;
 				// Methods of a value type expect a pointer to the raw data, not to the box, so the
 				// instance is unboxed before the invoke. Passing the box itself would make the
 				// native getter read the object header as field data.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_AllocateMemoryFunction_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_AllocateMemoryFunction_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A pointer-typed return comes back boxed; unboxing gives the address of the
 				// stored IntPtr, which is then read out.
@@ -37,8 +37,8 @@ namespace Epic.OnlineServices.Platform
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_ReallocateMemoryFunction_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_ReallocateMemoryFunction_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -49,8 +49,8 @@ namespace Epic.OnlineServices.Platform
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_ReleaseMemoryFunction_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_ReleaseMemoryFunction_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -61,8 +61,8 @@ namespace Epic.OnlineServices.Platform
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_ProductName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_ProductName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				// A zero pointer maps to null; otherwise the pool supplies the managed wrapper for
@@ -74,10 +74,10 @@ namespace Epic.OnlineServices.Platform
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr exc;
+				IntPtr exc = IntPtr.Zero;
 				// The argument array holds one slot. A reference-type argument is passed as its
 				// object pointer and is not unboxed.
-				IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_set_ProductName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+				IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_set_ProductName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -87,8 +87,8 @@ namespace Epic.OnlineServices.Platform
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_ProductVersion_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_ProductVersion_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				// A zero pointer maps to null, as for ProductName.
@@ -99,8 +99,8 @@ namespace Epic.OnlineServices.Platform
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr exc;
-				IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_set_ProductVersion_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_set_ProductVersion_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -110,8 +110,8 @@ namespace Epic.OnlineServices.Platform
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -122,8 +122,8 @@ namespace Epic.OnlineServices.Platform
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_SystemInitializeOptions_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_SystemInitializeOptions_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -134,8 +134,8 @@ namespace Epic.OnlineServices.Platform
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_OverrideThreadAffinity_Public_get_Nullable_1_InitializeThreadAffinity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_get_OverrideThreadAffinity_Public_get_Nullable_1_InitializeThreadAffinity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The getter returns a boxed Nullable, and the wrapper takes that box as it is.
 				return new Il2CppSystem.Nullable<InitializeThreadAffinity>(value);
@@ -145,8 +145,8 @@ namespace Epic.OnlineServices.Platform
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr exc;
-				IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_set_OverrideThreadAffinity_Public_set_Void_Nullable_1_InitializeThreadAffinity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(InitializeOptions.NativeMethodInfoPtr_set_OverrideThreadAffinity_Public_set_Void_Nullable_1_InitializeThreadAffinity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

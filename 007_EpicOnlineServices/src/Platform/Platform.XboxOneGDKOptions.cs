@@ -17,12 +17,12 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
 				// Instance methods on a value type take a pointer to the raw struct data, not to
 				// the box. That is why this is unboxed before every invoke. No arguments are
 				// passed, so the argument array stays null.
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				// This must run right after the invoke and before the returned pointer is used. If
 				// the native call threw, the pointer is meaningless, and reading through it would
 				// touch invalid memory.
@@ -37,11 +37,11 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
 				// Reference-type results come back as plain object pointers, not boxes. They are
 				// turned into managed wrappers below.
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				IntPtr pointer = intPtr;
 				Utf8String result2;
@@ -61,14 +61,14 @@ namespace Epic.OnlineServices.Platform
 			}
 			set
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				// The native invoke expects an array of argument pointers. One slot holds the
 				// single setter argument, and it lives only for this call.
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The same unboxed struct address as in the getter is the target. The new value is
 				// written into this wrapper's boxed data.
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}
@@ -77,9 +77,9 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_SandboxId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_SandboxId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				IntPtr pointer = intPtr;
 				Utf8String result2;
@@ -95,10 +95,10 @@ namespace Epic.OnlineServices.Platform
 			}
 			set
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}
@@ -107,9 +107,9 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_ClientCredentials_Public_get_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_ClientCredentials_Public_get_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				// The struct comes back boxed, and the wrapper is built over that boxed pointer.
 				// Changes made through the returned object do not reach this options object until
@@ -118,10 +118,10 @@ namespace Epic.OnlineServices.Platform
 			}
 			set
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}
@@ -130,9 +130,9 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				// A boolean return is boxed like any other value type. The payload is read through
 				// the unboxed address.
@@ -144,9 +144,9 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_EncryptionKey_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_EncryptionKey_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				IntPtr pointer = intPtr;
 				Utf8String result2;
@@ -162,10 +162,10 @@ namespace Epic.OnlineServices.Platform
 			}
 			set
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_EncryptionKey_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_EncryptionKey_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}
@@ -174,9 +174,9 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_OverrideCountryCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_OverrideCountryCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				IntPtr pointer = intPtr;
 				Utf8String result2;
@@ -192,10 +192,10 @@ namespace Epic.OnlineServices.Platform
 			}
 			set
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_OverrideCountryCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_OverrideCountryCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}
@@ -204,9 +204,9 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_OverrideLocaleCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_OverrideLocaleCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				IntPtr pointer = intPtr;
 				Utf8String result2;
@@ -222,10 +222,10 @@ namespace Epic.OnlineServices.Platform
 			}
 			set
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_OverrideLocaleCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_OverrideLocaleCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}
@@ -234,9 +234,9 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_DeploymentId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_DeploymentId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				IntPtr pointer = intPtr;
 				Utf8String result2;
@@ -252,10 +252,10 @@ namespace Epic.OnlineServices.Platform
 			}
 			set
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_DeploymentId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_DeploymentId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}
@@ -264,9 +264,9 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				// The flags enum is read from its boxed payload at its underlying integer width.
 				return *(PlatformFlags*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
@@ -277,9 +277,9 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_CacheDirectory_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_CacheDirectory_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				IntPtr pointer = intPtr;
 				Utf8String result2;
@@ -295,10 +295,10 @@ namespace Epic.OnlineServices.Platform
 			}
 			set
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_CacheDirectory_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_CacheDirectory_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}
@@ -307,9 +307,9 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				// The tick budget is an unsigned 32-bit value, so it cannot hold negative budgets.
 				// It is read straight from the boxed return.
@@ -321,9 +321,9 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_RTCOptions_Public_get_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_RTCOptions_Public_get_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				// The nullable comes back boxed as a whole, including its has-value part. Wrapping
 				// that pointer keeps both the value and its presence.
@@ -331,10 +331,10 @@ namespace Epic.OnlineServices.Platform
 			}
 			set
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_RTCOptions_Public_set_Void_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_RTCOptions_Public_set_Void_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}
@@ -343,9 +343,9 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_IntegratedPlatformOptionsContainerHandle_Public_get_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_IntegratedPlatformOptionsContainerHandle_Public_get_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				IntPtr pointer = intPtr;
 				IntegratedPlatformOptionsContainer result2;
@@ -363,10 +363,10 @@ namespace Epic.OnlineServices.Platform
 			}
 			set
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_IntegratedPlatformOptionsContainerHandle_Public_set_Void_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_IntegratedPlatformOptionsContainerHandle_Public_set_Void_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}
@@ -375,19 +375,19 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_SystemSpecificOptions_Public_get_Nullable_1_XboxOneGDKOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_SystemSpecificOptions_Public_get_Nullable_1_XboxOneGDKOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				// Same boxed-nullable handling as the voice-chat options above.
 				return new Il2CppSystem.Nullable<XboxOneGDKOptionsSystemSpecificOptions>(intPtr);
 			}
 			set
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_SystemSpecificOptions_Public_set_Void_Nullable_1_XboxOneGDKOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_SystemSpecificOptions_Public_set_Void_Nullable_1_XboxOneGDKOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}
@@ -396,19 +396,19 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_TaskNetworkTimeoutSeconds_Public_get_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_TaskNetworkTimeoutSeconds_Public_get_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				// The timeout is a nullable double. An empty value is distinct from zero seconds.
 				return new Il2CppSystem.Nullable<double>(intPtr);
 			}
 			set
 			{
-				System.IntPtr result;
+				System.IntPtr result = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_TaskNetworkTimeoutSeconds_Public_set_Void_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_TaskNetworkTimeoutSeconds_Public_set_Void_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}

@@ -66,12 +66,12 @@ namespace Epic.OnlineServices.Platform
                 // The result is discarded. This call only makes the getter fail early when the
                 // wrapper has no native object, before any native call is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
                 // No arguments are passed, so the argument array is null. The instance is the
                 // unboxed data address, because value-type methods expect a pointer to the
                 // struct's fields, not to the box header.
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 // The exception pointer must be checked before the result is used. If the native
                 // call threw, the returned pointer is not a valid box.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -90,9 +90,9 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // A zero pointer becomes null instead of a wrapper around nothing. The pool reuses
                 // an existing managed wrapper for the same native object.
@@ -101,12 +101,12 @@ namespace Epic.OnlineServices.Platform
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 // The setter has one argument, passed through a one-slot array on the stack. The
                 // slot lives only for the duration of the invoke.
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -116,19 +116,19 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandboxId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandboxId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return (ptr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Utf8String>(ptr3);
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -142,9 +142,9 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientCredentials_Public_get_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientCredentials_Public_get_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The returned box becomes the new wrapper's backing object. Changing that wrapper
                 // does not write back here; assign it through the setter to take effect.
@@ -153,10 +153,10 @@ namespace Epic.OnlineServices.Platform
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -166,9 +166,9 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Read from inside the returned box. The native bool is read as a managed bool,
                 // which assumes both use a one-byte representation.
@@ -181,19 +181,19 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EncryptionKey_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EncryptionKey_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return (ptr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Utf8String>(ptr3);
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EncryptionKey_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EncryptionKey_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -203,19 +203,19 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideCountryCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideCountryCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return (ptr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Utf8String>(ptr3);
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideCountryCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideCountryCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -225,19 +225,19 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideLocaleCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideLocaleCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return (ptr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Utf8String>(ptr3);
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideLocaleCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideLocaleCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -247,19 +247,19 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeploymentId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeploymentId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return (ptr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Utf8String>(ptr3);
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DeploymentId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DeploymentId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -269,9 +269,9 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The flags come back boxed. Reading through PlatformFlags* relies on the managed
                 // enum having the same underlying size as the native one.
@@ -284,19 +284,19 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CacheDirectory_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CacheDirectory_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return (ptr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Utf8String>(ptr3);
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CacheDirectory_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CacheDirectory_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -306,9 +306,9 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The budget is an unsigned 32-bit count of milliseconds, so negative values
                 // cannot be stored.
@@ -325,9 +325,9 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RTCOptions_Public_get_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RTCOptions_Public_get_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // This getter always returns a wrapper, even when the option is unset. Check its
                 // HasValue rather than comparing the wrapper to null.
@@ -336,10 +336,10 @@ namespace Epic.OnlineServices.Platform
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RTCOptions_Public_set_Void_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RTCOptions_Public_set_Void_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -349,9 +349,9 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IntegratedPlatformOptionsContainerHandle_Public_get_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IntegratedPlatformOptionsContainerHandle_Public_get_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // A zero pointer means no container is attached, and it comes back as null.
                 return (ptr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Epic.OnlineServices.IntegratedPlatform.IntegratedPlatformOptionsContainer>(ptr3);
@@ -359,10 +359,10 @@ namespace Epic.OnlineServices.Platform
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IntegratedPlatformOptionsContainerHandle_Public_set_Void_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IntegratedPlatformOptionsContainerHandle_Public_set_Void_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -372,9 +372,9 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemSpecificOptions_Public_get_Nullable_1_XSXOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemSpecificOptions_Public_get_Nullable_1_XSXOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Same rule as RTCOptions: the result is a Nullable wrapper that is never null, so
                 // test HasValue.
@@ -383,10 +383,10 @@ namespace Epic.OnlineServices.Platform
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SystemSpecificOptions_Public_set_Void_Nullable_1_XSXOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SystemSpecificOptions_Public_set_Void_Nullable_1_XSXOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -400,19 +400,19 @@ namespace Epic.OnlineServices.Platform
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = null;
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TaskNetworkTimeoutSeconds_Public_get_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TaskNetworkTimeoutSeconds_Public_get_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new Il2CppSystem.Nullable<double>(ptr3);
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TaskNetworkTimeoutSeconds_Public_set_Void_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TaskNetworkTimeoutSeconds_Public_set_Void_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }

@@ -140,7 +140,8 @@ namespace Epic.OnlineServices.RTC
 				// The native getter runs on the unboxed struct data, not on the boxed object
 				// header, so the instance pointer is unboxed first; passing the boxed pointer
 				// would shift every field read.
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The invoke returns a boxed Result, so it is unboxed and dereferenced to get the
 				// enum value.
@@ -155,7 +156,8 @@ namespace Epic.OnlineServices.RTC
 		{
 			get
 			{
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (result == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 			}
@@ -165,7 +167,8 @@ namespace Epic.OnlineServices.RTC
 				// value is passed as a zero pointer.
 				nint* args = stackalloc nint[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 				// Any exception thrown by the native setter is rethrown here as a managed
 				// exception, so a failed set never passes silently.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -179,7 +182,8 @@ namespace Epic.OnlineServices.RTC
 		{
 			get
 			{
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (result == 0) ? null : Il2CppObjectPool.Get<ProductUserId>(result);
 			}
@@ -187,7 +191,8 @@ namespace Epic.OnlineServices.RTC
 			{
 				nint* args = stackalloc nint[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -199,7 +204,8 @@ namespace Epic.OnlineServices.RTC
 		{
 			get
 			{
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (result == 0) ? null : Il2CppObjectPool.Get<Utf8String>(result);
 			}
@@ -207,7 +213,8 @@ namespace Epic.OnlineServices.RTC
 			{
 				nint* args = stackalloc nint[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoomName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoomName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -221,7 +228,8 @@ namespace Epic.OnlineServices.RTC
 			{
 				// Arrays come back as a native reference array; a zero result maps to null rather
 				// than an empty array.
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomOptions_Public_get_Il2CppReferenceArray_1_Option_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomOptions_Public_get_Il2CppReferenceArray_1_Option_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (result == 0) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Option>>(result);
 			}
@@ -229,7 +237,8 @@ namespace Epic.OnlineServices.RTC
 			{
 				nint* args = stackalloc nint[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoomOptions_Public_set_Void_Il2CppReferenceArray_1_Option_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoomOptions_Public_set_Void_Il2CppReferenceArray_1_Option_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -240,7 +249,8 @@ namespace Epic.OnlineServices.RTC
 		public unsafe Il2CppSystem.Nullable<Result> GetResultCode()
 		{
 			// The native method returns a boxed nullable, and its pointer is wrapped as is.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+			IntPtr exc = IntPtr.Zero;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The wrapper is built over the returned pointer, so a zero pointer yields a wrapper
 			// over no object rather than null.

@@ -19,10 +19,10 @@ namespace Epic.OnlineServices.RTCAudio
 			{
 				// Throws if the wrapper has no native object, before any native call is made.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
+				IntPtr exc = IntPtr.Zero;
 				// The native getter returns its bool boxed, so the result is unboxed and read as a
 				// single bool.
-				IntPtr arg = IL2CPP.il2cpp_runtime_invoke(InputDeviceInformation.NativeMethodInfoPtr_get_DefaultDevice_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr arg = IL2CPP.il2cpp_runtime_invoke(InputDeviceInformation.NativeMethodInfoPtr_get_DefaultDevice_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				// Turns any exception thrown on the native side into a managed exception before
 				// the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -35,10 +35,10 @@ namespace Epic.OnlineServices.RTCAudio
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
+				IntPtr exc = IntPtr.Zero;
 				// A zero return means a null native string. The getter then returns null rather
 				// than a wrapper.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputDeviceInformation.NativeMethodInfoPtr_get_DeviceId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputDeviceInformation.NativeMethodInfoPtr_get_DeviceId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Utf8String>(intPtr2);
@@ -48,8 +48,8 @@ namespace Epic.OnlineServices.RTCAudio
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr exc;
-				IL2CPP.il2cpp_runtime_invoke(InputDeviceInformation.NativeMethodInfoPtr_set_DeviceId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(InputDeviceInformation.NativeMethodInfoPtr_set_DeviceId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -59,8 +59,8 @@ namespace Epic.OnlineServices.RTCAudio
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputDeviceInformation.NativeMethodInfoPtr_get_DeviceName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputDeviceInformation.NativeMethodInfoPtr_get_DeviceName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Utf8String>(intPtr2);
@@ -70,8 +70,8 @@ namespace Epic.OnlineServices.RTCAudio
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr exc;
-				IL2CPP.il2cpp_runtime_invoke(InputDeviceInformation.NativeMethodInfoPtr_set_DeviceName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(InputDeviceInformation.NativeMethodInfoPtr_set_DeviceName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

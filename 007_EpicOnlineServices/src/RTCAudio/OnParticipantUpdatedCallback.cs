@@ -46,7 +46,7 @@ public sealed class OnParticipantUpdatedCallback : Il2CppSystem.MulticastDelegat
 		// null data throws instead of passing a zero pointer.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_ParticipantUpdatedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_ParticipantUpdatedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		// A non-zero exception pointer means the native call threw, and it is rethrown here as a
 		// managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -62,7 +62,7 @@ public sealed class OnParticipantUpdatedCallback : Il2CppSystem.MulticastDelegat
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		*(nint*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		*(nint*)(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_ParticipantUpdatedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_ParticipantUpdatedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.IAsyncResult result;
@@ -85,7 +85,7 @@ public sealed class OnParticipantUpdatedCallback : Il2CppSystem.MulticastDelegat
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		*(nint*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_ParticipantUpdatedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_ParticipantUpdatedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

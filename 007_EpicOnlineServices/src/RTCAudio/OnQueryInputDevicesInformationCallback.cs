@@ -46,7 +46,7 @@ public sealed class OnQueryInputDevicesInformationCallback : Il2CppSystem.Multic
 		// slots is the native parameter order.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnQueryInputDevicesInformationCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnQueryInputDevicesInformationCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		// Checks the exception pointer filled by il2cpp_runtime_invoke, so a native failure
 		// surfaces as a managed throw, not a silent return.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -62,7 +62,7 @@ public sealed class OnQueryInputDevicesInformationCallback : Il2CppSystem.Multic
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		*(nint*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		*(nint*)(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnQueryInputDevicesInformationCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnQueryInputDevicesInformationCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.IAsyncResult result;
@@ -87,7 +87,7 @@ public sealed class OnQueryInputDevicesInformationCallback : Il2CppSystem.Multic
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		*(nint*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnQueryInputDevicesInformationCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnQueryInputDevicesInformationCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -38,7 +38,7 @@ public sealed class OnQueryOutputDevicesInformationCallback : Il2CppSystem.Multi
 		// One argument slot holds the pointer to the info object handed to the native method.
 		void** intPtr2 = stackalloc void*[1];
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnQueryOutputDevicesInformationCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnQueryOutputDevicesInformationCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -54,7 +54,7 @@ public sealed class OnQueryOutputDevicesInformationCallback : Il2CppSystem.Multi
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
 		intPtr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnQueryOutputDevicesInformationCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnQueryOutputDevicesInformationCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero return means no async result, so null comes back instead of a wrapper.
 		return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr3);
@@ -71,7 +71,7 @@ public sealed class OnQueryOutputDevicesInformationCallback : Il2CppSystem.Multi
 		void** intPtr2 = stackalloc void*[2];
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnQueryOutputDevicesInformationCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnQueryOutputDevicesInformationCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

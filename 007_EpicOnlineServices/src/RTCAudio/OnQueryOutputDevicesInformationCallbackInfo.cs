@@ -37,7 +37,8 @@ public sealed class OnQueryOutputDevicesInformationCallbackInfo : Il2CppSystem.V
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			// The getter runs on the unboxed payload, not the box header, because value-type
 			// instance methods in the runtime take a pointer to the raw struct data.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out var ___exception);
+			IntPtr ___exception = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// The call returns a boxed Result; unboxing and dereferencing copies the enum value
 			// out, so later writes to the box are not seen.
@@ -50,7 +51,8 @@ public sealed class OnQueryOutputDevicesInformationCallbackInfo : Il2CppSystem.V
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)null, out var ___exception);
+			IntPtr ___exception = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)null, ref ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// A zero pointer means the native property holds null; it maps to a managed null
 			// instead of asking the pool for a wrapper.
@@ -61,7 +63,8 @@ public sealed class OnQueryOutputDevicesInformationCallbackInfo : Il2CppSystem.V
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			IntPtr* parms = stackalloc IntPtr[1];
 			*parms = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)parms, out var ___exception);
+			IntPtr ___exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)parms, ref ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 	}
@@ -140,7 +143,8 @@ public sealed class OnQueryOutputDevicesInformationCallbackInfo : Il2CppSystem.V
 	public unsafe Il2CppSystem.Nullable<Result> GetResultCode()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out var ___exception);
+		IntPtr ___exception = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 		// Wraps the returned box as a nullable without reading it here; a zero pointer gives a
 		// wrapper over no native object.

@@ -48,7 +48,8 @@ public sealed class OnRegisterPlatformUserCallback : Il2CppSystem.MulticastDeleg
 		*parms = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)data);
 		// A delegate is a reference type, so the instance is passed as the object pointer itself
 		// with no unboxing.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnRegisterPlatformUserCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)parms, out var ___exception);
+		IntPtr ___exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnRegisterPlatformUserCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)parms, ref ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -60,7 +61,8 @@ public sealed class OnRegisterPlatformUserCallback : Il2CppSystem.MulticastDeleg
 		// The callback and state object may be null; they pass as zero pointers.
 		parms[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
 		parms[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)@object);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnRegisterPlatformUserCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)parms, out var ___exception);
+		IntPtr ___exception = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnRegisterPlatformUserCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)parms, ref ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 		// A zero result maps to null instead of a pooled wrapper.
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr) : null;
@@ -73,7 +75,8 @@ public sealed class OnRegisterPlatformUserCallback : Il2CppSystem.MulticastDeleg
 		*parms = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)data);
 		// A null result passes as a zero pointer and is left to the native EndInvoke to handle.
 		parms[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)result);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnRegisterPlatformUserCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)parms, out var ___exception);
+		IntPtr ___exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnRegisterPlatformUserCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)parms, ref ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 }

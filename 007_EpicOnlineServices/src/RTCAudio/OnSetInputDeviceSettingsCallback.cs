@@ -32,8 +32,8 @@ namespace Epic.OnlineServices.RTCAudio
 			// pointer.
 			arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 			arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-			nint exception;
-			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnSetInputDeviceSettingsCallbackInfo_AsyncCallback_Object_0, self, (void**)arguments, out exception);
+			nint exception = IntPtr.Zero;
+			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnSetInputDeviceSettingsCallbackInfo_AsyncCallback_Object_0, self, (void**)arguments, ref exception);
 			// A native exception is turned into a managed throw here, so the result below is only
 			// read when the call succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -47,9 +47,9 @@ namespace Epic.OnlineServices.RTCAudio
 			nint* arguments = stackalloc nint[2];
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 			arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-			nint exception;
+			nint exception = IntPtr.Zero;
 			// EndInvoke returns nothing, so only the exception slot is checked after the call.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnSetInputDeviceSettingsCallbackInfo_IAsyncResult_0, self, (void**)arguments, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnSetInputDeviceSettingsCallbackInfo_IAsyncResult_0, self, (void**)arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -62,8 +62,8 @@ namespace Epic.OnlineServices.RTCAudio
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint* arguments = stackalloc nint[1];
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-			nint exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnSetInputDeviceSettingsCallbackInfo_0, self, (void**)arguments, out exception);
+			nint exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnSetInputDeviceSettingsCallbackInfo_0, self, (void**)arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -33,10 +33,10 @@ namespace Epic.OnlineServices.RTCAudio
 		public unsafe Il2CppSystem.Nullable<Epic.OnlineServices.Result> GetResultCode()
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint exception;
+			nint exception = IntPtr.Zero;
 			// The info type is a value type, so the instance is unboxed before the call and
 			// methods run against its raw data rather than the box header.
-			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(self), null, out exception);
+			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(self), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Il2CppSystem.Nullable<Epic.OnlineServices.Result>(returned);
 		}
@@ -46,8 +46,8 @@ namespace Epic.OnlineServices.RTCAudio
 			get
 			{
 				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint exception;
-				nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.il2cpp_object_unbox(self), null, out exception);
+				nint exception = IntPtr.Zero;
+				nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.il2cpp_object_unbox(self), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native getter returns a boxed Result, which is unboxed and copied out; a
 				// null return would be dereferenced here.
@@ -63,8 +63,8 @@ namespace Epic.OnlineServices.RTCAudio
 			get
 			{
 				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint exception;
-				nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(self), null, out exception);
+				nint exception = IntPtr.Zero;
+				nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(self), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero pointer means no client data was set and gives null.
 				return returned == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returned);
@@ -75,8 +75,8 @@ namespace Epic.OnlineServices.RTCAudio
 				nint* arguments = stackalloc nint[1];
 				// A null value stores a zero pointer, clearing the client data.
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				nint exception;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(self), (void**)arguments, out exception);
+				nint exception = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(self), (void**)arguments, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -86,8 +86,8 @@ namespace Epic.OnlineServices.RTCAudio
 			get
 			{
 				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint exception;
-				nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RealDeviceId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(self), null, out exception);
+				nint exception = IntPtr.Zero;
+				nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RealDeviceId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(self), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return returned == 0 ? null : Il2CppObjectPool.Get<Epic.OnlineServices.Utf8String>(returned);
 			}
@@ -96,8 +96,8 @@ namespace Epic.OnlineServices.RTCAudio
 				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint* arguments = stackalloc nint[1];
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				nint exception;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RealDeviceId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(self), (void**)arguments, out exception);
+				nint exception = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RealDeviceId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(self), (void**)arguments, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

@@ -60,7 +60,7 @@ namespace Epic.OnlineServices.RTCAudio
 				// A value type's instance methods expect a pointer to the raw struct data, not the
 				// boxed object, so the receiver is unboxed first. The null argument array matches
 				// the getter taking no parameters.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
 				// Rethrows any exception the native getter raised as a managed exception, so a
 				// failed call never falls through to reading its result.
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -76,7 +76,7 @@ namespace Epic.OnlineServices.RTCAudio
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
 				IntPtr* ptr2 = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				// A zero pointer maps to null. Otherwise the pool returns a wrapper for the native
 				// object.
@@ -90,7 +90,7 @@ namespace Epic.OnlineServices.RTCAudio
 				// a zero pointer, which clears the value.
 				IntPtr* ptr2 = stackalloc IntPtr[1];
 				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 		}
@@ -102,7 +102,7 @@ namespace Epic.OnlineServices.RTCAudio
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
 				IntPtr* ptr2 = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RealDeviceId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RealDeviceId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Utf8String>(intPtr);
 			}
@@ -112,7 +112,7 @@ namespace Epic.OnlineServices.RTCAudio
 				IntPtr ptr = default(IntPtr);
 				IntPtr* ptr2 = stackalloc IntPtr[1];
 				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RealDeviceId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RealDeviceId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 		}
@@ -231,7 +231,7 @@ namespace Epic.OnlineServices.RTCAudio
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
 			IntPtr* ptr2 = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return new Il2CppSystem.Nullable<Result>(value);
 		}

@@ -32,7 +32,8 @@ public sealed class OnUnregisterPlatformUserCallback : Il2CppSystem.MulticastDel
 		*args = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		// A native exception comes back through exc, and the next line rethrows it as a managed
 		// exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnUnregisterPlatformUserCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnUnregisterPlatformUserCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -47,7 +48,8 @@ public sealed class OnUnregisterPlatformUserCallback : Il2CppSystem.MulticastDel
 		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnUnregisterPlatformUserCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnUnregisterPlatformUserCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer maps to null. Otherwise the pool returns the wrapper for that native
 		// object.
@@ -63,7 +65,8 @@ public sealed class OnUnregisterPlatformUserCallback : Il2CppSystem.MulticastDel
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnUnregisterPlatformUserCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnUnregisterPlatformUserCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

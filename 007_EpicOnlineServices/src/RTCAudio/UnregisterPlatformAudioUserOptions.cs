@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Epic.OnlineServices.Auth;
 using Epic.OnlineServices.Connect;
 using Epic.OnlineServices.Ecom;
-using Epic.OnlineServices.KWS;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
@@ -33,10 +32,10 @@ public sealed class UnregisterPlatformAudioUserOptions : Il2CppSystem.ValueType
 			// Throws before the call if this wrapper holds no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr* args = null;
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			// Unboxing yields the address of the value itself, which the native instance accessor
 			// takes as its receiver.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(UnregisterPlatformAudioUserOptions.NativeMethodInfoPtr_get_UserId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(UnregisterPlatformAudioUserOptions.NativeMethodInfoPtr_get_UserId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Utf8String result;
 			// A zero pointer becomes null. Otherwise the pool supplies a wrapper for the native
@@ -57,8 +56,8 @@ public sealed class UnregisterPlatformAudioUserOptions : Il2CppSystem.ValueType
 			// A null value is passed as a zero pointer.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(UnregisterPlatformAudioUserOptions.NativeMethodInfoPtr_set_UserId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(UnregisterPlatformAudioUserOptions.NativeMethodInfoPtr_set_UserId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Epic.OnlineServices.Auth;
 using Epic.OnlineServices.Connect;
 using Epic.OnlineServices.Ecom;
-using Epic.OnlineServices.KWS;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
@@ -32,10 +31,10 @@ public sealed class UnregisterPlatformUserOptions : Il2CppSystem.ValueType
 			// Fails early when the wrapper has no native object behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr* args = null;
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			// The receiver is the unboxed value's address, not the box, because the accessor is an
 			// instance method on a value type.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(UnregisterPlatformUserOptions.NativeMethodInfoPtr_get_PlatformUserId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(UnregisterPlatformUserOptions.NativeMethodInfoPtr_get_PlatformUserId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Utf8String result;
 			// A zero return maps to null. A non-zero one is wrapped through the object pool.
@@ -55,8 +54,8 @@ public sealed class UnregisterPlatformUserOptions : Il2CppSystem.ValueType
 			// One argument slot. A null value becomes a zero pointer.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(UnregisterPlatformUserOptions.NativeMethodInfoPtr_set_PlatformUserId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(UnregisterPlatformUserOptions.NativeMethodInfoPtr_set_PlatformUserId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -26,12 +26,12 @@ namespace Epic.OnlineServices.RTCData
 			// The result is discarded. The call is there to throw at once if this wrapper no
 			// longer points at a runtime object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			// One slot per parameter of the target method. The data argument must not be null, or
 			// the NotNull conversion throws before the call.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)data);
-			IL2CPP.il2cpp_runtime_invoke(OnDataReceivedCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_DataReceivedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(OnDataReceivedCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_DataReceivedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
 			// A non-zero exception pointer from the runtime is turned into a managed exception
 			// here, so failures inside the callback surface to the caller.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -40,14 +40,14 @@ namespace Epic.OnlineServices.RTCData
 		public unsafe Il2CppSystem.IAsyncResult BeginInvoke(ref DataReceivedCallbackInfo data, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[3];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)data);
 			// Callback and state may be null. The plain conversion passes IntPtr.Zero for them
 			// rather than throwing.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)@object);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnDataReceivedCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_DataReceivedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnDataReceivedCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_DataReceivedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.IAsyncResult asyncResult;
@@ -67,11 +67,11 @@ namespace Epic.OnlineServices.RTCData
 		public unsafe void EndInvoke(ref DataReceivedCallbackInfo data, Il2CppSystem.IAsyncResult result)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)data);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
-			IL2CPP.il2cpp_runtime_invoke(OnDataReceivedCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_DataReceivedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(OnDataReceivedCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_DataReceivedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -25,12 +25,12 @@ namespace Epic.OnlineServices.RTCData
 			// The result is discarded. The call only checks that this wrapper is still bound to a
 			// runtime object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			// A single argument slot. A null data argument throws in the NotNull conversion before
 			// any runtime call is made.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)data);
-			IL2CPP.il2cpp_runtime_invoke(OnParticipantUpdatedCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_ParticipantUpdatedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(OnParticipantUpdatedCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_ParticipantUpdatedCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
 			// Rethrows any exception raised inside the runtime delegate as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -38,13 +38,13 @@ namespace Epic.OnlineServices.RTCData
 		public unsafe Il2CppSystem.IAsyncResult BeginInvoke(ref ParticipantUpdatedCallbackInfo data, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[3];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)data);
 			// Callback and state are optional. Null is passed to the runtime as IntPtr.Zero.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)@object);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnParticipantUpdatedCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_ParticipantUpdatedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnParticipantUpdatedCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_ParticipantUpdatedCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.IAsyncResult asyncResult;
@@ -63,12 +63,12 @@ namespace Epic.OnlineServices.RTCData
 		public unsafe void EndInvoke(ref ParticipantUpdatedCallbackInfo data, Il2CppSystem.IAsyncResult result)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)data);
 			// The async result may be null and is passed as IntPtr.Zero.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
-			IL2CPP.il2cpp_runtime_invoke(OnParticipantUpdatedCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_ParticipantUpdatedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(OnParticipantUpdatedCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_ParticipantUpdatedCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

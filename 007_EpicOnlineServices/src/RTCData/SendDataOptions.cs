@@ -54,11 +54,11 @@ namespace Epic.OnlineServices.RTCData
 			{
 				// Throws early if this wrapper has no native object behind it.
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				void** args = null;
 				// Property getters run on the unboxed struct data, so the receiver passed is the
 				// unboxed address and not the box itself.
-				IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
+				IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
 				// Rethrows a native exception as a managed one before the result is used.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				ProductUserId result;
@@ -78,10 +78,10 @@ namespace Epic.OnlineServices.RTCData
 			set
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -91,9 +91,9 @@ namespace Epic.OnlineServices.RTCData
 			get
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				void** args = null;
-				IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomName_Public_get_Utf8String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
+				IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomName_Public_get_Utf8String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				Utf8String result;
 				if (pointer == IntPtr.Zero)
@@ -109,10 +109,10 @@ namespace Epic.OnlineServices.RTCData
 			set
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoomName_Public_set_Void_Utf8String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoomName_Public_set_Void_Utf8String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -126,19 +126,19 @@ namespace Epic.OnlineServices.RTCData
 			get
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				void** args = null;
-				IntPtr boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_ArraySegment_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
+				IntPtr boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_ArraySegment_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new Il2CppSystem.ArraySegment<byte>(boxed);
 			}
 			set
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Data_Public_set_Void_ArraySegment_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Data_Public_set_Void_ArraySegment_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

@@ -39,7 +39,7 @@ public sealed class UpdateSendingOptions : Il2CppSystem.ValueType
 			IntPtr exc = IntPtr.Zero;
 			// Getters are invoked on the unboxed data pointer because IL2CPP value-type instance
 			// methods expect the raw struct address, not the box header.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
 			// Rethrows any IL2CPP exception reported through exc as a managed exception before the
 			// result pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -68,7 +68,7 @@ public sealed class UpdateSendingOptions : Il2CppSystem.ValueType
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -79,7 +79,7 @@ public sealed class UpdateSendingOptions : Il2CppSystem.ValueType
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr4 = intPtr3;
 			Utf8String result;
@@ -100,7 +100,7 @@ public sealed class UpdateSendingOptions : Il2CppSystem.ValueType
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoomName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoomName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -115,7 +115,7 @@ public sealed class UpdateSendingOptions : Il2CppSystem.ValueType
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The Boolean result comes back boxed, so it is unboxed and read as a bool from the
 			// box's data.
@@ -138,12 +138,12 @@ public sealed class UpdateSendingOptions : Il2CppSystem.ValueType
 		NativeFieldInfoPtr__DataEnabled_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, "<DataEnabled>k__BackingField");
 		// Methods are looked up by metadata token, so these numbers must match the loaded game
 		// assembly exactly.
-		NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, 100669640u);
-		NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, 100669641u);
-		NativeMethodInfoPtr_get_RoomName_Public_get_Utf8String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, 100669642u);
-		NativeMethodInfoPtr_set_RoomName_Public_set_Void_Utf8String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, 100669643u);
-		NativeMethodInfoPtr_get_DataEnabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, 100669644u);
-		NativeMethodInfoPtr_set_DataEnabled_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, 100669645u);
+		NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, 100669640);
+		NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, 100669641);
+		NativeMethodInfoPtr_get_RoomName_Public_get_Utf8String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, 100669642);
+		NativeMethodInfoPtr_set_RoomName_Public_set_Void_Utf8String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, 100669643);
+		NativeMethodInfoPtr_get_DataEnabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, 100669644);
+		NativeMethodInfoPtr_set_DataEnabled_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateSendingOptions>.NativeClassPtr, 100669645);
 	}
 
 	/// <summary>

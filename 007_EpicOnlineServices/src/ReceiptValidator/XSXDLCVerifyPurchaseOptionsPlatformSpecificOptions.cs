@@ -88,8 +88,8 @@ namespace Epic.OnlineServices.ReceiptValidator
 			// Instance methods of a value type expect a pointer to the unboxed data, not to the
 			// box.
 			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(self), (void**)null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(self), (void**)null, ref exception);
 			// Turns a native exception into a managed throw before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return Wrap(result);
@@ -102,8 +102,8 @@ namespace Epic.OnlineServices.ReceiptValidator
 			// Uses the plain conversion rather than the NotNull one, so a null value can be passed
 			// through.
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(self), (void**)arguments, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(self), (void**)arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

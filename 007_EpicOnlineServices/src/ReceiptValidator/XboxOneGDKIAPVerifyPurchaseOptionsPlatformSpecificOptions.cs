@@ -34,10 +34,10 @@ namespace Epic.OnlineServices.ReceiptValidator
             {
                 // Fails early on a wrapper with no native object, before anything is invoked.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr arg;
+                IntPtr arg = IntPtr.Zero;
                 // The unbox passes a pointer to the value data inside the box, which is what an
                 // instance method on a value type expects as its receiver.
-                IntPtr referenceAsPointer = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKIAPVerifyPurchaseOptionsPlatformSpecificOptions.NativeMethodInfoPtr_get_ItemId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
+                IntPtr referenceAsPointer = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKIAPVerifyPurchaseOptionsPlatformSpecificOptions.NativeMethodInfoPtr_get_ItemId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref arg);
                 // A native exception comes back through the out parameter and is rethrown here as
                 // a managed exception, so nothing after this runs on failure.
                 Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -60,11 +60,11 @@ namespace Epic.OnlineServices.ReceiptValidator
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr arg;
+                IntPtr arg = IntPtr.Zero;
                 // One slot on the stack holds the single argument the native setter takes.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(XboxOneGDKIAPVerifyPurchaseOptionsPlatformSpecificOptions.NativeMethodInfoPtr_set_ItemId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out arg);
+                IL2CPP.il2cpp_runtime_invoke(XboxOneGDKIAPVerifyPurchaseOptionsPlatformSpecificOptions.NativeMethodInfoPtr_set_ItemId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
             }
         }
@@ -77,8 +77,8 @@ namespace Epic.OnlineServices.ReceiptValidator
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr arg;
-                IntPtr referenceAsPointer = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKIAPVerifyPurchaseOptionsPlatformSpecificOptions.NativeMethodInfoPtr_get_XSTSToken_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
+                IntPtr arg = IntPtr.Zero;
+                IntPtr referenceAsPointer = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKIAPVerifyPurchaseOptionsPlatformSpecificOptions.NativeMethodInfoPtr_get_XSTSToken_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 IntPtr ptr = referenceAsPointer;
                 Utf8String result;
@@ -95,10 +95,10 @@ namespace Epic.OnlineServices.ReceiptValidator
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr arg;
+                IntPtr arg = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(XboxOneGDKIAPVerifyPurchaseOptionsPlatformSpecificOptions.NativeMethodInfoPtr_set_XSTSToken_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out arg);
+                IL2CPP.il2cpp_runtime_invoke(XboxOneGDKIAPVerifyPurchaseOptionsPlatformSpecificOptions.NativeMethodInfoPtr_set_XSTSToken_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
             }
         }

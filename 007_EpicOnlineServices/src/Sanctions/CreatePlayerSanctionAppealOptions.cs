@@ -39,7 +39,7 @@ public sealed class CreatePlayerSanctionAppealOptions : Il2CppSystem.ValueType
     		nint exc = default(nint);
     		// The getter is invoked on the unboxed pointer because native value-type instance
     		// methods expect a pointer to the struct's fields, not to the box.
-    		nint num7 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+    		nint num7 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
     		// Check for a native exception before using the result, so a failed call surfaces as a
     		// managed exception instead of a bogus pointer.
     		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ public sealed class CreatePlayerSanctionAppealOptions : Il2CppSystem.ValueType
     		nint* intPtr = stackalloc nint[1];
     		// The non-throwing conversion lets a null value pass as zero and clear the property.
     		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-    		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+    		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
     		Il2CppException.RaiseExceptionIfNecessary(exc);
     	}
     }
@@ -68,7 +68,7 @@ public sealed class CreatePlayerSanctionAppealOptions : Il2CppSystem.ValueType
     	{
     		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     		nint exc = default(nint);
-    		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reason_Public_get_SanctionAppealReason_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+    		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reason_Public_get_SanctionAppealReason_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
     		Il2CppException.RaiseExceptionIfNecessary(exc);
     		// The enum result comes back boxed, so it is unboxed and dereferenced to copy the
     		// value out.
@@ -82,7 +82,7 @@ public sealed class CreatePlayerSanctionAppealOptions : Il2CppSystem.ValueType
     	{
     		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     		nint exc = default(nint);
-    		nint num7 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReferenceId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+    		nint num7 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReferenceId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
     		Il2CppException.RaiseExceptionIfNecessary(exc);
     		nint num8 = num7;
     		return (num7 != 0) ? Il2CppObjectPool.Get<Utf8String>(num8) : null;
@@ -93,7 +93,7 @@ public sealed class CreatePlayerSanctionAppealOptions : Il2CppSystem.ValueType
     		nint exc = default(nint);
     		nint* intPtr = stackalloc nint[1];
     		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-    		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ReferenceId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+    		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ReferenceId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
     		Il2CppException.RaiseExceptionIfNecessary(exc);
     	}
     }

@@ -29,7 +29,7 @@ public sealed class GetPlayerSanctionCountOptions : Il2CppSystem.ValueType
     		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     		nint exc = default(nint);
     		// Invoked on the unboxed pointer, as native value-type methods expect.
-    		nint num7 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+    		nint num7 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
     		Il2CppException.RaiseExceptionIfNecessary(exc);
     		nint num8 = num7;
     		// Zero maps to null. Otherwise the native object is wrapped through the pool.
@@ -42,7 +42,7 @@ public sealed class GetPlayerSanctionCountOptions : Il2CppSystem.ValueType
     		nint* intPtr = stackalloc nint[1];
     		// A null user is passed as zero rather than throwing.
     		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-    		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+    		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
     		Il2CppException.RaiseExceptionIfNecessary(exc);
     	}
     }

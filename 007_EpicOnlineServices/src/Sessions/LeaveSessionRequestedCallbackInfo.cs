@@ -34,7 +34,7 @@ namespace Epic.OnlineServices.Sessions
                 // This first call checks only that the wrapper still points at a native object. It
                 // throws before any invoke is attempted, and its return value is dropped.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exception;
+                IntPtr exception = IntPtr.Zero;
                 // The getter takes no arguments, so a null argument array is passed to
                 // il2cpp_runtime_invoke.
                 IntPtr* intPtr = null;
@@ -42,7 +42,7 @@ namespace Epic.OnlineServices.Sessions
 
                     // The boxed value type is unboxed so the native method gets a pointer to the
                     // raw struct data as its 'this', not to the box header.
-                    intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
+                    intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
                     // A native exception comes back through the out parameter and is rethrown
                     // here, so no pointer from a failed call is ever wrapped.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -63,7 +63,7 @@ namespace Epic.OnlineServices.Sessions
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exception;
+                IntPtr exception = IntPtr.Zero;
                 // One slot is enough because the setter takes a single argument. The slot lives on
                 // the stack only for the duration of the invoke.
                 IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
@@ -71,7 +71,7 @@ namespace Epic.OnlineServices.Sessions
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr intPtr;
 
-                    intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+                    intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return;
             }
@@ -81,11 +81,11 @@ namespace Epic.OnlineServices.Sessions
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exception;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* intPtr = null;
                 IntPtr intPtr2;
 
-                    intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
+                    intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     IntPtr intPtr3 = intPtr2;
                     ProductUserId result;
@@ -102,13 +102,13 @@ namespace Epic.OnlineServices.Sessions
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exception;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
                
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr intPtr;
 
-                    intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+                    intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_ProductUserId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return;
             }
@@ -118,11 +118,11 @@ namespace Epic.OnlineServices.Sessions
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exception;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* intPtr = null;
                 IntPtr intPtr2;
 
-                    intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
+                    intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     IntPtr intPtr3 = intPtr2;
                     Utf8String result;
@@ -139,13 +139,13 @@ namespace Epic.OnlineServices.Sessions
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exception;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
                
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr intPtr;
 
-                    intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SessionName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+                    intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SessionName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return;
             }
@@ -153,11 +153,11 @@ namespace Epic.OnlineServices.Sessions
         public unsafe Il2CppSystem.Nullable<Result> GetResultCode()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exception;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtr = null;
             IntPtr intPtr2;
 
-                intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
+                intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The result is built from the pointer returned by the invoke. It is not routed
                 // through the object pool, and no zero check is made.

@@ -148,11 +148,11 @@ namespace Epic.OnlineServices.Sessions
 			get
 			{
 				IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				// The type is a value type, so its native instance methods expect a pointer to the
 				// unboxed data, not the box. That is why the object pointer is unboxed before the
 				// call. Passing the box itself would shift every field read by the object header.
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**) null, out exception);
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**) null, ref exception);
 				// This must run before the return value is used. When the native call throws, the
 				// returned pointer is not a valid result.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -170,8 +170,8 @@ namespace Epic.OnlineServices.Sessions
 				// Reference types go in as object pointers.
 				void** intPtr3 = stackalloc void*[1];
 				intPtr3[0] = (void*) intPtr2;
-				IntPtr exception;
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Key_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**) intPtr3, out exception);
+				IntPtr exception = IntPtr.Zero;
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Key_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**) intPtr3, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -181,8 +181,8 @@ namespace Epic.OnlineServices.Sessions
 			get
 			{
 				IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_AttributeDataValue_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**) null, out exception);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_AttributeDataValue_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**) null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// il2cpp_runtime_invoke returns value-type results boxed, so the wrapper holds a
 				// box, not a reference into this attribute. Editing it does not change this
@@ -198,8 +198,8 @@ namespace Epic.OnlineServices.Sessions
 				IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 				void** intPtr3 = stackalloc void*[1];
 				intPtr3[0] = (void*) intPtr2;
-				IntPtr exception;
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_AttributeDataValue_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**) intPtr3, out exception);
+				IntPtr exception = IntPtr.Zero;
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_AttributeDataValue_0, IL2CPP.il2cpp_object_unbox(objectPointer), (void**) intPtr3, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

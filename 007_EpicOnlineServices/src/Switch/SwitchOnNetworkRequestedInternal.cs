@@ -47,7 +47,7 @@ public sealed class SwitchOnNetworkRequestedInternal : MulticastDelegate
 		nint num = default(nint);
 		// The native Invoke takes no parameters, so a null argument array is passed.
 		nint* ptr = null;
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 		// A native exception is rethrown here as a managed one, so no garbage value is unboxed.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The int result comes back boxed; it is unboxed and read directly.
@@ -63,7 +63,7 @@ public sealed class SwitchOnNetworkRequestedInternal : MulticastDelegate
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint intPtr2 = intPtr;
 		// A zero pointer from the runtime maps to null rather than to a wrapper around nothing.
@@ -76,7 +76,7 @@ public sealed class SwitchOnNetworkRequestedInternal : MulticastDelegate
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}

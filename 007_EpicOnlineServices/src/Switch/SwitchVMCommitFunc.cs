@@ -42,7 +42,7 @@ public sealed class SwitchVMCommitFunc : MulticastDelegate
 		// EndInvoke takes one argument, the async result from BeginInvoke.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 		// Any native exception is raised here, before the boxed result is read.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The bool result arrives boxed and is unboxed by reading it in place.

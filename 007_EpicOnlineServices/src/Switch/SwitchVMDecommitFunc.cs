@@ -41,7 +41,7 @@ public sealed class SwitchVMDecommitFunc : MulticastDelegate
 		// A single argument slot holds the async result from BeginInvoke.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 		// A pending native exception is thrown before the result is unboxed.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The bool return value is unboxed and read from the runtime object.

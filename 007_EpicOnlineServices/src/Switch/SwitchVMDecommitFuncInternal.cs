@@ -41,7 +41,7 @@ public sealed class SwitchVMDecommitFuncInternal : MulticastDelegate
 		// One slot holds the async result; a null result is passed as a zero pointer.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 		// A native exception is rethrown managed-side before any result is read.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The int return value is unboxed from the runtime object.

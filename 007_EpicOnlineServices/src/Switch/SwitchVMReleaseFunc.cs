@@ -41,7 +41,7 @@ public sealed class SwitchVMReleaseFunc : MulticastDelegate
 		// EndInvoke takes only the async result, so a single slot is enough.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 		// Any native exception is thrown before the result is unboxed.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The boxed bool result is read in place after unboxing.

@@ -29,11 +29,11 @@ namespace Epic.OnlineServices.UI
                 // Checks that the wrapper points at a native object before anything is invoked.
                 // The result is discarded.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj;
+                IntPtr obj = IntPtr.Zero;
                 void** value = null;
                 // The accessor belongs to a value type, so it takes the unboxed data pointer as
                 // its instance rather than the boxed object pointer.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, out obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, ref obj);
                 // Turns a native exception into a managed throw. This must run before the returned
                 // pointer is trusted.
                 Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -59,14 +59,14 @@ namespace Epic.OnlineServices.UI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Passing null gives a zero pointer, which stores null in the native property.
                 var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj;
+                IntPtr obj = IntPtr.Zero;
                 // The argument array holds one entry, the address of the local pointer. For a
                 // reference argument that entry is the object pointer itself.
                 var obj2 =
                     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0,
                         IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                         (void**)&value2,
-                        out obj);
+                        ref obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -190,9 +190,9 @@ namespace Epic.OnlineServices.UI
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj;
+                IntPtr obj = IntPtr.Zero;
                 void** value = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, out obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, ref obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 // The invoke returns the enum boxed, so the value is read from the unboxed data.
                 return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -208,9 +208,9 @@ namespace Epic.OnlineServices.UI
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj;
+                IntPtr obj = IntPtr.Zero;
                 void** value = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, out obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, ref obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 IntPtr value2 = intPtr;
                 Il2CppSystem.Object result;
@@ -229,13 +229,13 @@ namespace Epic.OnlineServices.UI
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj;
+                IntPtr obj = IntPtr.Zero;
                 var obj2 =
                     IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0,
                         IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                         (void**)&value2,
-                        out obj);
+                        ref obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -245,9 +245,9 @@ namespace Epic.OnlineServices.UI
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj;
+                IntPtr obj = IntPtr.Zero;
                 void** value = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, out obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, ref obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 IntPtr value2 = intPtr;
                 EpicAccountId result;
@@ -266,13 +266,13 @@ namespace Epic.OnlineServices.UI
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj;
+                IntPtr obj = IntPtr.Zero;
                 var obj2 =
                     IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0,
                         IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                         (void**)&value2,
-                        out obj);
+                        ref obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -282,9 +282,9 @@ namespace Epic.OnlineServices.UI
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj;
+                IntPtr obj = IntPtr.Zero;
                 void** value = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, out obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, ref obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 IntPtr value2 = intPtr;
                 EpicAccountId result;
@@ -303,13 +303,13 @@ namespace Epic.OnlineServices.UI
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj;
+                IntPtr obj = IntPtr.Zero;
                 var obj2 =
                     IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_EpicAccountId_0,
                         IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                         (void**)&value2,
-                        out obj);
+                        ref obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -321,11 +321,11 @@ namespace Epic.OnlineServices.UI
         public unsafe Il2CppSystem.Nullable<Result> GetResultCode()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
+            IntPtr obj = IntPtr.Zero;
             void** value = null;
             IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0,
-                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, out obj);
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return new Il2CppSystem.Nullable<Result>(value2);
         }

@@ -16,10 +16,10 @@ namespace Epic.OnlineServices.UI
             get {
                 // Called only for its null check; the result is discarded.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this!);
-                IntPtr exc;
+                IntPtr exc = IntPtr.Zero;
                 // A value type's native instance methods take the unboxed data address as this,
                 // hence the unbox.
-                IntPtr ptr5 = IL2CPP.il2cpp_runtime_invoke(GetFriendsExclusiveInputOptions.NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this!)), (void**) null, out exc);
+                IntPtr ptr5 = IL2CPP.il2cpp_runtime_invoke(GetFriendsExclusiveInputOptions.NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this!)), (void**) null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr ptr6 = ptr5;
                 EpicAccountId id2;
@@ -37,11 +37,11 @@ namespace Epic.OnlineServices.UI
             }
             set {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this!);
-                IntPtr exc;
+                IntPtr exc = IntPtr.Zero;
                 // A one-slot argument array holding the native pointer of the new value.
                 IntPtr* voidPtr2 = stackalloc IntPtr[1];
                 *voidPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
-                IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(GetFriendsExclusiveInputOptions.NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this!)), (void**) voidPtr2, out exc);
+                IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(GetFriendsExclusiveInputOptions.NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this!)), (void**) voidPtr2, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }

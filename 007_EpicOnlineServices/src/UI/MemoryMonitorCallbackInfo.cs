@@ -4,36 +4,21 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Epic.OnlineServices;
-using Epic.OnlineServices.Logging;
-using Epic.OnlineServices.Achievements;
 using Epic.OnlineServices.Lobby;
 using Epic.OnlineServices.Auth;
-using Epic.OnlineServices.AntiCheatServer;
 using Epic.OnlineServices.Connect;
 using Epic.OnlineServices.Friends;
-using Epic.OnlineServices.Presence;
-using Epic.OnlineServices.Stats;
 using Epic.OnlineServices.Sanctions;
-using Epic.OnlineServices.Reports;
-using Epic.OnlineServices.Metrics;
 using Epic.OnlineServices.Mods;
 using Epic.OnlineServices.Sessions;
-using Epic.OnlineServices.P2P;
 using Epic.OnlineServices.CustomInvites;
-using Epic.OnlineServices.Leaderboards;
-using Epic.OnlineServices.TitleStorage;
 using Epic.OnlineServices.Ecom;
 using Epic.OnlineServices.Platform;
-using Epic.OnlineServices.AntiCheatClient;
 using Epic.OnlineServices.RTCAudio;
-using Epic.OnlineServices.RTCAdmin;
 using Epic.OnlineServices.RTC;
-using Epic.OnlineServices.PlayerDataStorage;
 using Epic.OnlineServices.IntegratedPlatform;
-using Epic.OnlineServices.KWS;
 using Epic.OnlineServices.UI;
 using Epic.OnlineServices.UserInfo;
-using Epic.OnlineServices.ProgressionSnapshot;
 using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
 #pragma warning disable CS0169
 namespace Epic.OnlineServices.UI
@@ -82,11 +67,11 @@ namespace Epic.OnlineServices.UI
             {
                 // Fails early if the wrapper holds no native pointer, before any invoke is tried.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr exception;
+                System.IntPtr exception = IntPtr.Zero;
                 Il2CppSystem.Object returnValue;
                 // Instance methods of a value type expect a pointer to the unboxed data, not the
                 // box, so this is unboxed before each call.
-                var returnValuePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+                var returnValuePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
                 // Turns any exception raised by the native method into a managed exception.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 var __returnvalue = returnValuePointer;
@@ -98,12 +83,12 @@ namespace Epic.OnlineServices.UI
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr exception;
+                System.IntPtr exception = IntPtr.Zero;
                 var arguments = stackalloc System.IntPtr[1];
                 // Uses the conversion that accepts null, so a null value is passed on as a zero
                 // pointer instead of throwing.
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) arguments, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) arguments, ref exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);}
         }
 
@@ -112,9 +97,9 @@ namespace Epic.OnlineServices.UI
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr exception;
+                System.IntPtr exception = IntPtr.Zero;
                 IntPtr returnValue;
-                var returnValuePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemMemoryMonitorReport_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+                var returnValuePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemMemoryMonitorReport_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns value-type results boxed, so the IntPtr is read out of the
                 // box's data.
@@ -126,8 +111,8 @@ namespace Epic.OnlineServices.UI
         public unsafe Il2CppSystem.Nullable<Epic.OnlineServices.Result> GetResultCode()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr exception;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+            System.IntPtr exception = IntPtr.Zero;
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return new Il2CppSystem.Nullable<Epic.OnlineServices.Result>(returnValue);
         }

@@ -20,13 +20,13 @@ namespace Epic.OnlineServices.UI
         {
             // Fails early if this wrapper holds no native object, before any argument is built.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exceptionPtr;
+            IntPtr exceptionPtr = IntPtr.Zero;
             // One slot per native parameter. The array lives on the stack only for this call.
             IntPtr* args = stackalloc IntPtr[1];
             // data must map to a non-null native pointer, or the call throws before reaching
             // native code.
             args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(OnShowFriendsCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_ShowFriendsCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(OnShowFriendsCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_ShowFriendsCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             // Must come straight after the invoke so a native exception surfaces here and is not
             // lost.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -35,13 +35,13 @@ namespace Epic.OnlineServices.UI
         public unsafe Il2CppSystem.IAsyncResult BeginInvoke(ref ShowFriendsCallbackInfo data, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exceptionPtr;
+            IntPtr exceptionPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[3];
             args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
             // callback and @object may be null; they are passed as a zero pointer.
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(OnShowFriendsCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_ShowFriendsCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(OnShowFriendsCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_ShowFriendsCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // A zero result becomes null. Otherwise the pointer is wrapped through the object
             // pool.
@@ -51,11 +51,11 @@ namespace Epic.OnlineServices.UI
         public unsafe void EndInvoke(ref ShowFriendsCallbackInfo data, Il2CppSystem.IAsyncResult result)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exceptionPtr;
+            IntPtr exceptionPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(OnShowFriendsCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_ShowFriendsCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(OnShowFriendsCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_ShowFriendsCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

@@ -4,18 +4,10 @@ using Epic.OnlineServices.Auth;
 using Epic.OnlineServices.Connect;
 using Epic.OnlineServices.Ecom;
 using Epic.OnlineServices.Friends;
-using Epic.OnlineServices.KWS;
-using Epic.OnlineServices.Leaderboards;
 using Epic.OnlineServices.Mods;
-using Epic.OnlineServices.P2P;
 using Epic.OnlineServices.Platform;
-using Epic.OnlineServices.PlayerDataStorage;
-using Epic.OnlineServices.Presence;
 using Epic.OnlineServices.RTC;
-using Epic.OnlineServices.RTCAdmin;
 using Epic.OnlineServices.Sessions;
-using Epic.OnlineServices.Stats;
-using Epic.OnlineServices.TitleStorage;
 using Epic.OnlineServices.UI;
 using Epic.OnlineServices.UserInfo;
 using Il2CppInterop.Runtime;
@@ -44,11 +36,11 @@ namespace Epic.OnlineServices.UI {
 				// call is made.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::Il2CppSystem.Object result = null;
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				
 				// Instance methods on a value type take a pointer to the unboxed data, not to the
 				// box, so the receiver is unboxed first.
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
 				// A native exception becomes a managed one here, before the return value is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
@@ -61,12 +53,12 @@ namespace Epic.OnlineServices.UI {
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				// This uses Il2CppObjectBaseToPtr, not the NotNull form, so a null value passes
 				// through as a zero pointer and clears the client data.
 				void** __args = stackalloc void*[1] {
 					(void*) (IL2CPP.Il2CppObjectBaseToPtr(value))};
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
@@ -77,10 +69,10 @@ namespace Epic.OnlineServices.UI {
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::Il2CppSystem.Nullable<global::Epic.OnlineServices.UI.PS4MemoryMonitorCallbackInfoSystemMemoryMonitorReport> result;
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				
 				// This follows the same unboxed-receiver rule as ClientData.
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemMemoryMonitorReport_Public_get_Nullable_1_PS4MemoryMonitorCallbackInfoSystemMemoryMonitorReport_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemMemoryMonitorReport_Public_get_Nullable_1_PS4MemoryMonitorCallbackInfoSystemMemoryMonitorReport_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 				// The invoke returns the Nullable as a boxed object. The wrapper is built around
@@ -92,13 +84,13 @@ namespace Epic.OnlineServices.UI {
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				// The value must be non-null, because its box is unboxed and the data's address is
 				// passed; value-type arguments go by address. An absent report is set with an
 				// empty Nullable wrapper, never with null.
 				void** __args = stackalloc void*[1] {
 					(void*) (IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)))};
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SystemMemoryMonitorReport_Public_set_Void_Nullable_1_PS4MemoryMonitorCallbackInfoSystemMemoryMonitorReport_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SystemMemoryMonitorReport_Public_set_Void_Nullable_1_PS4MemoryMonitorCallbackInfoSystemMemoryMonitorReport_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
@@ -110,10 +102,10 @@ namespace Epic.OnlineServices.UI {
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::Il2CppSystem.Nullable<Result> result;
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			
 				void** __args = null;
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out exception);
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 				result = new global::Il2CppSystem.Nullable<Result>(returnValue);

@@ -22,23 +22,23 @@ namespace Epic.OnlineServices.UI
             // The result is discarded. The call only makes sure a wrapper with no native object
             // throws before any argument is built.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-            IL2CPP.il2cpp_runtime_invoke(PS4OnMemoryMonitorCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_PS4MemoryMonitorCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PS4OnMemoryMonitorCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_PS4MemoryMonitorCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             // Any exception raised on the native side is rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         public unsafe Il2CppSystem.IAsyncResult BeginInvoke(ref PS4MemoryMonitorCallbackInfo data, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[3];
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
             // Unlike data, callback and @object use the conversion that accepts null.
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS4OnMemoryMonitorCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_PS4MemoryMonitorCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS4OnMemoryMonitorCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_PS4MemoryMonitorCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             Il2CppSystem.IAsyncResult result;
@@ -56,12 +56,12 @@ namespace Epic.OnlineServices.UI
         public unsafe void EndInvoke(ref PS4MemoryMonitorCallbackInfo data, Il2CppSystem.IAsyncResult result)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
             // result may be null. Only this and data are passed on.
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IL2CPP.il2cpp_runtime_invoke(PS4OnMemoryMonitorCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_PS4MemoryMonitorCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PS4OnMemoryMonitorCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_PS4MemoryMonitorCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         static PS4OnMemoryMonitorCallback()

@@ -20,20 +20,20 @@ namespace Epic.OnlineServices.UI
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr intPtr = IntPtr.Zero;
                 // The getter runs against the unboxed struct data, and the returned pointer is
                 // wrapped as a Nullable.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS4PrePresentOptions.NativeMethodInfoPtr_get_PlatformSpecificData_Public_get_Nullable_1_PS4PrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS4PrePresentOptions.NativeMethodInfoPtr_get_PlatformSpecificData_Public_get_Nullable_1_PS4PrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return new Il2CppSystem.Nullable<PS4PrePresentOptionsPlatformSpecificData>(intPtr2);
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IL2CPP.il2cpp_runtime_invoke(PS4PrePresentOptions.NativeMethodInfoPtr_set_PlatformSpecificData_Public_set_Void_Nullable_1_PS4PrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(PS4PrePresentOptions.NativeMethodInfoPtr_set_PlatformSpecificData_Public_set_Void_Nullable_1_PS4PrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }

@@ -46,7 +46,7 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
             void** intPtr = null;
             // Instance calls on a value type pass the unboxed data pointer as the receiver;
             // passing the boxed object would shift every field read by the object header.
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTarget_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out result);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTarget_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
             // Any managed exception thrown inside the native call is rethrown here, so the
             // unboxing below only runs on success.
             Il2CppException.RaiseExceptionIfNecessary(result);
@@ -63,7 +63,7 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint result = default(nint);
             void** intPtr = null;
-            nint il2CppMethodResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubmitGraphicsCommands_Public_get_PS4SubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out result);
+            nint il2CppMethodResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubmitGraphicsCommands_Public_get_PS4SubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             nint objectPointer = il2CppMethodResult;
             // A zero native pointer maps to null, so callers see null when no callback is set
@@ -76,7 +76,7 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
             nint result = default(nint);
             void** intPtr = stackalloc void*[1];
             *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SubmitGraphicsCommands_Public_set_Void_PS4SubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SubmitGraphicsCommands_Public_set_Void_PS4SubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
     }
@@ -88,7 +88,7 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint result = default(nint);
             void** intPtr = null;
-            nint il2CppMethodResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out result);
+            nint il2CppMethodResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             nint objectPointer = il2CppMethodResult;
             return (il2CppMethodResult == (nint)0L) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPointer);
@@ -99,7 +99,7 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
             nint result = default(nint);
             void** intPtr = stackalloc void*[1];
             *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
     }
@@ -111,7 +111,7 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint result = default(nint);
             void** intPtr = null;
-            nint method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTargetSubRegion_Public_get_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out result);
+            nint method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTargetSubRegion_Public_get_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             // Value-type results come back boxed; the wrapper holds that boxed copy, so changing
             // it does not write back into this struct.
@@ -123,7 +123,7 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
             nint result = default(nint);
             void** intPtr = stackalloc void*[1];
             *intPtr = (void*)(nint)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScreenRenderTargetSubRegion_Public_set_Void_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScreenRenderTargetSubRegion_Public_set_Void_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
     }
@@ -137,7 +137,7 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint result = default(nint);
         void** intPtr = null;
-        nint method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out result);
+        nint method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
         Il2CppException.RaiseExceptionIfNecessary(result);
         return new Il2CppSystem.Nullable<Epic.OnlineServices.Result>(method);
     }

@@ -45,8 +45,8 @@ namespace Epic.OnlineServices.UI
 			// The argument array holds one slot per native parameter, in declaration order.
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_PS4SubmitGraphicsCommandsCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_PS4SubmitGraphicsCommandsCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// A native exception comes back through the out pointer and is rethrown here as a
 			// managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -60,8 +60,8 @@ namespace Epic.OnlineServices.UI
 			// Unlike data, callback and state may be null and are passed as zero.
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-			IntPtr exception;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_PS4SubmitGraphicsCommandsCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_PS4SubmitGraphicsCommandsCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result maps to null rather than to a wrapper around a null pointer.
 			if (resultPtr == IntPtr.Zero)
@@ -78,8 +78,8 @@ namespace Epic.OnlineServices.UI
 			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 			// result may be null and is passed as zero.
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_PS4SubmitGraphicsCommandsCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_PS4SubmitGraphicsCommandsCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

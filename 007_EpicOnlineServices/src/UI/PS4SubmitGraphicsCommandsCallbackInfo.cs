@@ -1,3 +1,5 @@
+using System;
+
 namespace Epic.OnlineServices.UI {
     /// <summary>
     /// Wrapper over a native value type, so each instance holds a boxed object. Property calls run
@@ -44,10 +46,10 @@ namespace Epic.OnlineServices.UI {
                 // Throws at once if this wrapper no longer points at a native object, before any
                 // native call is made.
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num;
+                nint num = IntPtr.Zero;
                 // Instance methods of a value type expect a pointer to the unboxed data, not to
                 // the box. The return value comes back boxed, so it is unboxed and read as a uint.
-                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_BuffersCount_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)0, out num);
+                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_BuffersCount_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)0, ref num);
                 // Any managed exception raised inside the native getter is rethrown here, so a
                 // failed call never reaches the read below.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -58,10 +60,10 @@ namespace Epic.OnlineServices.UI {
         public unsafe nint DispatchCommandBuffers {
             get {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num;
+                nint num = IntPtr.Zero;
                 // Same pattern as BuffersCount. The pointer comes back boxed and is read at its
                 // native size.
-                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_DispatchCommandBuffers_Public_get_IntPtr_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)0, out num);
+                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_DispatchCommandBuffers_Public_get_IntPtr_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)0, ref num);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(nint*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num2);
             }
@@ -70,10 +72,10 @@ namespace Epic.OnlineServices.UI {
         public unsafe Il2CppSystem.Nullable<uint> DispatchCommandBuffersSizes {
             get {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num;
+                nint num = IntPtr.Zero;
                 // The nullable result comes back as a boxed object, which is wrapped as it is
                 // rather than unboxed.
-                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_DispatchCommandBuffersSizes_Public_get_Nullable_1_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)0, out num);
+                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_DispatchCommandBuffersSizes_Public_get_Nullable_1_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)0, ref num);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                 // The wrapper refers to the returned box, not to this struct's field, so changing
                 // it does not write back.
@@ -81,13 +83,13 @@ namespace Epic.OnlineServices.UI {
             }
             set {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num;
+                nint num = IntPtr.Zero;
                 // One-slot argument array for the single setter parameter.
                 void** ptr = stackalloc void*[1];
                 // Passes the unboxed nullable data. A null wrapper throws here, so clearing the
                 // sizes needs a nullable with no value, not null.
                 ptr[0] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_set_DispatchCommandBuffersSizes_Public_set_Void_Nullable_1_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_set_DispatchCommandBuffersSizes_Public_set_Void_Nullable_1_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -95,8 +97,8 @@ namespace Epic.OnlineServices.UI {
         public unsafe Il2CppSystem.Object ClientData {
             get {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num;
-                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)0, out num);
+                nint num = IntPtr.Zero;
+                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)0, ref num);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                 nint num3 = num2;
                 Il2CppSystem.Object result;
@@ -113,12 +115,12 @@ namespace Epic.OnlineServices.UI {
             }
             set {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num;
+                nint num = IntPtr.Zero;
                 void** ptr = stackalloc void*[1];
                 // Unlike the nullable setter, this allows null, which passes a zero pointer and
                 // clears the client data.
                 ptr[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -126,10 +128,10 @@ namespace Epic.OnlineServices.UI {
         public unsafe nint DispatchCommandBuffersReturnPatches {
             get {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num;
+                nint num = IntPtr.Zero;
                 // Read the same way as DispatchCommandBuffers: unbox the returned box and read one
                 // pointer-sized value.
-                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_DispatchCommandBuffersReturnPatches_Public_get_IntPtr_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)0, out num);
+                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_DispatchCommandBuffersReturnPatches_Public_get_IntPtr_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)0, ref num);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(nint*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num2);
             }
@@ -172,8 +174,8 @@ namespace Epic.OnlineServices.UI {
         /// </summary>
         public unsafe Il2CppSystem.Nullable<Result> GetResultCode() {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num;
-            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)0, out num);
+            nint num = IntPtr.Zero;
+            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PS4SubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)0, ref num);
             // Raises here rather than returning an empty nullable, so callers can treat an empty
             // result as real data.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);

@@ -34,12 +34,12 @@ namespace Epic.OnlineServices.UI
             {
                 // Fails before any native call if this wrapper holds no native pointer.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ex;
+                IntPtr ex = IntPtr.Zero;
                 // A getter takes no arguments, so the argument array is null.
                 IntPtr* intPtr = null;
                 // The call gets the unboxed data, because an instance method of a value type
                 // expects a pointer to its fields, not to the box header.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PS5MemoryMonitorCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PS5MemoryMonitorCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ex);
                 // A native exception becomes a managed one before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 IntPtr intPtr2 = ptr;
@@ -50,12 +50,12 @@ namespace Epic.OnlineServices.UI
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ex;
+                IntPtr ex = IntPtr.Zero;
                 // A one-slot argument array on the stack holds the new value's object pointer; a
                 // null value is passed as zero.
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5MemoryMonitorCallbackInfo.NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ex);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5MemoryMonitorCallbackInfo.NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
         }
@@ -68,9 +68,9 @@ namespace Epic.OnlineServices.UI
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ex;
+                IntPtr ex = IntPtr.Zero;
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PS5MemoryMonitorCallbackInfo.NativeMethodInfoPtr_get_SystemMemoryMonitorReport_Public_get_Nullable_1_PS5MemoryMonitorCallbackInfoSystemMemoryMonitorReport_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PS5MemoryMonitorCallbackInfo.NativeMethodInfoPtr_get_SystemMemoryMonitorReport_Public_get_Nullable_1_PS5MemoryMonitorCallbackInfoSystemMemoryMonitorReport_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The returned pointer is a boxed Nullable, taken as it is, so HasValue tells
                 // whether a report is present.
@@ -79,10 +79,10 @@ namespace Epic.OnlineServices.UI
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ex;
+                IntPtr ex = IntPtr.Zero;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5MemoryMonitorCallbackInfo.NativeMethodInfoPtr_set_SystemMemoryMonitorReport_Public_set_Void_Nullable_1_PS5MemoryMonitorCallbackInfoSystemMemoryMonitorReport_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ex);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5MemoryMonitorCallbackInfo.NativeMethodInfoPtr_set_SystemMemoryMonitorReport_Public_set_Void_Nullable_1_PS5MemoryMonitorCallbackInfoSystemMemoryMonitorReport_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
         }
@@ -93,9 +93,9 @@ namespace Epic.OnlineServices.UI
         public unsafe Il2CppSystem.Nullable<Result> GetResultCode()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
+            IntPtr ex = IntPtr.Zero;
             // No arguments, so null stands in for the argument array.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PS5MemoryMonitorCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ex);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PS5MemoryMonitorCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return new Il2CppSystem.Nullable<Result>(ptr);
         }

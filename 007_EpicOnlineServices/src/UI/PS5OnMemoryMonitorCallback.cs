@@ -25,8 +25,8 @@ public sealed class PS5OnMemoryMonitorCallback : Il2CppSystem.MulticastDelegate
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-		IntPtr intPtr;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_PS5MemoryMonitorCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr intPtr = IntPtr.Zero;
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_PS5MemoryMonitorCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		// Rethrows any exception the native call reported through the out pointer. Without this, a
 		// failure inside the callback would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -45,7 +45,7 @@ public sealed class PS5OnMemoryMonitorCallback : Il2CppSystem.MulticastDelegate
 		intPtr = IL2CPP.Il2CppObjectBaseToPtr(@object);
 		ptr[2] = intPtr;
 		intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_PS5MemoryMonitorCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_PS5MemoryMonitorCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr2 = obj;
 		// A zero result maps to null. Otherwise the pool returns a wrapper for the native
@@ -60,8 +60,8 @@ public sealed class PS5OnMemoryMonitorCallback : Il2CppSystem.MulticastDelegate
 		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		// result may be null and is then passed as a zero pointer.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_PS5MemoryMonitorCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr intPtr = IntPtr.Zero;
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_PS5MemoryMonitorCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -26,7 +26,8 @@ public sealed class PS5PrePresentOptions : Il2CppSystem.ValueType
 			IntPtr* intPtr = null;
 			// Value-type instance methods take the address of the raw struct, hence the unbox. The
 			// getter has no parameters, so the argument array is null.
-			IntPtr o = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlatformSpecificData_Public_get_Nullable_1_PS5PrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var obj);
+			IntPtr obj = IntPtr.Zero;
+			IntPtr o = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlatformSpecificData_Public_get_Nullable_1_PS5PrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return new Il2CppSystem.Nullable<PS5PrePresentOptionsPlatformSpecificData>(o);
 		}
@@ -35,7 +36,8 @@ public sealed class PS5PrePresentOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlatformSpecificData_Public_set_Void_Nullable_1_PS5PrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var obj);
+			IntPtr obj = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlatformSpecificData_Public_set_Void_Nullable_1_PS5PrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}

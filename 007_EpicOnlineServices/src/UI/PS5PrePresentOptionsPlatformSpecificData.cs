@@ -25,11 +25,11 @@ namespace Epic.OnlineServices.UI
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* ptr = null;
 				// Because the native type is a value type, the invoke receives the unboxed data
 				// address as its instance, not the boxed object pointer.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_get_ScreenRenderTarget_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_get_ScreenRenderTarget_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
 				// Any exception raised by native code is rethrown here as a managed one, before
 				// the returned pointer is touched.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -46,9 +46,9 @@ namespace Epic.OnlineServices.UI
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_get_SubmitGraphicsCommands_Public_get_PS5SubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_get_SubmitGraphicsCommands_Public_get_PS5SubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				PS5SubmitGraphicsCommandsCallback ps5SubmitGraphicsCommandsCallback;
@@ -71,10 +71,10 @@ namespace Epic.OnlineServices.UI
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_set_SubmitGraphicsCommands_Public_set_Void_PS5SubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_set_SubmitGraphicsCommands_Public_set_Void_PS5SubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -86,9 +86,9 @@ namespace Epic.OnlineServices.UI
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object @object;
@@ -108,10 +108,10 @@ namespace Epic.OnlineServices.UI
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -126,8 +126,8 @@ namespace Epic.OnlineServices.UI
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_get_ScreenRenderTargetSubRegion_Public_get_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
+				IntPtr intPtr = IntPtr.Zero;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_get_ScreenRenderTargetSubRegion_Public_get_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The Nullable result comes back as a boxed object. The wrapper is built around
 				// that boxed pointer, so HasValue and Value are read from the native copy.
@@ -138,10 +138,10 @@ namespace Epic.OnlineServices.UI
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_set_ScreenRenderTargetSubRegion_Public_set_Void_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_set_ScreenRenderTargetSubRegion_Public_set_Void_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -150,9 +150,9 @@ namespace Epic.OnlineServices.UI
 		public unsafe Il2CppSystem.Nullable<Result> GetResultCode()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PS5PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result code is optional. An empty Nullable is a normal outcome and is not an
 			// error.

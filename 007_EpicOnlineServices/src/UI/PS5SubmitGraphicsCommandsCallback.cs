@@ -31,7 +31,7 @@ public sealed class PS5SubmitGraphicsCommandsCallback : MulticastDelegate
 		// The argument array holds one pointer per native parameter, in signature order.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_PS5SubmitGraphicsCommandsCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_PS5SubmitGraphicsCommandsCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		// Turns a native exception reported through exc into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -47,7 +47,7 @@ public sealed class PS5SubmitGraphicsCommandsCallback : MulticastDelegate
 		// passed as a null pointer.
 		ptr[1] = (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(callback);
 		ptr[2] = (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_PS5SubmitGraphicsCommandsCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_PS5SubmitGraphicsCommandsCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		IAsyncResult result;
@@ -72,7 +72,7 @@ public sealed class PS5SubmitGraphicsCommandsCallback : MulticastDelegate
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		ptr[1] = (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_PS5SubmitGraphicsCommandsCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_PS5SubmitGraphicsCommandsCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -56,7 +56,8 @@ public sealed class PS5SubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Value-type instance methods take the unboxed data pointer as their receiver, not the
 			// boxed object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BuffersCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var ptr);
+			IntPtr ptr = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BuffersCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The runtime returns primitive results boxed, so the uint is read from the unboxed
 			// payload.
@@ -69,7 +70,8 @@ public sealed class PS5SubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DispatchCommandBuffers_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var ptr);
+			IntPtr ptr = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DispatchCommandBuffers_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(IntPtr*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -80,7 +82,8 @@ public sealed class PS5SubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DispatchCommandBuffersSizes_Public_get_Nullable_1_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var ptr);
+			IntPtr ptr = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DispatchCommandBuffersSizes_Public_get_Nullable_1_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The result stays boxed. The Nullable wrapper holds that boxed pointer rather than a
 			// copied value.
@@ -91,7 +94,8 @@ public sealed class PS5SubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DispatchCommandBuffersSizes_Public_set_Void_Nullable_1_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var ptr2);
+			IntPtr ptr2 = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DispatchCommandBuffersSizes_Public_set_Void_Nullable_1_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ptr2);
 			Il2CppException.RaiseExceptionIfNecessary(ptr2);
 		}
 	}
@@ -101,7 +105,8 @@ public sealed class PS5SubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var ptr);
+			IntPtr ptr = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// A zero pointer maps to null. Otherwise the pool returns the managed wrapper for that
 			// native object.
@@ -112,7 +117,8 @@ public sealed class PS5SubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var ptr2);
+			IntPtr ptr2 = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ptr2);
 			Il2CppException.RaiseExceptionIfNecessary(ptr2);
 		}
 	}
@@ -217,7 +223,8 @@ public sealed class PS5SubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 	public unsafe Il2CppSystem.Nullable<Result> GetResultCode()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var ptr);
+		IntPtr ptr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new Il2CppSystem.Nullable<Result>(intPtr);
 	}

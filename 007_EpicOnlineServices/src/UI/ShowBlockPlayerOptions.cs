@@ -32,10 +32,10 @@ namespace Epic.OnlineServices.UI
 				// Throws up front if this wrapper has no native object, before any native call is
 				// made.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::System.IntPtr exc;
+				global::System.IntPtr exc = IntPtr.Zero;
 				// Value-type instance methods take a pointer to the unboxed data, not the box, so
 				// the object is unboxed first. The getter takes no arguments.
-				object obj = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc));
+				object obj = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc));
 				// Any native exception is rethrown here as a managed one, before the result is
 				// read.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -49,8 +49,8 @@ namespace Epic.OnlineServices.UI
 				// Null is accepted and passes a zero pointer. The argument list is the address of
 				// this single pointer.
 				void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				global::System.IntPtr exc;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&value2), out exc);
+				global::System.IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&value2), ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -60,8 +60,8 @@ namespace Epic.OnlineServices.UI
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::System.IntPtr exc;
-				object obj = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc));
+				global::System.IntPtr exc = IntPtr.Zero;
+				object obj = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc));
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				global::System.IntPtr intPtr = (global::System.IntPtr)obj;
 				return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Epic.OnlineServices.EpicAccountId>(intPtr);
@@ -70,8 +70,8 @@ namespace Epic.OnlineServices.UI
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				global::System.IntPtr exc;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&value2), out exc);
+				global::System.IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&value2), ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

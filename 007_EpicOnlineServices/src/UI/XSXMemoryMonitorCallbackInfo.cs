@@ -23,11 +23,11 @@ namespace Epic.OnlineServices.UI
         {
             get
             {
-                IntPtr intPtr2;
+                IntPtr intPtr2 = IntPtr.Zero;
                 // The struct is stored boxed, so the pointer is unboxed first and the getter runs
                 // against the raw value data rather than the box header. A null wrapper throws in
                 // the conversion before any native call is made.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XSXMemoryMonitorCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XSXMemoryMonitorCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr2);
                 // Any exception raised inside the native getter is rethrown here as a managed
                 // exception before the result pointer is used.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -48,12 +48,12 @@ namespace Epic.OnlineServices.UI
             }
             set
             {
-                IntPtr intPtr2;
+                IntPtr intPtr2 = IntPtr.Zero;
                 // The runtime invoke call takes an array of argument pointers; one stack slot is
                 // enough for the single value.
                 IntPtr* value2 = stackalloc IntPtr[1];
                 *value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(XSXMemoryMonitorCallbackInfo.NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value2, out intPtr2);
+                IL2CPP.il2cpp_runtime_invoke(XSXMemoryMonitorCallbackInfo.NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value2, ref intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             }
         }
@@ -62,8 +62,8 @@ namespace Epic.OnlineServices.UI
         {
             get
             {
-                IntPtr intPtr2;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XSXMemoryMonitorCallbackInfo.NativeMethodInfoPtr_get_SystemMemoryMonitorReport_Public_get_Nullable_1_XSXMemoryMonitorCallbackInfoSystemMemoryMonitorReport_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr2);
+                IntPtr intPtr2 = IntPtr.Zero;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XSXMemoryMonitorCallbackInfo.NativeMethodInfoPtr_get_SystemMemoryMonitorReport_Public_get_Nullable_1_XSXMemoryMonitorCallbackInfoSystemMemoryMonitorReport_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 // The returned pointer is a boxed nullable; it is wrapped as it is, and whether a
                 // report is present has to be checked on the wrapper.
@@ -71,18 +71,18 @@ namespace Epic.OnlineServices.UI
             }
             set
             {
-                IntPtr intPtr2;
+                IntPtr intPtr2 = IntPtr.Zero;
                 IntPtr* value2 = stackalloc IntPtr[1];
                 *value2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IL2CPP.il2cpp_runtime_invoke(XSXMemoryMonitorCallbackInfo.NativeMethodInfoPtr_set_SystemMemoryMonitorReport_Public_set_Void_Nullable_1_XSXMemoryMonitorCallbackInfoSystemMemoryMonitorReport_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value2, out intPtr2);
+                IL2CPP.il2cpp_runtime_invoke(XSXMemoryMonitorCallbackInfo.NativeMethodInfoPtr_set_SystemMemoryMonitorReport_Public_set_Void_Nullable_1_XSXMemoryMonitorCallbackInfoSystemMemoryMonitorReport_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value2, ref intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             }
         }
 
         public unsafe Il2CppSystem.Nullable<Result> GetResultCode()
         {
-            IntPtr intPtr2;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XSXMemoryMonitorCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr2);
+            IntPtr intPtr2 = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XSXMemoryMonitorCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             // As with the report, the result comes back boxed and is wrapped without unboxing, so
             // callers check for a value before using it.

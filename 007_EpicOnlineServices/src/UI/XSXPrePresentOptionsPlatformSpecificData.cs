@@ -58,7 +58,7 @@ public sealed class XSXPrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
 			void* noArgs = null;
 			// The instance is a boxed value type, so it is unboxed to get a pointer to its data,
 			// which is what the native method expects as "this".
-			IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTarget_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)noArgs, out exceptionPtr);
+			IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTarget_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)noArgs, ref exceptionPtr);
 			// Any exception thrown on the native side comes back through exceptionPtr and is
 			// raised here as a managed exception before the return value is touched.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -75,7 +75,7 @@ public sealed class XSXPrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			void* noArgs = null;
-			IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubmitGraphicsCommands_Public_get_XSXSubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)noArgs, out exceptionPtr);
+			IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubmitGraphicsCommands_Public_get_XSXSubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)noArgs, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			IntPtr objectPtr = returnPtr;
 			XSXSubmitGraphicsCommandsCallback result;
@@ -99,7 +99,7 @@ public sealed class XSXPrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
 			IntPtr exceptionPtr = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SubmitGraphicsCommands_Public_set_Void_XSXSubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SubmitGraphicsCommands_Public_set_Void_XSXSubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 	}
@@ -111,7 +111,7 @@ public sealed class XSXPrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			void* noArgs = null;
-			IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)noArgs, out exceptionPtr);
+			IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)noArgs, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			IntPtr objectPtr = returnPtr;
 			Il2CppSystem.Object result;
@@ -133,7 +133,7 @@ public sealed class XSXPrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
 			IntPtr exceptionPtr = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 	}
@@ -145,7 +145,7 @@ public sealed class XSXPrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			void* noArgs = null;
-			IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTargetSubRegion_Public_get_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)noArgs, out exceptionPtr);
+			IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTargetSubRegion_Public_get_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)noArgs, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// A nullable struct comes back boxed. The wrapper takes the boxed pointer, so whether
 			// the region is set is read from that box.
@@ -157,7 +157,7 @@ public sealed class XSXPrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
 			IntPtr exceptionPtr = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScreenRenderTargetSubRegion_Public_set_Void_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScreenRenderTargetSubRegion_Public_set_Void_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 	}
@@ -169,7 +169,7 @@ public sealed class XSXPrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			void* noArgs = null;
-			IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalData_Public_get_Nullable_1_XSXPrePresentAdditionalData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)noArgs, out exceptionPtr);
+			IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalData_Public_get_Nullable_1_XSXPrePresentAdditionalData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)noArgs, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return new Il2CppSystem.Nullable<XSXPrePresentAdditionalData>(returnPtr);
 		}
@@ -179,7 +179,7 @@ public sealed class XSXPrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
 			IntPtr exceptionPtr = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AdditionalData_Public_set_Void_Nullable_1_XSXPrePresentAdditionalData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AdditionalData_Public_set_Void_Nullable_1_XSXPrePresentAdditionalData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 	}
@@ -242,7 +242,7 @@ public sealed class XSXPrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		void* noArgs = null;
-		IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)noArgs, out exceptionPtr);
+		IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)noArgs, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return new Il2CppSystem.Nullable<Result>(returnPtr);
 	}

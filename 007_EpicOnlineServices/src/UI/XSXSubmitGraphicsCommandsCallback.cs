@@ -27,7 +27,7 @@ public sealed class XSXSubmitGraphicsCommandsCallback : Il2CppSystem.MulticastDe
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		// A native exception comes back through ptr rather than being thrown at this point.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_XSXSubmitGraphicsCommandsCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_XSXSubmitGraphicsCommandsCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
 		// Rethrows that exception as a managed one, so nothing after this runs when the call
 		// failed.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -42,7 +42,7 @@ public sealed class XSXSubmitGraphicsCommandsCallback : Il2CppSystem.MulticastDe
 		// callback and object may be null and are passed as a zero pointer. data must not be null.
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
 		intPtr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_XSXSubmitGraphicsCommandsCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_XSXSubmitGraphicsCommandsCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.IAsyncResult result;
@@ -65,7 +65,7 @@ public sealed class XSXSubmitGraphicsCommandsCallback : Il2CppSystem.MulticastDe
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_XSXSubmitGraphicsCommandsCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_XSXSubmitGraphicsCommandsCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -45,7 +45,7 @@ public sealed class XSXSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 			// The native getter runs on the unboxed struct data, because value-type instance
 			// methods expect a pointer to the fields, not to the box. It takes no arguments, so
 			// the argument array is null.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Commands_Public_get_Il2CppStructArray_1_XSXSubmitGraphicsCommandsDataCommand_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Commands_Public_get_Il2CppStructArray_1_XSXSubmitGraphicsCommandsDataCommand_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
 			// Rethrows any exception the native call reported through the out pointer before the
 			// return value is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -71,7 +71,7 @@ public sealed class XSXSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 			// null value, so assigning null clears the native property.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Commands_Public_set_Void_Il2CppStructArray_1_XSXSubmitGraphicsCommandsDataCommand_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Commands_Public_set_Void_Il2CppStructArray_1_XSXSubmitGraphicsCommandsDataCommand_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -84,7 +84,7 @@ public sealed class XSXSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
 			// Same call pattern as Commands: unboxed instance data, no arguments.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceObjects_Public_get_Il2CppReferenceArray_1_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceObjects_Public_get_Il2CppReferenceArray_1_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = intPtr3;
 			Il2CppReferenceArray<Il2CppSystem.ArraySegment<byte>> result;
@@ -104,7 +104,7 @@ public sealed class XSXSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DeviceObjects_Public_set_Void_Il2CppReferenceArray_1_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DeviceObjects_Public_set_Void_Il2CppReferenceArray_1_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -117,7 +117,7 @@ public sealed class XSXSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
 			// Same call pattern as Commands: unboxed instance data, no arguments.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = intPtr3;
 			Il2CppSystem.Object result;
@@ -137,7 +137,7 @@ public sealed class XSXSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -269,7 +269,7 @@ public sealed class XSXSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.ValueTy
 		IntPtr* intPtr2 = null;
 		// The result is a value type, so the runtime returns it boxed, and the Nullable wrapper is
 		// built over that returned pointer.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new Il2CppSystem.Nullable<Result>(intPtr3);
 	}

@@ -25,8 +25,8 @@ public sealed class XboxOneGDKOnMemoryMonitorCallback : Il2CppSystem.MulticastDe
 		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_XboxOneGDKMemoryMonitorCallbackInfo_0, instance, (void**)args, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_XboxOneGDKMemoryMonitorCallbackInfo_0, instance, (void**)args, ref exception);
 		// A native exception comes back through the out parameter instead of being thrown. This
 		// rethrows it as a managed exception, so it must follow every invoke.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -39,8 +39,8 @@ public sealed class XboxOneGDKOnMemoryMonitorCallback : Il2CppSystem.MulticastDe
 		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_XboxOneGDKMemoryMonitorCallbackInfo_AsyncCallback_Object_0, instance, (void**)args, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_XboxOneGDKMemoryMonitorCallbackInfo_AsyncCallback_Object_0, instance, (void**)args, ref exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result means there is no native object, so this returns null instead of wrapping
 		// it.
@@ -59,8 +59,8 @@ public sealed class XboxOneGDKOnMemoryMonitorCallback : Il2CppSystem.MulticastDe
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_XboxOneGDKMemoryMonitorCallbackInfo_IAsyncResult_0, instance, (void**)args, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_XboxOneGDKMemoryMonitorCallbackInfo_IAsyncResult_0, instance, (void**)args, ref exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -27,10 +27,10 @@ public sealed class XboxOneGDKPrePresentOptions : Il2CppSystem.ValueType
 		{
 			// Fails early if this wrapper holds no native object, before anything is invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			// The accessor is called on the unboxed data, because the native method expects a
 			// value-type receiver, not the box.
-			IntPtr il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlatformSpecificData_Public_get_Nullable_1_XboxOneGDKPrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+			IntPtr il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlatformSpecificData_Public_get_Nullable_1_XboxOneGDKPrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 			// A native exception is turned into a managed one here, so nothing is returned after a
 			// failure.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -43,8 +43,8 @@ public sealed class XboxOneGDKPrePresentOptions : Il2CppSystem.ValueType
 			// value.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlatformSpecificData_Public_set_Void_Nullable_1_XboxOneGDKPrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+			IntPtr exc = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlatformSpecificData_Public_set_Void_Nullable_1_XboxOneGDKPrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

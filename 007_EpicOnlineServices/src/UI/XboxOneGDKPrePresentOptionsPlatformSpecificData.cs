@@ -61,7 +61,7 @@ public sealed class XboxOneGDKPrePresentOptionsPlatformSpecificData : Il2CppSyst
 			// Unboxing gives the address of the struct data, which is the 'this' the native
 			// instance method expects for a value type. Passing the boxed object pointer itself
 			// would shift every field access.
-			IntPtr il2Cpp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTarget_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+			IntPtr il2Cpp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTarget_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 			// A native exception comes back through exc rather than unwinding, so it has to be
 			// rethrown here. Otherwise a failed call would return garbage from a null result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -78,7 +78,7 @@ public sealed class XboxOneGDKPrePresentOptionsPlatformSpecificData : Il2CppSyst
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[0];
-			IntPtr il2Cpp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubmitGraphicsCommands_Public_get_XboxOneGDKSubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+			IntPtr il2Cpp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubmitGraphicsCommands_Public_get_XboxOneGDKSubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr val = il2Cpp;
 			// A zero pointer means no callback is set. The pool is asked only for live objects, so
@@ -97,7 +97,7 @@ public sealed class XboxOneGDKPrePresentOptionsPlatformSpecificData : Il2CppSyst
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(value)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SubmitGraphicsCommands_Public_set_Void_XboxOneGDKSubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SubmitGraphicsCommands_Public_set_Void_XboxOneGDKSubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -109,7 +109,7 @@ public sealed class XboxOneGDKPrePresentOptionsPlatformSpecificData : Il2CppSyst
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[0];
-			IntPtr il2Cpp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+			IntPtr il2Cpp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr val = il2Cpp;
 			if (il2Cpp != IntPtr.Zero)
@@ -126,7 +126,7 @@ public sealed class XboxOneGDKPrePresentOptionsPlatformSpecificData : Il2CppSyst
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(value)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -138,7 +138,7 @@ public sealed class XboxOneGDKPrePresentOptionsPlatformSpecificData : Il2CppSyst
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[0];
-			IntPtr il2Cpp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTargetSubRegion_Public_get_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+			IntPtr il2Cpp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTargetSubRegion_Public_get_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns a boxed Nullable. The wrapper takes ownership of that
 			// pointer and does not copy through this object.
@@ -152,7 +152,7 @@ public sealed class XboxOneGDKPrePresentOptionsPlatformSpecificData : Il2CppSyst
 			{
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScreenRenderTargetSubRegion_Public_set_Void_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScreenRenderTargetSubRegion_Public_set_Void_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -164,7 +164,7 @@ public sealed class XboxOneGDKPrePresentOptionsPlatformSpecificData : Il2CppSyst
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[0];
-			IntPtr il2Cpp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalData_Public_get_Nullable_1_XboxOneGDKPrePresentAdditionalData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+			IntPtr il2Cpp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalData_Public_get_Nullable_1_XboxOneGDKPrePresentAdditionalData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<XboxOneGDKPrePresentAdditionalData>(il2Cpp);
 		}
@@ -176,7 +176,7 @@ public sealed class XboxOneGDKPrePresentOptionsPlatformSpecificData : Il2CppSyst
 			{
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AdditionalData_Public_set_Void_Nullable_1_XboxOneGDKPrePresentAdditionalData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AdditionalData_Public_set_Void_Nullable_1_XboxOneGDKPrePresentAdditionalData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -190,7 +190,7 @@ public sealed class XboxOneGDKPrePresentOptionsPlatformSpecificData : Il2CppSyst
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[0];
-		IntPtr il2Cpp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+		IntPtr il2Cpp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppSystem.Nullable<Result>(il2Cpp);
 	}

@@ -30,11 +30,11 @@ namespace Epic.OnlineServices.UI
 		{
 			// Checks that this wrapper has a native object before any argument is marshalled.
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			// Slot order must match the native parameter order, with one pointer per parameter.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XboxOneGDKSubmitGraphicsCommandsCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_XboxOneGDKSubmitGraphicsCommandsCallbackInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XboxOneGDKSubmitGraphicsCommandsCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_XboxOneGDKSubmitGraphicsCommandsCallbackInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
 			// A native exception comes back through the out pointer rather than being thrown. This
 			// rethrows it as a managed exception so a failing callback is not silently ignored.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -43,13 +43,13 @@ namespace Epic.OnlineServices.UI
 		public unsafe Il2CppSystem.IAsyncResult BeginInvoke(ref XboxOneGDKSubmitGraphicsCommandsCallbackInfo data, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* intPtr2 = stackalloc IntPtr[3];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 			// The callback and state may be null and go across as zero pointers; data may not.
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 			intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XboxOneGDKSubmitGraphicsCommandsCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_XboxOneGDKSubmitGraphicsCommandsCallbackInfo_AsyncCallback_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XboxOneGDKSubmitGraphicsCommandsCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_XboxOneGDKSubmitGraphicsCommandsCallbackInfo_AsyncCallback_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = intPtr3;
 			Il2CppSystem.IAsyncResult result;
@@ -68,11 +68,11 @@ namespace Epic.OnlineServices.UI
 		public unsafe void EndInvoke(ref XboxOneGDKSubmitGraphicsCommandsCallbackInfo data, Il2CppSystem.IAsyncResult result)
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XboxOneGDKSubmitGraphicsCommandsCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_XboxOneGDKSubmitGraphicsCommandsCallbackInfo_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XboxOneGDKSubmitGraphicsCommandsCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_XboxOneGDKSubmitGraphicsCommandsCallbackInfo_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

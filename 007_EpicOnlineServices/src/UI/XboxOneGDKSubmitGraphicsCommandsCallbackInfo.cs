@@ -43,11 +43,11 @@ public sealed class XboxOneGDKSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.
 			// The first call only enforces that this wrapper still points at a live native object,
 			// and throws before any native invoke if it does not; its result is discarded.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint exception;
+			nint exception = IntPtr.Zero;
 			// Property calls pass the unboxed address because the native type is a value type, so
 			// its methods expect a pointer to the struct data rather than to the boxed object
 			// header.
-			nint result = IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_Commands_Public_get_Il2CppStructArray_1_XboxOneGDKSubmitGraphicsCommandsDataCommand_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_Commands_Public_get_Il2CppStructArray_1_XboxOneGDKSubmitGraphicsCommandsDataCommand_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
 			// A managed exception raised inside the native call comes back through the out pointer
 			// and is rethrown here, so the getter never returns a half-read result.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -58,14 +58,14 @@ public sealed class XboxOneGDKSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint exception;
+			nint exception = IntPtr.Zero;
 			// One slot suffices because the setter takes a single argument, passed as the native
 			// object pointer.
 			nint* param = stackalloc nint[1];
 			// The non-throwing conversion is used, so assigning null passes zero and clears the
 			// value instead of throwing.
 			param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_set_Commands_Public_set_Void_Il2CppStructArray_1_XboxOneGDKSubmitGraphicsCommandsDataCommand_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+			IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_set_Commands_Public_set_Void_Il2CppStructArray_1_XboxOneGDKSubmitGraphicsCommandsDataCommand_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -79,18 +79,18 @@ public sealed class XboxOneGDKSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_DeviceObjects_Public_get_Il2CppReferenceArray_1_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+			nint exception = IntPtr.Zero;
+			nint result = IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_DeviceObjects_Public_get_Il2CppReferenceArray_1_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result != 0) ? Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.ArraySegment<byte>>>(result) : null;
 		}
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint exception;
+			nint exception = IntPtr.Zero;
 			nint* param = stackalloc nint[1];
 			param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_set_DeviceObjects_Public_set_Void_Il2CppReferenceArray_1_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+			IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_set_DeviceObjects_Public_set_Void_Il2CppReferenceArray_1_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -104,18 +104,18 @@ public sealed class XboxOneGDKSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+			nint exception = IntPtr.Zero;
+			nint result = IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(result) : null;
 		}
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint exception;
+			nint exception = IntPtr.Zero;
 			nint* param = stackalloc nint[1];
 			param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+			IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -222,9 +222,9 @@ public sealed class XboxOneGDKSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.
 	public unsafe Il2CppSystem.Nullable<Epic.OnlineServices.Result> GetResultCode()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint exception;
+		nint exception = IntPtr.Zero;
 		// No arguments are passed; the result code is read from the unboxed struct itself.
-		nint result = IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(Epic.OnlineServices.UI.XboxOneGDKSubmitGraphicsCommandsCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return new Il2CppSystem.Nullable<Epic.OnlineServices.Result>(result);
 	}

@@ -49,11 +49,11 @@ namespace Epic.OnlineServices.UserInfo
 				// Throws here if the wrapper has no native object, before anything is passed to
 				// the runtime.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
+				IntPtr exc = IntPtr.Zero;
 				// Value-type instance methods take a pointer to the raw struct data as `this`, not
 				// the boxed object, so the box is unboxed before the call. Passing the box itself
 				// would make the method read the object header as fields.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				// A native exception comes back through `exc` rather than unwinding, so this turns
 				// it into a managed throw. Without it a failed call would return garbage silently.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -72,7 +72,8 @@ namespace Epic.OnlineServices.UserInfo
 				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The setter runs on the unboxed data, so the write lands in this box and in no
 				// other copy.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -82,8 +83,8 @@ namespace Epic.OnlineServices.UserInfo
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Utf8String result = ((intPtr == IntPtr.Zero) ? ((Utf8String)null) : Il2CppObjectPool.Get<Utf8String>(intPtr2));
@@ -94,7 +95,8 @@ namespace Epic.OnlineServices.UserInfo
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* intPtr = stackalloc IntPtr[1];
 				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DisplayName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DisplayName_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -104,8 +106,8 @@ namespace Epic.OnlineServices.UserInfo
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayNameSanitized_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayNameSanitized_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Utf8String result = ((intPtr == IntPtr.Zero) ? ((Utf8String)null) : Il2CppObjectPool.Get<Utf8String>(intPtr2));
@@ -116,7 +118,8 @@ namespace Epic.OnlineServices.UserInfo
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* intPtr = stackalloc IntPtr[1];
 				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DisplayNameSanitized_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DisplayNameSanitized_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -126,8 +129,8 @@ namespace Epic.OnlineServices.UserInfo
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Nickname_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Nickname_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Utf8String result = ((intPtr == IntPtr.Zero) ? ((Utf8String)null) : Il2CppObjectPool.Get<Utf8String>(intPtr2));
@@ -138,7 +141,8 @@ namespace Epic.OnlineServices.UserInfo
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* intPtr = stackalloc IntPtr[1];
 				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Nickname_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
+				IntPtr exc = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Nickname_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -148,8 +152,8 @@ namespace Epic.OnlineServices.UserInfo
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlatformType_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlatformType_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A returned value type comes back boxed, so the box is unboxed and its first 4
 				// bytes are read as the uint.

@@ -38,10 +38,10 @@ public sealed class CopyBestDisplayNameWithPlatformOptions : Il2CppSystem.ValueT
             // Throws early if this wrapper has no native object, before any invoke is attempted.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr exc;
+            IntPtr exc = IntPtr.Zero;
             // Properties run on the unboxed value, so the native getter sees the struct's fields
             // rather than the box header.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer maps to null; otherwise the object pool returns the managed wrapper
             // for that native object.
@@ -53,10 +53,10 @@ public sealed class CopyBestDisplayNameWithPlatformOptions : Il2CppSystem.ValueT
             IntPtr* args = stackalloc IntPtr[1];
             // Null is allowed here and is passed as a zero pointer, clearing the id.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr exc;
+            IntPtr exc = IntPtr.Zero;
             // The setter writes into the unboxed struct inside this box, so the change is visible
             // through this same wrapper.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
             // Rethrows any exception raised by the native setter as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -68,8 +68,8 @@ public sealed class CopyBestDisplayNameWithPlatformOptions : Il2CppSystem.ValueT
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<EpicAccountId>(result);
         }
@@ -78,8 +78,8 @@ public sealed class CopyBestDisplayNameWithPlatformOptions : Il2CppSystem.ValueT
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr exc;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -94,8 +94,8 @@ public sealed class CopyBestDisplayNameWithPlatformOptions : Il2CppSystem.ValueT
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetPlatformType_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetPlatformType_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result comes back boxed, so it is unboxed and read as a 32-bit value; a null
             // result here would be dereferenced rather than mapped to zero.

@@ -31,11 +31,11 @@ public sealed class GetExternalUserInfoCountOptions : Il2CppSystem.ValueType
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint val;
+			nint val = IntPtr.Zero;
 			// The native getter expects the unboxed value rather than the box, so the pointer is
 			// unboxed first. Any native exception comes back in val and is rethrown on the next
 			// line.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out val);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			nint value = num2;
 			EpicAccountId result;
@@ -55,12 +55,12 @@ public sealed class GetExternalUserInfoCountOptions : Il2CppSystem.ValueType
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint val;
+			nint val = IntPtr.Zero;
 			// One-slot argument array for the native setter. A null value is passed as a zero
 			// pointer, which clears the stored account ID.
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -70,8 +70,8 @@ public sealed class GetExternalUserInfoCountOptions : Il2CppSystem.ValueType
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint val;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out val);
+			nint val = IntPtr.Zero;
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			nint value = num2;
 			EpicAccountId result;
@@ -89,10 +89,10 @@ public sealed class GetExternalUserInfoCountOptions : Il2CppSystem.ValueType
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint val;
+			nint val = IntPtr.Zero;
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}

@@ -24,8 +24,8 @@ namespace Epic.OnlineServices.XSX
 		/// </summary>
 		public unsafe XSXInterface() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XSXInterface>.NativeClassPtr))
 		{
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			// Rethrows a native constructor exception as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}

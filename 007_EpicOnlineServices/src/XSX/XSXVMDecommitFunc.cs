@@ -48,8 +48,8 @@ namespace Epic.OnlineServices.XSX
 			IntPtr* arguments = stackalloc IntPtr[1];
 			// A null result is passed as a zero pointer.
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr exception;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed bool returned by the native call is unboxed and read in place.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(returned);

@@ -43,12 +43,12 @@ namespace Epic.OnlineServices.XSX
 		{
 			// Throws early if this wrapper has no native object behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			// One argument slot holding the native pointer of the async result; a null result is
 			// passed as a zero pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XSXVMDecommitFuncInternal.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XSXVMDecommitFuncInternal.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// Rethrows any native exception before the return value is read.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boxed Int32 result is unboxed and copied out of the native object.

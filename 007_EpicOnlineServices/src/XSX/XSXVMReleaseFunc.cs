@@ -41,11 +41,11 @@ namespace Epic.OnlineServices.XSX
 		{
 			// Throws early if this wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			// Single argument slot for the async result pointer; null becomes a zero pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XSXVMReleaseFunc.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XSXVMReleaseFunc.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// Surfaces a native exception before the result is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reads the Boolean out of the boxed native value.

@@ -41,12 +41,12 @@ namespace Epic.OnlineServices.XSX
 		{
 			// Throws early if this wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			// One argument slot for the async result pointer; a null result is sent as a zero
 			// pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XSXVMReleaseFuncInternal.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XSXVMReleaseFuncInternal.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// Native exceptions are rethrown here, before the unbox touches the return value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Copies the Int32 out of the boxed native result.

@@ -73,10 +73,10 @@ namespace Epic.OnlineServices.XboxOneGDK
 		/// </summary>
 		public unsafe XboxOneGDKInterface() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XboxOneGDKInterface>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			// Null argument array because the constructor takes no parameters.
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKInterface.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKInterface.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// A failing native constructor surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
