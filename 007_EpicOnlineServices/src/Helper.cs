@@ -65,7 +65,7 @@ public static unsafe class Helper
 		{
 			length++;
 		}
-		var bytes = new Il2CppStructArray<byte>(length);
+		var bytes = new Il2CppStructArray<byte>((long)length);
 		for (int i = 0; i < length; i++)
 		{
 			bytes[i] = text[i];

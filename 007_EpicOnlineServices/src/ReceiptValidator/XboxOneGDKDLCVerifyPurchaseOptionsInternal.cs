@@ -8,8 +8,8 @@ using Epic.OnlineServices.ReceiptValidator;
 namespace Epic.OnlineServices.ReceiptValidator
 {
 	/// <summary>
-	/// Native-facing layout for a DLC purchase check. Offsets must match the native struct and step
-	/// four bytes per pointer.
+	/// Native-facing layout for a DLC purchase check. Offsets must match the native struct and give
+	/// each pointer eight bytes.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct XboxOneGDKDLCVerifyPurchaseOptionsInternal
@@ -17,19 +17,19 @@ namespace Epic.OnlineServices.ReceiptValidator
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_TargetUserId;
 
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public ReceiptValidatorVendorType m_VendorType;
 
-		[FieldOffset(16)]
+		[FieldOffset(28)]
 		public ReceiptValidatorEntitlementType m_EntitlementType;
 
-		[FieldOffset(20)]
+		[FieldOffset(32)]
 		public IntPtr m_PlatformSpecificOptions;
 
 		public ProductUserId LocalUserId

@@ -17,10 +17,10 @@ namespace Epic.OnlineServices.ReceiptValidator
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_ItemId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_XSTSToken;
 
 		public Utf8String ItemId
