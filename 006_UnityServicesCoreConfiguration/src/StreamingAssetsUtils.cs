@@ -24,7 +24,7 @@ namespace Unity.Services.Core.Configuration
 
             void CompleteTCSFromRequest(AsyncOperation op)
             {
-                var webRequest = (UnityWebRequest)op;
+                var webRequest = ((UnityWebRequestAsyncOperation)op).webRequest;
 
 #if UNITY_2020_3_OR_NEWER
                 if (webRequest.result != UnityWebRequest.Result.Success)
