@@ -8,6 +8,38 @@ namespace Il2CppSystem.Globalization;
 
 public sealed partial class DateTimeFormatInfo : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_HasYearMonthAdjustment_Internal_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetJapaneseCalendarDTFI_Internal_Static_DateTimeFormatInfo_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetTaiwanCalendarDTFI_Internal_Static_DateTimeFormatInfo_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ClearTokenHashTable_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CreateTokenHashTable_Internal_Il2CppReferenceArray_1_TokenHashValue_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsJapaneseCalendar_Private_Static_Boolean_Calendar_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AddMonthNames_Private_Void_Il2CppReferenceArray_1_TokenHashValue_String_0;
+
+    static DateTimeFormatInfo()
+    {
+        Il2CppClassPointerStore<DateTimeFormatInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Globalization", "DateTimeFormatInfo");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DateTimeFormatInfo>.NativeClassPtr);
+        NativeMethodInfoPtr_get_HasYearMonthAdjustment_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DateTimeFormatInfo>.NativeClassPtr, false, "get_HasYearMonthAdjustment", "System.Boolean");
+        NativeMethodInfoPtr_GetJapaneseCalendarDTFI_Internal_Static_DateTimeFormatInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DateTimeFormatInfo>.NativeClassPtr, false, "GetJapaneseCalendarDTFI", "System.Globalization.DateTimeFormatInfo");
+        NativeMethodInfoPtr_GetTaiwanCalendarDTFI_Internal_Static_DateTimeFormatInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DateTimeFormatInfo>.NativeClassPtr, false, "GetTaiwanCalendarDTFI", "System.Globalization.DateTimeFormatInfo");
+        NativeMethodInfoPtr_ClearTokenHashTable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DateTimeFormatInfo>.NativeClassPtr, false, "ClearTokenHashTable", "System.Void");
+        NativeMethodInfoPtr_CreateTokenHashTable_Internal_Il2CppReferenceArray_1_TokenHashValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DateTimeFormatInfo>.NativeClassPtr, false, "CreateTokenHashTable", "System.Globalization.TokenHashValue[]");
+        NativeMethodInfoPtr_IsJapaneseCalendar_Private_Static_Boolean_Calendar_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DateTimeFormatInfo>.NativeClassPtr, false, "IsJapaneseCalendar", "System.Boolean", "System.Globalization.Calendar");
+        NativeMethodInfoPtr_AddMonthNames_Private_Void_Il2CppReferenceArray_1_TokenHashValue_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DateTimeFormatInfo>.NativeClassPtr, false, "AddMonthNames", "System.Void", "System.Globalization.TokenHashValue[]", "System.String");
+    }
+
+    public DateTimeFormatInfo(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
     public unsafe bool HasYearMonthAdjustment
     {
         get
@@ -17,7 +49,7 @@ public sealed partial class DateTimeFormatInfo : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasYearMonthAdjustment_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasYearMonthAdjustment_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             // Any exception thrown by the native method is rethrown in managed code here, before
             // the result is touched.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -32,7 +64,7 @@ public sealed partial class DateTimeFormatInfo : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJapaneseCalendarDTFI_Internal_Static_DateTimeFormatInfo_0, IntPtr.Zero, (void**)intPtr, out exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJapaneseCalendarDTFI_Internal_Static_DateTimeFormatInfo_0, IntPtr.Zero, (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = ptr;
         // A null native result maps to null; otherwise the pool returns the managed wrapper for
@@ -44,7 +76,7 @@ public sealed partial class DateTimeFormatInfo : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTaiwanCalendarDTFI_Internal_Static_DateTimeFormatInfo_0, IntPtr.Zero, (void**)intPtr, out exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTaiwanCalendarDTFI_Internal_Static_DateTimeFormatInfo_0, IntPtr.Zero, (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = ptr;
         return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DateTimeFormatInfo>(value);
@@ -55,7 +87,7 @@ public sealed partial class DateTimeFormatInfo : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearTokenHashTable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearTokenHashTable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -64,7 +96,7 @@ public sealed partial class DateTimeFormatInfo : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateTokenHashTable_Internal_Il2CppReferenceArray_1_TokenHashValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateTokenHashTable_Internal_Il2CppReferenceArray_1_TokenHashValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = ptr;
         return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<TokenHashValue>>(value);
@@ -78,7 +110,7 @@ public sealed partial class DateTimeFormatInfo : Il2CppSystem.Object
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(calendar);
         // Static method, so the instance pointer is IntPtr.Zero.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJapaneseCalendar_Private_Static_Boolean_Calendar_0, IntPtr.Zero, (void**)intPtr, out exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJapaneseCalendar_Private_Static_Boolean_Calendar_0, IntPtr.Zero, (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
     }
@@ -92,7 +124,7 @@ public sealed partial class DateTimeFormatInfo : Il2CppSystem.Object
         // The managed string is converted to a native Il2Cpp string so the runtime can read it;
         // slot order must match the native signature (temp, then monthPostfix).
         intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(monthPostfix);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMonthNames_Private_Void_Il2CppReferenceArray_1_TokenHashValue_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMonthNames_Private_Void_Il2CppReferenceArray_1_TokenHashValue_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

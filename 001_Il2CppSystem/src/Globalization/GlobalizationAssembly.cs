@@ -20,7 +20,8 @@ public sealed class GlobalizationAssembly : Object
 		// The managed wrapper already holds the freshly allocated native object, so the native
 		// parameterless constructor is run on it here; allocation alone leaves the native fields
 		// uninitialized.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -138,8 +138,8 @@ namespace Il2CppSystem.Globalization
 		// Constructors
 		public unsafe HebrewCalendar() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HebrewCalendar>.NativeClassPtr))
 		{
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			// A managed exception raised inside the native constructor is rethrown here, so
 			// construction fails visibly instead of leaving a half-built object.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -157,10 +157,10 @@ namespace Il2CppSystem.Globalization
 			// This resolves the override on the object's actual runtime class, so a native
 			// subclass's implementation is the one called.
 			IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(thisPointer, methodInfo);
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			// The argument array is null because every getter routed here takes no parameters.
 			// Value-type results come back boxed, and callers must unbox them.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, thisPointer, null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, thisPointer, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result;
 		}
@@ -339,8 +339,8 @@ namespace Il2CppSystem.Globalization
 			// Constructors
 			public unsafe __DateBuffer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__DateBuffer>.NativeClassPtr))
 			{
-				IntPtr exception;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr exception = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 			/// <summary>

@@ -23,8 +23,8 @@ public sealed class CommonAce : QualifiedAce
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BinaryLength_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
+            IntPtr ex = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BinaryLength_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
             // Rethrows any native exception as a managed one before the result pointer is touched,
             // since it is not valid on failure.
             Il2CppException.RaiseExceptionIfNecessary(ex);

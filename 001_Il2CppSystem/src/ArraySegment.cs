@@ -1,0 +1,20 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem;
+
+using IntPtr = System.IntPtr;
+
+public sealed class ArraySegment<T> : ValueType
+{
+	public ArraySegment(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	static ArraySegment()
+	{
+		Il2CppClassPointerStore<ArraySegment<T>>.NativeClassPtr = NativeArgument.GenericClass("System", "ArraySegment`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ArraySegment<T>>.NativeClassPtr);
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem;
+
+using IntPtr = System.IntPtr;
+
+public class Exception : Object
+{
+	public Exception(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	static Exception()
+	{
+		Il2CppClassPointerStore<Exception>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Exception");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Exception>.NativeClassPtr);
+	}
+}

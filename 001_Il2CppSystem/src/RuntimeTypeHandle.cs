@@ -1,0 +1,20 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem;
+
+using IntPtr = System.IntPtr;
+
+/// <summary>
+/// The native type handle, read as it is laid out: one pointer, the value that
+/// il2cpp_class_from_type takes.
+/// </summary>
+public struct RuntimeTypeHandle
+{
+	public IntPtr value;
+
+	static RuntimeTypeHandle()
+	{
+		Il2CppClassPointerStore<RuntimeTypeHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "RuntimeTypeHandle");
+	}
+}
