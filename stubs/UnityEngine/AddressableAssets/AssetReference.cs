@@ -1,4 +1,4 @@
-// Stand-in for the addressable-assets library's UnityEngine.AddressableAssets.AssetReference: proxy shape over a native engine object.
+// Stand-in for the engine's addressable-assets package type UnityEngine.AddressableAssets.AssetReference: proxy shape over a native engine object.
 using System;
 using Il2CppInterop.Runtime;
 
