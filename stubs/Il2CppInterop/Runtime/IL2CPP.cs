@@ -64,6 +64,8 @@ public static unsafe partial class IL2CPP
 
     public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data) => NativeRuntime.Box(NativeRuntime.Class(klass), data);
 
+    public static int il2cpp_class_value_size(IntPtr klass, ref uint align) => NativeRuntime.ValueSize(NativeRuntime.Class(klass));
+
     public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj + NativeRuntime.HeaderSize;
 
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc)
