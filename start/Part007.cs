@@ -2,12 +2,17 @@
 // call (each computing from its arguments and the native object's fields), and one job run through
 // 007's own classes: a DLC purchase check's options copied into their native form and read back.
 using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Text;
 using Epic.OnlineServices;
+using Epic.OnlineServices.CustomInvites;
 using Epic.OnlineServices.ReceiptValidator;
 using Epic.OnlineServices.RTCAudio;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using NativeHost;
 
 public static unsafe class Part007
 {
@@ -33,8 +38,80 @@ public static unsafe class Part007
 
     public static string Text(Utf8String value) => value == null ? null : Encoding.UTF8.GetString((byte[])value.Bytes);
 
+    public static IntPtr ClassOf(Type proxy)
+        => (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(proxy).GetProperty("NativeClassPtr").GetValue(null);
+
+    /// <summary>The address of a field of a native object; a value type's method gets its unboxed data, the header behind it.</summary>
+    public static IntPtr FieldAddress(Type proxy, IntPtr self, string field, bool unboxed = false)
+        => self - (unboxed ? (int)IL2CPP.il2cpp_object_unbox(IntPtr.Zero) : 0) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(ClassOf(proxy), field));
+
+    /// <summary>
+    /// The native accessors of a proxy's auto-properties, as the game compiled them: each reads or
+    /// writes the property's backing field in the native object (an object pointer, or the value itself).
+    /// </summary>
+    public static void AutoProperties(Type proxy)
+    {
+        RuntimeHelpers.RunClassConstructor(proxy.TypeHandle);
+        bool unboxed = typeof(Il2CppSystem.ValueType).IsAssignableFrom(proxy);
+        foreach (var handle in proxy.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+        {
+            string name = handle.Name;
+            bool getter = name.StartsWith("NativeMethodInfoPtr_get_");
+            if (!getter && !name.StartsWith("NativeMethodInfoPtr_set_")) continue;
+            string property = name.Substring("NativeMethodInfoPtr_get_".Length);
+            property = property.Substring(0, property.IndexOf("_Public_", StringComparison.Ordinal) is int end and >= 0 ? end : property.Length);
+            Type type = proxy.GetProperty(property)?.PropertyType;
+            if (type == null) continue;
+            string field = "<" + property + ">k__BackingField";
+            bool pointer = type == typeof(string) || typeof(Il2CppObjectBase).IsAssignableFrom(type) && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(type);
+            IntPtr klass = pointer ? IntPtr.Zero : ClassOf(type);
+            uint align = 0;
+            int size = pointer ? IntPtr.Size : IL2CPP.il2cpp_class_value_size(klass, ref align);
+            NativeRuntime.Register(proxy, name, getter
+                ? (self, a) => pointer ? *(IntPtr*)FieldAddress(proxy, self, field, unboxed) : IL2CPP.il2cpp_value_box(klass, FieldAddress(proxy, self, field, unboxed))
+                : (self, a) =>
+                {
+                    if (pointer) *(IntPtr*)FieldAddress(proxy, self, field, unboxed) = a[0];
+                    else Buffer.MemoryCopy((void*)a[0], (void*)FieldAddress(proxy, self, field, unboxed), size, size);
+                    return IntPtr.Zero;
+                });
+        }
+        // A callback info's GetResultCode: the result code that it holds.
+        if (proxy.GetField("NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0", BindingFlags.Static | BindingFlags.NonPublic) != null)
+            NativeRuntime.Register(proxy, "GetResultCode", (self, a) => Nullable<Result>(*(Result*)FieldAddress(proxy, self, "<ResultCode>k__BackingField", true)));
+    }
+
+    /// <summary>A native Nullable of a value of four bytes at most, as the host lays it out: has-value flag, then the value 4 bytes on.</summary>
+    public static IntPtr Nullable<T>(T? value) where T : unmanaged
+    {
+        byte* data = stackalloc byte[8];
+        *(bool*)data = value.HasValue;
+        *(T*)(data + 4) = value.GetValueOrDefault();
+        return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<T>>.NativeClassPtr, (IntPtr)data);
+    }
+
+    public static T? Value<T>(Il2CppSystem.Nullable<T> nullable) where T : unmanaged
+    {
+        byte* data = (byte*)IL2CPP.il2cpp_object_unbox(nullable.Pointer);
+        return *(bool*)data ? *(T*)(data + 4) : null;
+    }
+
+    /// <summary>A native byte segment as the host lays it out in the eight bytes of its box: the native array it spans.</summary>
+    public static Il2CppSystem.ArraySegment<byte> Segment(byte[] bytes)
+    {
+        var array = new Il2CppStructArray<byte>((long)bytes.Length);
+        for (int i = 0; i < bytes.Length; i++) array[i] = bytes[i];
+        IntPtr data = array.Pointer;
+        return new Il2CppSystem.ArraySegment<byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.ArraySegment<byte>>.NativeClassPtr, (IntPtr)(&data)));
+    }
+
+    public static byte[] Segment(Il2CppSystem.ArraySegment<byte> segment)
+        => new Il2CppStructArray<byte>(*(IntPtr*)IL2CPP.il2cpp_object_unbox(segment.Pointer));
+
     public static void RegisterBodies()
     {
+        foreach (var proxy in typeof(Utf8String).Assembly.GetTypes())
+            if (typeof(Il2CppObjectBase).IsAssignableFrom(proxy) && !proxy.ContainsGenericParameters) AutoProperties(proxy);
         SetStatic<XboxOneGDKDLCVerifyPurchaseOptions>("ApiVersion", ReceiptApiVersion);
         SetStatic<XboxOneGDKDLCVerifyPurchaseOptionsPlatformSpecificOptions>("ApiVersion", PlatformOptionsApiVersion);
         SetStatic<RTCAudioInterface>("CopyinputdeviceinformationbyindexApiLatest", RTCAudioApiVersion);

@@ -48,18 +48,18 @@ namespace Epic.OnlineServices.CustomInvites
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
 		/// <summary>
-		/// The API version is a 4-byte int at offset 0, so the first pointer starts at offset 4.
+		/// The API version is a 4-byte int at offset 0; the first pointer starts on the next 8-byte boundary.
 		/// </summary>
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
 		/// <summary>
 		/// The target user id sits at offset 8, giving 12 bytes in total with 4-byte pointers.
 		/// </summary>
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_TargetUserId;
 	}
 }

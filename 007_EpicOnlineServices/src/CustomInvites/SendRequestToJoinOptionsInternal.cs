@@ -36,12 +36,12 @@ public struct SendRequestToJoinOptionsInternal
 
 	/// <summary>
 	/// The offsets are fixed by hand. The version int takes bytes 0 to 3, and the two id pointers
-	/// start at 4 and 8.
+	/// start at 8 and 16.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_LocalUserId;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr m_TargetUserId;
 
 	/// <summary>

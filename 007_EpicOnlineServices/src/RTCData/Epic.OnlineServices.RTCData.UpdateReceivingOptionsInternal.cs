@@ -42,23 +42,21 @@ public struct UpdateReceivingOptionsInternal
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// The four-byte steps between pointer fields assume 32-bit pointers; with 8-byte IntPtr these
-	/// fields overlap, for example m_LocalUserId at 4 would cover bytes 4 to 11 and run into
-	/// m_RoomName at 8.
+	/// Each pointer field takes eight bytes, so the three pointers start at 8, 16 and 24.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_LocalUserId;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr m_RoomName;
 
-	[FieldOffset(12)]
+	[FieldOffset(24)]
 	public IntPtr m_ParticipantId;
 
 	/// <summary>
-	/// The flag is held as an int rather than a bool so it spans four bytes at offset 16, not one.
+	/// The flag is held as an int rather than a bool so it spans four bytes at offset 32, not one.
 	/// </summary>
-	[FieldOffset(16)]
+	[FieldOffset(32)]
 	public int m_DataEnabled;
 
 	/// <summary>
