@@ -76,9 +76,10 @@ public static unsafe class Part007
                     return IntPtr.Zero;
                 });
         }
-        // A callback info's GetResultCode: the result code that it holds.
+        // A callback info's GetResultCode: the result code that it holds, none where it holds none.
+        bool hasResult = proxy.GetProperty("ResultCode") != null;
         if (proxy.GetField("NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0", BindingFlags.Static | BindingFlags.NonPublic) != null)
-            NativeRuntime.Register(proxy, "GetResultCode", (self, a) => Nullable<Result>(*(Result*)FieldAddress(proxy, self, "<ResultCode>k__BackingField", true)));
+            NativeRuntime.Register(proxy, "GetResultCode", (self, a) => Nullable<Result>(hasResult ? *(Result*)FieldAddress(proxy, self, "<ResultCode>k__BackingField", true) : null));
     }
 
     /// <summary>A native Nullable of a value of four bytes at most, as the host lays it out: has-value flag, then the value 4 bytes on.</summary>
