@@ -40,16 +40,15 @@ public struct GetBlockedUserAtIndexOptionsInternal
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// Placed at offset 4, so the pointer-sized field ends at 12 on a 64-bit process and overlaps
-	/// m_Index at 8; on 32-bit it ends at 8.
+	/// Placed at offset 8, so the pointer-sized field ends at 16, where m_Index starts.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public nint m_LocalUserId;
 
 	/// <summary>
-	/// The index follows the user id at offset 8.
+	/// The index follows the user id at offset 16.
 	/// </summary>
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public int m_Index;
 
 	/// <summary>

@@ -7,7 +7,7 @@ using Epic.OnlineServices;
 namespace Epic.OnlineServices.UserInfo
 {
     /// <summary>
-    /// Offsets must match the native request exactly; version comes first, then two 4-byte id
+    /// Offsets must match the native request exactly; version comes first, then two 8-byte id
     /// pointers.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
@@ -16,10 +16,10 @@ namespace Epic.OnlineServices.UserInfo
         [FieldOffset(0)]
         public Int32 m_ApiVersion;
 
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_LocalUserId;
 
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public IntPtr m_TargetUserId;
     }
 }
