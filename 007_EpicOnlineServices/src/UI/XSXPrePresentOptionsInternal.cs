@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using UnityEngine.Internal;
 
 namespace Epic.OnlineServices.UI;
 
