@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Epic.OnlineServices;
-using Epic.OnlineServices.CustomInvites;
 using Epic.OnlineServices.ReceiptValidator;
 using Epic.OnlineServices.RTCAudio;
 using Il2CppInterop.Runtime;
@@ -28,11 +27,8 @@ public static unsafe class Part007
     /// <summary>A native Utf8String holding the text's UTF-8 bytes.</summary>
     public static Utf8String Text(string text)
     {
-        byte[] bytes = Encoding.UTF8.GetBytes(text);
-        var native = new Il2CppStructArray<byte>((long)bytes.Length);
-        for (int i = 0; i < bytes.Length; i++) native[i] = bytes[i];
         var value = new Utf8String();
-        value.Bytes = native;
+        value.Bytes = new Il2CppStructArray<byte>(Encoding.UTF8.GetBytes(text));
         return value;
     }
 
@@ -100,9 +96,7 @@ public static unsafe class Part007
     /// <summary>A native byte segment as the host lays it out in the eight bytes of its box: the native array it spans.</summary>
     public static Il2CppSystem.ArraySegment<byte> Segment(byte[] bytes)
     {
-        var array = new Il2CppStructArray<byte>((long)bytes.Length);
-        for (int i = 0; i < bytes.Length; i++) array[i] = bytes[i];
-        IntPtr data = array.Pointer;
+        IntPtr data = new Il2CppStructArray<byte>(bytes).Pointer;
         return new Il2CppSystem.ArraySegment<byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.ArraySegment<byte>>.NativeClassPtr, (IntPtr)(&data)));
     }
 
