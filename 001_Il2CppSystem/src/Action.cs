@@ -4,13 +4,11 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public sealed class Action : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public Action(IntPtr pointer)
+	public Action(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -24,7 +22,7 @@ public sealed class Action : MulticastDelegate
 
 	public unsafe void Invoke()
 	{
-		IntPtr exc = default(IntPtr);
+		System.IntPtr exc = default(System.IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -37,9 +35,9 @@ public sealed class Action : MulticastDelegate
 
 public sealed class Action<T> : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public Action(IntPtr pointer)
+	public Action(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -53,9 +51,9 @@ public sealed class Action<T> : MulticastDelegate
 
 	public unsafe void Invoke(T arg)
 	{
-		IntPtr* args = stackalloc IntPtr[1];
+		System.IntPtr* args = stackalloc System.IntPtr[1];
 		args[0] = NativeArgument.Of(ref arg);
-		IntPtr exc = default(IntPtr);
+		System.IntPtr exc = default(System.IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -68,9 +66,9 @@ public sealed class Action<T> : MulticastDelegate
 
 public sealed class Action<T1, T2> : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public Action(IntPtr pointer)
+	public Action(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -84,10 +82,10 @@ public sealed class Action<T1, T2> : MulticastDelegate
 
 	public unsafe void Invoke(T1 arg1, T2 arg2)
 	{
-		IntPtr* args = stackalloc IntPtr[2];
+		System.IntPtr* args = stackalloc System.IntPtr[2];
 		args[0] = NativeArgument.Of(ref arg1);
 		args[1] = NativeArgument.Of(ref arg2);
-		IntPtr exc = default(IntPtr);
+		System.IntPtr exc = default(System.IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -100,9 +98,9 @@ public sealed class Action<T1, T2> : MulticastDelegate
 
 public sealed class Action<T1, T2, T3> : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public Action(IntPtr pointer)
+	public Action(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -116,11 +114,11 @@ public sealed class Action<T1, T2, T3> : MulticastDelegate
 
 	public unsafe void Invoke(T1 arg1, T2 arg2, T3 arg3)
 	{
-		IntPtr* args = stackalloc IntPtr[3];
+		System.IntPtr* args = stackalloc System.IntPtr[3];
 		args[0] = NativeArgument.Of(ref arg1);
 		args[1] = NativeArgument.Of(ref arg2);
 		args[2] = NativeArgument.Of(ref arg3);
-		IntPtr exc = default(IntPtr);
+		System.IntPtr exc = default(System.IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -133,9 +131,9 @@ public sealed class Action<T1, T2, T3> : MulticastDelegate
 
 public sealed class Action<T1, T2, T3, T4> : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public Action(IntPtr pointer)
+	public Action(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -149,12 +147,12 @@ public sealed class Action<T1, T2, T3, T4> : MulticastDelegate
 
 	public unsafe void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4)
 	{
-		IntPtr* args = stackalloc IntPtr[4];
+		System.IntPtr* args = stackalloc System.IntPtr[4];
 		args[0] = NativeArgument.Of(ref arg1);
 		args[1] = NativeArgument.Of(ref arg2);
 		args[2] = NativeArgument.Of(ref arg3);
 		args[3] = NativeArgument.Of(ref arg4);
-		IntPtr exc = default(IntPtr);
+		System.IntPtr exc = default(System.IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -3,11 +3,9 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public sealed class ArraySegment<T> : ValueType
 {
-	public ArraySegment(IntPtr pointer)
+	public ArraySegment(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}

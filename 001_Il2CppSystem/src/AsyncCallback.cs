@@ -4,13 +4,11 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public sealed class AsyncCallback : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public AsyncCallback(IntPtr pointer)
+	public AsyncCallback(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -24,9 +22,9 @@ public sealed class AsyncCallback : MulticastDelegate
 
 	public unsafe void Invoke(IAsyncResult ar)
 	{
-		IntPtr* args = stackalloc IntPtr[1];
+		System.IntPtr* args = stackalloc System.IntPtr[1];
 		args[0] = NativeArgument.Of(ref ar);
-		IntPtr exc = default(IntPtr);
+		System.IntPtr exc = default(System.IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

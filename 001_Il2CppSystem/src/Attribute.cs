@@ -3,11 +3,9 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public class Attribute : Object
 {
-	public Attribute(IntPtr pointer)
+	public Attribute(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -4,15 +4,13 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public class Delegate : Object
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Combine_Public_Static_Delegate_Delegate_Delegate_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Combine_Public_Static_Delegate_Delegate_Delegate_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_Remove_Public_Static_Delegate_Delegate_Delegate_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Remove_Public_Static_Delegate_Delegate_Delegate_0;
 
-	public Delegate(IntPtr pointer)
+	public Delegate(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -27,23 +25,23 @@ public class Delegate : Object
 
 	public static unsafe Delegate Combine(Delegate a, Delegate b)
 	{
-		IntPtr* args = stackalloc IntPtr[2];
+		System.IntPtr* args = stackalloc System.IntPtr[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Combine_Public_Static_Delegate_Delegate_Delegate_0, IntPtr.Zero, (void**)args, ref exc);
+		System.IntPtr exc = default(System.IntPtr);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Combine_Public_Static_Delegate_Delegate_Delegate_0, System.IntPtr.Zero, (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Delegate>(result);
+		return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Delegate>(result);
 	}
 
 	public static unsafe Delegate Remove(Delegate source, Delegate value)
 	{
-		IntPtr* args = stackalloc IntPtr[2];
+		System.IntPtr* args = stackalloc System.IntPtr[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Static_Delegate_Delegate_Delegate_0, IntPtr.Zero, (void**)args, ref exc);
+		System.IntPtr exc = default(System.IntPtr);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Static_Delegate_Delegate_Delegate_0, System.IntPtr.Zero, (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Delegate>(result);
+		return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Delegate>(result);
 	}
 }

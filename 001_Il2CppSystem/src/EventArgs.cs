@@ -3,11 +3,9 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public class EventArgs : Object
 {
-	public EventArgs(IntPtr pointer)
+	public EventArgs(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -4,13 +4,11 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public sealed class EventHandler : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public EventHandler(IntPtr pointer)
+	public EventHandler(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -24,10 +22,10 @@ public sealed class EventHandler : MulticastDelegate
 
 	public unsafe void Invoke(Object sender, EventArgs e)
 	{
-		IntPtr* args = stackalloc IntPtr[2];
+		System.IntPtr* args = stackalloc System.IntPtr[2];
 		args[0] = NativeArgument.Of(ref sender);
 		args[1] = NativeArgument.Of(ref e);
-		IntPtr exc = default(IntPtr);
+		System.IntPtr exc = default(System.IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -40,9 +38,9 @@ public sealed class EventHandler : MulticastDelegate
 
 public sealed class EventHandler<TEventArgs> : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public EventHandler(IntPtr pointer)
+	public EventHandler(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -56,10 +54,10 @@ public sealed class EventHandler<TEventArgs> : MulticastDelegate
 
 	public unsafe void Invoke(Object sender, TEventArgs e)
 	{
-		IntPtr* args = stackalloc IntPtr[2];
+		System.IntPtr* args = stackalloc System.IntPtr[2];
 		args[0] = NativeArgument.Of(ref sender);
 		args[1] = NativeArgument.Of(ref e);
-		IntPtr exc = default(IntPtr);
+		System.IntPtr exc = default(System.IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -3,11 +3,9 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public class Exception : Object
 {
-	public Exception(IntPtr pointer)
+	public Exception(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}

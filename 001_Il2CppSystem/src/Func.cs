@@ -4,13 +4,11 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public sealed class Func<TResult> : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public Func(IntPtr pointer)
+	public Func(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -24,8 +22,8 @@ public sealed class Func<TResult> : MulticastDelegate
 
 	public unsafe TResult Invoke()
 	{
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		System.IntPtr exc = default(System.IntPtr);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.PointerToValueGeneric<TResult>(result, false, true);
 	}
@@ -38,9 +36,9 @@ public sealed class Func<TResult> : MulticastDelegate
 
 public sealed class Func<T, TResult> : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public Func(IntPtr pointer)
+	public Func(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -54,10 +52,10 @@ public sealed class Func<T, TResult> : MulticastDelegate
 
 	public unsafe TResult Invoke(T arg)
 	{
-		IntPtr* args = stackalloc IntPtr[1];
+		System.IntPtr* args = stackalloc System.IntPtr[1];
 		args[0] = NativeArgument.Of(ref arg);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		System.IntPtr exc = default(System.IntPtr);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.PointerToValueGeneric<TResult>(result, false, true);
 	}
@@ -70,9 +68,9 @@ public sealed class Func<T, TResult> : MulticastDelegate
 
 public sealed class Func<T1, T2, TResult> : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public Func(IntPtr pointer)
+	public Func(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -86,11 +84,11 @@ public sealed class Func<T1, T2, TResult> : MulticastDelegate
 
 	public unsafe TResult Invoke(T1 arg1, T2 arg2)
 	{
-		IntPtr* args = stackalloc IntPtr[2];
+		System.IntPtr* args = stackalloc System.IntPtr[2];
 		args[0] = NativeArgument.Of(ref arg1);
 		args[1] = NativeArgument.Of(ref arg2);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		System.IntPtr exc = default(System.IntPtr);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.PointerToValueGeneric<TResult>(result, false, true);
 	}
@@ -103,9 +101,9 @@ public sealed class Func<T1, T2, TResult> : MulticastDelegate
 
 public sealed class Func<T1, T2, T3, TResult> : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public Func(IntPtr pointer)
+	public Func(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -119,12 +117,12 @@ public sealed class Func<T1, T2, T3, TResult> : MulticastDelegate
 
 	public unsafe TResult Invoke(T1 arg1, T2 arg2, T3 arg3)
 	{
-		IntPtr* args = stackalloc IntPtr[3];
+		System.IntPtr* args = stackalloc System.IntPtr[3];
 		args[0] = NativeArgument.Of(ref arg1);
 		args[1] = NativeArgument.Of(ref arg2);
 		args[2] = NativeArgument.Of(ref arg3);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		System.IntPtr exc = default(System.IntPtr);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.PointerToValueGeneric<TResult>(result, false, true);
 	}
@@ -137,9 +135,9 @@ public sealed class Func<T1, T2, T3, TResult> : MulticastDelegate
 
 public sealed class Func<T1, T2, T3, T4, TResult> : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public Func(IntPtr pointer)
+	public Func(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -153,13 +151,13 @@ public sealed class Func<T1, T2, T3, T4, TResult> : MulticastDelegate
 
 	public unsafe TResult Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4)
 	{
-		IntPtr* args = stackalloc IntPtr[4];
+		System.IntPtr* args = stackalloc System.IntPtr[4];
 		args[0] = NativeArgument.Of(ref arg1);
 		args[1] = NativeArgument.Of(ref arg2);
 		args[2] = NativeArgument.Of(ref arg3);
 		args[3] = NativeArgument.Of(ref arg4);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		System.IntPtr exc = default(System.IntPtr);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.PointerToValueGeneric<TResult>(result, false, true);
 	}

@@ -3,11 +3,9 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public class IAsyncResult : Object
 {
-	public IAsyncResult(IntPtr pointer)
+	public IAsyncResult(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -3,11 +3,9 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public class MulticastDelegate : Delegate
 {
-	public MulticastDelegate(IntPtr pointer)
+	public MulticastDelegate(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}

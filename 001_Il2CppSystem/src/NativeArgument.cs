@@ -5,19 +5,17 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 /// <summary>
 /// The argument slot of a generic parameter: the address of a value, a native string, or an
 /// object pointer, as the native runtime takes each.
 /// </summary>
 internal static unsafe class NativeArgument
 {
-	public static IntPtr Of<T>(ref T value)
+	public static System.IntPtr Of<T>(ref T value)
 	{
 		if (typeof(T).IsValueType)
 		{
-			return (IntPtr)Unsafe.AsPointer(ref value);
+			return (System.IntPtr)Unsafe.AsPointer(ref value);
 		}
 		if (typeof(T) == typeof(string))
 		{
@@ -27,7 +25,7 @@ internal static unsafe class NativeArgument
 	}
 
 	/// <summary>The native class pointer of the generic type definition made with these arguments.</summary>
-	public static IntPtr GenericClass(string namespaze, string name, params IntPtr[] arguments)
+	public static System.IntPtr GenericClass(string namespaze, string name, params System.IntPtr[] arguments)
 	{
 		Type[] types = new Type[arguments.Length];
 		for (int i = 0; i < arguments.Length; i++)

@@ -3,11 +3,9 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public sealed class Nullable<T> : ValueType
 {
-	public Nullable(IntPtr pointer)
+	public Nullable(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -6,7 +6,7 @@ namespace Il2CppSystem;
 
 public class Object : Il2CppObjectBase
 {
-	public Object(IntPtr pointer)
+	public Object(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -4,13 +4,11 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public sealed class Predicate<T> : MulticastDelegate
 {
-	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
 
-	public Predicate(IntPtr pointer)
+	public Predicate(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -24,10 +22,10 @@ public sealed class Predicate<T> : MulticastDelegate
 
 	public unsafe bool Invoke(T arg)
 	{
-		IntPtr* args = stackalloc IntPtr[1];
+		System.IntPtr* args = stackalloc System.IntPtr[1];
 		args[0] = NativeArgument.Of(ref arg);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		System.IntPtr exc = default(System.IntPtr);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}

@@ -3,15 +3,13 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 /// <summary>
 /// The native type handle, read as it is laid out: one pointer, the value that
 /// il2cpp_class_from_type takes.
 /// </summary>
 public struct RuntimeTypeHandle
 {
-	public IntPtr value;
+	public System.IntPtr value;
 
 	static RuntimeTypeHandle()
 	{

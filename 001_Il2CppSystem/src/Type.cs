@@ -5,17 +5,15 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public class Type : Object
 {
-	private static readonly IntPtr NativeMethodInfoPtr_internal_from_handle_Private_Static_Type_IntPtr_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_internal_from_handle_Private_Static_Type_IntPtr_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_MakeGenericType_Public_Virtual_New_Type_Il2CppReferenceArray_1_Type_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_MakeGenericType_Public_Virtual_New_Type_Il2CppReferenceArray_1_Type_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_get_TypeHandle_Public_Virtual_New_get_RuntimeTypeHandle_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_TypeHandle_Public_Virtual_New_get_RuntimeTypeHandle_0;
 
-	public Type(IntPtr pointer)
+	public Type(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -33,30 +31,30 @@ public class Type : Object
 	{
 		get
 		{
-			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_TypeHandle_Public_Virtual_New_get_RuntimeTypeHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			System.IntPtr exc = default(System.IntPtr);
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_TypeHandle_Public_Virtual_New_get_RuntimeTypeHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(RuntimeTypeHandle*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
-	public static unsafe Type internal_from_handle(IntPtr handle)
+	public static unsafe Type internal_from_handle(System.IntPtr handle)
 	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&handle);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_internal_from_handle_Private_Static_Type_IntPtr_0, IntPtr.Zero, (void**)args, ref exc);
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		args[0] = (System.IntPtr)(&handle);
+		System.IntPtr exc = default(System.IntPtr);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_internal_from_handle_Private_Static_Type_IntPtr_0, System.IntPtr.Zero, (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Type>(result);
+		return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Type>(result);
 	}
 
 	public virtual unsafe Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
 	{
-		IntPtr* args = stackalloc IntPtr[1];
+		System.IntPtr* args = stackalloc System.IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(typeArguments);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_MakeGenericType_Public_Virtual_New_Type_Il2CppReferenceArray_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		System.IntPtr exc = default(System.IntPtr);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_MakeGenericType_Public_Virtual_New_Type_Il2CppReferenceArray_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Type>(result);
+		return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Type>(result);
 	}
 }

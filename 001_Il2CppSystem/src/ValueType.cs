@@ -3,11 +3,9 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public class ValueType : Object
 {
-	public ValueType(IntPtr pointer)
+	public ValueType(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}

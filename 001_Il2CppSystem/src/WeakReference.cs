@@ -3,11 +3,9 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem;
 
-using IntPtr = System.IntPtr;
-
 public class WeakReference : Object
 {
-	public WeakReference(IntPtr pointer)
+	public WeakReference(System.IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -6,6 +6,8 @@ using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
 
 namespace Il2CppSystem.Collections;
 
+using IntPtr = System.IntPtr;
+
 [Serializable]
 public class DictionaryBase : Object
 {

@@ -6,6 +6,8 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem.Globalization;
 
+using IntPtr = System.IntPtr;
+
 public sealed partial class DateTimeFormatInfo : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_HasYearMonthAdjustment_Internal_get_Boolean_0;

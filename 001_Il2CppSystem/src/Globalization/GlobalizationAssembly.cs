@@ -8,6 +8,8 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem.Globalization;
 
+using IntPtr = System.IntPtr;
+
 public sealed class GlobalizationAssembly : Object
 {
 	private static readonly nint NativeMethodInfoPtr_GetGlobalizationResourceBytePtr_Internal_Static_ptr_Byte_Assembly_String_0;

@@ -6,6 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.Globalization
 {
+	using IntPtr = System.IntPtr;
+
 	// Namespace: Il2CppSystem.Globalization
 	[System.Serializable]
 	public class HebrewCalendar : Calendar

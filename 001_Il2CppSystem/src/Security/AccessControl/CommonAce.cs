@@ -3,6 +3,8 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Security.AccessControl;
 
+using IntPtr = System.IntPtr;
+
 /// <summary>
 /// Managed proxy whose members forward to the native CommonAce.
 /// </summary>

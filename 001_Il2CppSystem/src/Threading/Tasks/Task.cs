@@ -6,6 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.Threading.Tasks
 {
+    using IntPtr = System.IntPtr;
+
     public partial class Task : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_AddToActiveTasks_Internal_Static_Boolean_Task_0;
