@@ -278,10 +278,10 @@ public partial class AmongUsClient : InnerNetClient
 			// This first call only checks that the wrapper still points to a live native object.
 			// It throws before the invoke if it does not.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr;
+			nint intPtr = IntPtr.Zero;
 			// The native method takes no arguments, so the argument array is null, and any native
 			// exception pointer comes back through the out parameter.
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			// A native exception is raised again in managed code before the result is read, so the
 			// unboxing below never runs on a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -342,8 +342,8 @@ public partial class AmongUsClient : InnerNetClient
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			nint intPtr = IntPtr.Zero;
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

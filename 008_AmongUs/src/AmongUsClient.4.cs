@@ -97,10 +97,10 @@ public partial class AmongUsClient : InnerNetClient
             // The result is discarded. The call is kept only so that a wrapper with no native
             // object fails here before the invoke.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ptr;
+            nint ptr = 0;
             // MoveNext takes no arguments, so a null argument array is passed.
             void* ptr2 = null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(_CoStartGameClient_d__30.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            nint value = IL2CPP.il2cpp_runtime_invoke(_CoStartGameClient_d__30.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
             // The native exception pointer must be checked before the result is unboxed. If the
             // call threw, the returned value is not a valid boxed bool.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -308,9 +308,9 @@ public partial class AmongUsClient : InnerNetClient
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ptr;
+            nint ptr = 0;
             void* ptr2 = null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(_CoStartGameHost_d__28.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            nint value = IL2CPP.il2cpp_runtime_invoke(_CoStartGameHost_d__28.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
@@ -438,10 +438,10 @@ public partial class AmongUsClient : InnerNetClient
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ptr;
+            nint ptr = 0;
             // No arguments are passed to MoveNext.
             void* ptr2 = null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(_CoWaitForDisconnect_d__31.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            nint value = IL2CPP.il2cpp_runtime_invoke(_CoWaitForDisconnect_d__31.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }

@@ -216,13 +216,13 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
         public bool MoveNext()
         {
             nint pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             IntPtr returned;
             unsafe
             {
                 // No arguments are passed. Any managed exception thrown natively comes back
                 // through intPtr rather than being thrown here.
-                returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_CoFindGameInfoFromCodeAndJoin_d__53.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, pointer, null, out intPtr);
+                returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_CoFindGameInfoFromCodeAndJoin_d__53.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, pointer, null, ref intPtr);
             }
             // This must run before the result is unboxed, because after an exception the returned
             // pointer holds no valid boxed bool.

@@ -215,11 +215,11 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
         public bool MoveNext()
         {
             nint pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             IntPtr returned;
             unsafe
             {
-                returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_CoJoinOnlineGameDirect_d__56.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, pointer, null, out intPtr);
+                returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_CoJoinOnlineGameDirect_d__56.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, pointer, null, ref intPtr);
             }
             // Raises any native exception first, so the unbox below only ever sees a valid result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

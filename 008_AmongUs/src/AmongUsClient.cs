@@ -67,10 +67,10 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
         // The first call only validates that this wrapper still points at a live native object; it
         // throws before any native invoke if the pointer is zero.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         // The result pointer is ignored because Awake returns void; only the exception slot
         // matters, and it is checked on the next line.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         // A non-zero exception pointer from the native call is rethrown here as a managed
         // exception, so native failures surface to the caller instead of being lost.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -79,26 +79,26 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
     public unsafe void StartGame()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        nint exc = 0;
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public override unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         // Update is virtual, so the native method is resolved against this object's runtime class
         // before the call; invoking the base method pointer directly would skip any override
         // further down the native hierarchy.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public override unsafe void OnGetGameList(InnerNet.InnerNetClient.TotalGameData totalGames, HttpMatchmakerManager.FindGamesListFilteredResponse gamesResponse)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         // Arguments are passed as an array of native pointers in the same order as the native
         // signature: the game totals first, the filtered response second. Swapping them would hand
         // each value to the wrong parameter.
@@ -107,49 +107,49 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
         // zero pointer and is passed to the native method as null.
         ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)totalGames);
         ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)gamesResponse);
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnGetGameList_Protected_Virtual_Void_TotalGameData_FindGamesListFilteredResponse_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnGetGameList_Protected_Virtual_Void_TotalGameData_FindGamesListFilteredResponse_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public override unsafe void OnGameCreated(string gameIdString)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         var ptrPtr = stackalloc nint[1];
         // The managed string is copied into a new native string before the call; a null string is
         // passed on as a null native pointer.
         ptrPtr[0] = IL2CPP.ManagedStringToIl2Cpp(gameIdString);
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnGameCreated_Protected_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnGameCreated_Protected_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public override unsafe void OnWaitForHost(string gameIdString)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         var ptrPtr = stackalloc nint[1];
         // Same string conversion as OnGameCreated: the game id string is marshalled into a native
         // string for the single argument slot.
         ptrPtr[0] = IL2CPP.ManagedStringToIl2Cpp(gameIdString);
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnWaitForHost_Protected_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnWaitForHost_Protected_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void AbortLoadingAssets()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         // AbortLoadingAssets is not virtual, so the stored method pointer is invoked directly with
         // no vtable lookup.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AbortLoadingAssets_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AbortLoadingAssets_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe Il2CppSystem.Collections.IEnumerator CoStartGameHost()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoStartGameHost_Protected_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        nint exc = 0;
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoStartGameHost_Protected_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer from the runtime means the native method returned null, so no wrapper is
         // made; any other pointer is wrapped through the object pool rather than with a new
@@ -160,17 +160,17 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
     public unsafe void KickNotJoinedPlayers()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         // KickNotJoinedPlayers takes no arguments, so a null argument array is passed.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KickNotJoinedPlayers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KickNotJoinedPlayers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe Il2CppSystem.Collections.IEnumerator CoStartGameClient()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoStartGameClient_Protected_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        nint exc = 0;
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoStartGameClient_Protected_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Same null-or-pooled wrapping as CoStartGameHost: a null native enumerator comes back as
         // null, and the caller has to check it before starting the coroutine.
@@ -180,8 +180,8 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
     public unsafe Il2CppSystem.Collections.IEnumerator CoWaitForDisconnect()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoWaitForDisconnect_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        nint exc = 0;
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoWaitForDisconnect_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The returned enumerator may be null; callers should not assume a coroutine object is
         // always produced.
@@ -191,10 +191,10 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
     public override unsafe Il2CppSystem.Collections.IEnumerator CoStartGame()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         // The coroutine is looked up through the object's vtable like the other virtual members,
         // so a derived native class's CoStartGame runs instead of this one.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_CoStartGame_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_CoStartGame_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
     }
@@ -202,28 +202,28 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
     public override unsafe void OnBecomeHost()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnBecomeHost_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        nint exc = 0;
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnBecomeHost_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public override unsafe void OnGameEnd(EndGameResult endGameResult)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         var ptrPtr = stackalloc nint[1];
         // The end result object is passed by native pointer, so the native side reads the same
         // object the managed wrapper refers to and gets no copy.
         ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)endGameResult);
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnGameEnd_Protected_Virtual_Void_EndGameResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnGameEnd_Protected_Virtual_Void_EndGameResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe Il2CppSystem.Collections.IEnumerator CoEndGame()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoEndGame_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        nint exc = 0;
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoEndGame_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
     }
@@ -231,58 +231,58 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
     public override unsafe void OnPlayerJoined(InnerNet.ClientData data)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         var ptrPtr = stackalloc nint[1];
         // A null ClientData is not rejected here; it reaches the native handler as a zero pointer.
         ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnPlayerJoined_Protected_Virtual_Void_ClientData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnPlayerJoined_Protected_Virtual_Void_ClientData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public override unsafe void OnGameJoined(string gameIdString)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         var ptrPtr = stackalloc nint[1];
         // The joined game id is marshalled the same way as in OnGameCreated and OnWaitForHost.
         ptrPtr[0] = IL2CPP.ManagedStringToIl2Cpp(gameIdString);
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnGameJoined_Protected_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnGameJoined_Protected_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public override unsafe void PreDisconnectInternal()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         // PreDisconnectInternal and OnDisconnected are both virtual and resolved per object; the
         // order they run in during a disconnect is decided by the native caller, not by these
         // wrappers.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_PreDisconnectInternal_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_PreDisconnectInternal_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public override unsafe void OnDisconnected()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnDisconnected_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        nint exc = 0;
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnDisconnected_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void DestroyPlayerInfoObjects()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         // DestroyPlayerInfoObjects is private on the native side, yet it is invoked directly
         // through its method pointer, which skips managed access rules.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyPlayerInfoObjects_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyPlayerInfoObjects_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public override unsafe Il2CppSystem.Collections.IEnumerator CoOnPlayerChangedScene(InnerNet.ClientData client, string currentScene)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         // Two argument slots are filled in native signature order: the client object first, then
         // the scene name string.
         var ptrPtr = stackalloc nint[2];
@@ -290,7 +290,7 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
         // The scene name is copied into a new native string; a null name reaches the native
         // coroutine as null.
         ptrPtr[1] = IL2CPP.ManagedStringToIl2Cpp(currentScene);
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_CoOnPlayerChangedScene_Protected_Virtual_IEnumerator_ClientData_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_CoOnPlayerChangedScene_Protected_Virtual_IEnumerator_ClientData_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The scene-change coroutine may come back null, and then no wrapper is created.
         return __result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
@@ -299,12 +299,12 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
     public unsafe Il2CppSystem.Collections.IEnumerator CreatePlayer(InnerNet.ClientData clientData)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint exc;
+        nint exc = 0;
         var ptrPtr = stackalloc nint[1];
         // CreatePlayer is non-virtual and private natively, so the call goes straight to its
         // method pointer with the client data as its only argument.
         ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)clientData);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePlayer_Private_IEnumerator_ClientData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePlayer_Private_IEnumerator_ClientData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The player creation enumerator is wrapped through the pool only when it is non-null.
         return __result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);

@@ -13,7 +13,8 @@ public partial class AmongUsClient : global::InnerNet.InnerNetClient
         {
             // Throws here if this wrapper has no native object, before any native call is made.
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IntPtr exc = IntPtr.Zero;
+            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
             // Any native exception is rethrown before the result is read. On failure the boxed
             // return value is never unboxed.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

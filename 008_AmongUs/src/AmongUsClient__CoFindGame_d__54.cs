@@ -28,7 +28,8 @@ public partial class AmongUsClient : global::InnerNet.InnerNetClient
         public unsafe global::System.Boolean MoveNext()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IntPtr exc = IntPtr.Zero;
+            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
             // A native failure surfaces here as a managed exception, so no value is returned for
             // that step.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

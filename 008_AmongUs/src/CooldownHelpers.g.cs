@@ -9,10 +9,10 @@ public static class CooldownHelpers
     private static readonly IntPtr NativeMethodInfoPtr_SetCooldownNormalizedUvs_Public_Static_Void_SpriteRenderer_0;
     public static unsafe void SetCooldownNormalizedUvs(this SpriteRenderer myRend)
     {
-        IntPtr exc;
+        IntPtr exc = IntPtr.Zero;
         var ptrs = stackalloc void*[1];
         *ptrs = (void*)IL2CPP.Il2CppObjectBaseToPtr(myRend);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCooldownNormalizedUvs_Public_Static_Void_SpriteRenderer_0, IntPtr.Zero, (void**)ptrs, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCooldownNormalizedUvs_Public_Static_Void_SpriteRenderer_0, IntPtr.Zero, (void**)ptrs, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -30,37 +30,44 @@ public class FindGameButton : MonoBehaviour
     {
         // The native method takes no arguments, so the argument array is null. Any native
         // exception is rethrown as a managed one on the next line.
-        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public unsafe void OnClick()
     {
-        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public unsafe void NotOnlinePermissions()
     {
-        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_NotOnlinePermissions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_NotOnlinePermissions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public unsafe void ContinueClick()
     {
-        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_ContinueClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_ContinueClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public unsafe void OnDisable()
     {
-        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public virtual unsafe void StartIcon()
     {
-        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_StartIcon_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_StartIcon_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public virtual unsafe void StopIcon()
     {
-        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_StopIcon_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr_StopIcon_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
@@ -69,7 +76,8 @@ public class FindGameButton : MonoBehaviour
     public unsafe FindGameButton()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FindGameButton>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(FindGameButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     static FindGameButton()

@@ -210,8 +210,8 @@ public partial class HudManager : DestroyableSingleton<HudManager>
         /// </summary>
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HudManager.__c>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HudManager.__c.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
+            IntPtr intPtr = IntPtr.Zero;
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HudManager.__c.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -226,10 +226,10 @@ public partial class HudManager : DestroyableSingleton<HudManager>
             // Throws here if this wrapper has no native object, before the argument buffer is
             // built.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(r);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HudManager.__c.NativeMethodInfoPtr__StopReactorFlash_b__85_0_Internal_Boolean_PlainShipRoom_0, this.Pointer, (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HudManager.__c.NativeMethodInfoPtr__StopReactorFlash_b__85_0_Internal_Boolean_PlainShipRoom_0, this.Pointer, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native invoke returns a boxed bool, so the result is unboxed before it is read.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -349,8 +349,8 @@ public partial class HudManager : DestroyableSingleton<HudManager>
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HudManager._CoDelayedInitTouchType_d__101.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out intPtr);
+            IntPtr intPtr = IntPtr.Zero;
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HudManager._CoDelayedInitTouchType_d__101.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }

@@ -146,8 +146,8 @@ public partial class HudManager : DestroyableSingleton<HudManager>
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HudManager._CoFadeFullScreen_d__87.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out intPtr);
+            IntPtr intPtr = IntPtr.Zero;
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HudManager._CoFadeFullScreen_d__87.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }

@@ -31,7 +31,8 @@ public class IConnectButton : Il2CppObjectBase
         // Resolves the interface slot to the implementing method of the object's real class;
         // invoking the abstract slot directly would have no body to run.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StartIcon_Public_Abstract_Virtual_New_Void_0);
-        IL2CPP.il2cpp_runtime_invoke(method, self, null, out nint exception);
+        nint exception = 0;
+        IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -39,7 +40,8 @@ public class IConnectButton : Il2CppObjectBase
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StopIcon_Public_Abstract_Virtual_New_Void_0);
-        IL2CPP.il2cpp_runtime_invoke(method, self, null, out nint exception);
+        nint exception = 0;
+        IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -56,7 +56,8 @@ public class MapPickerMenu : UnityEngine.MonoBehaviour
     public unsafe MapPickerMenu() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapPickerMenu>.NativeClassPtr))
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, self, null, out nint exception);
+        nint exception = 0;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, self, null, ref exception);
         // A native exception is turned into a managed throw here, after the object is already
         // allocated.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -116,7 +117,8 @@ public class MapPickerMenu : UnityEngine.MonoBehaviour
     public unsafe void OnEnable()
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, self, null, out nint exception);
+        nint exception = 0;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, self, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -127,7 +129,8 @@ public class MapPickerMenu : UnityEngine.MonoBehaviour
     public unsafe Il2CppSystem.Collections.IEnumerator Hack_FixDefaultSelection()
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hack_FixDefaultSelection_Private_IEnumerator_0, self, null, out nint exception);
+        nint exception = 0;
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hack_FixDefaultSelection_Private_IEnumerator_0, self, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result maps to null, so callers must check before starting it as a coroutine.
         return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
@@ -136,21 +139,24 @@ public class MapPickerMenu : UnityEngine.MonoBehaviour
     public unsafe void OnDisable()
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, self, null, out nint exception);
+        nint exception = 0;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, self, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public unsafe void Open()
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Open_Public_Void_0, self, null, out nint exception);
+        nint exception = 0;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Open_Public_Void_0, self, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public unsafe void Close()
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, self, null, out nint exception);
+        nint exception = 0;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, self, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -185,7 +191,8 @@ public class MapPickerMenu : UnityEngine.MonoBehaviour
         public unsafe LambdaCache() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr))
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, self, null, out nint exception);
+            nint exception = 0;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, self, null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -229,7 +236,8 @@ public class MapPickerMenu : UnityEngine.MonoBehaviour
             // reference, and a null button is passed as zero.
             nint* arguments = stackalloc nint[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(m);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonElement, self, (void**)arguments, out nint exception);
+            nint exception = 0;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonElement, self, (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : Il2CppObjectPool.Get<UiElement>(result);
         }
@@ -315,7 +323,8 @@ public class MapPickerMenu : UnityEngine.MonoBehaviour
         public unsafe bool MoveNext()
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, self, null, out nint exception);
+            nint exception = 0;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, self, null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Native invoke returns a boxed bool, so it must be unboxed before reading; false
             // means the iterator has finished.

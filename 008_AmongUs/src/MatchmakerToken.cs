@@ -20,8 +20,8 @@ public class MatchmakerToken : Il2CppSystem.Object
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(MatchmakerToken.NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(MatchmakerToken.NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // A native exception is rethrown as a managed one before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed bool, so the value has to be unboxed before it can
@@ -33,13 +33,13 @@ public class MatchmakerToken : Il2CppSystem.Object
     public unsafe MatchmakerToken(MatchmakerTokenPayload content, string hash)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchmakerToken>.NativeClassPtr))
     {
-        IntPtr exc;
+        IntPtr exc = IntPtr.Zero;
         // The argument order must match the native constructor signature: payload first, then
         // hash.
         IntPtr* args = stackalloc IntPtr[2];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(content);
         args[1] = IL2CPP.ManagedStringToIl2Cpp(hash);
-        IL2CPP.il2cpp_runtime_invoke(MatchmakerToken.NativeMethodInfoPtr__ctor_Public_Void_MatchmakerTokenPayload_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        IL2CPP.il2cpp_runtime_invoke(MatchmakerToken.NativeMethodInfoPtr__ctor_Public_Void_MatchmakerTokenPayload_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -192,8 +192,8 @@ public partial class MeetingCalledAnimation : OverlayAnimation
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(outfit);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_PlayerOutfit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_PlayerOutfit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		// Rethrows a native exception as a managed one, so callers see errors from the native
 		// method.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -206,8 +206,8 @@ public partial class MeetingCalledAnimation : OverlayAnimation
 		// Resolves the override on the object's real native class, so a derived native type runs
 		// its own CoShow.
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CoShow_Public_Virtual_IEnumerator_KillOverlay_0);
-		IntPtr exception;
-		IntPtr returnObject = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr returnObject = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Returns null when native code returns no enumerator, so callers must check before
 		// starting it as a coroutine.
@@ -227,8 +227,8 @@ public partial class MeetingCalledAnimation : OverlayAnimation
 	public unsafe MeetingCalledAnimation()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MeetingCalledAnimation>.NativeClassPtr))
 	{
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -10,9 +10,9 @@ public class PetButton : ActionButton
     public unsafe void SetTarget()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exc;
+        IntPtr exc = IntPtr.Zero;
         var ptrs = (void**)null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -20,18 +20,18 @@ public class PetButton : ActionButton
     public override unsafe void DoClick()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exc;
+        IntPtr exc = IntPtr.Zero;
         var ptrs = (void**)null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoClick_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoClick_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     public unsafe PetButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PetButton>.NativeClassPtr))
     {
-        IntPtr exc;
+        IntPtr exc = IntPtr.Zero;
         var ptrs = (void**)null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -85,8 +85,8 @@ public partial class PlayerControl : InnerNet.InnerNetObject {
             // Throws when this wrapper no longer points to a native object, before any native call
             // is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr obj;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+            IntPtr obj = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // The native call returns a boxed bool; unboxing yields a pointer to its payload,
             // which is read directly.
@@ -233,8 +233,8 @@ public partial class PlayerControl : InnerNet.InnerNetObject {
         /// </summary>
         public unsafe bool MoveNext() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr obj;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+            IntPtr obj = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -391,8 +391,8 @@ public partial class PlayerControl : InnerNet.InnerNetObject {
         /// </summary>
         public unsafe bool MoveNext() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr obj;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+            IntPtr obj = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }

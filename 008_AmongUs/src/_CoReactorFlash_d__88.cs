@@ -145,9 +145,9 @@ public partial class HudManager : DestroyableSingleton<HudManager>
         public unsafe bool MoveNext()
         {
             IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exception;
+            IntPtr exception = IntPtr.Zero;
             void** args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, value, args, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, value, args, ref exception);
             // A native exception is rethrown here as a managed one before the result is read, so a
             // failed step never unboxes a result.
             Il2CppException.RaiseExceptionIfNecessary(exception);

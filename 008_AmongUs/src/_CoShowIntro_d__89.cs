@@ -98,9 +98,9 @@ public partial class HudManager : DestroyableSingleton<HudManager>
         public unsafe bool MoveNext()
         {
             IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exception;
+            IntPtr exception = IntPtr.Zero;
             void** args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, value, args, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, value, args, ref exception);
             // Any native exception is raised first; only then is the boxed bool result unboxed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);

@@ -117,9 +117,9 @@ public partial class HudManager : DestroyableSingleton<HudManager>
         public unsafe bool MoveNext()
         {
             IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exception;
+            IntPtr exception = IntPtr.Zero;
             void** args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, value, args, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, value, args, ref exception);
             // Raises a managed exception if the native step threw, before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);

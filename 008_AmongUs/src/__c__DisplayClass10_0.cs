@@ -76,8 +76,8 @@ public partial class MeetingCalledAnimation
 		public unsafe __c__DisplayClass10_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MeetingCalledAnimation.__c__DisplayClass10_0>.NativeClassPtr))
 		{
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

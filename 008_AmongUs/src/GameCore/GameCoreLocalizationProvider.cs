@@ -27,7 +27,8 @@ public class GameCoreLocalizationProvider : LocalizationProvider
 	{
 		// Memory from il2cpp_object_new is not constructed; the native constructor must run on it,
 		// and any native exception is rethrown as a managed one.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		nint exc = 0;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

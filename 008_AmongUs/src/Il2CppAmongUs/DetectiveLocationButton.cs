@@ -75,13 +75,13 @@ namespace Il2CppAmongUs
 		public unsafe void SetInfo(DetectiveNotesMinigame _notesMinigame, string _locationName)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			// The slot order must match the native parameter order: notes minigame first, then
 			// location name.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(_notesMinigame);
 			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(_locationName);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectiveLocationButton.NativeMethodInfoPtr_SetInfo_Public_Void_DetectiveNotesMinigame_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectiveLocationButton.NativeMethodInfoPtr_SetInfo_Public_Void_DetectiveNotesMinigame_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// A native exception is only reported through the out pointer, so it has to be raised
 			// here after the call.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -90,10 +90,10 @@ namespace Il2CppAmongUs
 		public unsafe void OnClick()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			// OnClick takes no parameters, so no argument array is passed.
 			IntPtr* args = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectiveLocationButton.NativeMethodInfoPtr_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectiveLocationButton.NativeMethodInfoPtr_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -102,9 +102,9 @@ namespace Il2CppAmongUs
 		/// </summary>
 		public unsafe DetectiveLocationButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DetectiveLocationButton>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* args = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectiveLocationButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectiveLocationButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

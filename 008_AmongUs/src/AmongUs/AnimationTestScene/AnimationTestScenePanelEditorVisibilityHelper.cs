@@ -38,10 +38,10 @@ namespace AmongUs.AnimationTestScene
         public unsafe AnimationTestScenePanelEditorVisibilityHelper()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationTestScenePanelEditorVisibilityHelper>.NativeClassPtr))
         {
-            nint num;
+            nint num = IntPtr.Zero;
             // Allocating the native object does not run its constructor; it is invoked here, and
             // any native exception is rethrown as a managed one.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

@@ -69,8 +69,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 
 			public unsafe JoystickInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JoystickInfo>.NativeClassPtr))
 			{
-				IntPtr exception;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr exception = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

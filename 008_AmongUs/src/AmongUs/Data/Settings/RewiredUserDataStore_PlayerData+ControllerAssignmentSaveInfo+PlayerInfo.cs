@@ -32,8 +32,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 				get
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr exception;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, thisPtr, null, out exception);
+					IntPtr exception = IntPtr.Zero;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, thisPtr, null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 				}
@@ -107,8 +107,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 
 			public unsafe PlayerInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerInfo>.NativeClassPtr))
 			{
-				IntPtr exception;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr exception = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

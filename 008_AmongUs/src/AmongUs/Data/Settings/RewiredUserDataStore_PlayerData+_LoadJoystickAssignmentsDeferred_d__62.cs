@@ -79,8 +79,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		public unsafe bool MoveNext()
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}

@@ -35,8 +35,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 
 		public unsafe __c__DisplayClass60_2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass60_2>.NativeClassPtr))
 		{
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -48,8 +48,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* parameters = stackalloc IntPtr[1];
 			parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadJoystickAssignmentsNow_b__2_Internal_Boolean_JoystickAssignmentHistoryInfo_0, thisPtr, (void**)parameters, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadJoystickAssignmentsNow_b__2_Internal_Boolean_JoystickAssignmentHistoryInfo_0, thisPtr, (void**)parameters, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}

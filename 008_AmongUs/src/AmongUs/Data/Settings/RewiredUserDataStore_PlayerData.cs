@@ -82,10 +82,10 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 			// The NotNull conversion throws if this wrapper has no native object behind it, before
 			// any native call is made.
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			// Any exception raised on the native side comes back through the out parameter rather
 			// than unwinding. The next line rethrows it as a managed exception.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerPrefsKey_ControllerAssignments_Private_get_String_0, thisPtr, null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerPrefsKey_ControllerAssignments_Private_get_String_0, thisPtr, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -96,8 +96,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		get
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShouldLoadControllerAssignments_Private_get_Boolean_0, thisPtr, null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShouldLoadControllerAssignments_Private_get_Boolean_0, thisPtr, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value-type results boxed. Unboxing and reading one bool gives
 			// the native getter's answer.
@@ -110,8 +110,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		get
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllActionIds_Private_get_List_1_Int32_0, thisPtr, null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllActionIds_Private_get_List_1_Int32_0, thisPtr, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer maps to null. Otherwise the pool returns a wrapper for the same
 			// native list, so edits to it change the native list.
@@ -124,8 +124,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		get
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllActionIdsString_Private_get_String_0, thisPtr, null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllActionIdsString_Private_get_String_0, thisPtr, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -428,8 +428,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		// The override is looked up on the object's runtime class, so a subclass override runs
 		// rather than this class's own body.
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Save_Public_Virtual_Void_0);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -440,8 +440,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Virtual_Void_0);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -452,8 +452,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInitialize_Protected_Virtual_Void_0);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -467,8 +467,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(args);
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnControllerConnected_Protected_Virtual_Void_ControllerStatusChangedEventArgs_0);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -482,8 +482,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(args);
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnControllerPreDisconnect_Protected_Virtual_Void_ControllerStatusChangedEventArgs_0);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -493,8 +493,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(args);
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnControllerDisconnected_Protected_Virtual_Void_ControllerStatusChangedEventArgs_0);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -505,8 +505,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 	public unsafe int LoadAll()
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAll_Private_Int32_0, thisPtr, null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAll_Private_Int32_0, thisPtr, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The int result comes back boxed and is unboxed here.
 		return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
@@ -517,8 +517,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadPlayerDataNow_Private_Int32_Player_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadPlayerDataNow_Private_Int32_Player_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
@@ -526,8 +526,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 	public unsafe int LoadAllJoystickCalibrationData()
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAllJoystickCalibrationData_Private_Int32_0, thisPtr, null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAllJoystickCalibrationData_Private_Int32_0, thisPtr, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
@@ -537,8 +537,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadJoystickCalibrationData_Private_Int32_Joystick_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadJoystickCalibrationData_Private_Int32_Joystick_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
@@ -553,8 +553,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr* parameters = stackalloc IntPtr[2];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
 		parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(inputBehavior);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadInputBehaviorNow_Private_Int32_Player_InputBehavior_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadInputBehaviorNow_Private_Int32_Player_InputBehavior_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
@@ -562,8 +562,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 	public unsafe bool LoadControllerAssignmentsNow()
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadControllerAssignmentsNow_Private_Boolean_0, thisPtr, null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadControllerAssignmentsNow_Private_Boolean_0, thisPtr, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
@@ -573,8 +573,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadKeyboardAndMouseAssignmentsNow_Private_Boolean_ControllerAssignmentSaveInfo_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadKeyboardAndMouseAssignmentsNow_Private_Boolean_ControllerAssignmentSaveInfo_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
@@ -584,8 +584,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadJoystickAssignmentsNow_Private_Boolean_ControllerAssignmentSaveInfo_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadJoystickAssignmentsNow_Private_Boolean_ControllerAssignmentSaveInfo_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
@@ -593,8 +593,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 	public unsafe ControllerAssignmentSaveInfo LoadControllerAssignmentData()
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadControllerAssignmentData_Private_ControllerAssignmentSaveInfo_0, thisPtr, null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadControllerAssignmentData_Private_ControllerAssignmentSaveInfo_0, thisPtr, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerAssignmentSaveInfo>(result);
 	}
@@ -606,8 +606,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 	public unsafe Il2CppSystem.Collections.IEnumerator LoadJoystickAssignmentsDeferred()
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadJoystickAssignmentsDeferred_Private_IEnumerator_0, thisPtr, null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadJoystickAssignmentsDeferred_Private_IEnumerator_0, thisPtr, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
@@ -615,8 +615,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 	public unsafe void SaveAll()
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveAll_Private_Void_0, thisPtr, null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveAll_Private_Void_0, thisPtr, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -625,16 +625,16 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SavePlayerDataNow_Private_Void_Player_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SavePlayerDataNow_Private_Void_Player_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe void SaveAllJoystickCalibrationData()
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveAllJoystickCalibrationData_Private_Void_0, thisPtr, null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveAllJoystickCalibrationData_Private_Void_0, thisPtr, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -643,8 +643,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveJoystickCalibrationData_Private_Void_Joystick_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveJoystickCalibrationData_Private_Void_Joystick_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -656,8 +656,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		// PlayerSaveData is passed as a pointer to its unboxed value, because the native method
 		// takes it as a value type. A null wrapper throws here.
 		parameters[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(playerSaveData));
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveControllerMaps_Private_Void_Player_PlayerSaveData_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveControllerMaps_Private_Void_Player_PlayerSaveData_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -667,8 +667,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr* parameters = stackalloc IntPtr[2];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
 		parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(controllerMap);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveControllerMap_Private_Void_Player_ControllerMap_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveControllerMap_Private_Void_Player_ControllerMap_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -679,8 +679,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
 		// The same value-type passing as in SaveControllerMaps.
 		parameters[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(playerSaveData));
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveInputBehaviors_Private_Void_Player_PlayerSaveData_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveInputBehaviors_Private_Void_Player_PlayerSaveData_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -690,16 +690,16 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr* parameters = stackalloc IntPtr[2];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
 		parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(inputBehavior);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveInputBehaviorNow_Private_Void_Player_InputBehavior_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveInputBehaviorNow_Private_Void_Player_InputBehavior_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe bool SaveControllerAssignments()
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveControllerAssignments_Private_Boolean_0, thisPtr, null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveControllerAssignments_Private_Boolean_0, thisPtr, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
@@ -709,8 +709,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBasePlayerPrefsKey_Private_String_Player_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBasePlayerPrefsKey_Private_String_Player_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -720,8 +720,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickCalibrationMapPlayerPrefsKey_Private_String_Joystick_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickCalibrationMapPlayerPrefsKey_Private_String_Joystick_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -731,8 +731,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickCalibrationMapXml_Private_String_Joystick_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickCalibrationMapXml_Private_String_Joystick_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -746,16 +746,16 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		parameters[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(controllerIdentifier));
 		parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(controllerMap);
 		parameters[2] = IL2CPP.Il2CppObjectBaseToPtr(knownActionIds);
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDefaultMappingsForNewActions_Private_Void_ControllerIdentifier_ControllerMap_List_1_Int32_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDefaultMappingsForNewActions_Private_Void_ControllerIdentifier_ControllerMap_List_1_Int32_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe bool ControllerAssignmentSaveDataExists()
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ControllerAssignmentSaveDataExists_Private_Boolean_0, thisPtr, null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ControllerAssignmentSaveDataExists_Private_Boolean_0, thisPtr, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
@@ -768,8 +768,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(joystickInfo);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindJoystickPrecise_Private_Joystick_JoystickInfo_0, thisPtr, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindJoystickPrecise_Private_Joystick_JoystickInfo_0, thisPtr, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Joystick>(result);
 	}
@@ -782,8 +782,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 		IntPtr* parameters = stackalloc IntPtr[2];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
 		parameters[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(controllerIdentifier));
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDuplicateIndex_Private_Static_Int32_Player_ControllerIdentifier_0, IntPtr.Zero, (void**)parameters, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDuplicateIndex_Private_Static_Int32_Player_ControllerIdentifier_0, IntPtr.Zero, (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
@@ -794,8 +794,8 @@ public partial class RewiredUserDataStore_PlayerData : UserDataStore
 	/// </summary>
 	public unsafe RewiredUserDataStore_PlayerData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RewiredUserDataStore_PlayerData>.NativeClassPtr))
 	{
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -27,7 +27,8 @@ public class RpcExitVentMessage : BaseRpcMessage
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The method is resolved through the native object's virtual table, so a native
 			// override runs; the result comes back boxed and is unboxed below.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RpcExitVentMessage.NativeMethodInfoPtr_get_RpcType_Public_Virtual_get_RpcCalls_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret_exc);
+			IntPtr ret_exc = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RpcExitVentMessage.NativeMethodInfoPtr_get_RpcType_Public_Virtual_get_RpcCalls_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ret_exc);
 			Il2CppException.RaiseExceptionIfNecessary(ret_exc);
 			return *(RpcCalls*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -68,7 +69,7 @@ public class RpcExitVentMessage : BaseRpcMessage
 		// One slot holds the only argument, the writer's native pointer.
 		void** ptr = (void**)stackalloc IntPtr[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(msg);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RpcExitVentMessage.NativeMethodInfoPtr_SerializeRpcValues_Protected_Virtual_Void_MessageWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RpcExitVentMessage.NativeMethodInfoPtr_SerializeRpcValues_Protected_Virtual_Void_MessageWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

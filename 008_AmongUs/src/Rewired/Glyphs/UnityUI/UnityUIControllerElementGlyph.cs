@@ -14,10 +14,10 @@ namespace Rewired.Glyphs.UnityUI
 		public override unsafe GameObject GetDefaultGlyphOrTextPrefab()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exceptionPtr;
+			IntPtr exceptionPtr = IntPtr.Zero;
 			// Resolves the override on the object's runtime class, so a native subclass's version
 			// runs; no arguments are passed.
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UnityUIControllerElementGlyph.NativeMethodInfoPtr_GetDefaultGlyphOrTextPrefab_Protected_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UnityUIControllerElementGlyph.NativeMethodInfoPtr_GetDefaultGlyphOrTextPrefab_Protected_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 			// A native exception is rethrown here, before the result pointer is read.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// A null native result becomes null rather than a wrapper.
@@ -29,8 +29,8 @@ namespace Rewired.Glyphs.UnityUI
 		/// </summary>
 		public unsafe UnityUIControllerElementGlyph() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityUIControllerElementGlyph>.NativeClassPtr))
 		{
-			IntPtr exceptionPtr;
-			IL2CPP.il2cpp_runtime_invoke(UnityUIControllerElementGlyph.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
+			IntPtr exceptionPtr = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(UnityUIControllerElementGlyph.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 

@@ -14,9 +14,9 @@ namespace Rewired.UI.ControlMapper
 		{
 			get
 			{
-				IntPtr exception;
+				IntPtr exception = IntPtr.Zero;
 				// Static getter: the instance argument is IntPtr.Zero and no arguments are passed.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_current_Public_Static_get_ControlMapper_0, IntPtr.Zero, null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_current_Public_Static_get_ControlMapper_0, IntPtr.Zero, null, ref exception);
 				// Native exceptions are rethrown as managed ones here, before any result is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A null native pointer maps to null; otherwise the pool returns the managed
@@ -33,8 +33,8 @@ namespace Rewired.UI.ControlMapper
 		/// </summary>
 		public unsafe ControlMapper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr))
 		{
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		#endregion
@@ -47,8 +47,8 @@ namespace Rewired.UI.ControlMapper
 			// Uses the non-throwing conversion, so a null player is passed to native code as a
 			// null pointer.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAllControllers_Private_Void_Player_0, self, (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAllControllers_Private_Void_Player_0, self, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -61,8 +61,8 @@ namespace Rewired.UI.ControlMapper
 			// boxed object is unboxed first; a null pollingInfo throws here rather than passing
 			// null.
 			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pollingInfo));
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAllowedAssignment_Private_Boolean_InputMapping_ControllerPollingInfo_0, self, (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAllowedAssignment_Private_Boolean_InputMapping_ControllerPollingInfo_0, self, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native bool comes back boxed; unboxing reads its payload, so a null result would
 			// fault rather than yield false.
@@ -76,24 +76,24 @@ namespace Rewired.UI.ControlMapper
 		public unsafe void InputPollingStarted()
 		{
 			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InputPollingStarted_Private_Void_0, self, null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InputPollingStarted_Private_Void_0, self, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe void InputPollingStopped()
 		{
 			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InputPollingStopped_Private_Void_0, self, null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InputPollingStopped_Private_Void_0, self, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe void ApplyTheme()
 		{
 			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyTheme_Private_Void_0, self, null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyTheme_Private_Void_0, self, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		#endregion
@@ -103,8 +103,8 @@ namespace Rewired.UI.ControlMapper
 		{
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(themedElement);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_ThemedElement_0, IntPtr.Zero, (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_ThemedElement_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -112,8 +112,8 @@ namespace Rewired.UI.ControlMapper
 		{
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(themedElement);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_ThemedElement_0, IntPtr.Zero, (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_ThemedElement_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -125,15 +125,15 @@ namespace Rewired.UI.ControlMapper
 		{
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(elementInfo);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyTheme_Public_Static_Void_Il2CppReferenceArray_1_ElementInfo_0, IntPtr.Zero, (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyTheme_Public_Static_Void_Il2CppReferenceArray_1_ElementInfo_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public static unsafe LanguageDataBase GetLanguage()
 		{
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLanguage_Public_Static_LanguageDataBase_0, IntPtr.Zero, null, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLanguage_Public_Static_LanguageDataBase_0, IntPtr.Zero, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Returns null when no native language data is present.
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<LanguageDataBase>(result);

@@ -81,10 +81,10 @@ public sealed unsafe class __c__DisplayClass351_0 : Il2CppSystem.Object
 
     private void Invoke(IntPtr method)
     {
-        IntPtr exception;
+        IntPtr exception = IntPtr.Zero;
         // Closure bodies take no arguments, so the argument array is null. The instance pointer
         // must be non-null, and a disposed or null wrapper throws here before the native call.
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         // A managed exception thrown inside the native method comes back through the out pointer.
         // It is rethrown here so it is not silently lost.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -280,8 +280,8 @@ public sealed unsafe partial class __c__DisplayClass358_0 :
 
     private void Invoke(IntPtr method)
     {
-        IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr exception = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

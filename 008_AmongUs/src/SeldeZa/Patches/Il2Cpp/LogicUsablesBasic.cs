@@ -16,7 +16,8 @@ public class LogicUsablesBasic : LogicUsables
         nint* args = stackalloc nint[1];
         // A null manager is passed through as a zero pointer rather than rejected here.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(manager);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
         // Any exception raised on the native side comes back as a nonzero pointer and is rethrown
         // here as a managed Il2CppException.
         if (exc != (nint) 0) throw new Il2CppException(exc);
@@ -39,7 +40,8 @@ public class LogicUsablesBasic : LogicUsables
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Dispatches through the object's native vtable rather than calling the stored pointer
         // directly, so a native subclass override of OnGameStart runs instead of the base body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnGameStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnGameStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
         if (exc != (nint) 0) throw new Il2CppException(exc);
     }
 
@@ -48,7 +50,8 @@ public class LogicUsablesBasic : LogicUsables
     public unsafe override void OnGameEnd()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnGameEnd_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnGameEnd_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
         if (exc != (nint) 0) throw new Il2CppException(exc);
     }
 
@@ -57,7 +60,8 @@ public class LogicUsablesBasic : LogicUsables
     public unsafe override void FixedUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
         if (exc != (nint) 0) throw new Il2CppException(exc);
     }
 
@@ -66,7 +70,8 @@ public class LogicUsablesBasic : LogicUsables
     public unsafe override void OnDestroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
         if (exc != (nint) 0) throw new Il2CppException(exc);
     }
 
@@ -77,7 +82,8 @@ public class LogicUsablesBasic : LogicUsables
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* args = stackalloc nint[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(writer);
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Boolean_MessageWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Boolean_MessageWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
         if (exc != (nint) 0) throw new Il2CppException(exc);
         // The native call returns a boxed bool; unboxing yields a pointer to the raw value, which
         // is read as a managed bool.
@@ -91,7 +97,8 @@ public class LogicUsablesBasic : LogicUsables
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* args = stackalloc nint[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(reader);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_MessageReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_MessageReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
         if (exc != (nint) 0) throw new Il2CppException(exc);
     }
 
@@ -109,7 +116,8 @@ public class LogicUsablesBasic : LogicUsables
         // player.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(usable);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(player);
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanUse_Public_Virtual_Boolean_IUsable_PlayerControl_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanUse_Public_Virtual_Boolean_IUsable_PlayerControl_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
         if (exc != (nint) 0) throw new Il2CppException(exc);
         return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(result);
     }
