@@ -1,11 +1,8 @@
 using System;
 using Hazel;
-using Hazel.Dtls;
-using Hazel.Udp;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using InnerNet;
-using Newtonsoft.Json;
 using UnityEngine;
 
 using Object = UnityEngine.Object;

@@ -5,6 +5,12 @@ public partial class AmongUsClient : global::InnerNet.InnerNetClient
 {
     public sealed partial class _CoCreateOnlineGame_d__48 : global::Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___8__1;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
         /// <summary>
         /// Runs one step of the native routine and returns true while it has more steps, false once
         /// it has finished. The call has no arguments, so it passes a null argument array.

@@ -66,7 +66,7 @@ public class DummyBehaviour : MonoBehaviour
 
         yield return new WaitForSeconds(.25f);
 
-        MessageWriter msgWriter = AmongUsClient.Instance.StartRpcImmediately(MeetingHud.Instance.NetId, (byte)RpcCalls.Vote, SendOption.None);
+        MessageWriter msgWriter = AmongUsClient.Instance.StartRpcImmediately(MeetingHud.Instance.NetId, (byte)RpcCalls.CastVote, SendOption.None);
         msgWriter.WritePacked(player.PlayerId);
 
         byte target = targetPlayer.PlayerId;

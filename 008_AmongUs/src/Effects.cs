@@ -5,6 +5,17 @@ using UnityEngine;
 
 public abstract partial class Effects : Il2CppSystem.Object
 {
+	static Effects()
+	{
+		Il2CppClassPointerStore<Effects>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Effects");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Effects>.NativeClassPtr);
+	}
+
+	public Effects(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Wrapper over the native object that slides a Transform from source to dest over duration.
 	/// </summary>
@@ -68,7 +79,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are written through the write-barrier stub so the native
 				// garbage collector sees the new reference; a raw pointer store would bypass it.
-				IL2CPP.FieldWriteWbarrierStub(num, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), value2);
+				IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), value2);
 			}
 		}
 
@@ -123,7 +134,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 			{
 				nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(num, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target), value2);
+				IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target), value2);
 			}
 		}
 
@@ -237,7 +248,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 			{
 				nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(num, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), value2);
+				IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), value2);
 			}
 		}
 
@@ -296,7 +307,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 			{
 				nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(num, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target), value2);
+				IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target), value2);
 			}
 		}
 

@@ -7,7 +7,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
-using TMPro;
 
 /// <summary>
 /// Managed proxy over the native FindGameButton. Every method forwards to the native

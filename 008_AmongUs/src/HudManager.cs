@@ -12,6 +12,27 @@ using UnityEngine.Serialization;
 
 public partial class HudManager : DestroyableSingleton<HudManager>
 {
+    private static readonly IntPtr NativeFieldInfoPtr_DangerMeter;
+    private static readonly IntPtr NativeFieldInfoPtr_SettingsButton;
+    private static readonly IntPtr NativeFieldInfoPtr_tasksString;
+    private static readonly IntPtr NativeFieldInfoPtr_lightFlashHandle;
+    private static readonly IntPtr NativeFieldInfoPtr__IsIntroDisplayed_k__BackingField;
+
+    static HudManager()
+    {
+        Il2CppClassPointerStore<HudManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "HudManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HudManager>.NativeClassPtr);
+        NativeFieldInfoPtr_DangerMeter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HudManager>.NativeClassPtr, "DangerMeter");
+        NativeFieldInfoPtr_SettingsButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HudManager>.NativeClassPtr, "SettingsButton");
+        NativeFieldInfoPtr_tasksString = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HudManager>.NativeClassPtr, "tasksString");
+        NativeFieldInfoPtr_lightFlashHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HudManager>.NativeClassPtr, "lightFlashHandle");
+        NativeFieldInfoPtr__IsIntroDisplayed_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HudManager>.NativeClassPtr, "<IsIntroDisplayed>k__BackingField");
+    }
+
+    public HudManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Reads the native object reference stored at this field's offset inside the HUD object. A
     /// zero pointer comes back as null, and any other value goes through the object pool to get the

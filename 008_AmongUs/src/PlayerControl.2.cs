@@ -4,6 +4,21 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class PlayerControl : InnerNet.InnerNetObject {
     public sealed partial class _ClientInitialize_d__83 : Il2CppSystem.Object {
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        static _ClientInitialize_d__83() {
+            Il2CppClassPointerStore<_ClientInitialize_d__83>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "<ClientInitialize>d__83");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ClientInitialize_d__83>.NativeClassPtr);
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ClientInitialize_d__83>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ClientInitialize_d__83>.NativeClassPtr, "<>4__this");
+        }
+
+        public _ClientInitialize_d__83(IntPtr pointer)
+            : base(pointer) {
+        }
+
         /// <summary>
         /// Reads and writes the value last handed to the caller by the native routine, resolved at
         /// the offset IL2CPP reports for "&lt;&gt;2__current" in the native instance.

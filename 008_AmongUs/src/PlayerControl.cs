@@ -7,8 +7,81 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class PlayerControl : InnerNetObject
 {
+	private static readonly IntPtr NativeFieldInfoPtr_LocalPlayer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PlayerId;
+
+	private static readonly IntPtr NativeFieldInfoPtr_myTasks;
+
+	static PlayerControl()
+	{
+		Il2CppClassPointerStore<PlayerControl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerControl");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr);
+		NativeFieldInfoPtr_LocalPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "LocalPlayer");
+		NativeFieldInfoPtr_PlayerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "PlayerId");
+		NativeFieldInfoPtr_myTasks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "myTasks");
+	}
+
+	public PlayerControl(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	/// <summary>The player this client controls.</summary>
+	public static unsafe PlayerControl LocalPlayer
+	{
+		get
+		{
+			IntPtr value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LocalPlayer, &value);
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayerControl>(value);
+		}
+	}
+
+	public unsafe byte PlayerId
+	{
+		get
+		{
+			return *(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId));
+		}
+		set
+		{
+			*(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId)) = value;
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<PlayerTask> myTasks
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myTasks));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlayerTask>>(value);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((nint)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myTasks)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
 	public sealed partial class __c__DisplayClass158_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_phantomRole;
+
+		private static readonly IntPtr NativeFieldInfoPtr_playFullAnimation;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__2;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__SetRoleInvisibility_b__0_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__SetRoleInvisibility_b__1_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__SetRoleInvisibility_b__2_Internal_Void_0;
+
 		public unsafe PhantomRole phantomRole
 		{
 			get
@@ -333,6 +406,23 @@ public partial class PlayerControl : InnerNetObject
 			IntPtr exc = IntPtr.Zero;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ContinueVanish_b__1_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		static __c__DisplayClass162_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass162_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "<>c__DisplayClass162_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass162_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass162_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_phantomRole = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass162_0>.NativeClassPtr, "phantomRole");
+			NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass162_0>.NativeClassPtr, "<>9__1");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass162_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__ContinueVanish_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass162_0>.NativeClassPtr, false, "<ContinueVanish>b__0", "System.Void");
+			NativeMethodInfoPtr__ContinueVanish_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass162_0>.NativeClassPtr, false, "<ContinueVanish>b__1", "System.Void");
+		}
+
+		public __c__DisplayClass162_0(IntPtr pointer)
+			: base(pointer)
+		{
 		}
 	}
 }

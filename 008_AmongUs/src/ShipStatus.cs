@@ -1,8 +1,19 @@
 using System.Collections.Generic;
 using System.Linq;
+using Il2CppInterop.Runtime;
 
 public partial class ShipStatus : InnerNet.InnerNetObject
 {
+    static ShipStatus()
+    {
+        Il2CppClassPointerStore<ShipStatus>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ShipStatus");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShipStatus>.NativeClassPtr);
+    }
+
+    public ShipStatus(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public enum MapType
     {
         Ship,

@@ -67,7 +67,7 @@ public class RpcExitVentMessage : BaseRpcMessage
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// One slot holds the only argument, the writer's native pointer.
-		void** ptr = (void**)stackalloc IntPtr[1];
+		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(msg);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RpcExitVentMessage.NativeMethodInfoPtr_SerializeRpcValues_Protected_Virtual_Void_MessageWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -8,6 +8,39 @@ namespace Rewired.UI.ControlMapper
 {
     public partial class ControlMapper : MonoBehaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_current_Public_Static_get_ControlMapper_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveAllControllers_Private_Void_Player_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsAllowedAssignment_Private_Boolean_InputMapping_ControllerPollingInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InputPollingStarted_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InputPollingStopped_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyTheme_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Register_Public_Static_Void_ThemedElement_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Unregister_Public_Static_Void_ThemedElement_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyTheme_Public_Static_Void_Il2CppReferenceArray_1_ElementInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetLanguage_Public_Static_LanguageDataBase_0;
+
+        static ControlMapper()
+        {
+            Il2CppClassPointerStore<ControlMapper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Rewired.UI.ControlMapper", "ControlMapper");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr);
+            NativeMethodInfoPtr_get_current_Public_Static_get_ControlMapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, false, "get_current", "Rewired.UI.ControlMapper.ControlMapper");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr_RemoveAllControllers_Private_Void_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, false, "RemoveAllControllers", "System.Void", "Rewired.Player");
+            NativeMethodInfoPtr_IsAllowedAssignment_Private_Boolean_InputMapping_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, false, "IsAllowedAssignment", "System.Boolean", "Rewired.UI.ControlMapper.InputMapping", "Rewired.ControllerPollingInfo");
+            NativeMethodInfoPtr_InputPollingStarted_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, false, "InputPollingStarted", "System.Void");
+            NativeMethodInfoPtr_InputPollingStopped_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, false, "InputPollingStopped", "System.Void");
+            NativeMethodInfoPtr_ApplyTheme_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, false, "ApplyTheme", "System.Void");
+            NativeMethodInfoPtr_Register_Public_Static_Void_ThemedElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, false, "Register", "System.Void", "Rewired.UI.ControlMapper.ThemedElement");
+            NativeMethodInfoPtr_Unregister_Public_Static_Void_ThemedElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, false, "Unregister", "System.Void", "Rewired.UI.ControlMapper.ThemedElement");
+            NativeMethodInfoPtr_ApplyTheme_Public_Static_Void_Il2CppReferenceArray_1_ElementInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, false, "ApplyTheme", "System.Void", "Rewired.UI.ControlMapper.ThemedElement/ElementInfo[]");
+            NativeMethodInfoPtr_GetLanguage_Public_Static_LanguageDataBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, false, "GetLanguage", "Rewired.UI.ControlMapper.LanguageDataBase");
+        }
+
+        public ControlMapper(IntPtr pointer) : base(pointer)
+        {
+        }
+
 		#region Static Properties
 
 		public static unsafe ControlMapper current

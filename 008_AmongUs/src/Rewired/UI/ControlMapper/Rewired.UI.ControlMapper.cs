@@ -13,6 +13,14 @@ public partial class ControlMapper : MonoBehaviour
 {
 public sealed unsafe partial class __c__DisplayClass350_0 :  Il2CppSystem.Object
 {
+private static readonly IntPtr NativeFieldInfoPtr_controllerId;
+static __c__DisplayClass350_0()
+{
+    Il2CppClassPointerStore<Rewired.UI.ControlMapper.ControlMapper.__c__DisplayClass350_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Rewired.UI.ControlMapper.ControlMapper>.NativeClassPtr, "<>c__DisplayClass350_0");
+    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Rewired.UI.ControlMapper.ControlMapper.__c__DisplayClass350_0>.NativeClassPtr);
+    NativeFieldInfoPtr_controllerId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.UI.ControlMapper.ControlMapper.__c__DisplayClass350_0>.NativeClassPtr, "controllerId");
+}
+public __c__DisplayClass350_0(IntPtr pointer) : base(pointer) { }
 public int controllerId
 {
     get

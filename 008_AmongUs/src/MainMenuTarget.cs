@@ -1,0 +1,4 @@
+/// <summary>The menu the game returns to; held by value.</summary>
+public enum MainMenuTarget
+{
+}
