@@ -26,7 +26,7 @@ namespace Unity.Services.Analytics
         IntPtr exc = new IntPtr();
         // Static getter, so it is invoked with no instance and no arguments; a null native result
         // gives null.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_IAnalyticsService_0, IntPtr.Zero, (void**) null, out exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_IAnalyticsService_0, IntPtr.Zero, (void**) null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return !(ptr == IntPtr.Zero) ? Il2CppObjectPool.Get<IAnalyticsService>(ptr) : (IAnalyticsService) null;
       }

@@ -17,7 +17,8 @@ public class AnalyticsServiceSystemCalls : Il2CppSystem.Object
 		{
 			// Unlike the interface wrapper, this invokes the method pointer directly with no
 			// virtual lookup, since the getter is final here.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UtcNow_Public_Virtual_Final_New_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UtcNow_Public_Virtual_Final_New_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -32,7 +33,8 @@ public class AnalyticsServiceSystemCalls : Il2CppSystem.Object
 	{
 		// A native exception is rethrown as a managed one, so a failed constructor surfaces here
 		// rather than returning a half-built wrapper.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -27,7 +27,8 @@ public class ConsentCheckException : RequestFailedException
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reason_Public_get_ConsentCheckExceptionReason_0, intPtr, null, out IntPtr exc);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reason_Public_get_ConsentCheckExceptionReason_0, intPtr, null, ref exc);
             // A native exception comes back through exc instead of being thrown, so it must be
             // rethrown before the returned box is unboxed.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -19,7 +19,8 @@ public class CoreStatsHelper : Il2CppSystem.Object
     public unsafe CoreStatsHelper()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CoreStatsHelper>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // A failure in the native constructor surfaces here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

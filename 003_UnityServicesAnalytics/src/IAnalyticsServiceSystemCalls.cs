@@ -19,7 +19,8 @@ public class IAnalyticsServiceSystemCalls : Il2CppInterop.Runtime.InteropTypes.I
 		{
 			// The method is resolved against this object's runtime class, so the implementing
 			// class's getter runs rather than the interface slot itself.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_UtcNow_Public_Abstract_Virtual_New_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_UtcNow_Public_Abstract_Virtual_New_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back boxed; unboxing and copying the struct out means the returned
 			// value does not depend on the boxed object staying alive.

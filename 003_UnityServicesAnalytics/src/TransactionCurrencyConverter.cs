@@ -44,7 +44,8 @@ public class TransactionCurrencyConverter : Il2CppSystem.Object
 	public unsafe TransactionCurrencyConverter()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransactionCurrencyConverter>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

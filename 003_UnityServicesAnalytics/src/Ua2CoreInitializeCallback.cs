@@ -27,7 +27,7 @@ public class Ua2CoreInitializeCallback : Il2CppSystem.Object
     IntPtr exc = default;
     // Static native method, so the instance argument is IntPtr.Zero and no argument array is
     // passed.
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Private_Static_Void_0, IntPtr.Zero, (void**) null, out exc);
+    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Private_Static_Void_0, IntPtr.Zero, (void**) null, ref exc);
     // Converts a native exception reported through exc into a managed throw; without it a native
     // failure would go unnoticed.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -40,7 +40,7 @@ public class Ua2CoreInitializeCallback : Il2CppSystem.Object
     IntPtr exc = new IntPtr();
     IntPtr* intPtrPtr = stackalloc IntPtr[1];
     *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) registry);
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Task_CoreRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
+    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Task_CoreRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // A null native task comes back as null rather than as a wrapper, so callers must check before
     // awaiting.
@@ -55,7 +55,7 @@ public class Ua2CoreInitializeCallback : Il2CppSystem.Object
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ua2CoreInitializeCallback>.NativeClassPtr))
   {
     IntPtr exc = new IntPtr();
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -112,7 +112,7 @@ public class Ua2CoreInitializeCallback : Il2CppSystem.Object
       IntPtr exc = new IntPtr();
       // Unboxing is needed because native value-type methods expect a pointer to the raw fields,
       // not to the boxed object header.
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -122,7 +122,7 @@ public class Ua2CoreInitializeCallback : Il2CppSystem.Object
       IntPtr exc = new IntPtr();
       IntPtr* intPtrPtr = stackalloc IntPtr[1];
       *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stateMachine);
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) intPtrPtr, out exc);
+      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) intPtrPtr, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

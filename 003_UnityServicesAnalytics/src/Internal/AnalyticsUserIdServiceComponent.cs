@@ -27,22 +27,22 @@ namespace Unity.Services.Analytics.Internal
         /// Allocates the native object first, then runs its native constructor with the service;
         /// until that call returns, its fields hold default values.
         /// </summary>
-        public unsafe AnalyticsUserIdServiceComponent(Unity.Services.Analytics.Internal.IAnalyticsService analyticsService) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnalyticsUserIdServiceComponent>.NativeClassPtr))
+        public unsafe AnalyticsUserIdServiceComponent(Unity.Services.Analytics.IAnalyticsService analyticsService) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnalyticsUserIdServiceComponent>.NativeClassPtr))
         {
-            System.IntPtr objPtr1_;  System.IntPtr* __args = stackalloc System.IntPtr[1]; *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)analyticsService); System.IntPtr ___ret =
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAnalyticsService_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)__args, out objPtr1_);
+            System.IntPtr objPtr1_ = IntPtr.Zero;  System.IntPtr* __args = stackalloc System.IntPtr[1]; *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)analyticsService); System.IntPtr ___ret =
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAnalyticsService_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)__args, ref objPtr1_);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(objPtr1_);
         }
 
         private static readonly System.IntPtr NativeFieldInfoPtr_m_AnalyticsService;
-        public unsafe Unity.Services.Analytics.Internal.IAnalyticsService m_AnalyticsService
+        public unsafe Unity.Services.Analytics.IAnalyticsService m_AnalyticsService
         {
             get
             {
                 System.IntPtr ptr1_ = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AnalyticsService)); System.IntPtr ptr0_ = *(System.IntPtr*)ptr1_; 
                 // A zero reference becomes null; otherwise the pool supplies a wrapper for that
                 // pointer.
-                return (ptr0_ == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Unity.Services.Analytics.Internal.IAnalyticsService>(ptr0_));
+                return (ptr0_ == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Unity.Services.Analytics.IAnalyticsService>(ptr0_));
             }
             set
             {

@@ -17,10 +17,10 @@ public class BufferSystemCalls : Il2CppSystem.Object
 	public virtual unsafe string GenerateGuid()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr2;
+		IntPtr intPtr2 = IntPtr.Zero;
 		// A null argument array suits the native method, which takes no parameters.
 		IntPtr* exc = (IntPtr*)(void*)null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateGuid_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr2);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateGuid_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		return IL2CPP.Il2CppStringToManaged(value);
 	}
@@ -31,9 +31,9 @@ public class BufferSystemCalls : Il2CppSystem.Object
 	public unsafe BufferSystemCalls()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BufferSystemCalls>.NativeClassPtr))
 	{
-		IntPtr intPtr2;
+		IntPtr intPtr2 = IntPtr.Zero;
 		IntPtr* exc = (IntPtr*)(void*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 

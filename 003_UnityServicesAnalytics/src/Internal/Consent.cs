@@ -26,9 +26,9 @@ namespace Unity.Services.Analytics.Internal
         {
             get
             {
-                IntPtr exception;
+                IntPtr exception = IntPtr.Zero;
                 // Static getter, so no instance and no arguments.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pipl_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pipl_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref exception);
                 // Raise before converting, so a native failure surfaces as a managed exception
                 // instead of a converted result.
                 Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -15,10 +15,10 @@ namespace Unity.Services.Analytics.Internal
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
+                IntPtr num = IntPtr.Zero;
                 // The virtual lookup on the live object finds the concrete implementation; the
                 // interface method entry alone is never what runs.
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDispatcher.NativeMethodInfoPtr_get_ConsecutiveFailedUploadCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDispatcher.NativeMethodInfoPtr_get_ConsecutiveFailedUploadCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 // A native exception is rethrown here as a managed one, before the result is
                 // touched.
                 Il2CppException.RaiseExceptionIfNecessary(num);
@@ -32,11 +32,11 @@ namespace Unity.Services.Analytics.Internal
         public unsafe virtual void SetBuffer(IBuffer buffer)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr num = IntPtr.Zero;
             // One argument slot, holding the buffer's native pointer.
             void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(buffer);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDispatcher.NativeMethodInfoPtr_SetBuffer_Public_Abstract_Virtual_New_Void_IBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDispatcher.NativeMethodInfoPtr_SetBuffer_Public_Abstract_Virtual_New_Void_IBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -44,8 +44,8 @@ namespace Unity.Services.Analytics.Internal
         public unsafe virtual void Flush()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDispatcher.NativeMethodInfoPtr_Flush_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+            IntPtr num = IntPtr.Zero;
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDispatcher.NativeMethodInfoPtr_Flush_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

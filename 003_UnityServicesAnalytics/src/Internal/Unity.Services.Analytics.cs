@@ -19,7 +19,7 @@ namespace Unity.Services.Analytics.Internal
             // This throws at once if the wrapper has no native pointer, before any method lookup
             // is attempted.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ReturnVal1;
+            nint ReturnVal1 = System.IntPtr.Zero;
             // The interface method info is abstract, so the implementing class's method is
             // resolved on the actual object. Invoking the interface method info directly would not
             // reach the implementation.
@@ -27,7 +27,7 @@ namespace Unity.Services.Analytics.Internal
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendWebRequest_Public_Abstract_Virtual_New_UnityWebRequestAsyncOperation_0)
             , Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
             , null
-            , out ReturnVal1);
+            , ref ReturnVal1);
             // This must run before ret1 is read. When the native call threw, ret1 carries no
             // usable result, and the native exception is rethrown here as a managed one.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
@@ -46,8 +46,8 @@ namespace Unity.Services.Analytics.Internal
             ;
             VirtualInvokeArgs[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value)
             ;
-            nint ReturnVal1;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetRequestHeader_Public_Abstract_Virtual_New_Void_String_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, out ReturnVal1);
+            nint ReturnVal1 = System.IntPtr.Zero;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetRequestHeader_Public_Abstract_Virtual_New_Void_String_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, ref ReturnVal1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
         }
 
@@ -56,8 +56,8 @@ namespace Unity.Services.Analytics.Internal
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint ReturnVal1;
-                var ret1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsNetworkError_Public_Abstract_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ReturnVal1);
+                nint ReturnVal1 = System.IntPtr.Zero;
+                var ret1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsNetworkError_Public_Abstract_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ReturnVal1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
                 // A value-type result comes back boxed, so the pointer is unboxed and read as a
                 // bool.
@@ -68,8 +68,8 @@ namespace Unity.Services.Analytics.Internal
         public virtual unsafe void Dispose()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ReturnVal1;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ReturnVal1);
+            nint ReturnVal1 = System.IntPtr.Zero;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ReturnVal1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
         }
 
@@ -110,8 +110,8 @@ namespace Unity.Services.Analytics.Internal
             // zero pointer instead of throwing.
             VirtualInvokeArgs[2] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(postBytes)
             ;
-            nint ReturnVal1;
-            var ret1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateWebRequest_Public_Abstract_Virtual_New_IWebRequest_String_String_Il2CppStructArray_1_Byte_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, out ReturnVal1);
+            nint ReturnVal1 = System.IntPtr.Zero;
+            var ret1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateWebRequest_Public_Abstract_Virtual_New_IWebRequest_String_String_Il2CppStructArray_1_Byte_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, ref ReturnVal1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
             var valueType1 = ret1;
             return valueType1 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IWebRequest>(valueType1);
@@ -128,8 +128,8 @@ namespace Unity.Services.Analytics.Internal
             // A null request or callback is passed on as a zero pointer rather than rejected here.
             VirtualInvokeArgs[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
             VirtualInvokeArgs[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(onCompleted);
-            nint ReturnVal1;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendWebRequest_Public_Abstract_Virtual_New_Void_IWebRequest_Action_1_Int64_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, out ReturnVal1);
+            nint ReturnVal1 = System.IntPtr.Zero;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendWebRequest_Public_Abstract_Virtual_New_Void_IWebRequest_Action_1_Int64_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, ref ReturnVal1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
         }
 
@@ -163,10 +163,10 @@ namespace Unity.Services.Analytics.Internal
             ;
             VirtualInvokeArgs[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(method)
             ;
-            nint ReturnVal1;
+            nint ReturnVal1 = System.IntPtr.Zero;
             // Constructors are not virtual, so the method info is invoked directly without a
             // virtual lookup.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, out ReturnVal1);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, ref ReturnVal1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
         }
 
@@ -175,10 +175,10 @@ namespace Unity.Services.Analytics.Internal
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint ReturnVal1;
+                nint ReturnVal1 = System.IntPtr.Zero;
                 // This getter is final, so it is invoked directly, with no per-object virtual
                 // lookup as in the interface wrapper.
-                var ret1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNetworkError_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ReturnVal1);
+                var ret1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNetworkError_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ReturnVal1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret1);
             }

@@ -51,9 +51,9 @@ namespace Unity.Services.Analytics.Internal
         public unsafe GeoAPI() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime
             .Il2CppClassPointerStore<GeoAPI>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             // Rethrows any native exception from the constructor as a managed one.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -7,11 +7,11 @@ namespace Unity.Services.Analytics.Platform {
     public abstract class DeviceVolumeProvider : Il2CppSystem.Object {
         private static readonly nint NativeMethodInfoPtr_GetDeviceVolume_Internal_Static_Nullable_1_Single_0;
         public static unsafe Il2CppSystem.Nullable<float> GetDeviceVolume() {
-            nint exception;
+            nint exception = IntPtr.Zero;
             // The native method takes no parameters, so no argument array is passed.
             nint* arguments = null;
             // The instance pointer is zero because the method is static.
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DeviceVolumeProvider.NativeMethodInfoPtr_GetDeviceVolume_Internal_Static_Nullable_1_Single_0, (nint)0, (void**)arguments, out exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DeviceVolumeProvider.NativeMethodInfoPtr_GetDeviceVolume_Internal_Static_Nullable_1_Single_0, (nint)0, (void**)arguments, ref exception);
             // Any native exception is rethrown here, before the result is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return new Il2CppSystem.Nullable<float>(result);

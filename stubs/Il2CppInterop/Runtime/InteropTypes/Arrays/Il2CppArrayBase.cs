@@ -91,7 +91,7 @@ public sealed unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : u
     {
     }
 
-    public Il2CppStructArray(T[] array) : this(array.Length)
+    public Il2CppStructArray(T[] array) : this((long)array.Length)
     {
         for (int i = 0; i < array.Length; i++) this[i] = array[i];
     }
@@ -115,7 +115,7 @@ public sealed unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T 
     {
     }
 
-    public Il2CppReferenceArray(T[] array) : this(array.Length)
+    public Il2CppReferenceArray(T[] array) : this((long)array.Length)
     {
         for (int i = 0; i < array.Length; i++) this[i] = array[i];
     }
@@ -139,7 +139,7 @@ public sealed unsafe class Il2CppStringArray : Il2CppArrayBase<string>
     {
     }
 
-    public Il2CppStringArray(string[] array) : this(array.Length)
+    public Il2CppStringArray(string[] array) : this((long)array.Length)
     {
         for (int i = 0; i < array.Length; i++) this[i] = array[i];
     }
