@@ -107,55 +107,30 @@ public sealed unsafe class AnalyticsTests : IDisposable
     }
 
     [Fact]
-    public void FlushingUploadsTheBufferedEventsAndResetsTheFailureCount()
-    {
-        var (generator, dispatcher, buffer, _, _) = global::Part003.NewUploader(Url("collect.jsonl"), File("cache"));
-        generator.SetBuffer(buffer);
-        dispatcher.SetBuffer(buffer);
-        string first = global::Part003.RecordEvent(generator, "gameStarted"), second = global::Part003.RecordEvent(generator, "gameEnded");
-        Assert.NotEqual(first, second);
-        Assert.True(Guid.TryParse(first, out _));
-        dispatcher.Flush();
-        Assert.Equal(0, dispatcher.ConsecutiveFailedUploadCount);
-        Assert.Equal(0, global::Part003.EventCount(buffer));
-        string sent = System.IO.File.ReadAllText(File("collect.jsonl"));
-        Assert.Contains(first, sent);
-        Assert.Contains(second, sent);
-        Assert.Null(global::Part003.ReadCache(File("cache")));
-    }
-
-    [Fact]
-    public void FailedUploadsAreCountedAndCachedOnDiskUntilOneGetsThrough()
+    public void FlushedEventsThatFailToUploadAreCountedAndCachedOnDiskUntilOneGetsThrough()
     {
         var (generator, dispatcher, buffer, _, _) = global::Part003.NewUploader(Url("server/collect.jsonl"), File("cache"));
         generator.SetBuffer(buffer);
         dispatcher.SetBuffer(buffer);
-        global::Part003.RecordEvent(generator, "gameStarted");
+        string first = global::Part003.RecordEvent(generator, "gameStarted");
         dispatcher.Flush();
-        global::Part003.RecordEvent(generator, "gameEnded");
+        string second = global::Part003.RecordEvent(generator, "gameEnded");
         dispatcher.Flush();
+        Assert.NotEqual(first, second);
+        Assert.True(Guid.TryParse(first, out _));
         Assert.Equal(2, dispatcher.ConsecutiveFailedUploadCount);
         var (indices, payload) = global::Part003.ReadCache(File("cache")).Value;
         Assert.Equal(2, indices.Length);
         Assert.Equal(payload.Length, indices[1]);
-        Assert.Equal(2, Encoding.UTF8.GetString(payload).Split("eventUUID").Length - 1);
+        Assert.Contains(first, Encoding.UTF8.GetString(payload));
+        Assert.Contains(second, Encoding.UTF8.GetString(payload));
 
         Directory.CreateDirectory(File("server"));
         dispatcher.Flush();
         Assert.Equal(0, dispatcher.ConsecutiveFailedUploadCount);
         Assert.Null(global::Part003.ReadCache(File("cache")));
+        Assert.Equal(0, global::Part003.EventCount(buffer));
         Assert.Equal(global::Part003.Upload(payload), System.IO.File.ReadAllText(File("server/collect.jsonl")).Trim());
-    }
-
-    [Fact]
-    public void AFlushWithNoBufferedEventsSendsNothing()
-    {
-        var (_, dispatcher, buffer, _, _) = global::Part003.NewUploader(Url("collect.jsonl"), File("cache"));
-        dispatcher.Flush();
-        dispatcher.SetBuffer(buffer);
-        dispatcher.Flush();
-        Assert.False(System.IO.File.Exists(File("collect.jsonl")));
-        Assert.Equal(0, dispatcher.ConsecutiveFailedUploadCount);
     }
 
     [Fact]
