@@ -46,6 +46,7 @@ public static unsafe class Part003
     /// <summary>The packages registered with the services core, in order.</summary>
     public static readonly List<IntPtr> Packages = new();
 
+    /// <summary>The object header that unboxing skips: value-type field offsets count it, as in IL2CPP.</summary>
     private static readonly int Header = (int)IL2CPP.il2cpp_object_unbox(IntPtr.Zero);
 
     private static IntPtr Class<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
