@@ -1,3 +1,6 @@
 // The program's start: each part in the build runs one of its jobs in turn.
+Part003.Run();
 Part004.Run();
 Part006.Run();
+Part007.Run();
+Part008.Run();
