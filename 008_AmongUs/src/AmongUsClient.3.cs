@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Hazel;
-using Hazel.Udp;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -9,13 +8,10 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using InnerNet;
-using PowerTools;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Net;
-using Sentry;
-using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
@@ -278,10 +274,10 @@ public partial class AmongUsClient : InnerNetClient
 			// This first call only checks that the wrapper still points to a live native object.
 			// It throws before the invoke if it does not.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr;
+			nint intPtr = IntPtr.Zero;
 			// The native method takes no arguments, so the argument array is null, and any native
 			// exception pointer comes back through the out parameter.
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			// A native exception is raised again in managed code before the result is read, so the
 			// unboxing below never runs on a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -342,8 +338,8 @@ public partial class AmongUsClient : InnerNetClient
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			nint intPtr = IntPtr.Zero;
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

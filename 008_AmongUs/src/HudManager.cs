@@ -12,6 +12,27 @@ using UnityEngine.Serialization;
 
 public partial class HudManager : DestroyableSingleton<HudManager>
 {
+    private static readonly IntPtr NativeFieldInfoPtr_DangerMeter;
+    private static readonly IntPtr NativeFieldInfoPtr_SettingsButton;
+    private static readonly IntPtr NativeFieldInfoPtr_tasksString;
+    private static readonly IntPtr NativeFieldInfoPtr_lightFlashHandle;
+    private static readonly IntPtr NativeFieldInfoPtr__IsIntroDisplayed_k__BackingField;
+
+    static HudManager()
+    {
+        Il2CppClassPointerStore<HudManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "HudManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HudManager>.NativeClassPtr);
+        NativeFieldInfoPtr_DangerMeter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HudManager>.NativeClassPtr, "DangerMeter");
+        NativeFieldInfoPtr_SettingsButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HudManager>.NativeClassPtr, "SettingsButton");
+        NativeFieldInfoPtr_tasksString = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HudManager>.NativeClassPtr, "tasksString");
+        NativeFieldInfoPtr_lightFlashHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HudManager>.NativeClassPtr, "lightFlashHandle");
+        NativeFieldInfoPtr__IsIntroDisplayed_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HudManager>.NativeClassPtr, "<IsIntroDisplayed>k__BackingField");
+    }
+
+    public HudManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Reads the native object reference stored at this field's offset inside the HUD object. A
     /// zero pointer comes back as null, and any other value goes through the object pool to get the
@@ -210,8 +231,8 @@ public partial class HudManager : DestroyableSingleton<HudManager>
         /// </summary>
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HudManager.__c>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HudManager.__c.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
+            IntPtr intPtr = IntPtr.Zero;
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HudManager.__c.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -226,10 +247,10 @@ public partial class HudManager : DestroyableSingleton<HudManager>
             // Throws here if this wrapper has no native object, before the argument buffer is
             // built.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(r);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HudManager.__c.NativeMethodInfoPtr__StopReactorFlash_b__85_0_Internal_Boolean_PlainShipRoom_0, this.Pointer, (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HudManager.__c.NativeMethodInfoPtr__StopReactorFlash_b__85_0_Internal_Boolean_PlainShipRoom_0, this.Pointer, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native invoke returns a boxed bool, so the result is unboxed before it is read.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -349,8 +370,8 @@ public partial class HudManager : DestroyableSingleton<HudManager>
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HudManager._CoDelayedInitTouchType_d__101.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out intPtr);
+            IntPtr intPtr = IntPtr.Zero;
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HudManager._CoDelayedInitTouchType_d__101.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
