@@ -320,7 +320,7 @@ public static unsafe class Part003
             {
                 CoreRegistry registry = machine.registry ?? throw new NullReferenceException("registry");
                 var instance = New<AnalyticsServiceInstance>();
-                IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Class<AnalyticsService>(), "internalInstance"), &instance);
+                IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Class<AnalyticsService>(), "internalInstance"), (void*)instance);
                 Field<IntPtr, CoreRegistry>(registry.Pointer, "m_AnalyticsUserIdComponent") = new AnalyticsUserIdServiceComponent(new IAnalyticsService(instance)).Pointer;
             }
             catch (Exception e)
@@ -426,7 +426,7 @@ public static unsafe class Part003
         });
         // The native class's initializer sets its version text: the version of the assembly these proxies stand for.
         IntPtr version = Str(typeof(SdkVersion).Assembly.GetName().Version.ToString(3));
-        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Class<SdkVersion>(), "SDK_VERSION"), &version);
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Class<SdkVersion>(), "SDK_VERSION"), (void*)version);
     }
 
     private static ref IntPtr BuilderTask(IntPtr machine)

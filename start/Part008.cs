@@ -30,6 +30,10 @@ public static unsafe class Part008
     private static void SetStatic<T, TValue>(string name, TValue value) where TValue : unmanaged
         => IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Class<T>(), name), &value);
 
+    /// <summary>A static reference field takes the object pointer itself.</summary>
+    private static void SetStatic<T>(string name, IntPtr obj)
+        => IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Class<T>(), name), (void*)obj);
+
     /// <summary>A new native object of T's class, wrapped in T, as the engine makes it.</summary>
     public static T New<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Class<T>()));
@@ -79,11 +83,11 @@ public static unsafe class Part008
 
     private static void RegisterOptions()
     {
-        SetStatic<NormalGameOptionsV09, IntPtr>("MinPlayers", new Il2CppStructArray<int>(MinPlayers).Pointer);
+        SetStatic<NormalGameOptionsV09>("MinPlayers", new Il2CppStructArray<int>(MinPlayers).Pointer);
         var maxImpostors = new int[16];
         for (int players = 0; players < maxImpostors.Length; players++)
             maxImpostors[players] = Array.FindLastIndex(MinPlayers, min => min <= players) + 1;
-        SetStatic<NormalGameOptionsV09, IntPtr>("MaxImpostors", new Il2CppStructArray<int>(maxImpostors).Pointer);
+        SetStatic<NormalGameOptionsV09>("MaxImpostors", new Il2CppStructArray<int>(maxImpostors).Pointer);
 
         var options = typeof(NormalGameOptionsV09);
         NativeRuntime.Register(options, "_ctor", (self, a) =>

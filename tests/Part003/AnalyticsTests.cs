@@ -18,8 +18,7 @@ public sealed unsafe class AnalyticsTests : IDisposable
     {
         global::Part003.RegisterBodies();
         global::Part003.Packages.Clear();
-        IntPtr none = IntPtr.Zero;
-        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalyticsService>.NativeClassPtr, "internalInstance"), &none);
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalyticsService>.NativeClassPtr, "internalInstance"), null);
         global::Part003.Platform = "LinuxPlayer";
         Privacy("none");
     }

@@ -277,11 +277,23 @@ public static unsafe class NativeRuntime
                         ? m.GetParameters().Last().ParameterType
                         : m.ReturnType;
                     if (valueType == typeof(void)) continue;
-                    return f.Size = SizeOf(valueType);
+                    if (valueType.IsByRef) valueType = valueType.GetElementType();
+                    f.IsReference = !valueType.IsValueType && !IsValueTypeProxy(valueType);
+                    return f.Size = IsValueTypeProxy(valueType)
+                        ? ValueSize(Class((IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(valueType).GetProperty("NativeClassPtr").GetValue(null)))
+                        : SizeOf(valueType);
                 }
             }
         }
         throw new InvalidOperationException($"stand-in runtime: no proxy member tells the type of field {f.Owner.FullName}.{f.Name}");
+    }
+
+    /// <summary>A proxy of a native value type that is a class on the managed side (derives from Il2CppSystem.ValueType).</summary>
+    private static bool IsValueTypeProxy(Type t)
+    {
+        for (var b = t.BaseType; b != null; b = b.BaseType)
+            if (b.FullName == "Il2CppSystem.ValueType") return true;
+        return false;
     }
 
     private static bool References(MethodInfo m, FieldInfo field)
@@ -537,6 +549,7 @@ internal sealed class NativeField
     public string Name;
     public uint Offset;
     public int Size;
+    public bool IsReference;
 }
 
 internal sealed class NativeMethod
