@@ -51,7 +51,7 @@ public unsafe class PlatformTests
         Assert.Equal((LoginStatus)2, seen);
 
         IntPtr steam = Text("STEAM").Pointer;
-        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Epic.OnlineServices.Types.IntegratedPlatform>.NativeClassPtr, "IptSteam"), &steam);
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Epic.OnlineServices.Types.IntegratedPlatform>.NativeClassPtr, "IptSteam"), (void*)steam);
         Assert.Equal("STEAM", Text(Epic.OnlineServices.Types.IntegratedPlatform.IptSteam));
         Assert.Null(Epic.OnlineServices.Types.IntegratedPlatform.IptUnknown);
     }
