@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.Collections.Generic;
 
@@ -7,6 +8,8 @@ using IntPtr = System.IntPtr;
 
 public class List<T> : Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ToArray_Public_Il2CppArrayBase_1_T_0;
+
 	public List(IntPtr pointer)
 		: base(pointer)
 	{
@@ -16,5 +19,14 @@ public class List<T> : Object
 	{
 		Il2CppClassPointerStore<List<T>>.NativeClassPtr = NativeArgument.GenericClass("System.Collections.Generic", "List`1", Il2CppClassPointerStore<T>.NativeClassPtr);
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<List<T>>.NativeClassPtr);
+		NativeMethodInfoPtr_ToArray_Public_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<List<T>>.NativeClassPtr, false, "ToArray", "T[]");
+	}
+
+	public unsafe Il2CppArrayBase<T> ToArray()
+	{
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToArray_Public_Il2CppArrayBase_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == default(IntPtr) ? null : Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(result);
 	}
 }
