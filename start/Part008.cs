@@ -12,6 +12,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using NativeHost;
+using UnityEngine;
 
 public static unsafe class Part008
 {
@@ -42,6 +43,23 @@ public static unsafe class Part008
         RegisterOptions();
         RegisterRoleOptions();
         RegisterMessages();
+        RegisterMeeting();
+        RegisterTasks();
+        // The range's point at fraction t, measured from offset.
+        NativeRuntime.Register(typeof(FloatRange), "Lerp", (self, a) =>
+        {
+            float min = *Field<FloatRange, float>(self, "min"), max = *Field<FloatRange, float>(self, "max");
+            return NativeRuntime.Box(a.Value<float>(0) + min + (max - min) * a.Value<float>(1));
+        });
+    }
+
+    /// <summary>A native range of floats.</summary>
+    public static FloatRange Range(float min, float max)
+    {
+        var range = New<FloatRange>();
+        range.min = min;
+        range.max = max;
+        return range;
     }
 
     // ---- protocol version, matchmaking, localization ----
@@ -228,6 +246,180 @@ public static unsafe class Part008
         });
     }
 
+    // ---- meetings, bots and RPCs ----
+
+    /// <summary>An RPC that the client sent: the object it is for, the call, and the values after the call.</summary>
+    public sealed record Rpc(uint NetId, RpcCalls Call, SendOption Option, byte[] Values);
+
+    /// <summary>What the client sent over the network, in order.</summary>
+    public static readonly List<Rpc> Sent = new();
+
+    /// <summary>How long a bot may wait before it votes.</summary>
+    public static (float Min, float Max) VoteTime = (1f, 3f);
+
+    /// <summary>The bots, by player id, that vote for the player chosen for them rather than for themselves.</summary>
+    public static readonly HashSet<byte> FakeVoters = new();
+
+    private static void RegisterMeeting()
+    {
+        NativeRuntime.Register(typeof(DummyManager), "GetVoteTime", (self, a) => Range(VoteTime.Min, VoteTime.Max).Pointer);
+        NativeRuntime.Register(typeof(DummyManager), "FakeVoteOnHim", (self, a) => NativeRuntime.Box(FakeVoters.Contains(a.Value<byte>(0))));
+        NativeRuntime.Register(typeof(GameData), "GetPlayerById", (self, a) =>
+        {
+            foreach (var info in new Il2CppReferenceArray<NetworkedPlayerInfo>(*Field<GameData, IntPtr>(self, "AllPlayers")))
+                if (*Field<NetworkedPlayerInfo, byte>(info.Pointer, "PlayerId") == a.Value<byte>(0)) return info.Pointer;
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(typeof(PlayerVoteArea), "ClearButtons", (self, a) =>
+        {
+            *Field<PlayerVoteArea, bool>(self, "buttonsShown") = false;
+            return Done;
+        });
+        // An RPC starts with the target's net id and the call; the values follow.
+        NativeRuntime.Register(typeof(InnerNet.InnerNetClient), "StartRpcImmediately", (self, a) =>
+        {
+            var writer = MessageWriter.Get();
+            writer.WritePacked(a.Value<uint>(0));
+            writer.Write(a.Value<byte>(1));
+            writer.Write((byte)a.Value<SendOption>(2));
+            return writer.Pointer;
+        });
+        // The finished RPC goes out (to Sent); a vote for the open meeting is counted in the voter's area.
+        NativeRuntime.Register(typeof(InnerNet.InnerNetClient), "FinishRpcImmediately", (self, a) =>
+        {
+            var bytes = (Il2CppObjectPool.Get<MessageWriter>(a[0]) ?? throw new NullReferenceException("msg")).ToByteArray();
+            var reader = MessageReader.Get(bytes);
+            var rpc = new Rpc(reader.ReadPackedUInt32(), (RpcCalls)reader.ReadByte(), (SendOption)reader.ReadByte(), bytes[reader.Position..]);
+            Sent.Add(rpc);
+            var meeting = MeetingHud.Instance;
+            if (rpc.Call == RpcCalls.CastVote && meeting != null && meeting.NetId == rpc.NetId)
+            {
+                byte voter = (byte)reader.ReadPackedUInt32(), target = (byte)reader.ReadPackedUInt32();
+                foreach (var area in meeting.playerStates)
+                    if (area.TargetPlayerId == voter)
+                    {
+                        area.DidVote = true;
+                        *Field<PlayerVoteArea, byte>(area.Pointer, "VotedFor") = target;
+                    }
+            }
+            return Done;
+        });
+        // Voting ends once every area shows a vote: the meeting closes.
+        NativeRuntime.Register(typeof(MeetingHud), "CheckForEndVoting", (self, a) =>
+        {
+            foreach (var area in new MeetingHud(self).playerStates)
+                if (!area.DidVote) return Done;
+            SetStatic<MeetingHud, IntPtr>("Instance", IntPtr.Zero);
+            return Done;
+        });
+    }
+
+    /// <summary>A player of the game: its control, its networked record, and its area in a meeting.</summary>
+    public static PlayerControl NewPlayer(byte id)
+    {
+        var player = New<PlayerControl>();
+        player.PlayerId = id;
+        return player;
+    }
+
+    /// <summary>Sets up the game's record of these players and opens a meeting with an area for each.</summary>
+    public static MeetingHud OpenMeeting(uint netId, params PlayerControl[] players)
+    {
+        var infos = new Il2CppReferenceArray<NetworkedPlayerInfo>((long)players.Length);
+        var areas = new Il2CppReferenceArray<PlayerVoteArea>((long)players.Length);
+        for (int i = 0; i < players.Length; i++)
+        {
+            infos[i] = New<NetworkedPlayerInfo>();
+            *Field<NetworkedPlayerInfo, byte>(infos[i].Pointer, "PlayerId") = players[i].PlayerId;
+            infos[i].Object = players[i];
+            areas[i] = New<PlayerVoteArea>();
+            areas[i].TargetPlayerId = players[i].PlayerId;
+            *Field<PlayerVoteArea, bool>(areas[i].Pointer, "buttonsShown") = true;
+        }
+        var data = New<GameData>();
+        *Field<GameData, IntPtr>(data.Pointer, "AllPlayers") = infos.Pointer;
+        SetStatic<GameData, IntPtr>("Instance", data.Pointer);
+        SetStatic<AmongUsClient, IntPtr>("Instance", New<AmongUsClient>().Pointer);
+        var meeting = New<MeetingHud>();
+        meeting.NetId = netId;
+        meeting.playerStates = areas;
+        SetStatic<MeetingHud, IntPtr>("Instance", meeting.Pointer);
+        return meeting;
+    }
+
+    /// <summary>The player id that the area's player voted for.</summary>
+    public static byte VotedFor(PlayerVoteArea area) => *Field<PlayerVoteArea, byte>(area.Pointer, "VotedFor");
+
+    /// <summary>Makes a bot for the player, as the engine adds the script, and starts it.</summary>
+    public static DummyBehaviour NewBot(PlayerControl player, int voteFor)
+    {
+        var bot = new DummyBehaviour { myPlayer = player, PlayerIdToVoteFor = voteFor };
+        bot.Start();
+        return bot;
+    }
+
+    /// <summary>Runs engine frames of <paramref name="step"/> seconds, updating the scripts each frame, for <paramref name="seconds"/>.</summary>
+    public static void Frames(float seconds, float step, params Action[] updates)
+    {
+        for (float t = 0; t < seconds; t += step)
+        {
+            foreach (var update in updates) update();
+            Engine.Step(step);
+        }
+    }
+
+    // ---- tasks ----
+
+    /// <summary>A kind of task of the host's: a normal task that is done over time.</summary>
+    public class TimedTask : NormalPlayerTask
+    {
+        static TimedTask()
+        {
+            Il2CppClassPointerStore<TimedTask>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TimedTask");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TimedTask>.NativeClassPtr);
+        }
+
+        public TimedTask(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    private static void RegisterTasks()
+    {
+        // A task is complete once its last step is done.
+        NativeRuntime.Register(typeof(NormalPlayerTask), "get_IsComplete", (self, a) =>
+            NativeRuntime.Box(*Field<NormalPlayerTask, int>(self, "taskStep") >= *Field<NormalPlayerTask, int>(self, "MaxStep")));
+        NativeRuntime.Register(typeof(Il2CppSystem.Collections.Generic.List<PlayerTask>), "ToArray", (self, a) =>
+        {
+            int size = *Field<Il2CppSystem.Collections.Generic.List<PlayerTask>, int>(self, "_size");
+            var items = new Il2CppReferenceArray<PlayerTask>(*Field<Il2CppSystem.Collections.Generic.List<PlayerTask>, IntPtr>(self, "_items"));
+            var copy = new Il2CppReferenceArray<PlayerTask>((long)size);
+            for (int i = 0; i < size; i++) copy[i] = items[i];
+            return copy.Pointer;
+        });
+    }
+
+    /// <summary>A task of kind T (a normal task or one derived from it), of the given type, with its steps done so far.</summary>
+    public static T NewTask<T>(TaskTypes type, int stepsDone, int steps = 2) where T : NormalPlayerTask
+    {
+        var task = New<T>();
+        task.TaskType = type;
+        *Field<NormalPlayerTask, int>(task.Pointer, "taskStep") = stepsDone;
+        *Field<NormalPlayerTask, int>(task.Pointer, "MaxStep") = steps;
+        return task;
+    }
+
+    /// <summary>Makes the player the local player, holding these tasks in order.</summary>
+    public static void SetLocalPlayer(PlayerControl player, params PlayerTask[] tasks)
+    {
+        var list = New<Il2CppSystem.Collections.Generic.List<PlayerTask>>();
+        var items = new Il2CppReferenceArray<PlayerTask>(tasks);
+        *Field<Il2CppSystem.Collections.Generic.List<PlayerTask>, IntPtr>(list.Pointer, "_items") = items.Pointer;
+        *Field<Il2CppSystem.Collections.Generic.List<PlayerTask>, int>(list.Pointer, "_size") = tasks.Length;
+        player.myTasks = list;
+        SetStatic<PlayerControl, IntPtr>("LocalPlayer", player.Pointer);
+    }
+
     public static void Run()
     {
         RegisterBodies();
@@ -239,5 +431,33 @@ public static unsafe class Part008
         new GameOptionsDefinitionV10().NormalModeSerialize(writer, new IGameOptions(options.Pointer));
         Console.WriteLine($"008 options: protocol {CurrentProtocolVersion.YEAR}.{CurrentProtocolVersion.MONTH}.{CurrentProtocolVersion.DAY}, "
             + $"{options.MaxPlayers} players, {options.NumImpostors} impostors, sent as {BitConverter.ToString(writer.ToByteArray())}");
+
+        // Bot voting: two bots in a meeting with a player; bot 1 votes for the player, bot 2 for itself.
+        var human = NewPlayer(0);
+        var bots = new[] { NewBot(NewPlayer(1), voteFor: 0), NewBot(NewPlayer(2), voteFor: 0) };
+        FakeVoters.Add(1);
+        var meeting = OpenMeeting(7, human, bots[0].Player, bots[1].Player);
+        var areas = meeting.playerStates;
+        areas[0].DidVote = true;
+        float start = Time.time;
+        Sent.Clear();
+        Frames(VoteTime.Max + 1, 0.1f, bots[0].Update, bots[1].Update);
+        foreach (var rpc in Sent)
+            Console.WriteLine($"008 bot vote: RPC {rpc.Call} to net id {rpc.NetId}, values {BitConverter.ToString(rpc.Values)}");
+        Console.WriteLine($"008 bot vote: player 1 voted for {VotedFor(areas[1])}, player 2 for {VotedFor(areas[2])}; meeting {(MeetingHud.Instance == null ? "closed" : "open")}");
+
+        // Hover animation: a hover of 0.5 above its start height, one cycle a second.
+        var hover = new HoverAnimBehaviour { YMovement = Range(0f, 0.5f), Speed = 1f, Shift = 0.25f };
+        hover.gameObject.transform.localPosition = new Vector3(3f, 2f, 0f);
+        hover.Start();
+        var heights = new List<string>();
+        Frames(1f, 0.25f, () => { hover.Update(); heights.Add(hover.gameObject.transform.localPosition.y.ToString("0.000")); });
+        Console.WriteLine($"008 hover: start height {hover.offset}, heights {string.Join(" ", heights)}");
+
+        // Task-type query: the local player's first timed task is done, a normal task of the same type is not.
+        var local = NewPlayer(3);
+        SetLocalPlayer(local, NewTask<TimedTask>((TaskTypes)1, stepsDone: 2), NewTask<NormalPlayerTask>((TaskTypes)1, stepsDone: 0), NewTask<TimedTask>((TaskTypes)2, stepsDone: 1));
+        var ship = New<ShipStatus>();
+        Console.WriteLine($"008 task query: has an open timed task: {ship.HasTaskType<TimedTask>()}; has an open normal task: {ship.HasTaskType<NormalPlayerTask>()}");
     }
 }

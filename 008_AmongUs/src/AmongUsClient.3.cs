@@ -11,7 +11,6 @@ using InnerNet;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Net;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
@@ -274,7 +273,7 @@ public partial class AmongUsClient : InnerNetClient
 			// This first call only checks that the wrapper still points to a live native object.
 			// It throws before the invoke if it does not.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr = IntPtr.Zero;
+			nint intPtr = 0;
 			// The native method takes no arguments, so the argument array is null, and any native
 			// exception pointer comes back through the out parameter.
 			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
@@ -338,7 +337,7 @@ public partial class AmongUsClient : InnerNetClient
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr = IntPtr.Zero;
+			nint intPtr = 0;
 			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
