@@ -7,6 +7,7 @@ using AmongUs.GameOptions;
 using AmongUs.InnerNet.GameDataMessages;
 using AmongUs.Matchmaking;
 using GameCore;
+using InnerNet;
 using Hazel;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -45,6 +46,7 @@ public static unsafe class Part008
         RegisterMessages();
         RegisterMeeting();
         RegisterTasks();
+        RegisterClient();
         // The range's point at fraction t, measured from offset.
         NativeRuntime.Register(typeof(FloatRange), "Lerp", (self, a) =>
         {
@@ -418,6 +420,172 @@ public static unsafe class Part008
         *Field<Il2CppSystem.Collections.Generic.List<PlayerTask>, int>(list.Pointer, "_size") = tasks.Length;
         player.myTasks = list;
         SetStatic<PlayerControl, IntPtr>("LocalPlayer", player.Pointer);
+    }
+
+    // ---- the network client's session, and its online-game coroutines ----
+
+    /// <summary>The client's session: its game id, whether it hosts, its players, and how far the game is.</summary>
+    public static int GameId(AmongUsClient client) => *Field<AmongUsClient, int>(client.Pointer, "GameId");
+
+    public static string GameIdString(AmongUsClient client) => IL2CPP.Il2CppStringToManaged(*Field<AmongUsClient, IntPtr>(client.Pointer, "GameIdString"));
+
+    public static bool AmHost(AmongUsClient client) => *Field<AmongUsClient, bool>(client.Pointer, "AmHost");
+
+    public static int PlayerCount(AmongUsClient client) => *Field<AmongUsClient, int>(client.Pointer, "PlayerCount");
+
+    public static GameStates GameState(AmongUsClient client) => *Field<AmongUsClient, GameStates>(client.Pointer, "GameState");
+
+    /// <summary>A client joining the session, with its id.</summary>
+    public static InnerNet.ClientData NewClientData(int id)
+    {
+        var data = New<InnerNet.ClientData>();
+        *Field<InnerNet.ClientData, int>(data.Pointer, "Id") = id;
+        return data;
+    }
+
+    private static void RegisterClient()
+    {
+        var client = typeof(AmongUsClient);
+        NativeRuntime.Register(client, "Awake", (self, a) =>
+        {
+            SetStatic<AmongUsClient, IntPtr>("Instance", self);
+            *Field<AmongUsClient, GameStates>(self, "GameState") = GameStates.NotStarted;
+            return Done;
+        });
+        NativeRuntime.Register(client, "OnGameCreated", (self, a) =>
+        {
+            *Field<AmongUsClient, IntPtr>(self, "GameIdString") = a[0];
+            return Done;
+        });
+        NativeRuntime.Register(client, "OnGameJoined", (self, a) =>
+        {
+            *Field<AmongUsClient, IntPtr>(self, "GameIdString") = a[0];
+            *Field<AmongUsClient, GameStates>(self, "GameState") = GameStates.NotStarted;
+            return Done;
+        });
+        NativeRuntime.Register(client, "OnPlayerJoined", (self, a) =>
+        {
+            if (a[0] == IntPtr.Zero) throw new NullReferenceException("data");
+            (*Field<AmongUsClient, int>(self, "PlayerCount"))++;
+            return Done;
+        });
+        NativeRuntime.Register(client, "OnBecomeHost", (self, a) =>
+        {
+            *Field<AmongUsClient, bool>(self, "AmHost") = true;
+            return Done;
+        });
+        NativeRuntime.Register(client, "OnDisconnected", (self, a) =>
+        {
+            *Field<AmongUsClient, bool>(self, "AmHost") = false;
+            *Field<AmongUsClient, int>(self, "PlayerCount") = 0;
+            *Field<AmongUsClient, IntPtr>(self, "GameIdString") = IntPtr.Zero;
+            *Field<AmongUsClient, GameStates>(self, "GameState") = GameStates.Destroyed;
+            return Done;
+        });
+        NativeRuntime.Register(client, "StartGame", (self, a) =>
+        {
+            if (!*Field<AmongUsClient, bool>(self, "AmHost")) throw new InvalidOperationException("only the host starts the game");
+            *Field<AmongUsClient, GameStates>(self, "GameState") = GameStates.Started;
+            return Done;
+        });
+        NativeRuntime.Register(client, "OnGameEnd", (self, a) =>
+        {
+            *Field<AmongUsClient, IntPtr>(self, "EndResult") = a[0];
+            *Field<AmongUsClient, GameStates>(self, "GameState") = GameStates.Ended;
+            return Done;
+        });
+        // A joining client gets its player made for it.
+        NativeRuntime.Register(client, "CreatePlayer", (self, a) =>
+        {
+            var player = NewPlayer((byte)*Field<InnerNet.ClientData, int>(a[0], "Id"));
+            *Field<InnerNet.ClientData, IntPtr>(a[0], "Character") = player.Pointer;
+            return Done;
+        });
+
+        // Each coroutine holds the client and its arguments in its fields; its first step waits a
+        // frame, its second finishes the work on the client.
+        Coroutine<AmongUsClient._CoStartGame_d__32>("CoStartGame", (c, a) => { }, (c, self) => *Field<AmongUsClient, GameStates>(self, "GameState") = GameStates.Started);
+        Coroutine<AmongUsClient._CoEndGame_d__35>("CoEndGame", (c, a) => { }, (c, self) => *Field<AmongUsClient, GameStates>(self, "GameState") = GameStates.Ended);
+        Coroutine<AmongUsClient._CoCreateOnlineGame_d__48>("CoCreateOnlineGame", (c, a) => { }, (c, self) =>
+        {
+            *Field<AmongUsClient, bool>(self, "AmHost") = true;
+            *Field<AmongUsClient, GameStates>(self, "GameState") = GameStates.NotStarted;
+        });
+        Coroutine<AmongUsClient._CoFindGame_d__54>("CoFindGame", (c, a) => { }, (c, self) => { });
+        Coroutine<AmongUsClient._CoJoinOnlinePublicGame_d__49>("CoJoinOnlinePublicGame", (c, a) =>
+        {
+            *Field<AmongUsClient._CoJoinOnlinePublicGame_d__49, int>(c, "gameId") = a.Value<int>(0);
+            *Field<AmongUsClient._CoJoinOnlinePublicGame_d__49, IntPtr>(c, "ipAddress") = a[1];
+            *Field<AmongUsClient._CoJoinOnlinePublicGame_d__49, ushort>(c, "port") = a.Value<ushort>(2);
+            *Field<AmongUsClient._CoJoinOnlinePublicGame_d__49, MainMenuTarget>(c, "targetMenu") = a.Value<MainMenuTarget>(3);
+        }, (c, self) => Join(self, *Field<AmongUsClient._CoJoinOnlinePublicGame_d__49, int>(c, "gameId")));
+        Coroutine<AmongUsClient._CoJoinOnlineGameFromListing_d__50>("CoJoinOnlineGameFromListing", (c, a) =>
+        {
+            *Field<AmongUsClient._CoJoinOnlineGameFromListing_d__50, long>(c, "game") = a.Value<long>(0);
+            *Field<AmongUsClient._CoJoinOnlineGameFromListing_d__50, IntPtr>(c, "matchmakerToken") = a[1];
+        }, (c, self) => Join(self, *Field<AmongUsClient._CoJoinOnlineGameFromListing_d__50, int>(c, "game")));
+        Coroutine<AmongUsClient._CoJoinOnlineGameFromCode_d__51>("CoJoinOnlineGameFromCode", (c, a) =>
+        {
+            *Field<AmongUsClient._CoJoinOnlineGameFromCode_d__51, int>(c, "gameId") = a.Value<int>(0);
+            *Field<AmongUsClient._CoJoinOnlineGameFromCode_d__51, bool>(c, "fromEnterCode") = a.Value<bool>(1);
+        }, (c, self) => Join(self, *Field<AmongUsClient._CoJoinOnlineGameFromCode_d__51, int>(c, "gameId")));
+        // Finding a game by its code hands the callback the matchmaker's response for that code, and no error.
+        Coroutine<AmongUsClient._CoFindGameInfoFromCode_d__52>("CoFindGameInfoFromCode", (c, a) =>
+        {
+            *Field<AmongUsClient._CoFindGameInfoFromCode_d__52, int>(c, "gameId") = a.Value<int>(0);
+            *Field<AmongUsClient._CoFindGameInfoFromCode_d__52, IntPtr>(c, "callback") = a[1];
+        }, (c, self) =>
+        {
+            var response = New<HttpMatchmakerManager.FindGameByCodeResponse>();
+            *Field<HttpMatchmakerManager.FindGameByCodeResponse, int>(response.Pointer, "GameId") = *Field<AmongUsClient._CoFindGameInfoFromCode_d__52, int>(c, "gameId");
+            new AmongUsClient._CoFindGameInfoFromCode_d__52(c).callback.Invoke(response, null);
+        });
+        Coroutine<AmongUsClient._CoFindGameInfoFromCodeAndJoin_d__53>("CoFindGameInfoFromCodeAndJoin",
+            (c, a) => *Field<AmongUsClient._CoFindGameInfoFromCodeAndJoin_d__53, int>(c, "gameId") = a.Value<int>(0),
+            (c, self) => Join(self, *Field<AmongUsClient._CoFindGameInfoFromCodeAndJoin_d__53, int>(c, "gameId")));
+        Coroutine<AmongUsClient._CoJoinOnlineGameDirect_d__56>("CoJoinOnlineGameDirect", (c, a) =>
+        {
+            *Field<AmongUsClient._CoJoinOnlineGameDirect_d__56, int>(c, "gameId") = a.Value<int>(0);
+            *Field<AmongUsClient._CoJoinOnlineGameDirect_d__56, IntPtr>(c, "ipAddress") = a[1];
+            *Field<AmongUsClient._CoJoinOnlineGameDirect_d__56, ushort>(c, "port") = a.Value<ushort>(2);
+            *Field<AmongUsClient._CoJoinOnlineGameDirect_d__56, IntPtr>(c, "matchmakerToken") = a[3];
+        }, (c, self) => Join(self, *Field<AmongUsClient._CoJoinOnlineGameDirect_d__56, int>(c, "gameId")));
+    }
+
+    private static void Join(IntPtr client, int gameId)
+    {
+        *Field<AmongUsClient, int>(client, "GameId") = gameId;
+        *Field<AmongUsClient, GameStates>(client, "GameState") = GameStates.NotStarted;
+    }
+
+    /// <summary>
+    /// The client's starter returns a new state machine T holding the client and the arguments;
+    /// T's MoveNext waits one frame, then finishes.
+    /// </summary>
+    private static void Coroutine<T>(string starter, Action<IntPtr, NativeArgs> arguments, Action<IntPtr, IntPtr> finish) where T : Il2CppSystem.Object
+    {
+        NativeRuntime.Register(typeof(AmongUsClient), starter, (self, a) =>
+        {
+            IntPtr machine = IL2CPP.il2cpp_object_new(Class<T>());
+            *Field<T, IntPtr>(machine, "<>4__this") = self;
+            arguments(machine, a);
+            return machine;
+        });
+        NativeRuntime.Register(typeof(T), "MoveNext", (self, a) =>
+        {
+            int* state = Field<T, int>(self, "<>1__state");
+            if (*state == 0)
+            {
+                *state = 1;
+                return NativeRuntime.Box(true);
+            }
+            if (*state == 1)
+            {
+                *state = -1;
+                finish(self, *Field<T, IntPtr>(self, "<>4__this"));
+            }
+            return NativeRuntime.Box(false);
+        });
     }
 
     public static void Run()
