@@ -315,7 +315,7 @@ public static unsafe class Part008
         {
             foreach (var area in new MeetingHud(self).playerStates)
                 if (!area.DidVote) return Done;
-            SetStatic<MeetingHud, IntPtr>("Instance", IntPtr.Zero);
+            SetStatic<MeetingHud>("Instance", IntPtr.Zero);
             return Done;
         });
     }
@@ -344,12 +344,12 @@ public static unsafe class Part008
         }
         var data = New<GameData>();
         *Field<GameData, IntPtr>(data.Pointer, "AllPlayers") = infos.Pointer;
-        SetStatic<GameData, IntPtr>("Instance", data.Pointer);
-        SetStatic<AmongUsClient, IntPtr>("Instance", New<AmongUsClient>().Pointer);
+        SetStatic<GameData>("Instance", data.Pointer);
+        SetStatic<AmongUsClient>("Instance", New<AmongUsClient>().Pointer);
         var meeting = New<MeetingHud>();
         meeting.NetId = netId;
         meeting.playerStates = areas;
-        SetStatic<MeetingHud, IntPtr>("Instance", meeting.Pointer);
+        SetStatic<MeetingHud>("Instance", meeting.Pointer);
         return meeting;
     }
 
@@ -423,7 +423,7 @@ public static unsafe class Part008
         *Field<Il2CppSystem.Collections.Generic.List<PlayerTask>, IntPtr>(list.Pointer, "_items") = items.Pointer;
         *Field<Il2CppSystem.Collections.Generic.List<PlayerTask>, int>(list.Pointer, "_size") = tasks.Length;
         player.myTasks = list;
-        SetStatic<PlayerControl, IntPtr>("LocalPlayer", player.Pointer);
+        SetStatic<PlayerControl>("LocalPlayer", player.Pointer);
     }
 
     // ---- the network client's session, and its online-game coroutines ----
@@ -452,7 +452,7 @@ public static unsafe class Part008
         var client = typeof(AmongUsClient);
         NativeRuntime.Register(client, "Awake", (self, a) =>
         {
-            SetStatic<AmongUsClient, IntPtr>("Instance", self);
+            SetStatic<AmongUsClient>("Instance", self);
             *Field<AmongUsClient, GameStates>(self, "GameState") = GameStates.NotStarted;
             return Done;
         });
