@@ -2,6 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
@@ -324,5 +325,281 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
 			NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_BridgedControllerProxy_BridgedControllerProxy_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663888);
 			NativeMethodInfoPtr_CompareByPriority_Public_Static_Int32_BridgedControllerProxy_BridgedControllerProxy_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663889);
 		}
+
+        //
+        // Properties
+        //
+
+        public unsafe bool IsConnected3
+        {
+            get
+            {
+                // This call only throws when the wrapper has no native object behind it, so that
+                // failure happens before any native work starts. The invoke line repeats the same
+                // call to get the pointer.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // This receives the native exception object, if there is one, and stays zero when
+                // the call completes normally.
+                var num = default(IntPtr);
+                // A getter takes no arguments, so a null argument array is passed.
+                void* ptr = (void*)0;
+
+                // The bool comes back boxed as a native object, so the result is a pointer to that
+                // box and not the value itself.
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                // This must run before the result is read. When the native call throws, it is
+                // rethrown here as a managed exception, so the unbox below is never reached.
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                // Unboxing gives a pointer to the payload inside the box, and dereferencing it
+                // copies the bool out.
+                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public virtual unsafe int rewiredId
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var num = default(IntPtr);
+                void* ptr = (void*)0;
+
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                // This uses the same boxed-result pattern as IsConnected3, read back as a 4-byte
+                // int.
+                return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public virtual unsafe int inputManagerId
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var num = default(IntPtr);
+                void* ptr = (void*)0;
+
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                // The same boxed pattern again: the exception check comes first, then the int is
+                // copied out of the box.
+                return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public virtual unsafe string name
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var num = default(IntPtr);
+                void* ptr = (void*)0;
+
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                // The result is a reference to a native string, so it is converted to a managed
+                // string instead of being unboxed.
+                return IL2CPP.Il2CppStringToManaged(intPtr);
+            }
+        }
+
+        public virtual unsafe Il2CppSystem.Nullable<long> systemId
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var num = default(IntPtr);
+                void* ptr = (void*)0;
+
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                // The boxed nullable is kept as a wrapper over the native object rather than being
+                // copied into a managed long?.
+                return new Il2CppSystem.Nullable<long>(intPtr);
+            }
+        }
+
+        public virtual unsafe int unityId
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var num = default(IntPtr);
+                void* ptr = (void*)0;
+
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                // Same boxed int pattern as rewiredId.
+                return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public virtual unsafe Controller.Extension extension
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var num = default(IntPtr);
+                void* ptr = (void*)0;
+
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                var result = intPtr;
+                // A zero pointer means the native property holds null, and that maps to null here.
+                // Otherwise the object pool supplies the managed wrapper for that native object.
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Controller.Extension>(result);
+            }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var num = default(IntPtr);
+                // There is one slot because the setter takes one argument. For a reference-type
+                // argument the slot holds the object pointer itself.
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+
+                // The setter returns void, so the result is ignored and only the exception slot is
+                // checked.
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+            }
+        }
+
+        public virtual unsafe Il2CppSystem.Guid instanceGuid
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var num = default(IntPtr);
+                void* ptr = (void*)0;
+
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                // Guid is a 16-byte struct, and the whole payload is copied out of the box in one
+                // dereference.
+                return *(Il2CppSystem.Guid*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public virtual unsafe Il2CppSystem.Guid persistentGuid
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var num = default(IntPtr);
+                void* ptr = (void*)0;
+
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                // Same 16-byte copy as instanceGuid. The two values come from separate native
+                // getters and are not derived from each other here.
+                return *(Il2CppSystem.Guid*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        //
+        // Methods
+        //
+
+        public virtual unsafe void StopVibration()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var num = default(IntPtr);
+            void* ptr = (void*)0;
+
+            // The method is void, so the returned pointer is not read. Only a native exception
+            // changes what the caller sees.
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+
+        public unsafe bool IsSupported
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var num = default(IntPtr);
+                void* ptr = (void*)0;
+
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                // Same boxed bool pattern as IsConnected3, read from a different native getter.
+                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public unsafe void StartVibration()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var num = default(IntPtr);
+            void* ptr = (void*)0;
+
+            // There are no arguments, so this follows the StopVibration pattern. A native
+            // exception is rethrown before the method returns.
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+
+        public unsafe void CopyFrom(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy u)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var num = default(IntPtr);
+            // Only this is checked for null. Il2CppObjectBaseToPtr lets a null u through as a zero
+            // pointer, so the native method receives null rather than the call being rejected
+            // here.
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
+
+            // The exception check below must follow directly, because a native failure during the
+            // copy is otherwise silent.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_BridgedControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+
+        public virtual unsafe void Update()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var num = default(IntPtr);
+            void* ptr = (void*)0;
+
+            // Update takes no arguments, and its effects stay on the native object. Nothing is
+            // returned to managed code.
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+
+        public virtual unsafe void FillData(ControllerDataUpdater dataUpdater)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var num = default(IntPtr);
+            // A null dataUpdater is passed through as a zero pointer in the same way as the
+            // argument to CopyFrom.
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
+
+            // The values flow from this controller into dataUpdater on the native side, and the
+            // result pointer is unused.
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+
+        public unsafe int CompareTo(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy u)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var num = default(IntPtr);
+            // As in CopyFrom, a null u reaches the native comparison as a zero pointer instead of
+            // raising a managed error.
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
+
+            // The ordering is decided entirely by the native method, and nothing is compared in
+            // managed code.
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareTo_Public_Int32_BridgedControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+            // The native int is returned unchanged. No sign normalisation is applied, so callers
+            // should test only whether it is below, equal to or above zero.
+            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
 	}
 }

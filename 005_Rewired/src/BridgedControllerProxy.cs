@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
 
-public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
+public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManager
 {
 	public partial class BridgedControllerProxy : Il2CppSystem.Object
 	{
@@ -19,7 +19,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 			// The runtime writes a native exception object here instead of throwing across the
 			// boundary. RaiseExceptionIfNecessary turns a non-zero value into a managed exception.
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eoNUQUHMlXQrwOfObYLDIXlpHRmJ_Private_BridgedControllerHWInfo_0, this.Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0, this.Pointer, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer comes back as null rather than a wrapper. Il2CppObjectPool.Get maps
 			// any other pointer to a managed wrapper of the requested type.
@@ -55,7 +55,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 			// reaches the native side as a zero pointer instead of failing in managed code.
 			array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(u);
 			array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bqZsUfrwXrMerppiHuLJWqqIVlrD_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, this.Pointer, array, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAxisValues_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, this.Pointer, array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -66,7 +66,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 			void** array = stackalloc void*[2];
 			array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(u);
 			array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WIpskiOWInYZQmpjrkbqBXWXXrsg_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, this.Pointer, array, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateButtonValues_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, this.Pointer, array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -81,7 +81,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 			// This argument order is axis, then bool state array, then int state array. The two
 			// state arrays keep the same relative order used by ApplyStateArrays and
 			// ResetStateArrays.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vnCvKvBouGzkuuAXKItHRJiObMoL_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, this.Pointer, array, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, this.Pointer, array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A float return comes back boxed as a native object. Unboxing yields a pointer to the
 			// raw 4-byte value, which is read directly.
@@ -96,7 +96,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 			array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(u);
 			array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
 			array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(w);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JGDQHEtIojOrseFMsraOcCyeFxrcA_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, this.Pointer, array, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonValue_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, this.Pointer, array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -109,7 +109,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 			array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(u);
 			array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
 			array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(w);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NgkggvenXDbdxnLqTOyxAToGnUNN_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, this.Pointer, array, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMappedAxisValue_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, this.Pointer, array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -122,7 +122,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 			array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(u);
 			array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
 			array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(w);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dCDUvBxqxVzTnehJVhBiFdskACXmA_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, this.Pointer, array, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMappedButtonValue_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, this.Pointer, array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -131,7 +131,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0, this.Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearValues_Private_Void_0, this.Pointer, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -139,7 +139,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qDBpeKNVqqirGADiDFwTGFAdVzRLA_Private_String_0, this.Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildName_Private_String_0, this.Pointer, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is converted to a managed string, so later changes on the native
 			// side do not show through it.
@@ -152,7 +152,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 			IntPtr exc = default(IntPtr);
 			void** array = stackalloc void*[1];
 			array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(u);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0, this.Pointer, array, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0, this.Pointer, array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -164,7 +164,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 			array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(u);
 			// The native method for this overload differs from RegisterHardwareInfo's only by
 			// parameter type. Each method-info pointer fixes which overload runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0, this.Pointer, array, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0, this.Pointer, array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -172,7 +172,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kODywkpNeirqKIWAOhDSThtXSQZd_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, this.Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, this.Pointer, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UnknownControllerHat>>(intPtr);
 		}
@@ -181,17 +181,17 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mVrnEUyZIqoeCODwGZpTwLyPKBgN_Public_Void_0, this.Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_0, this.Pointer, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		public override unsafe void OnPollUpdate()
+		public virtual unsafe void OnPollUpdate()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// This call resolves the method against the object's actual runtime type, so a native
 			// override of the poll hook runs. The other wrappers call one fixed method.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0), this.Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReleaseResources_Protected_Virtual_Void_0), this.Pointer, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -203,7 +203,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 			array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
 			// A static native method takes no instance, so the target is IntPtr.Zero. Neither
 			// operand is checked for null before the call.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rfLHjamfrvjAnxvnjhnGjJsToSdk_Public_Static_Int32_szkyollSPEkdFqXuVKiOZunVJHqx_szkyollSPEkdFqXuVKiOZunVJHqx_0, IntPtr.Zero, array, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_BridgedControllerProxy_BridgedControllerProxy_0, IntPtr.Zero, array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result is boxed like the float returns and is unboxed the same way.
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -217,7 +217,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 			array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
 			// This wrapper has the same argument layout as CompareBridges and differs only in the
 			// native method it invokes.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vHbfdITdtZyWDoGZidCsFpxOBeOiA_Public_Static_Int32_szkyollSPEkdFqXuVKiOZunVJHqx_szkyollSPEkdFqXuVKiOZunVJHqx_0, IntPtr.Zero, array, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareByPriority_Public_Static_Int32_BridgedControllerProxy_BridgedControllerProxy_0, IntPtr.Zero, array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

@@ -31,11 +31,11 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
         BridgedInputManager.NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "olBFrQUNmxOPyTRFONuXxmyUDCpg");
         BridgedInputManager.NativeFieldInfoPtr_DataUpdateDelegate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "hvzrnsrfBfDuACXhiYdkuRFlcuVv");
         BridgedInputManager.NativeFieldInfoPtr_FallbackManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "nILBYXWuTFiuiPKLAaGCCrmAZTMi");
-        BridgedInputManager.NativeFieldInfoPtr_InternalFieldA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "UnVpPKqKfHDDcHbUMMuzjjrTcyPm");
-        BridgedInputManager.NativeFieldInfoPtr_InternalFieldB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "sBBrAaWNzOOUTcvkkLTDtsAVdXIJ");
-        BridgedInputManager.NativeFieldInfoPtr_InternalFieldC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "TXqfyuTRAvVjKlECXdyvBtffBwxtA");
-        BridgedInputManager.NativeFieldInfoPtr_JoystickMapFactory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "CxbDKKUcFsXkVOyjAXODyEMHBOYo");
-        BridgedInputManager.NativeFieldInfoPtr_InternalFieldD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "BDOenjDqSYOtWQFPDsDfAShQkrwYA");
+        BridgedInputManager.NativeFieldInfoPtr_UnVpPKqKfHDDcHbUMMuzjjrTcyPm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "UnVpPKqKfHDDcHbUMMuzjjrTcyPm");
+        BridgedInputManager.NativeFieldInfoPtr_sBBrAaWNzOOUTcvkkLTDtsAVdXIJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "sBBrAaWNzOOUTcvkkLTDtsAVdXIJ");
+        BridgedInputManager.NativeFieldInfoPtr_TXqfyuTRAvVjKlECXdyvBtffBwxtA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "TXqfyuTRAvVjKlECXdyvBtffBwxtA");
+        BridgedInputManager.nativeControllerFactory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "CxbDKKUcFsXkVOyjAXODyEMHBOYo");
+        BridgedInputManager.NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "BDOenjDqSYOtWQFPDsDfAShQkrwYA");
         // Methods are resolved by metadata token rather than by name. The tokens run in one
         // consecutive block, so they only stay valid while the native assembly keeps the same
         // build.
@@ -54,20 +54,20 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
         BridgedInputManager.NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665673);
         BridgedInputManager.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665674);
         BridgedInputManager.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665675);
-        BridgedInputManager.NativeMethodInfoPtr_RefreshDevices_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665676);
-        BridgedInputManager.NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_DeviceInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665677);
-        BridgedInputManager.NativeMethodInfoPtr_ProcessDevices_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665678);
-        BridgedInputManager.NativeMethodInfoPtr_GetDevices_Private_IList_1_DeviceInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665679);
+        BridgedInputManager.NativeMethodInfoPtr_ResetControllerList_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665676);
+        BridgedInputManager.NativeMethodInfoPtr_ResetControllerList_Private_Void_IList_1_InputDeviceHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665677);
+        BridgedInputManager.NativeMethodInfoPtr_RebuildInputSources_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665678);
+        BridgedInputManager.NativeMethodInfoPtr_GetControllerList_Private_IList_1_InputDeviceHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665679);
         BridgedInputManager.NativeMethodInfoPtr_MergeEntries_Private_Void_Int32_Int32_List_1_ControllerEntry_List_1_ControllerEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665680);
         BridgedInputManager.NativeMethodInfoPtr_ContainsEntry_Private_Boolean_List_1_ControllerEntry_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665681);
-        BridgedInputManager.NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_ControllerEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665682);
+        BridgedInputManager.NativeMethodInfoPtr_CountMatchingControllers_Private_Int32_List_1_ControllerEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665682);
         BridgedInputManager.NativeMethodInfoPtr_HasEntry_Private_Boolean_List_1_ControllerEntry_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665683);
         BridgedInputManager.NativeMethodInfoPtr_TransferEntry_Private_Void_Int32_List_1_ControllerEntry_Int32_List_1_ControllerEntry_RecordCollection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665684);
         BridgedInputManager.NativeMethodInfoPtr_AddEntry_Private_Void_Int32_List_1_ControllerEntry_RecordCollection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665685);
-        BridgedInputManager.NativeMethodInfoPtr_UpdateEntries_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665686);
+        BridgedInputManager.NativeMethodInfoPtr_PollDeviceChanges_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665686);
         BridgedInputManager.NativeMethodInfoPtr_SyncEntries_Private_Void_List_1_ControllerEntry_List_1_ControllerEntry_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665687);
         BridgedInputManager.NativeMethodInfoPtr_RemoveEntry_Private_Void_ControllerEntry_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665688);
-        BridgedInputManager.NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665689);
+        BridgedInputManager.NativeMethodInfoPtr_ReleaseUnmanagedState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100665689);
     }
 
     /// <summary>

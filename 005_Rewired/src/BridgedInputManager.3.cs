@@ -100,63 +100,63 @@ public partial class BridgedInputManager : PlatformInputManager
 		/// These readonly handles identify native fields and methods. They must be set before any
 		/// member that uses them runs. Only a few of them are used by the members shown here.
 		/// </summary>
-		private static readonly nint nativeField01;
+		private static readonly nint NativeFieldInfoPtr_Priority;
 
-		private static readonly nint nativeField02;
+		private static readonly nint NativeFieldInfoPtr_Revision;
 
-		private static readonly nint nativeField03;
+		private static readonly nint NativeFieldInfoPtr_DeviceGuid;
 
-		private static readonly nint nativeField04;
+		private static readonly nint NativeFieldInfoPtr_DisplayName;
 
 		private static readonly nint nativeField05;
 
-		private static readonly nint nativeField06;
+		private static readonly nint NativeFieldInfoPtr_Layout;
 
-		private static readonly nint nativeField07;
+		private static readonly nint NativeFieldInfoPtr_Alias;
 
-		private static readonly nint nativeField08;
+		private static readonly nint NativeFieldInfoPtr_Label;
 
-		private static readonly nint nativeField09;
+		private static readonly nint NativeFieldInfoPtr_Timeout;
 
 		private static readonly nint nativeField10;
 
-		private static readonly nint nativeField11;
+		private static readonly nint NativeFieldInfoPtr_SessionId;
 
-		private static readonly nint nativeField12;
+		private static readonly nint NativeFieldInfoPtr_ProductIdentity;
 
 		private static readonly nint nativeField13;
 
-		private static readonly nint nativeField14;
+		private static readonly nint NativeFieldInfoPtr_Mode;
 
-		private static readonly nint nativeField15;
+		private static readonly nint NativeFieldInfoPtr_Channel;
 
-		private static readonly nint nativeField16;
+		private static readonly nint NativeFieldInfoPtr_Offset;
 
-		private static readonly nint nativeField17;
+		private static readonly nint NativeFieldInfoPtr_Threshold;
 
-		private static readonly nint nativeField18;
+		private static readonly nint NativeFieldInfoPtr_Width;
 
-		private static readonly nint nativeField19;
+		private static readonly nint NativeFieldInfoPtr_Height;
 
 		private static readonly nint nativeField20;
 
-		private static readonly nint nativeField21;
+		private static readonly nint NativeFieldInfoPtr_IsActive;
 
-		private static readonly nint nativeField22;
+		private static readonly nint NativeFieldInfoPtr_Capacity;
 
-		private static readonly nint nativeField23;
+		private static readonly nint NativeFieldInfoPtr_Weights;
 
-		private static readonly nint nativeField24;
+		private static readonly nint NativeFieldInfoPtr_SMjvFtmVJPKHDGGnPQKpepfMESLb;
 
-		private static readonly nint nativeField25;
+		private static readonly nint NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe;
 
-		private static readonly nint nativeField26;
+		private static readonly nint NativeFieldInfoPtr_CxbDKKUcFsXkVOyjAXODyEMHBOYo;
 
-		private static readonly nint nativeField27;
+		private static readonly nint NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm;
 
-		private static readonly nint nativeField28;
+		private static readonly nint NativeFieldInfoPtr_eIQDQfZkSYmdtUBeiFMzQFUZeUMU;
 
-		private static readonly nint nativeField29;
+		private static readonly nint NativeFieldInfoPtr_fNsOWDGGBEJzQdSEJbTBbjYjYuNo;
 
 		/// <summary>
 		/// Each handle names one native method of the entry. Every wrapper below calls the method
@@ -198,25 +198,25 @@ public partial class BridgedInputManager : PlatformInputManager
 
 		private static readonly nint NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
 
-		private static readonly nint NativeMethodInfoPtr_Compare_Public_Int32_ControllerEntry_0;
+		private static readonly nint NativeMethodInfoPtr_tpevtaPONvCbOPLLHaJdyPWHGzZx_Public_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_0;
 
-		private static readonly nint NativeMethodInfoPtr_CreateHWInfo_Private_BridgedControllerHWInfo_0;
+		private static readonly nint NativeMethodInfoPtr_eoNUQUHMlXQrwOfObYLDIXlpHRmJ_Private_BridgedControllerHWInfo_0;
 
 		private static readonly nint NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
 
 		private static readonly nint NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
 
-		private static readonly nint NativeMethodInfoPtr_Refresh_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr_bqZsUfrwXrMerppiHuLJWqqIVlrD_Private_Void_0;
 
-		private static readonly nint NativeMethodInfoPtr_Clear_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr_WIpskiOWInYZQmpjrkbqBXWXXrsg_Private_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr_SetAxis_Private_Void_Axis_Int32_0;
 
 		private static readonly nint NativeMethodInfoPtr_SetButton_Private_Void_Button_Int32_0;
 
-		private static readonly nint NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0;
+		private static readonly nint NativeMethodInfoPtr_vnCvKvBouGzkuuAXKItHRJiObMoL_Private_Single_Axis_0;
 
-		private static readonly nint NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0;
+		private static readonly nint NativeMethodInfoPtr_JGDQHEtIojOrseFMsraOcCyeFxrcA_Private_Boolean_Button_0;
 
 		private static readonly nint NativeMethodInfoPtr_GetHatValue_Private_Boolean_Int32_Int32_HatType_0;
 
@@ -224,19 +224,19 @@ public partial class BridgedInputManager : PlatformInputManager
 
 		private static readonly nint NativeMethodInfoPtr_GetDeviceType_Private_ControlDeviceType_DeviceKind_0;
 
-		private static readonly nint NativeMethodInfoPtr_CreateElements_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0;
 
-		private static readonly nint NativeMethodInfoPtr_GetDisplayName_Private_String_0;
+		private static readonly nint NativeMethodInfoPtr_ivJwMqcgQnAEQDgLumDHXCkgoImoA_Private_String_0;
 
-		private static readonly nint NativeMethodInfoPtr_Apply_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly nint NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0;
 
-		private static readonly nint NativeMethodInfoPtr_Apply_Private_Void_BridgedController_0;
+		private static readonly nint NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0;
 
-		private static readonly nint NativeMethodInfoPtr_CreateHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+		private static readonly nint NativeMethodInfoPtr_kODywkpNeirqKIWAOhDSThtXSQZd_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
 
-		private static readonly nint NativeMethodInfoPtr_Comparison1_Public_Static_Int32_ControllerEntry_ControllerEntry_0;
+		private static readonly nint NativeMethodInfoPtr_rfLHjamfrvjAnxvnjhnGjJsToSdk_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0;
 
-		private static readonly nint NativeMethodInfoPtr_Comparison2_Public_Static_Int32_ControllerEntry_ControllerEntry_0;
+		private static readonly nint NativeMethodInfoPtr_vHbfdITdtZyWDoGZidCsFpxOBeOiA_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0;
 
 		public virtual unsafe int rewiredId
 		{

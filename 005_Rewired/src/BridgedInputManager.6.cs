@@ -24,13 +24,13 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
                 {
                     // The base pointer is checked for null first, so a wrapper whose native object
                     // is gone throws instead of dereferencing at address zero plus the offset.
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_bjPdYScThyPydDNbkCRNjpFZeFsGb));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_DeviceIndex));
                     return *(int*) (offset);
                 }
 
                 set
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_bjPdYScThyPydDNbkCRNjpFZeFsGb));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_DeviceIndex));
                     *(int*) (offset) = value;
                 }
             }
@@ -39,7 +39,7 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
             {
                 get
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_tUdTykDxgBCqGCixYpFbieosflKS));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_InstanceGuid));
                     // The Guid is copied out by value. Changing the returned struct does not alter
                     // the native record unless it is written back through the setter.
                     return *(Il2CppSystem.Guid*) (offset);
@@ -47,7 +47,7 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
 
                 set
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_tUdTykDxgBCqGCixYpFbieosflKS));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_InstanceGuid));
                     *(Il2CppSystem.Guid*) (offset) = value;
                 }
             }
@@ -56,13 +56,13 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
             {
                 get
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_rSsgiQBLwBxXOQgdSZXDaFKJpYUHA));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_ProductGuid));
                     return *(Il2CppSystem.Guid*) (offset);
                 }
 
                 set
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_rSsgiQBLwBxXOQgdSZXDaFKJpYUHA));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_ProductGuid));
                     *(Il2CppSystem.Guid*) (offset) = value;
                 }
             }
@@ -71,13 +71,13 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
             {
                 get
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_nFfBcraymUoVTfAIgQbmWpDqKGIM));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_AxisCount));
                     return *(int*) (offset);
                 }
 
                 set
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_nFfBcraymUoVTfAIgQbmWpDqKGIM));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_AxisCount));
                     *(int*) (offset) = value;
                 }
             }
@@ -86,13 +86,13 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
             {
                 get
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_ButtonCount));
                     return *(int*) (offset);
                 }
 
                 set
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_ButtonCount));
                     *(int*) (offset) = value;
                 }
             }
@@ -101,13 +101,13 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
             {
                 get
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_HatCount));
                     return *(int*) (offset);
                 }
 
                 set
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_HatCount));
                     *(int*) (offset) = value;
                 }
             }
@@ -116,13 +116,13 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
             {
                 get
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_acdSMFTSUSdLCcyHplSQOiRKoZSn));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_BallCount));
                     return *(int*) (offset);
                 }
 
                 set
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_acdSMFTSUSdLCcyHplSQOiRKoZSn));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(DeviceEntry.NativeFieldInfoPtr_BallCount));
                     *(int*) (offset) = value;
                 }
             }

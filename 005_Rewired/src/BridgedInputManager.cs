@@ -5,29 +5,29 @@ using Rewired.Interfaces;
 
 public partial class BridgedInputManager : PlatformInputManager
 {
-	private static readonly nint nativeField0;
+	private static readonly nint NativeFieldInfoPtr_ActiveInputSource;
 
-	private static readonly nint nativeField1;
+	private static readonly nint NativeFieldInfoPtr_ControllerEntries;
 
-	private static readonly nint nativeField2;
+	private static readonly nint NativeFieldInfoPtr_UpdateCount;
 
-	private static readonly nint nativeField3;
+	private static readonly nint NativeFieldInfoPtr_ConfigHandle;
 
-	private static readonly nint nativeField4;
+	private static readonly nint NativeFieldInfoPtr_IsInitialized;
 
-	private static readonly nint nativeField5;
+	private static readonly nint NativeFieldInfoPtr_DataUpdateDelegate;
 
-	private static readonly nint nativeField6;
+	private static readonly nint NativeFieldInfoPtr_FallbackManager;
 
-	private static readonly nint nativeField7;
+	private static readonly nint NativeFieldInfoPtr_UnVpPKqKfHDDcHbUMMuzjjrTcyPm;
 
-	private static readonly nint nativeField8;
+	private static readonly nint NativeFieldInfoPtr_sBBrAaWNzOOUTcvkkLTDtsAVdXIJ;
 
-	private static readonly nint nativeField9;
+	private static readonly nint NativeFieldInfoPtr_TXqfyuTRAvVjKlECXdyvBtffBwxtA;
 
 	private static readonly nint nativeControllerFactory;
 
-	private static readonly nint nativeField11;
+	private static readonly nint NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA;
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Boolean_Boolean_Boolean_0;
 
@@ -71,23 +71,23 @@ public partial class BridgedInputManager : PlatformInputManager
 
 	private static readonly nint NativeMethodInfoPtr_GetControllerList_Private_IList_1_InputDeviceHandle_0;
 
-	private static readonly nint NativeMethodInfoPtr_ProcessControllerLists_Private_Void_Int32_Int32_List_1_ControllerEntry_List_1_ControllerEntry_0;
+	private static readonly nint NativeMethodInfoPtr_MergeEntries_Private_Void_Int32_Int32_List_1_ControllerEntry_List_1_ControllerEntry_0;
 
-	private static readonly nint NativeMethodInfoPtr_ContainsController_Private_Boolean_List_1_ControllerEntry_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_ContainsEntry_Private_Boolean_List_1_ControllerEntry_Int32_0;
 
 	private static readonly nint NativeMethodInfoPtr_CountMatchingControllers_Private_Int32_List_1_ControllerEntry_0;
 
-	private static readonly nint NativeMethodInfoPtr_FindController_Private_Boolean_List_1_ControllerEntry_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_HasEntry_Private_Boolean_List_1_ControllerEntry_Int32_0;
 
-	private static readonly nint NativeMethodInfoPtr_MergeControllerRecords_Private_Void_Int32_List_1_ControllerEntry_Int32_List_1_ControllerEntry_RecordCollection_0;
+	private static readonly nint NativeMethodInfoPtr_TransferEntry_Private_Void_Int32_List_1_ControllerEntry_Int32_List_1_ControllerEntry_RecordCollection_0;
 
-	private static readonly nint NativeMethodInfoPtr_AddControllerRecords_Private_Void_Int32_List_1_ControllerEntry_RecordCollection_0;
+	private static readonly nint NativeMethodInfoPtr_AddEntry_Private_Void_Int32_List_1_ControllerEntry_RecordCollection_0;
 
 	private static readonly nint NativeMethodInfoPtr_PollDeviceChanges_Private_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_SyncControllerLists_Private_Void_List_1_ControllerEntry_List_1_ControllerEntry_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_SyncEntries_Private_Void_List_1_ControllerEntry_List_1_ControllerEntry_Boolean_0;
 
-	private static readonly nint NativeMethodInfoPtr_SetControllerConnected_Private_Void_ControllerEntry_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_RemoveEntry_Private_Void_ControllerEntry_Boolean_0;
 
 	private static readonly nint NativeMethodInfoPtr_ReleaseUnmanagedState_Private_Void_0;
 

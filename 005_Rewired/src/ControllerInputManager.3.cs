@@ -16,7 +16,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			// returned pointer is discarded because the check is all that is needed here.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_TOfaVcdcUxBZvMNMLarYOrIbspsl_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
 			// Rethrows any exception raised in native code as a managed one. Without this, a
 			// native failure would return silently.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -30,7 +30,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			// code as a zero pointer instead of throwing here. The stackalloc buffer lives only
 			// for this call.
 			IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(other) };
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_ZmNayyZnLotCnltAfPptPDSFfNbgA_Public_Void_ZnHtxKtexzEVJSPRpwiTIAytfnZL_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_CopyFrom_Public_Void_DeviceEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -56,7 +56,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(other) };
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_tpevtaPONvCbOPLLHaJdyPWHGzZx_Public_Int32_ZnHtxKtexzEVJSPRpwiTIAytfnZL_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_CompareTo_Public_Int32_DeviceEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns its int boxed. The exception check above must run first,
 			// because after a native throw there is no valid box to unbox.
@@ -67,7 +67,7 @@ public partial class ControllerInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_eoNUQUHMlXQrwOfObYLDIXlpHRmJ_Private_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			IntPtr intPtr2 = intPtr;
 			// A zero pointer becomes null. Otherwise the object pool supplies the managed wrapper
@@ -99,7 +99,7 @@ public partial class ControllerInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_bqZsUfrwXrMerppiHuLJWqqIVlrD_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_UpdateAxes_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -107,7 +107,7 @@ public partial class ControllerInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_WIpskiOWInYZQmpjrkbqBXWXXrsg_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_UpdateButtons_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -116,7 +116,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(axis) };
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_vnCvKvBouGzkuuAXKItHRJiObMoL_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The float comes back boxed and is read straight from the unboxed memory. The return
 			// type must stay float to match the native signature.
@@ -128,7 +128,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(button) };
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_JGDQHEtIojOrseFMsraOcCyeFxrcA_Private_Single_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_GetButtonValue_Private_Single_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
@@ -137,7 +137,7 @@ public partial class ControllerInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_ClearValues_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -145,7 +145,7 @@ public partial class ControllerInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_ivJwMqcgQnAEQDgLumDHXCkgoImoA_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_BuildName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The native string is converted to a managed string, so later changes on the native
 			// side are not seen through it.
@@ -157,7 +157,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(bridgedControllerHWInfo) };
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -166,7 +166,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(bridgedController) };
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -174,7 +174,7 @@ public partial class ControllerInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_kODywkpNeirqKIWAOhDSThtXSQZd_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_CreateUnknownHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			IntPtr intPtr2 = intPtr;
 			// Null when the native side returns no array. An empty array is a separate case and
@@ -197,7 +197,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			// Resolves the method on the object's runtime class before invoking, so a native
 			// override runs. The other instance wrappers here pass their stored method info
 			// straight to the invoke.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DeviceEntry.NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DeviceEntry.NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -213,7 +213,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
 			// Static call: the instance pointer is zero, and neither argument is checked for null
 			// before it is handed to the native side.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_rfLHjamfrvjAnxvnjhnGjJsToSdk_Public_Static_Int32_ZnHtxKtexzEVJSPRpwiTIAytfnZL_ZnHtxKtexzEVJSPRpwiTIAytfnZL_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_CompareByRewiredId_Public_Static_Int32_DeviceEntry_DeviceEntry_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
@@ -228,7 +228,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(left);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_vHbfdITdtZyWDoGZidCsFpxOBeOiA_Public_Static_Int32_ZnHtxKtexzEVJSPRpwiTIAytfnZL_ZnHtxKtexzEVJSPRpwiTIAytfnZL_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceEntry.NativeMethodInfoPtr_CompareBySystemId_Public_Static_Int32_DeviceEntry_DeviceEntry_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}

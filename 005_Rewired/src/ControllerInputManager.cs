@@ -22,17 +22,17 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 
     private static readonly nint nativeFieldPtr5;
 
-    private static readonly nint nativeFieldPtr6;
+    private static readonly nint NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb;
 
     private static readonly nint ControllerDataUpdatedFieldInfoPtr;
 
-    private static readonly nint nativeFieldPtr8;
+    private static readonly nint NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi;
 
-    private static readonly nint nativeFieldPtr9;
+    private static readonly nint NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE;
 
-    private static readonly nint nativeFieldPtr10;
+    private static readonly nint NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM;
 
-    private static readonly nint nativeFieldPtr11;
+    private static readonly nint NativeFieldInfoPtr_sFUjQLILmuaPxPXRsYKSJJuSsVag;
 
 
     /// <summary>

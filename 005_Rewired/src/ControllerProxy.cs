@@ -305,17 +305,17 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
 		private static readonly IntPtr isActiveFieldInfo;
 
-		private static readonly IntPtr nativeFieldInfo24;
+		private static readonly IntPtr NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA;
 
-		private static readonly IntPtr nativeFieldInfo25;
+		private static readonly IntPtr NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb;
 
 		private static readonly IntPtr boolValuesFieldInfo;
 
-		private static readonly IntPtr nativeFieldInfo27;
+		private static readonly IntPtr NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe;
 
 		private static readonly IntPtr joystickMapFactoryFieldInfo;
 
-		private static readonly IntPtr nativeFieldInfo29;
+		private static readonly IntPtr NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm;
 
 		private static readonly IntPtr isCalibratedFieldInfo;
 

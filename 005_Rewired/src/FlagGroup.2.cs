@@ -248,7 +248,7 @@ public partial class FlagGroup : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public unsafe bool IsReady()
+	public unsafe bool IsReady2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;

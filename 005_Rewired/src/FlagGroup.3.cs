@@ -34,61 +34,61 @@ public partial class FlagGroup : Il2CppSystem.Object
 		// Field handles are looked up by their exact native names and stored in this fixed order.
 		// The name strings are the only link to the native layout. Renaming a managed handle is
 		// harmless, but changing a string points the handle at a different field or at none.
-		FlagGroup.FieldHandle01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "hHKSGUNDSWHMybqMWNytDRaOPDfL");
-		FlagGroup.FieldHandle02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "IMrGpHcpnoDLDfrdEdAcfHDEMjAAC");
-		FlagGroup.FieldHandle03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "KArnbKzjqEElxdXYviJjLwMWZzwm");
-		FlagGroup.FieldHandle04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "HmHzpqQsvjzubGKpZMzcXrmRAUiJ");
-		FlagGroup.FieldHandle05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "uAbQfYwgVXUdJTAYIynEfkvNrBBg");
-		FlagGroup.FieldHandle06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "tlDrmKanylERUGZkBiXspbbjtcxx");
-		FlagGroup.FieldHandle07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "OytcDzJNULTfDSJflNvcMcvKjkscb");
-		FlagGroup.FieldHandle08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "lnEtEqbZLmJiEqPmXeBEjpNVWrWOA");
-		FlagGroup.FieldHandle09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "svQFfQMFoxkdgvHvTcOCPEKtiym");
-		FlagGroup.FieldHandle10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "UnVpPKqKfHDDcHbUMMuzjjrTcyPm");
-		FlagGroup.FieldHandle11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "sBBrAaWNzOOUTcvkkLTDtsAVdXIJ");
-		FlagGroup.FieldHandle12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "TXqfyuTRAvVjKlECXdyvBtffBwxtA");
-		FlagGroup.FieldHandle13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "KHDgDmZBlefvyijfidlfAjNqoJkBA");
-		FlagGroup.FieldHandle14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "MPnfbnAlacemziBDAYWYkGnTUsxQ");
-		FlagGroup.FieldHandle15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "hctrUaRNwMWyaJLCgHoQfINBjWbDA");
-		FlagGroup.FieldHandle16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "NdjIkfmaRzDXXgOPIZfiIXGzqnbS");
-		FlagGroup.FieldHandle17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "VKCBSrVwrGCegBInhiXjizxojyIF");
-		FlagGroup.FieldHandle18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "JciEussthBCcjhCCAEeFHbhhreXM");
-		FlagGroup.FieldHandle19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "iLlhZBVsxirGhsLtgleSiAAtZsGI");
-		FlagGroup.FieldHandle20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "RJCPxIQiVWnjRaKxjDLObJiDLOAzA");
-		FlagGroup.FieldHandle21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "ZrhqsPzlcvGrTBzBvPrQlweSXriG");
-		FlagGroup.FieldHandle22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "QwGoUKdLDkGtBIyqQYNBuMuofBzfA");
-		FlagGroup.FieldHandle23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "OLWqXzGMzEGvSEGcmHZcEKHOpHdwA");
+		FlagGroup.NativeFieldInfoPtr_hHKSGUNDSWHMybqMWNytDRaOPDfL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "hHKSGUNDSWHMybqMWNytDRaOPDfL");
+		FlagGroup.NativeFieldInfoPtr_IMrGpHcpnoDLDfrdEdAcfHDEMjAAC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "IMrGpHcpnoDLDfrdEdAcfHDEMjAAC");
+		FlagGroup.readOnlyMapsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "KArnbKzjqEElxdXYviJjLwMWZzwm");
+		FlagGroup.primaryCategoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "HmHzpqQsvjzubGKpZMzcXrmRAUiJ");
+		FlagGroup.secondaryLayoutFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "uAbQfYwgVXUdJTAYIynEfkvNrBBg");
+		FlagGroup.NativeFieldInfoPtr_tlDrmKanylERUGZkBiXspbbjtcxx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "tlDrmKanylERUGZkBiXspbbjtcxx");
+		FlagGroup.activeLayoutFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "OytcDzJNULTfDSJflNvcMcvKjkscb");
+		FlagGroup.NativeFieldInfoPtr_lnEtEqbZLmJiEqPmXeBEjpNVWrWOA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "lnEtEqbZLmJiEqPmXeBEjpNVWrWOA");
+		FlagGroup.isInitializedFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "svQFfQMFoxkdgvHvTcOCPEKtiym");
+		FlagGroup.NativeFieldInfoPtr_UnVpPKqKfHDDcHbUMMuzjjrTcyPm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "UnVpPKqKfHDDcHbUMMuzjjrTcyPm");
+		FlagGroup.NativeFieldInfoPtr_sBBrAaWNzOOUTcvkkLTDtsAVdXIJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "sBBrAaWNzOOUTcvkkLTDtsAVdXIJ");
+		FlagGroup.NativeFieldInfoPtr_TXqfyuTRAvVjKlECXdyvBtffBwxtA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "TXqfyuTRAvVjKlECXdyvBtffBwxtA");
+		FlagGroup.NativeFieldInfoPtr_KHDgDmZBlefvyijfidlfAjNqoJkBA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "KHDgDmZBlefvyijfidlfAjNqoJkBA");
+		FlagGroup.NativeFieldInfoPtr_MPnfbnAlacemziBDAYWYkGnTUsxQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "MPnfbnAlacemziBDAYWYkGnTUsxQ");
+		FlagGroup.NativeFieldInfoPtr_hctrUaRNwMWyaJLCgHoQfINBjWbDA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "hctrUaRNwMWyaJLCgHoQfINBjWbDA");
+		FlagGroup.NativeFieldInfoPtr_NdjIkfmaRzDXXgOPIZfiIXGzqnbS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "NdjIkfmaRzDXXgOPIZfiIXGzqnbS");
+		FlagGroup.NativeFieldInfoPtr_VKCBSrVwrGCegBInhiXjizxojyIF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "VKCBSrVwrGCegBInhiXjizxojyIF");
+		FlagGroup.NativeFieldInfoPtr_JciEussthBCcjhCCAEeFHbhhreXM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "JciEussthBCcjhCCAEeFHbhhreXM");
+		FlagGroup.NativeFieldInfoPtr_iLlhZBVsxirGhsLtgleSiAAtZsGI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "iLlhZBVsxirGhsLtgleSiAAtZsGI");
+		FlagGroup.NativeFieldInfoPtr_RJCPxIQiVWnjRaKxjDLObJiDLOAzA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "RJCPxIQiVWnjRaKxjDLObJiDLOAzA");
+		FlagGroup.extendedStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "ZrhqsPzlcvGrTBzBvPrQlweSXriG");
+		FlagGroup.NativeFieldInfoPtr_QwGoUKdLDkGtBIyqQYNBuMuofBzfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "QwGoUKdLDkGtBIyqQYNBuMuofBzfA");
+		FlagGroup.NativeFieldInfoPtr_OLWqXzGMzEGvSEGcmHZcEKHOpHdwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "OLWqXzGMzEGvSEGcmHZcEKHOpHdwA");
 		// Some handles carry descriptive managed names while their neighbours stay numbered. The
 		// managed name is the only difference: the lookup works the same way, by the native field
 		// name in quotes.
 		FlagGroup.isVisiblePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "VXZqRUTuXXFWlrglflJhtvuIuUpU");
-		FlagGroup.FieldHandle25 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "GxQwkbcbNLdImsAovGLeCrLTHGcEb");
-		FlagGroup.FieldHandle26 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "xobkiYZRVaJbMvOXeOwBTwUDNRin");
-		FlagGroup.FieldHandle27 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "xCxwYzFeIXzCaKtdNuoWEqtMehyo");
+		FlagGroup.NativeFieldInfoPtr_GxQwkbcbNLdImsAovGLeCrLTHGcEb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "GxQwkbcbNLdImsAovGLeCrLTHGcEb");
+		FlagGroup.NativeFieldInfoPtr_xobkiYZRVaJbMvOXeOwBTwUDNRin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "xobkiYZRVaJbMvOXeOwBTwUDNRin");
+		FlagGroup.NativeFieldInfoPtr_xCxwYzFeIXzCaKtdNuoWEqtMehyo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "xCxwYzFeIXzCaKtdNuoWEqtMehyo");
 		FlagGroup.pointerWatcherPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "zqDIkPxRnEJzqjrRpDjdxHHkcBNz");
-		FlagGroup.FieldHandle29 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "BJFQLWBSdDEoZMsjfcylnSbDFoaS");
-		FlagGroup.FieldHandle30 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "HILgQihhCykRpuDHyMIDKaYOyawS");
-		FlagGroup.FieldHandle31 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "rgkEcQieDyLbtAllminTwNPvpacBA");
+		FlagGroup.NativeFieldInfoPtr_BJFQLWBSdDEoZMsjfcylnSbDFoaS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "BJFQLWBSdDEoZMsjfcylnSbDFoaS");
+		FlagGroup.NativeFieldInfoPtr_HILgQihhCykRpuDHyMIDKaYOyawS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "HILgQihhCykRpuDHyMIDKaYOyawS");
+		FlagGroup.NativeFieldInfoPtr_rgkEcQieDyLbtAllminTwNPvpacBA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "rgkEcQieDyLbtAllminTwNPvpacBA");
 		FlagGroup.cursorPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "zdnZElRLHThhZFyGQpgWrUjOnHkj");
 		FlagGroup.FieldHandle33 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "PYybBEelzIKryyPaQvHPvHPClmIS");
 		FlagGroup.boundsPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "hWbehyfSKGpVvIcVVSzweSMtFXGQ");
 		FlagGroup.scratchBufferPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "EozitxaeHmYnEMKhUhFkRChlhdWX");
-		FlagGroup.FieldHandle36 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "MQKEsjCbkeNAQncFzLfgIDuinbDDb");
-		FlagGroup.FieldHandle37 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "FPCmXPukCrBBvNHVAjucrWGNxPEE");
+		FlagGroup.NativeFieldInfoPtr_MQKEsjCbkeNAQncFzLfgIDuinbDDb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "MQKEsjCbkeNAQncFzLfgIDuinbDDb");
+		FlagGroup.NativeFieldInfoPtr_FPCmXPukCrBBvNHVAjucrWGNxPEE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "FPCmXPukCrBBvNHVAjucrWGNxPEE");
 		FlagGroup.contextPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "KRriHwFNQeggTCwxqpydCYPjYlKU");
 		FlagGroup.isEnabledPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "KbxbxdFRwCxlESZSXPtZDThmvMJq");
 		// From here on, methods are resolved by metadata token rather than by name. Each token has
 		// to match the method's token in the loaded native assembly. A token that is off by one
 		// silently binds a different method of the same class.
-		FlagGroup.GetterHandle = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664387);
-		FlagGroup.SetterHandle = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664388);
+		FlagGroup.getConfigMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664387);
+		FlagGroup.setConfigMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664388);
 		// The tokens run upward one at a time from the getter onward. The order of these
 		// assignments follows token order, not any grouping by purpose.
 		FlagGroup.ConstructorHandle = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664389);
 		FlagGroup.MethodHandle01 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664390);
-		FlagGroup.MethodHandle02 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664391);
-		FlagGroup.MethodHandle03 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664392);
-		FlagGroup.MethodHandle04 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664393);
-		FlagGroup.MethodHandle05 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664394);
+		FlagGroup.restartMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664391);
+		FlagGroup.isReadyMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664392);
+		FlagGroup.isSupportedMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664393);
+		FlagGroup.isEnabled3MethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664394);
 		FlagGroup.MethodHandle06 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664395);
 		// The add and remove accessors of DeviceChangedEvent sit on adjacent tokens. A
 		// subscription and its matching unsubscription must go through this pair, so both handles

@@ -15,45 +15,45 @@ public partial class FlagGroup : Il2CppSystem.Object
 		/// </summary>
 		private static readonly IntPtr bufferAddressFieldInfoPtr;
 
-		private static readonly IntPtr field02InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_xokaLbHbTBjfKjTuJDVcEOHghYhcA;
 
-		private static readonly IntPtr field03InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_RPArAXYZYpGKbMflAjSKbAFfNpCib;
 
-		private static readonly IntPtr field04InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_HuKviToFlJWBJHdjpXRtIaXbpeLb;
 
-		private static readonly IntPtr field05InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_NxtfLzdGfcOWTfDALJQPDIcaUNxgB;
 
-		private static readonly IntPtr field06InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_VpNKcuAGGCEdvBElvObCKQNzFHGB;
 
 		private static readonly IntPtr pathFieldInfoPtr;
 
-		private static readonly IntPtr field08InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_gonheBmVCFTDgXbzdrdnWfuGckqq;
 
-		private static readonly IntPtr field09InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_llCxLpphKHsjLlahnvEcIPHJvJVE;
 
-		private static readonly IntPtr field10InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_ZjAfGOzPQrcpaDuXNAuJeAqPkLEK;
 
 		private static readonly IntPtr indexFieldInfoPtr;
 
-		private static readonly IntPtr field12InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_ZeWEVjKeTIcBsThXgEivCLyxCdTDA;
 
-		private static readonly IntPtr field13InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_palULVlYOqjEcfPLxZIFsAouCdDP;
 
-		private static readonly IntPtr field14InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_XQTFTDQyjdjXlwdsQblVBOGeGNPSA;
 
 		private static readonly IntPtr targetFieldInfoPtr;
 
 		private static readonly IntPtr itemsFieldInfoPtr;
 
-		private static readonly IntPtr field17InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_kphLqzyXimndRvmOgUgxCtNxZOmd;
 
-		private static readonly IntPtr field18InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_tUPvRhesLVdpHQPqeCkSgfqDolxBb;
 
 		private static readonly IntPtr originFieldInfoPtr;
 
-		private static readonly IntPtr field20InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_LNYvAniKeJBgmBUlEsDsTKLsIbNz;
 
-		private static readonly IntPtr field21InfoPtr;
+		private static readonly IntPtr NativeFieldInfoPtr_diDLyStlMWCuvXZvAGgBwUHHjAwD;
 
 		/// <summary>
 		/// Method handles below are used only by the accessors that share their names; handles with
@@ -115,11 +115,11 @@ public partial class FlagGroup : Il2CppSystem.Object
 
 		private static readonly IntPtr getIsDirtyMethodInfoPtr;
 
-		private static readonly IntPtr getInfoStringMethodInfoPtr;
+		private static readonly IntPtr NativeMethodInfoPtr_qzKmJjNnmMjDzAygwMZkVDssiaIR_Public_Virtual_Final_New_get_String_0;
 
-		private static readonly IntPtr getStateFlagMethodInfoPtr;
+		private static readonly IntPtr NativeMethodInfoPtr_SDvgIcAWNrBcwxiwfVjuKjRDKpjgb_Public_Virtual_Final_New_get_Boolean_0;
 
-		private static readonly IntPtr disposeMethodInfoPtr;
+		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
 		private static readonly IntPtr checkMethodInfoPtr;
 

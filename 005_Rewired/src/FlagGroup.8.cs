@@ -58,8 +58,8 @@ public partial class FlagGroup : Il2CppSystem.Object
 			NativeFieldInfoPtr_wJGZcUPqHPxWEEKWfFUxAtuzClUl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, "wJGZcUPqHPxWEEKWfFUxAtuzClUl");
 			NativeFieldInfoPtr_vMMnNdpkueRiLFlZguBcHzbZGgNh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, "vMMnNdpkueRiLFlZguBcHzbZGgNh");
 			NativeFieldInfoPtr_AUxmOTsIhFowfXgyZOTxdVuQwdTl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, "AUxmOTsIhFowfXgyZOTxdVuQwdTl");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, 100664503);
-			NativeMethodInfoPtr_FnwBzvDojPKtnEWPDRSBfAgaHtfiC_Internal_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, 100664504);
+			ctorMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, 100664503);
+			matchesMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, 100664504);
 		}
 
 		public HidDeviceMatcher(IntPtr pointer)

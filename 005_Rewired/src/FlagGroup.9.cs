@@ -13,13 +13,13 @@ public partial class FlagGroup : global::Il2CppSystem.Object
                 // The field offset is fetched from the runtime on every access and added to the
                 // object's base address. The bool is then read straight from native memory, with
                 // no copy kept on the managed side.
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jrpbhgPiuhldRvJITrcZCeWReokL));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enabled));
                 return *(bool*)ptr;
             }
 
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jrpbhgPiuhldRvJITrcZCeWReokL)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enabled)) = value;
             }
         }
     }

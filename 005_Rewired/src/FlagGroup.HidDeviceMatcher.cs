@@ -7,11 +7,11 @@ public partial class FlagGroup
 {
     public sealed partial class HidDeviceMatcher : Il2CppSystem.Object
     {
-        private static readonly IntPtr firstFieldPtr;
+        private static readonly IntPtr NativeFieldInfoPtr_wJGZcUPqHPxWEEKWfFUxAtuzClUl;
 
-        private static readonly IntPtr secondFieldPtr;
+        private static readonly IntPtr NativeFieldInfoPtr_vMMnNdpkueRiLFlZguBcHzbZGgNh;
 
-        private static readonly IntPtr thirdFieldPtr;
+        private static readonly IntPtr NativeFieldInfoPtr_AUxmOTsIhFowfXgyZOTxdVuQwdTl;
 
         private static readonly IntPtr ctorMethodPtr;
 

@@ -19,22 +19,22 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager 
         NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "dLaGkUlLKYUgucoRPqEBotXlISWB");
         NativeFieldInfoPtr_JoystickMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "DjEMcPoSUuBoLVIVIqrbrWHxDJFr");
         NativeFieldInfoPtr_CurrentControllerInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "RhgBxLCCiNpvGeXeqSuSZszfqrgbb");
-        NativeFieldInfoPtr_FlagBox = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "JquRgWdUnRBoXVaecqiNrPNgBeLeA");
-        NativeFieldInfoPtr_BoolArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "NECEgHvdGFvhHglYLhNHHphlDQss");
+        NativeFieldInfoPtr_JquRgWdUnRBoXVaecqiNrPNgBeLeA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "JquRgWdUnRBoXVaecqiNrPNgBeLeA");
+        NativeFieldInfoPtr_NECEgHvdGFvhHglYLhNHHphlDQss = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "NECEgHvdGFvhHglYLhNHHphlDQss");
         activeStatesFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "kpqASZcDjaafAYoCldGOWVvQLwzV");
-        NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "RKrfLOyAYENBEutEOGQtiChmYGkg");
+        NativeFieldInfoPtr_RKrfLOyAYENBEutEOGQtiChmYGkg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "RKrfLOyAYENBEutEOGQtiChmYGkg");
         isPollingFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "zJtfwFtCwobPjZdfGfnhfTLeoEBu");
-        NativeFieldInfoPtr_LoopSetting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "lnEtEqbZLmJiEqPmXeBEjpNVWrWOA");
-        NativeFieldInfoPtr_LoopType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "OaZfAsfVTZSUgJkzhhOSHdTglirnA");
-        NativeFieldInfoPtr_SecondaryLoopType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "mGrMqENlsaBsyHKWqOaecgmIlZSmA");
+        NativeFieldInfoPtr_lnEtEqbZLmJiEqPmXeBEjpNVWrWOA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "lnEtEqbZLmJiEqPmXeBEjpNVWrWOA");
+        NativeFieldInfoPtr_OaZfAsfVTZSUgJkzhhOSHdTglirnA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "OaZfAsfVTZSUgJkzhhOSHdTglirnA");
+        NativeFieldInfoPtr_mGrMqENlsaBsyHKWqOaecgmIlZSmA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "mGrMqENlsaBsyHKWqOaecgmIlZSmA");
         controllerUpdatedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "hvzrnsrfBfDuACXhiYdkuRFlcuVv");
-        NativeFieldInfoPtr_IsSuspended = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "wAvQIeJCKnpinEJfHqFKUNKABdXZ");
+        NativeFieldInfoPtr_wAvQIeJCKnpinEJfHqFKUNKABdXZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "wAvQIeJCKnpinEJfHqFKUNKABdXZ");
         joystickMapFactoryFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "CxbDKKUcFsXkVOyjAXODyEMHBOYo");
-        NativeFieldInfoPtr_CountProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "BDOenjDqSYOtWQFPDsDfAShQkrwYA");
-        NativeFieldInfoPtr_DeviceFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "UQYBoOLSEsgcmmzhsMatPHCmZPqG");
-        NativeFieldInfoPtr_DeviceGuids = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "ZfAlJwMtgbDZJZrYJuBTZgZeVeYs");
-        NativeFieldInfoPtr_DeviceNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "laMBbhiJJxhTEGsXuqamAjbDkminb");
-        NativeFieldInfoPtr_DevicePaths = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "bjORBAziMkcIXwwAYeFQJDCKkLEjb");
+        NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "BDOenjDqSYOtWQFPDsDfAShQkrwYA");
+        NativeFieldInfoPtr_UQYBoOLSEsgcmmzhsMatPHCmZPqG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "UQYBoOLSEsgcmmzhsMatPHCmZPqG");
+        NativeFieldInfoPtr_ZfAlJwMtgbDZJZrYJuBTZgZeVeYs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "ZfAlJwMtgbDZJZrYJuBTZgZeVeYs");
+        NativeFieldInfoPtr_laMBbhiJJxhTEGsXuqamAjbDkminb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "laMBbhiJJxhTEGsXuqamAjbDkminb");
+        NativeFieldInfoPtr_bjORBAziMkcIXwwAYeFQJDCKkLEjb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "bjORBAziMkcIXwwAYeFQJDCKkLEjb");
 
         // Methods are resolved by metadata token, not by name, so a rebuilt native assembly with
         // shifted tokens binds these pointers to other methods without any error here.
@@ -53,18 +53,18 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager 
         NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664004);
         NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664005);
         NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664006);
-        NativeMethodInfoPtr_GetInterfaceValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664007);
+        NativeMethodInfoPtr_get_CurrentStatus_Private_Virtual_Final_New_get_PlatformStatus_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664007);
         NativeMethodInfoPtr_IsDeviceMatch_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664008);
-        NativeMethodInfoPtr_CheckAvailable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664009);
+        NativeMethodInfoPtr_IsReady_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664009);
         NativeMethodInfoPtr_SetState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664010);
-        NativeMethodInfoPtr_RefreshDevices_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664011);
-        NativeMethodInfoPtr_ClearDevices_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664012);
-        NativeMethodInfoPtr_ProcessEvents_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664013);
-        NativeMethodInfoPtr_UpdateStates_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664014);
-        NativeMethodInfoPtr_ReleaseResources_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664015);
-        NativeMethodInfoPtr_HasChanges_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664016);
-        NativeMethodInfoPtr_GetStateArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664017);
-        NativeMethodInfoPtr_SetStateArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664018);
+        NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664011);
+        NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664012);
+        NativeMethodInfoPtr_Shutdown_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664013);
+        NativeMethodInfoPtr_ClearState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664014);
+        NativeMethodInfoPtr_Resume_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664015);
+        NativeMethodInfoPtr_IsConnected_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664016);
+        NativeMethodInfoPtr_GetButtonStates_Private_Il2CppStructArray_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664017);
+        NativeMethodInfoPtr_SetButtonStates_Private_Void_Il2CppStructArray_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664018);
         NativeMethodInfoPtr_UpdateController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, 100664019);
         // The token sequence skips one value before this entry; the pointers are bound by token
         // alone, so no method is looked up for the skipped token.

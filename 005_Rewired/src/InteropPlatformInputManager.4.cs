@@ -20,51 +20,51 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 		/// constructor. Every member below passes one of them to the runtime, so each must be set
 		/// before any instance of this class is used.
 		/// </summary>
-		private static readonly IntPtr NativeFieldSlot01;
+		private static readonly IntPtr NativeFieldInfoPtr_RKrfLOyAYENBEutEOGQtiChmYGkg;
 
-		private static readonly IntPtr NativeFieldSlot02;
+		private static readonly IntPtr NativeFieldInfoPtr_elLFJteTiCVpSogeBWPkFnTrudWE;
 
 		private static readonly IntPtr NativeFieldSlot03;
 
-		private static readonly IntPtr NativeFieldSlot04;
+		private static readonly IntPtr NativeFieldInfoPtr_ksQXSyCMArgpTQjQVaPCEGSVXoOp;
 
-		private static readonly IntPtr NativeFieldSlot05;
+		private static readonly IntPtr NativeFieldInfoPtr_bPRlrOkFkxMeTRPpkLsCwFxiAjff;
 
-		private static readonly IntPtr NativeFieldSlot06;
+		private static readonly IntPtr NativeFieldInfoPtr_kJOmFeUAgkDdNXyTSilWpUlXspNF;
 
-		private static readonly IntPtr NativeFieldSlot07;
+		private static readonly IntPtr NativeFieldInfoPtr_JyzEdkAbNbxABgJyWcyFlkkleEdEb;
 
-		private static readonly IntPtr NativeFieldSlot08;
+		private static readonly IntPtr NativeFieldInfoPtr_vjNaXJxRDCWTAJsFEWYVTnEwhTHO;
 
-		private static readonly IntPtr NativeFieldSlot09;
+		private static readonly IntPtr NativeFieldInfoPtr_JxCymebXPwTiSAMyhHyaUgykzEXE;
 
-		private static readonly IntPtr NativeFieldSlot10;
+		private static readonly IntPtr NativeFieldInfoPtr_XJrptZuDMzJgsxBRxAwoplGIlEST;
 
-		private static readonly IntPtr NativeFieldSlot11;
+		private static readonly IntPtr NativeFieldInfoPtr_UBrtEsGmbRAWSrptOcrGkNRvXlBrA;
 
 		private static readonly IntPtr NativeFieldSlot12;
 
-		private static readonly IntPtr NativeFieldSlot13;
+		private static readonly IntPtr NativeFieldInfoPtr_lWqppMKzzHIPnHfYbDXGuvOOIIlS;
 
-		private static readonly IntPtr NativeFieldSlot14;
+		private static readonly IntPtr NativeFieldInfoPtr_sJgnLOILuWsAJykwgKKCdvsqukrt;
 
 		private static readonly IntPtr NativeFieldSlot15;
 
-		private static readonly IntPtr NativeFieldSlot16;
+		private static readonly IntPtr NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA;
 
-		private static readonly IntPtr NativeFieldSlot17;
+		private static readonly IntPtr NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj;
 
-		private static readonly IntPtr NativeFieldSlot18;
+		private static readonly IntPtr NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb;
 
 		private static readonly IntPtr NativeFieldSlot19;
 
-		private static readonly IntPtr NativeFieldSlot20;
+		private static readonly IntPtr NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe;
 
 		private static readonly IntPtr NativeFieldSlot21;
 
 		private static readonly IntPtr mapFactoryFieldPtr;
 
-		private static readonly IntPtr NativeFieldSlot23;
+		private static readonly IntPtr NativeFieldInfoPtr_YcwUCMkeBzxvZtnfpOUXimEyUsVk;
 
 		private static readonly IntPtr displayNameFieldPtr;
 
@@ -132,11 +132,11 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 		private static readonly IntPtr NativeMethodInfoPtr_HandleDisconnect_Private_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_TryConnect_Private_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ORssUTNkaBjulfuhbhLZSoypSPSGA_Private_Boolean_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_PollDevice_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_eBsCpoEakRNKBfQwBSomvktoSlCDA_Private_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_ResetValues_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_XBEGfjGcxMmvpkMfwaamSsxWnGkg_Private_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_ReadButtons_Private_Void_Il2CppStructArray_1_Boolean_byref_PackedInputState_0;
 
@@ -150,17 +150,17 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_XInputButton_Il2CppStructArray_1_Boolean_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_RefreshName_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_BuildName_Private_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_qDBpeKNVqqirGADiDFwTGFAdVzRLA_Private_String_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_ApplyInfo_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_ApplyInfo_Private_Void_BridgedController_0;
+		private static readonly IntPtr NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_DisposeInternal_Protected_Virtual_New_Void_Boolean_0;
 

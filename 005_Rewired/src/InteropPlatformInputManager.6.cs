@@ -238,11 +238,11 @@ public partial class InteropPlatformInputManager : global::Rewired.PlatformInput
         /// Handles for the timer's fields and methods. They are declared here and assigned
         /// elsewhere in this partial class.
         /// </summary>
-        private static readonly nint delayFieldPtr;
-        private static readonly nint elapsedFieldPtr;
-        private static readonly nint activeFieldPtr;
+        private static readonly nint NativeFieldInfoPtr_nseTCUYaOHyDgqFdraxclPqhwjME;
+        private static readonly nint NativeFieldInfoPtr_pHzTfijxyNThuEjaaAYIGVijtJDp;
+        private static readonly nint NativeFieldInfoPtr_RUbqLTnbYcwoAraVbqbpWybpfsVc;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Single_0;
-        private static readonly nint NativeMethodInfoPtr_Start_Public_Void_0;
-        private static readonly nint NativeMethodInfoPtr_Check_Public_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_qFzrPROHiFAQgNVpWGigHpXtZYfT_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_tTXyaaeEzjIaNmrQLfIUdXCtvFXS_Public_Boolean_0;
     }
 }

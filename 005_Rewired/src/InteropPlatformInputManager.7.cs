@@ -195,21 +195,21 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
-        private static readonly IntPtr nativeStateFieldLead;
-        private static readonly IntPtr nativeStateField0;
-        private static readonly IntPtr nativeStateField1;
+        private static readonly IntPtr NativeFieldInfoPtr_PendingEvents;
+        private static readonly IntPtr NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA;
+        private static readonly IntPtr NativeFieldInfoPtr_UwgDuNpUtvnrFNYnUhhYtUjmlfTo;
         private static readonly IntPtr nativeStateField2;
         private static readonly IntPtr nativeStateField3;
         private static readonly IntPtr nativeStateField4;
         private static readonly IntPtr nativeStateField5;
-        private static readonly IntPtr nativeStateField6;
-        private static readonly IntPtr nativeStateField7;
-        private static readonly IntPtr nativeStateField8;
-        private static readonly IntPtr nativeStateField9;
-        private static readonly IntPtr nativeStateField10;
-        private static readonly IntPtr nativeStateField11;
-        private static readonly IntPtr nativeStateField12;
-        private static readonly IntPtr nativeStateField13;
+        private static readonly IntPtr NativeFieldInfoPtr_UclGjzhWaZdLnQhuiMmwfRjfkEnFA;
+        private static readonly IntPtr NativeFieldInfoPtr_xerClufGPKOQeEXtfygnAfNcmfbsD;
+        private static readonly IntPtr NativeFieldInfoPtr_fLFCSrbbKahTctpttoWMUIEcRMIy;
+        private static readonly IntPtr NativeFieldInfoPtr_hBWQHhEepmgltCliIypSAYwvCZiYA;
+        private static readonly IntPtr NativeFieldInfoPtr_NkAkpvHdOzgMiJLpNrKYeDsytWnZ;
+        private static readonly IntPtr NativeFieldInfoPtr_MFdyDWQhUaRWdElIQxQuZKKrYHOC;
+        private static readonly IntPtr NativeFieldInfoPtr_aXukocsEHqOUfFaOXGTLbvozTyLjA;
+        private static readonly IntPtr NativeFieldInfoPtr_UyKcqREWXMetSCIhigZmkzXyzIIl;
         private static readonly IntPtr nativeStateField14;
         private static readonly IntPtr NativeMethodInfoPtr_get_ControllerExtension_Public_get_Extension_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_ButtonStates_Public_get_Il2CppStructArray_1_Boolean_0;
@@ -218,8 +218,8 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         private static readonly IntPtr NativeMethodInfoPtr_UpdateButtons_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_ClearEvents_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_PollInput_Public_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_TryGetEvent_Public_Boolean_InputEvent_0;
-        private static readonly IntPtr NativeMethodInfoPtr_SetAxisValue_Public_Void_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetEvent;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateWithTime;
         private static readonly IntPtr NativeMethodInfoPtr_ApplyCalibration_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_SaveSettings_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_LoadSettings_Public_Void_0;
@@ -227,18 +227,18 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         private static readonly IntPtr NativeMethodInfoPtr_HandleDisconnect_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_ProcessQueue_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_FlushBuffer_Private_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_EnqueueEvent_Private_Static_Void_RingBuffer_1_EventRecord_EventSource_byref_Double_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CopyEvent_Private_Static_Void_EventSource_EventRecord_byref_Double_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ReadState_Private_Void_byref_DeviceState_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ApplyEvent_Private_Void_byref_DeviceState_Double_LowLevelInputEvent_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ApplyEventRef_Private_Void_byref_DeviceState_byref_LowLevelInputEvent_0;
-        private static readonly IntPtr NativeMethodInfoPtr_IsInRange_Private_Static_Boolean_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CopyFromRingBuffer;
+        private static readonly IntPtr NativeMethodInfoPtr_CopyToRingBuffer;
+        private static readonly IntPtr NativeMethodInfoPtr_ProcessDeviceState;
+        private static readonly IntPtr NativeMethodInfoPtr_AddInputEvent;
+        private static readonly IntPtr NativeMethodInfoPtr_ReadInputEvent;
+        private static readonly IntPtr NativeMethodInfoPtr_CompareValues;
         private static readonly IntPtr NativeMethodInfoPtr_OnShutdown_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Public_Static_Single_Int32_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Public_Static_Single_Int32_0;
-        private static readonly IntPtr NativeMethodInfoPtr_StatesEqual_Private_Static_Boolean_DeviceState_DeviceState_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DisposeWithFlag;
+        private static readonly IntPtr NativeMethodInfoPtr_GetValue1;
+        private static readonly IntPtr NativeMethodInfoPtr_GetValue2;
+        private static readonly IntPtr NativeMethodInfoPtr_DeviceStatesEqual;
     }
 }

@@ -10,45 +10,45 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 	/// Native field handles for the wrapped object's fields. Every wrapper member depends on these
 	/// static handles being set before any instance is used.
 	/// </summary>
-	private static readonly IntPtr nativeFieldInfoPtr1;
+	private static readonly IntPtr NativeFieldInfoPtr_DataUpdaters;
 
-	private static readonly IntPtr nativeFieldInfoPtr2;
+	private static readonly IntPtr NativeFieldInfoPtr_IsInitialized;
 
-	private static readonly IntPtr nativeFieldInfoPtr3;
+	private static readonly IntPtr NativeFieldInfoPtr_JoystickMap;
 
-	private static readonly IntPtr nativeFieldInfoPtr4;
+	private static readonly IntPtr NativeFieldInfoPtr_CurrentControllerInfo;
 
-	private static readonly IntPtr nativeFieldInfoPtr5;
+	private static readonly IntPtr NativeFieldInfoPtr_JquRgWdUnRBoXVaecqiNrPNgBeLeA;
 
-	private static readonly IntPtr nativeFieldInfoPtr6;
+	private static readonly IntPtr NativeFieldInfoPtr_NECEgHvdGFvhHglYLhNHHphlDQss;
 
 	private static readonly IntPtr activeStatesFieldInfoPtr;
 
-	private static readonly IntPtr nativeFieldInfoPtr8;
+	private static readonly IntPtr NativeFieldInfoPtr_RKrfLOyAYENBEutEOGQtiChmYGkg;
 
 	private static readonly IntPtr isPollingFieldInfoPtr;
 
-	private static readonly IntPtr nativeFieldInfoPtr10;
+	private static readonly IntPtr NativeFieldInfoPtr_lnEtEqbZLmJiEqPmXeBEjpNVWrWOA;
 
-	private static readonly IntPtr nativeFieldInfoPtr11;
+	private static readonly IntPtr NativeFieldInfoPtr_OaZfAsfVTZSUgJkzhhOSHdTglirnA;
 
-	private static readonly IntPtr nativeFieldInfoPtr12;
+	private static readonly IntPtr NativeFieldInfoPtr_mGrMqENlsaBsyHKWqOaecgmIlZSmA;
 
 	private static readonly IntPtr controllerUpdatedFieldInfoPtr;
 
-	private static readonly IntPtr nativeFieldInfoPtr14;
+	private static readonly IntPtr NativeFieldInfoPtr_wAvQIeJCKnpinEJfHqFKUNKABdXZ;
 
 	private static readonly IntPtr joystickMapFactoryFieldInfoPtr;
 
-	private static readonly IntPtr nativeFieldInfoPtr16;
+	private static readonly IntPtr NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA;
 
-	private static readonly IntPtr nativeFieldInfoPtr17;
+	private static readonly IntPtr NativeFieldInfoPtr_UQYBoOLSEsgcmmzhsMatPHCmZPqG;
 
-	private static readonly IntPtr nativeFieldInfoPtr18;
+	private static readonly IntPtr NativeFieldInfoPtr_ZfAlJwMtgbDZJZrYJuBTZgZeVeYs;
 
-	private static readonly IntPtr nativeFieldInfoPtr19;
+	private static readonly IntPtr NativeFieldInfoPtr_laMBbhiJJxhTEGsXuqamAjbDkminb;
 
-	private static readonly IntPtr nativeFieldInfoPtr20;
+	private static readonly IntPtr NativeFieldInfoPtr_bjORBAziMkcIXwwAYeFQJDCKkLEjb;
 
 	/// <summary>
 	/// Native method handles. Each name encodes visibility, return type and parameter types, so
@@ -86,11 +86,11 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentStatus_Private_Virtual_Final_New_get_PlatformStatus_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_DeviceMatches_Private_Virtual_Final_New_Boolean_String_String_String_PidVid_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsDeviceMatch_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_IsReady_Private_Boolean_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_SetActive_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetState_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
 
@@ -108,9 +108,9 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 	private static readonly IntPtr NativeMethodInfoPtr_SetButtonStates_Private_Void_Il2CppStructArray_1_Boolean_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_TryUpdateController_Private_Boolean_ControllerDataUpdater2_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateController_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_IsSupportedDevice_Public_Static_Boolean_String_String_String_Guid_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsDeviceSupported_0;
 
 	/// <summary>
 	/// Number of devices as reported by the native manager. The value is read from the native call

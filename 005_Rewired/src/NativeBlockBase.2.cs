@@ -22,6 +22,20 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
         {
         }
 
+        private static readonly System.IntPtr NativeFieldInfoPtr_piJVzPYaMPVrdEDFlcKYFHMboDGtA;
+        private static readonly System.IntPtr levelFieldPtr;
+        private static readonly System.IntPtr NativeFieldInfoPtr_DipfOeXizNmwkcPBUEExAjmJDbj;
+        private static readonly System.IntPtr NativeFieldInfoPtr_mAzivhFQllfARqVZpGrDGBOQzIykA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_RsVALjKpXWluLcKNiKAFFXFxMYjDb;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ayvTySsYHajlKiHFZBrBGkudSJUd;
+        private static readonly System.IntPtr NativeFieldInfoPtr_JVIurqRPOBLwabJRzesQFibScoKY;
+        private static readonly System.IntPtr NativeFieldInfoPtr_vfDiiWniWevZSPJpUfdtNIKEGnFG;
+        private static readonly System.IntPtr NativeFieldInfoPtr_NqgpHazArHGqZTyjuCaBdIQntbAA;
+        private static readonly System.IntPtr isEnabledFieldPtr;
+        private static readonly System.IntPtr NativeFieldInfoPtr_LLydVNhuLaTUwduOuOancczjsHeJb;
+        private static readonly System.IntPtr NativeFieldInfoPtr_MTlPzekIngOwwQLqsMYcKJZqWtzf;
+        private static readonly System.IntPtr NativeFieldInfoPtr_paPLkUAmgHcbAkdvycMRGjYVULsDb;
+
         /// <summary>
         /// Resolves every field handle once per process; the accessors below only turn these
         /// handles into byte offsets from the object pointer.

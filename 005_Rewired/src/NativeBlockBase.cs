@@ -11,6 +11,11 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
 {
     public partial struct PackedHeader
     {
+        private static readonly System.IntPtr fieldInfoPtr01;
+        private static readonly System.IntPtr NativeFieldInfoPtr_tKQhSDleLchipaFoCmPzFrufNsuFc;
+        private static readonly System.IntPtr NativeFieldInfoPtr_tSfJOGVeJGwsFwgoPbSoAbIwEsxyA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_SYplhAXlRslIGmdCRJRGzkEVfQJv;
+
         /// <summary>
         /// Binds the nested native struct by name under NativeBlockBase, which must already be
         /// resolved, then runs the native class initialiser before looking up its four field

@@ -9,6 +9,57 @@ public abstract partial class NativeBlockBase : Il2CppSystem.Object
 {
     public NativeBlockBase(System.IntPtr pointer) : base(pointer) { }
 
+    private static readonly System.IntPtr moduleHandleFieldPtr;
+    private static readonly System.IntPtr resultStatusFieldPtr;
+    private static readonly System.IntPtr intGetterAMethodPtr;
+    private static readonly System.IntPtr intGetterBMethodPtr;
+    private static readonly System.IntPtr guidGetterAMethodPtr;
+    private static readonly System.IntPtr guidGetterBMethodPtr;
+    private static readonly System.IntPtr handleCheckAMethodPtr;
+    private static readonly System.IntPtr handlePairCheckMethodPtr;
+    private static readonly System.IntPtr handleCheckBMethodPtr;
+    private static readonly System.IntPtr handleFromArgsMethodPtr;
+    private static readonly System.IntPtr handleFromPathMethodPtr;
+    private static readonly System.IntPtr bufferCallAMethodPtr;
+    private static readonly System.IntPtr bufferCallbackCallMethodPtr;
+    private static readonly System.IntPtr handleCodeMethodPtr;
+    private static readonly System.IntPtr bufferCallBMethodPtr;
+    private static readonly System.IntPtr bufferCallCMethodPtr;
+    private static readonly System.IntPtr handleSetMethodPtr;
+    private static readonly System.IntPtr handleResultMethodPtr;
+    private static readonly System.IntPtr flagsFromArgsMethodPtr;
+    private static readonly System.IntPtr guidEntryQueryAMethodPtr;
+    private static readonly System.IntPtr guidEntryQueryBMethodPtr;
+    private static readonly System.IntPtr guidEntryByIndexMethodPtr;
+    private static readonly System.IntPtr handleCountMethodPtr;
+    private static readonly System.IntPtr guidRecordQueryMethodPtr;
+    private static readonly System.IntPtr handleFromGuidMethodPtr;
+    private static readonly System.IntPtr guidRecordDataMethodPtr;
+    private static readonly System.IntPtr guidRecordSettingsMethodPtr;
+    private static readonly System.IntPtr guidEntryDataMethodPtr;
+    private static readonly System.IntPtr codeFromValuesAMethodPtr;
+    private static readonly System.IntPtr codeFromHandleMethodPtr;
+    private static readonly System.IntPtr codeFromValuesBMethodPtr;
+    private static readonly System.IntPtr codeFromValuesCMethodPtr;
+    private static readonly System.IntPtr codeFromValuesDMethodPtr;
+    private static readonly System.IntPtr packedHeaderQueryMethodPtr;
+    private static readonly System.IntPtr byteArrayCallMethodPtr;
+    private static readonly System.IntPtr handleBufferCallAMethodPtr;
+    private static readonly System.IntPtr guidInitMethodPtr;
+    private static readonly System.IntPtr handleOutMethodPtr;
+    private static readonly System.IntPtr handleCheckCMethodPtr;
+    private static readonly System.IntPtr handleBufferCallBMethodPtr;
+    private static readonly System.IntPtr shortFieldQueryMethodPtr;
+    private static readonly System.IntPtr shortCodeCallAMethodPtr;
+    private static readonly System.IntPtr handleBufferCallCMethodPtr;
+    private static readonly System.IntPtr handleBufferCallDMethodPtr;
+    private static readonly System.IntPtr handleBufferCallEMethodPtr;
+    private static readonly System.IntPtr shortCodeCallBMethodPtr;
+    private static readonly System.IntPtr publicCallAMethodPtr;
+    private static readonly System.IntPtr publicCallBMethodPtr;
+    private static readonly System.IntPtr publicCallCMethodPtr;
+    private static readonly System.IntPtr publicCallDMethodPtr;
+
     static NativeBlockBase()
     {
         Il2CppClassPointerStore<NativeBlockBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "gyqFnpolfSFlpzqYHLkLYCneFSxf");

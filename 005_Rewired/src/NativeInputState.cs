@@ -78,8 +78,8 @@ public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 			NativeFieldInfoPtr_HZhUvfpLGxXbehnnNswncPgitRDT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, "HZhUvfpLGxXbehnnNswncPgitRDT");
 			NativeFieldInfoPtr_rVsKLNsooyXrWlHIHUBoFPHXWZAP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, "rVsKLNsooyXrWlHIHUBoFPHXWZAP");
 			countFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, "kOnfhrfhmJYmvqmABdTgFHhVtTtCA");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663793);
-			NativeMethodInfoPtr_fQiwdTuRUQZkdaneJYyafXvMiXWA_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663794);
+			ctorMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663793);
+			isConnectedMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663794);
 			NativeMethodInfoPtr_FXEpyUzquRDZyweRpSfAaFKRPjut_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663795);
 			NativeMethodInfoPtr_naWfaxJBFyAVwLmAmoraJOQgQCepA_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663796);
 		}

@@ -334,11 +334,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
     public partial class NativeInputState : Il2CppSystem.Object
     {
-        private static readonly System.IntPtr primaryFieldInfoPtr;
+        private static readonly System.IntPtr NativeFieldInfoPtr_LDUPmpglWOETJgujbmZOWDBxCMCIA;
 
-        private static readonly System.IntPtr secondaryFieldInfoPtr;
+        private static readonly System.IntPtr NativeFieldInfoPtr_HZhUvfpLGxXbehnnNswncPgitRDT;
 
-        private static readonly System.IntPtr tertiaryFieldInfoPtr;
+        private static readonly System.IntPtr NativeFieldInfoPtr_rVsKLNsooyXrWlHIHUBoFPHXWZAP;
 
         private static readonly System.IntPtr countFieldInfoPtr;
 
@@ -346,9 +346,9 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
         private static readonly System.IntPtr isConnectedMethodInfoPtr;
 
-        private static readonly System.IntPtr setInt32MethodInfoPtr;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FXEpyUzquRDZyweRpSfAaFKRPjut_Public_Void_Int32_0;
 
-        private static readonly System.IntPtr getInt32MethodInfoPtr;
+        private static readonly System.IntPtr NativeMethodInfoPtr_naWfaxJBFyAVwLmAmoraJOQgQCepA_Private_Int32_0;
 
         /// <summary>
         /// Allocates the native object, then runs its parameterless native constructor on it.

@@ -21,7 +21,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         void** ptr = null;
         // The exception slot starts at zero and the runtime sets it only if the native method
         // throws.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EDqiRihAgeikiyyizEaieoPwMpfN_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateDevices_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         // Rethrows an exception reported by the native side as a managed one. It must run before
         // the return value is used, because after a failure that value holds nothing meaningful.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -33,7 +33,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         IntPtr intPtr = default(IntPtr);
         // No parameters, so the argument array is null.
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ArwCHhNEiCqOypMnpKRjuUhpviym_Private_IList_1_QhuSAobzCkqTzlMZWIYycNYLbWUd_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeviceIdentifiers_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
         global::Il2CppSystem.Collections.Generic.IList<AxisBinding> result;
@@ -56,7 +56,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QnLQXMdKzIDiXEMkYHKIzhYhLnFi_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearDevices_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -67,7 +67,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         // One slot per parameter, read by the native side in declared order.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controllers);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GXswpAmwYGnaOEscIWbCFcwtPYlc_Private_Int32_List_1_cfAzsCXthtQsRToiCylEDDhGCYoiA_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNextControllerId_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native call returns the int boxed, and unboxing gives a pointer to the raw value. It
         // is read only after the exception check, so a failed call never reaches it.
@@ -79,7 +79,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SuFxXSVrRLpLAcQWZVnXFPkjHXJHA_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConnectDevices_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -88,7 +88,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gXvExfVDWLrlqTEkYzLWARwMbjxs_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisconnectDevices_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -100,7 +100,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         // pointer.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(bindings);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jZJbsymJjAqcUfhoDgSYiJFxetEP_Private_Void_List_1_nHwFJPxsOXjDpYRNdecyCXgdHrkP_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDevices_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -110,7 +110,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(axisBindings);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OiQuLVMfoMdtRTKzFCATkEziYcxjA_Private_Boolean_IList_1_QhuSAobzCkqTzlMZWIYycNYLbWUd_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasDeviceChanges_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Unboxed the same way as the count, since the bool also comes back boxed.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -121,7 +121,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eMiOGhmXpEcePTelhwcDyLWuZZWu_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckDevicesChanged_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -135,7 +135,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         // The second list goes in the second slot, so swapping the two slots swaps which list the
         // native method receives first.
         ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controllers2);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eeCZbOiJzuFqKbHBkmFpDqNiZSwUb_Private_Void_List_1_cfAzsCXthtQsRToiCylEDDhGCYoiA_List_1_cfAzsCXthtQsRToiCylEDDhGCYoiA_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeControllers_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -144,7 +144,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fXdclabLtPrFpMzrtbgfywQVoluBA_Private_List_1_nHwFJPxsOXjDpYRNdecyCXgdHrkP_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnumerateDevices_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
         global::Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ActionBinding> result;

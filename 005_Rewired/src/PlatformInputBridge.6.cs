@@ -168,33 +168,33 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         /// These are native field and method handles. Each wrapper member uses one of them to reach
         /// the member it mirrors.
         /// </summary>
-        private static readonly nint field1FieldInfo;
-        private static readonly nint field2FieldInfo;
-        private static readonly nint field3FieldInfo;
-        private static readonly nint field4FieldInfo;
-        private static readonly nint field5FieldInfo;
-        private static readonly nint field6FieldInfo;
-        private static readonly nint field7FieldInfo;
-        private static readonly nint field8FieldInfo;
-        private static readonly nint field9FieldInfo;
-        private static readonly nint field10FieldInfo;
-        private static readonly nint isPausedFieldInfo;
+        private static readonly nint NativeFieldInfoPtr_UhYnfQOGNDrKxAuLtyetnAJeNZxc;
+        private static readonly nint NativeFieldInfoPtr_CAyWKjmrbXBRjRKfiAjWymZSQsHL;
+        private static readonly nint NativeFieldInfoPtr_UclGjzhWaZdLnQhuiMmwfRjfkEnFA;
+        private static readonly nint NativeFieldInfoPtr_EYtOLroCEdIqEXhCPmAeGhvcrZku;
+        private static readonly nint NativeFieldInfoPtr_tnXCqdNNNOwdLPRZSuXINxUzGkIF;
+        private static readonly nint NativeFieldInfoPtr_cPESpAfRbDRzryWGluKoWrtTtmnq;
+        private static readonly nint NativeFieldInfoPtr_GIBOEJQosYydSIDjVKLDxzrPTWIp;
+        private static readonly nint NativeFieldInfoPtr_GMJBZnbBPZJxjiGVOzUIPVMdcGYab;
+        private static readonly nint NativeFieldInfoPtr_bJfMUzQKWYcdliDtvhoxVhbOBmtdb;
+        private static readonly nint NativeFieldInfoPtr_crwGDpDiSquSCCOMhNqpveFBXGCuA;
+        private static readonly nint NativeFieldInfoPtr_KbxbxdFRwCxlESZSXPtZDThmvMJq;
         private static readonly nint flagArrayGetterMethodInfo;
         private static readonly nint rawEntriesGetterMethodInfo;
-        private static readonly nint constructorMethodInfo;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_KRaUSsFBBHJDPgcjZWrEYoMMPWwn_UpdateLoopSetting_0;
         private static readonly nint pollMethodInfo;
         private static readonly nint flushMethodInfo;
         private static readonly nint reconnectMethodInfo;
         private static readonly nint initialize3MethodInfo;
         private static readonly nint registerMethodInfo;
-        private static readonly nint updateValueMethodInfo;
+        private static readonly nint NativeMethodInfoPtr_gyVlOQUQkhdPokNVCxGKqDgJahbv_Public_Void_Int32_Int32_Int32_Single_0;
         private static readonly nint applyChangesMethodInfo;
         private static readonly nint onShutdownMethodInfo;
         private static readonly nint onUpdateMethodInfo;
         private static readonly nint disposeMethodInfo;
-        private static readonly nint releaseMethodInfo;
-        private static readonly nint disposeCoreMethodInfo;
-        private static readonly nint getAxisValueMethodInfo;
+        private static readonly nint NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_mVrnEUyZIqoeCODwGZpTwLyPKBgN_Protected_Virtual_New_Void_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_ICCKEREgwEBEXNIRvYzHUVaTkTgp_Private_Static_Single_Int32_0;
 
         /// <summary>
         /// Each read yields a fresh wrapper lookup, so reading once and keeping the result avoids

@@ -60,19 +60,19 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             // Methods are resolved by metadata token rather than by name. The tokens run
             // consecutively, so they are tied to one exact build of the native assembly and go
             // stale if it changes.
-            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_FwMfCTkRBhEjbBwggYIfPAbzIYyO_Public_get_Il2CppStructArray_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663738);
-            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_LYxDcTWPIBLlVlhKhQayXgFGkNTg_Public_get_KwRYvXOfzOguyBxuTigDjmpTBvBw_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663739);
+            PlatformInputBridge.InputEventTypes.flagArrayGetterMethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663738);
+            PlatformInputBridge.InputEventTypes.rawEntriesGetterMethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663739);
             PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr__ctor_Public_Void_KRaUSsFBBHJDPgcjZWrEYoMMPWwn_UpdateLoopSetting_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663740);
-            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_tHLtHpvXbqWGqYWeQPtBXdFJRcfb_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663741);
-            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_ZiaSbEmYMXYlvvANYzEPXNViWPXH_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663742);
-            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_tKfaPyhfwglcTeSkGhQfBnoZGazhB_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663743);
-            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_OiiIAtmafaEqgFYDqrHOnqRKVLBP_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663744);
-            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_ZmNayyZnLotCnltAfPptPDSFfNbgA_Public_Void_VbZZnYUrePFeaKkwelsmmtksPOUH_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663745);
+            PlatformInputBridge.InputEventTypes.pollMethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663741);
+            PlatformInputBridge.InputEventTypes.flushMethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663742);
+            PlatformInputBridge.InputEventTypes.reconnectMethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663743);
+            PlatformInputBridge.InputEventTypes.initialize3MethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663744);
+            PlatformInputBridge.InputEventTypes.registerMethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663745);
             PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_gyVlOQUQkhdPokNVCxGKqDgJahbv_Public_Void_Int32_Int32_Int32_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663746);
-            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_ePNBXBBZxZrIqYSFrmznUOMdQAsC_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663747);
-            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_imEdsFDfpBAGnPVDysIiDxvenhofb_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663748);
-            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_rvMcBlClJpFtzNBkDLOagxRfrOjJA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663749);
-            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663750);
+            PlatformInputBridge.InputEventTypes.applyChangesMethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663747);
+            PlatformInputBridge.InputEventTypes.onShutdownMethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663748);
+            PlatformInputBridge.InputEventTypes.onUpdateMethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663749);
+            PlatformInputBridge.InputEventTypes.disposeMethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663750);
             // This handle is the one the finalizer invokes through virtual dispatch.
             PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663751);
             PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_mVrnEUyZIqoeCODwGZpTwLyPKBgN_Protected_Virtual_New_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663752);
@@ -278,6 +278,74 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 nint valuePtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                 Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_GIBOEJQosYydSIDjVKLDxzrPTWIp)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            }
+        }
+
+        public unsafe bool IsActive
+        {
+            get
+            {
+                // Converting this with the NotNull variant throws before any raw memory is read.
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GMJBZnbBPZJxjiGVOzUIPVMdcGYab);
+                // The field is read as a one-byte bool at object start plus offset.
+                return *(bool*)fieldAddress;
+            }
+            set
+            {
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GMJBZnbBPZJxjiGVOzUIPVMdcGYab);
+                *(bool*)fieldAddress = value;
+            }
+        }
+
+        public unsafe GuidKeyedStore ActiveHandle
+        {
+            get
+            {
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bJfMUzQKWYcdliDtvhoxVhbOBmtdb);
+                IntPtr objectPointer = *(IntPtr*)fieldAddress;
+                // A zero field maps to null instead of a wrapper around nothing. Otherwise the
+                // pool supplies the wrapper for that pointer.
+                return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<GuidKeyedStore>(objectPointer);
+            }
+            set
+            {
+                IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // Object references are stored through the write-barrier stub so the native
+                // garbage collector records the new reference. A raw pointer store would skip
+                // that. A null value stores zero.
+                IL2CPP.FieldWriteWbarrierStub(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bJfMUzQKWYcdliDtvhoxVhbOBmtdb), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe InputEventTypes.AxisSettings Listener
+        {
+            get
+            {
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_crwGDpDiSquSCCOMhNqpveFBXGCuA);
+                IntPtr objectPointer = *(IntPtr*)fieldAddress;
+                return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputEventTypes.AxisSettings>(objectPointer);
+            }
+            set
+            {
+                IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // Same rule as ActiveHandle: the reference goes through the write barrier, and
+                // null clears the field.
+                IL2CPP.FieldWriteWbarrierStub(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_crwGDpDiSquSCCOMhNqpveFBXGCuA), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe bool IsPaused
+        {
+            get
+            {
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KbxbxdFRwCxlESZSXPtZDThmvMJq);
+                return *(bool*)fieldAddress;
+            }
+            set
+            {
+                // A bool holds no object reference, so a direct store needs no write barrier.
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KbxbxdFRwCxlESZSXPtZDThmvMJq);
+                *(bool*)fieldAddress = value;
             }
         }
     }

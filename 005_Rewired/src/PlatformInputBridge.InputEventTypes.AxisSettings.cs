@@ -3,6 +3,8 @@
 #pragma warning disable CS8669
 #pragma warning disable CS0108
 #nullable enable
+using System;
+using Il2CppInterop.Runtime;
 
 public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {
@@ -138,6 +140,41 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get => *(float*)(((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Deadzone));
                 set => *(float*)(((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Deadzone)) = value;
+            }
+
+            /// <summary>
+            /// The base constructor allocates the native object first, so the wrapper is bound to a
+            /// pointer before the native constructor runs on it below.
+            /// </summary>
+            public unsafe AxisSettings()
+                : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AxisSettings>.NativeClassPtr))
+            {
+                // Native exceptions do not unwind into managed code. The runtime reports them
+                // through this slot, which stays zero on success.
+                IntPtr exception = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                // A non-zero slot is rethrown here as a managed exception, so the call never fails
+                // silently.
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+
+            public unsafe void Process()
+            {
+                IntPtr exception = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+
+            public unsafe void Link(AxisSettings other)
+            {
+                IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = IntPtr.Zero;
+                IntPtr* arguments = stackalloc IntPtr[1];
+                // The plain conversion lets a null other through as a zero pointer, while this
+                // must be non-null.
+                arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_AxisSettings_0, thisPointer, (void**)arguments, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
     }

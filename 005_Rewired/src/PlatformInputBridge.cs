@@ -13,17 +13,17 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
     /// Each FieldInfo handle identifies one native instance field. It names the field and does not
     /// hold the field's value.
     /// </summary>
-    private static readonly IntPtr field01FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_NativeHandle;
 
     private static readonly IntPtr contextFieldInfo;
 
-    private static readonly IntPtr field03FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_hHKSGUNDSWHMybqMWNytDRaOPDfL;
 
-    private static readonly IntPtr field04FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_IcVGIBPpzhMISwKWulhXZdUTApmGA;
 
-    private static readonly IntPtr field05FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_gRJFadYgFKdvCyfqInubAqqODPgEA;
 
-    private static readonly IntPtr field06FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_olBFrQUNmxOPyTRFONuXxmyUDCpg;
 
     private static readonly IntPtr updaterFieldInfo;
 
@@ -31,25 +31,25 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
     private static readonly IntPtr controllerUpdatedFieldInfo;
 
-    private static readonly IntPtr field10FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi;
 
-    private static readonly IntPtr field11FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_yUKkneLZWOJTKgfkTsIvlUppkIBA;
 
-    private static readonly IntPtr field12FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_cMAEKxqboILYQlnJclTSpNOUGpTBA;
 
-    private static readonly IntPtr field13FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_ZXvgJesqXNJJMrULYZoOlDCwFeDK;
 
-    private static readonly IntPtr field14FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_nQCiSTraDPhmQGMbVyRbDQEBSQybA;
 
     private static readonly IntPtr timeoutFieldInfo;
 
-    private static readonly IntPtr field16FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_JquRgWdUnRBoXVaecqiNrPNgBeLeA;
 
-    private static readonly IntPtr field17FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_xerClufGPKOQeEXtfygnAfNcmfbsD;
 
     private static readonly IntPtr joystickMapFactoryFieldInfo;
 
-    private static readonly IntPtr field19FieldInfo;
+    private static readonly IntPtr NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA;
 
     /// <summary>
     /// Each method handle identifies one native method. The long names encode the parameter and
@@ -59,7 +59,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
     private static readonly IntPtr NativeMethodInfoPtr_set_ActiveSettings_Public_Virtual_Final_New_set_Void_DeviceRecord_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_DeviceRecord_IntPtr_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ctor_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
 
@@ -71,19 +71,19 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
     private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateControllerData_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetUnityJoystickId_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0;
 
@@ -97,47 +97,47 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
     private static readonly IntPtr NativeMethodInfoPtr_SetControllerRecords_Private_Void_List_1_ActionBinding_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ApplyControllerInfo_Private_Void_ControllerProxy_ControllerInfo_byref_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ConfigureController_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_UpdateDevices_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateDevices_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_GetInputActions_Private_IList_1_InputAction2_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDeviceIdentifiers_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ClearDevices_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ClearDevices_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_MoveControllers_Private_Void_Int32_Int32_List_1_ControllerProxy_List_1_ControllerProxy_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MoveController_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ContainsControllerId_Private_Boolean_List_1_ControllerProxy_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ContainsController_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_ControllerProxy_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetNextControllerId_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_HasControllerAt_Private_Boolean_List_1_ControllerProxy_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HasControllerId_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_MatchControllers_Private_Void_Int32_List_1_ControllerProxy_Int32_List_1_ControllerProxy_MatchMode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TransferController_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_MatchController_Private_Void_Int32_List_1_ControllerProxy_MatchMode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RemoveController_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ProcessConnections_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ConnectDevices_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ProcessDisconnections_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DisconnectDevices_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ApplyControllerRecords_Private_Void_List_1_ActionBinding_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AddDevices_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_HasInputActions_Private_Boolean_IList_1_InputAction2_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HasDeviceChanges_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsKnownDevice_Private_Boolean_Guid_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsDeviceKnown_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ContainsDevice_Private_Boolean_IList_1_InputAction2_Guid_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ContainsDevice_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_SyncControllers_Private_Void_List_1_ControllerProxy_List_1_ControllerProxy_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SyncControllers_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_SetControllerConnected_Private_Void_ControllerProxy_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetControllerConnected_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsReady_Private_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckDevicesChanged_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_CompareControllers_Private_Void_List_1_ControllerProxy_List_1_ControllerProxy_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MergeControllers_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_CreateControllerRecords_Private_List_1_ActionBinding_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnumerateDevices_0;
 
     /// <summary>
     /// Reads and writes the native settings record. Both accessors call the native methods

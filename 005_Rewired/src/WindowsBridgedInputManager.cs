@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
 
-public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
+public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManager
 {
 	public partial class BridgedControllerProxy : Il2CppSystem.Object
 	{
@@ -14,11 +14,11 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 			{
 				// Value fields are read and written in place at the object's address plus the
 				// field offset. They hold no reference, so they need no write barrier.
-				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CytlqlXAkwffzJefTcoaJwirMQhD));
+				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RewiredId));
 			}
 			set
 			{
-				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CytlqlXAkwffzJefTcoaJwirMQhD)) = value;
+				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RewiredId)) = value;
 			}
 		}
 
@@ -27,7 +27,7 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr u = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb));
+				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputManagerId));
 				// A zero pointer in the native field comes back as null. Any other pointer is
 				// handed to the object pool, which supplies the managed wrapper for that native
 				// object.
@@ -40,7 +40,7 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 				// Reference fields are stored through the write-barrier stub so the runtime's
 				// garbage collector sees the new reference. Writing the pointer directly would
 				// skip that.
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputManagerId)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -49,14 +49,14 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr u = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(axisCentersFieldPtr));
+				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Extension));
 				Il2CppStructArray<float> result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(value));
 				return result;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(axisCentersFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Extension)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -65,14 +65,14 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr u = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TXaIKdbNzQLxBLaAwYXoGhjcfRum));
+				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceDevice));
 				Il2CppStructArray<bool> result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(value));
 				return result;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TXaIKdbNzQLxBLaAwYXoGhjcfRum)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceDevice)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -81,14 +81,14 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr u = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe));
+				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMapResolver));
 				HardwareJoystickMap_InputManager result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HardwareJoystickMap_InputManager>(value));
 				return result;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMapResolver)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -97,14 +97,14 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr u = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ieHYzwouSjuclTUSmIPiyoUPpfIq));
+				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap));
 				ControllerSettings result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ControllerSettings>(value));
 				return result;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ieHYzwouSjuclTUSmIPiyoUPpfIq)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -113,14 +113,14 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr u = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(mapFactoryFieldPtr));
+				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Axes));
 				Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager> result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>>(value));
 				return result;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(mapFactoryFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Axes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -129,11 +129,11 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 			get
 			{
 				// The native bool is read and written as one byte at the field offset.
-				return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm));
+				return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buttons));
 			}
 			set
 			{
-				*(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm)) = value;
+				*(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buttons)) = value;
 			}
 		}
 
@@ -141,11 +141,11 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(isEnabledFieldPtr));
+				return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hats));
 			}
 			set
 			{
-				*(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(isEnabledFieldPtr)) = value;
+				*(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hats)) = value;
 			}
 		}
 
@@ -154,14 +154,14 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr u = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(controllerExtensionFieldPtr));
+				IntPtr value = *(IntPtr*)((ulong)u + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareInfo));
 				Rewired.Controller.Extension result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.Controller.Extension>(value));
 				return result;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(controllerExtensionFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -169,11 +169,11 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(isActiveFieldPtr));
+				return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDisposed));
 			}
 			set
 			{
-				*(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(isActiveFieldPtr)) = value;
+				*(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDisposed)) = value;
 			}
 		}
 	}
@@ -240,7 +240,7 @@ public partial class WindowsBridgedInputManager : Rewired.PlatformInputManager
 		/// </summary>
 		static JoystickRecordHolder()
 		{
-			Il2CppClassPointerStore<JoystickRecordHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WindowsBridgedInputManager>.NativeClassPtr, "NSSVwOnMyBZxJNgtrwcEpbRiIJup");
+			Il2CppClassPointerStore<JoystickRecordHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "NSSVwOnMyBZxJNgtrwcEpbRiIJup");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JoystickRecordHolder>.NativeClassPtr);
 			entriesFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordHolder>.NativeClassPtr, "SulmidkruIEagtCCOTFXkhNtncaX");
 			// These method tokens run in sequence from the constructor to ToString. Each one has

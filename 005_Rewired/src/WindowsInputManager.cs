@@ -4,48 +4,48 @@ using Il2CppInterop.Runtime.Runtime;
 using Rewired;
 using Rewired.Interfaces;
 
-public partial class WindowsInputManager : PlatformInputManager {
-    private static readonly nint NativeFieldHandle01;
+public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : PlatformInputManager {
+    private static readonly nint NativeFieldInfoPtr_tCXEFXzLlwBvVoFClwTnodulSSsN;
 
     private static readonly nint NativeFieldHandle02;
 
     private static readonly nint NativeFieldHandle03;
 
-    private static readonly nint NativeFieldHandle04;
+    private static readonly nint NativeFieldInfoPtr_DlievOCucnmojhhdcXyKVQTdrTJdB;
 
-    private static readonly nint NativeFieldHandle05;
+    private static readonly nint NativeFieldInfoPtr_WfGPezKgieGVinxNbgCIHAVQNDagb;
 
     private static readonly nint NativeFieldHandle06;
 
-    private static readonly nint NativeFieldHandle07;
+    private static readonly nint NativeFieldInfoPtr_zvtajLKOGNxXwNlsFNMRETuSIxcz;
 
-    private static readonly nint NativeFieldHandle08;
+    private static readonly nint NativeFieldInfoPtr_RknXVnSMbuiCEAaGBsLQnoyXPAFP;
 
-    private static readonly nint NativeFieldHandle09;
+    private static readonly nint NativeFieldInfoPtr_LXtbdeBCLGwptsGlzwYMPKEVsYlab;
 
-    private static readonly nint NativeFieldHandle10;
+    private static readonly nint NativeFieldInfoPtr_ZZFxHfhtKheIKPdWSBlrKeyCzNuT;
 
-    private static readonly nint NativeFieldHandle11;
+    private static readonly nint NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb;
 
     private static readonly nint NativeFieldHandle12;
 
     private static readonly nint NativeFieldHandle13;
 
-    private static readonly nint NativeFieldHandle14;
+    private static readonly nint NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi;
 
-    private static readonly nint NativeFieldHandle15;
+    private static readonly nint NativeFieldInfoPtr_xsYRpoVadOKYEVJytTXQGCTEDaDz;
 
     private static readonly nint NativeFieldHandle16;
 
-    private static readonly nint NativeFieldHandle17;
+    private static readonly nint NativeFieldInfoPtr_MDYoNCsmbkCeMChkjDkSIWbDmvqGb;
 
-    private static readonly nint NativeFieldHandle18;
+    private static readonly nint NativeFieldInfoPtr_NewbBEVIvTprPGNYhpAMXTmBQyPe;
 
-    private static readonly nint NativeFieldHandle19;
+    private static readonly nint NativeFieldInfoPtr_XYhEuvbFBCBuEqEpHHPVETlxvRTP;
 
-    private static readonly nint NativeFieldHandle20;
+    private static readonly nint NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE;
 
-    private static readonly nint NativeFieldHandle21;
+    private static readonly nint NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM;
 
     private static readonly nint NativeMethodInfoPtr_get_Configuration_Public_Virtual_Final_New_get_DeviceDescriptor2_0;
 
@@ -81,7 +81,7 @@ public partial class WindowsInputManager : PlatformInputManager {
 
     private static readonly nint NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
 
-    private static readonly nint NativeMethodHandle18;
+    private static readonly nint NativeMethodInfoPtr_GXswpAmwYGnaOEscIWbCFcwtPYlc_Private_Int32_List_1_szkyollSPEkdFqXuVKiOZunVJHqx_0;
 
     private static readonly nint NativeMethodInfoPtr_SetUpDevices_Private_Void_0;
 
@@ -93,17 +93,17 @@ public partial class WindowsInputManager : PlatformInputManager {
 
     private static readonly nint NativeMethodInfoPtr_GetDeviceReports_Private_IList_1_HidInputReport_0;
 
-    private static readonly nint NativeMethodHandle24;
+    private static readonly nint NativeMethodInfoPtr_WdDWMCEaqBXPUxCosbPcxeMbiTEm_Private_Void_0;
 
-    private static readonly nint NativeMethodHandle25;
+    private static readonly nint NativeMethodInfoPtr_UGIjchjzVqDRBcsytRDtkoblGkLn_Private_Void_0;
 
-    private static readonly nint NativeMethodHandle26;
+    private static readonly nint NativeMethodInfoPtr_jZJbsymJjAqcUfhoDgSYiJFxetEP_Private_Void_0;
 
-    private static readonly nint NativeMethodHandle27;
+    private static readonly nint NativeMethodInfoPtr_OiQuLVMfoMdtRTKzFCATkEziYcxjA_Private_Boolean_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0;
 
-    private static readonly nint NativeMethodHandle28;
+    private static readonly nint NativeMethodInfoPtr_eMiOGhmXpEcePTelhwcDyLWuZZWu_Private_Boolean_0;
 
-    private static readonly nint NativeMethodHandle29;
+    private static readonly nint NativeMethodInfoPtr_jXTSomFmFNJHxQAgymksrlynxenm_Private_Void_szkyollSPEkdFqXuVKiOZunVJHqx_0;
 
     private static readonly nint NativeMethodHandle30;
 

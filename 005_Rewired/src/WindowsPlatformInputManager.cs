@@ -8,7 +8,7 @@ using Il2CppSystem.Collections.Generic;
 using Rewired;
 using UnityEngine;
 
-public partial class WindowsPlatformInputManager : PlatformInputManager
+public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : PlatformInputManager
 {
 	public unsafe int CountItems(List<BridgedControllerProxy> items)
 	{

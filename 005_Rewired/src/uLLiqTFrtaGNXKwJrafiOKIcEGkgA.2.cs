@@ -169,27 +169,27 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
 
     public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
     {
-      private static readonly nint StateFieldInfoPtr;
-      private static readonly nint CurrentFieldInfoPtr;
+      private static readonly nint NativeFieldInfoPtr_PzjprMxCXAatbcFoQLwWchScQdOiB;
+      private static readonly nint NativeFieldInfoPtr_NNvfWzvhxcxmZKAypGizxQopABRu;
       /// <summary>
       /// The native enumerator records the creating thread's ID, in the usual pattern where the
       /// first enumeration on that thread reuses this object and other threads get a new one.
       /// </summary>
-      private static readonly nint InitialThreadIdFieldInfoPtr;
-      private static readonly nint SourceFieldInfoPtr;
-      private static readonly nint SourceCopyFieldInfoPtr;
-      private static readonly nint FilterFieldInfoPtr;
-      private static readonly nint FilterCopyFieldInfoPtr;
-      private static readonly nint IndexFieldInfoPtr;
-      private static readonly nint CountFieldInfoPtr;
+      private static readonly nint NativeFieldInfoPtr_uNgAgWMqxgEhSIWZzDxbBdYwhzxOA;
+      private static readonly nint NativeFieldInfoPtr_DVHetTpHpnzNgMUPnOqwsvgnpDrk;
+      private static readonly nint NativeFieldInfoPtr_dnBCiYlEGEuGKQYWPkdrORDnPzsM;
+      private static readonly nint NativeFieldInfoPtr_DsBHpBLXSPwZZIgjcVUBMDativbH;
+      private static readonly nint NativeFieldInfoPtr_UnADLXXhcSVnFnLZTjAMcBAWdTox;
+      private static readonly nint NativeFieldInfoPtr_cIVRqibKAdjnbCnbLVpTtyCaliKuA;
+      private static readonly nint NativeFieldInfoPtr_CkHqQHNHyPLBeUTtGulMKybSjtiT;
       private static readonly nint LimitFieldInfoPtr;
       /// <summary>
       /// The integer constructor argument sets the initial state field.
       /// </summary>
       private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
       private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-      private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0;
-      private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0;
+      private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_IsUbCvZFGrdImzCwdNKjzWFgYhqe_0;
+      private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IsUbCvZFGrdImzCwdNKjzWFgYhqe_0;
     }
   }
 }

@@ -217,7 +217,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
         }
     }
 
-    public unsafe ConfigVars? Configuration
+    public unsafe ConfigVars? configVars
     {
         get
         {

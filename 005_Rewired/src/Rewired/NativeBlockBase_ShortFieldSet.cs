@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 
-namespace Rewired
-{
     public abstract partial class NativeBlockBase : Il2CppSystem.Object
     {
         public sealed partial class ShortFieldSet : Il2CppSystem.ValueType
@@ -24,34 +22,34 @@ namespace Rewired
                 // The cast width must match the native field type; reading a 16-bit short here
                 // assumes the native field is exactly two bytes, and a wider cast would spill into
                 // the next field.
-                get { return *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GTqcnOhlTsYotIdxzulYvTsXqlIF)); }
+                get { return *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr12)); }
                 // Writes go straight into native memory with no range check; every short value is
                 // accepted as is.
-                set { *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GTqcnOhlTsYotIdxzulYvTsXqlIF)) = value; }
+                set { *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr12)) = value; }
             }
 
             public unsafe short SecondShort
             {
-                get { return *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZAPEFmiBIwACrbgSnoxttHtbNJwS)); }
-                set { *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZAPEFmiBIwACrbgSnoxttHtbNJwS)) = value; }
+                get { return *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr13)); }
+                set { *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr13)) = value; }
             }
 
             public unsafe short ThirdShort
             {
-                get { return *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OxlNHXytWerFifXbgoXXiSHupzlh)); }
-                set { *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OxlNHXytWerFifXbgoXXiSHupzlh)) = value; }
+                get { return *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr14)); }
+                set { *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr14)) = value; }
             }
 
             public unsafe short FourthShort
             {
-                get { return *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UBQwDozDOpfviYmitCmIbKNHkVWY)); }
-                set { *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UBQwDozDOpfviYmitCmIbKNHkVWY)) = value; }
+                get { return *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr15)); }
+                set { *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr15)) = value; }
             }
 
             public unsafe short FifthShort
             {
-                get { return *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dKqaghPhKnTfdwPkMhnJmyBfACsk)); }
-                set { *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dKqaghPhKnTfdwPkMhnJmyBfACsk)) = value; }
+                get { return *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr16)); }
+                set { *(short*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr16)) = value; }
             }
         }
 
@@ -195,4 +193,3 @@ namespace Rewired
             }
         }
     }
-}
