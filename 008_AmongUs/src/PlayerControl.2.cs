@@ -4,6 +4,21 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class PlayerControl : InnerNet.InnerNetObject {
     public sealed partial class _ClientInitialize_d__83 : Il2CppSystem.Object {
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        static _ClientInitialize_d__83() {
+            Il2CppClassPointerStore<_ClientInitialize_d__83>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "<ClientInitialize>d__83");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ClientInitialize_d__83>.NativeClassPtr);
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ClientInitialize_d__83>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ClientInitialize_d__83>.NativeClassPtr, "<>4__this");
+        }
+
+        public _ClientInitialize_d__83(IntPtr pointer)
+            : base(pointer) {
+        }
+
         /// <summary>
         /// Reads and writes the value last handed to the caller by the native routine, resolved at
         /// the offset IL2CPP reports for "&lt;&gt;2__current" in the native instance.
@@ -85,8 +100,8 @@ public partial class PlayerControl : InnerNet.InnerNetObject {
             // Throws when this wrapper no longer points to a native object, before any native call
             // is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr obj;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+            IntPtr obj = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // The native call returns a boxed bool; unboxing yields a pointer to its payload,
             // which is read directly.
@@ -233,8 +248,8 @@ public partial class PlayerControl : InnerNet.InnerNetObject {
         /// </summary>
         public unsafe bool MoveNext() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr obj;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+            IntPtr obj = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -391,8 +406,8 @@ public partial class PlayerControl : InnerNet.InnerNetObject {
         /// </summary>
         public unsafe bool MoveNext() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr obj;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+            IntPtr obj = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }

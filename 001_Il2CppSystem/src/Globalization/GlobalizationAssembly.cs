@@ -8,6 +8,8 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem.Globalization;
 
+using IntPtr = System.IntPtr;
+
 public sealed class GlobalizationAssembly : Object
 {
 	private static readonly nint NativeMethodInfoPtr_GetGlobalizationResourceBytePtr_Internal_Static_ptr_Byte_Assembly_String_0;
@@ -20,7 +22,8 @@ public sealed class GlobalizationAssembly : Object
 		// The managed wrapper already holds the freshly allocated native object, so the native
 		// parameterless constructor is run on it here; allocation alone leaves the native fields
 		// uninitialized.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -184,11 +184,11 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 			// and throws if it does not. Its result is discarded, and the same pointer is fetched
 			// again for the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
 			// The getter takes no arguments, so a null argument array is passed. The runtime
 			// returns the value-type result boxed as a native object.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			// A native exception is rethrown here as a managed one before the result is touched.
 			// If it were not, the unbox below would run on a null result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -203,9 +203,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameMode_Public_Virtual_Final_New_get_GameModes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameMode_Public_Virtual_Final_New_get_GameModes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// GameModes is read at the size of its native underlying type. Changing the enum's
 			// underlying type on either side would misread the value.
@@ -218,9 +218,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecialMode_Public_Virtual_Final_New_get_SpecialGameModes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecialMode_Public_Virtual_Final_New_get_SpecialGameModes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(SpecialGameModes*)(nint)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -235,9 +235,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AprilFoolsOnMode_Public_Virtual_Final_New_get_GameModes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AprilFoolsOnMode_Public_Virtual_Final_New_get_GameModes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(GameModes*)(nint)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -248,9 +248,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AprilFoolsOffMode_Public_Virtual_Final_New_get_GameModes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AprilFoolsOffMode_Public_Virtual_Final_New_get_GameModes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(GameModes*)(nint)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -261,9 +261,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RulesPreset_Public_Virtual_Final_New_get_RulesPresets_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RulesPreset_Public_Virtual_Final_New_get_RulesPresets_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(RulesPresets*)(nint)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -278,9 +278,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxPlayers_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxPlayers_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -291,9 +291,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keywords_Public_Virtual_Final_New_get_GameKeywords_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keywords_Public_Virtual_Final_New_get_GameKeywords_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(GameKeywords*)(nint)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -304,9 +304,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MapId_Public_Virtual_Final_New_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MapId_Public_Virtual_Final_New_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -317,9 +317,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDefaults_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDefaults_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -334,9 +334,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoleOptions_Public_Virtual_Final_New_get_IRoleOptionsCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoleOptions_Public_Virtual_Final_New_get_IRoleOptionsCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned object reference is kept so it can be wrapped. Unlike the value-type
 			// getters, nothing is unboxed here.
@@ -368,9 +368,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumImpostors_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumImpostors_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -386,9 +386,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IntPtr exc;
+			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TotalTaskCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TotalTaskCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -402,7 +402,7 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 	public unsafe NormalGameOptionsV09(Hazel.ILogger logger)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr))
 	{
-		IntPtr exc;
+		IntPtr exc = IntPtr.Zero;
 		// Space is reserved for one argument slot, holding the logger, in the order the native
 		// constructor declares its parameters.
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -410,7 +410,7 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		// Instance methods get the new object as their target. Any native exception is rethrown
 		// below, and in that case the managed object is left wrapping a partly initialised native
 		// one.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ILogger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ILogger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -421,14 +421,14 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 	/// </summary>
 	public static unsafe void Serialize(Hazel.MessageWriter writer, NormalGameOptionsV09 gameOptions)
 	{
-		IntPtr exc;
+		IntPtr exc = IntPtr.Zero;
 		// There are two argument slots, filled in the same order as the native parameters: the
 		// writer first, then the options object.
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)writer);
 		*(IntPtr*)((nuint)(nint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)gameOptions);
 		// The method is static, so no target object is passed, and nothing is returned to unbox.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Static_Void_MessageWriter_NormalGameOptionsV09_0, IntPtr.Zero, (void**)intPtr, out exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Static_Void_MessageWriter_NormalGameOptionsV09_0, IntPtr.Zero, (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -439,9 +439,9 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 	public virtual unsafe bool TryClearAprilFoolsMode()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-		IntPtr exc;
+		IntPtr exc = IntPtr.Zero;
 		IntPtr* intPtr = null;
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryClearAprilFoolsMode_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryClearAprilFoolsMode_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
 	}
@@ -499,51 +499,51 @@ public class NormalGameOptionsV09 : Il2CppSystem.Object
 		// SetRecommendations variants each get their own distinct handle. The tokens run in
 		// sequence and only match the assembly they were taken from. If that assembly changes,
 		// every token must be refreshed together.
-		NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679410u);
-		NativeMethodInfoPtr_get_GameMode_Public_Virtual_Final_New_get_GameModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679411u);
-		NativeMethodInfoPtr_set_GameMode_Private_set_Void_GameModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679412u);
-		NativeMethodInfoPtr_get_SpecialMode_Public_Virtual_Final_New_get_SpecialGameModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679413u);
-		NativeMethodInfoPtr_set_SpecialMode_Public_set_Void_SpecialGameModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679414u);
-		NativeMethodInfoPtr_get_AprilFoolsOnMode_Public_Virtual_Final_New_get_GameModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679415u);
-		NativeMethodInfoPtr_get_AprilFoolsOffMode_Public_Virtual_Final_New_get_GameModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679416u);
-		NativeMethodInfoPtr_get_RulesPreset_Public_Virtual_Final_New_get_RulesPresets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679417u);
-		NativeMethodInfoPtr_set_RulesPreset_Public_set_Void_RulesPresets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679418u);
-		NativeMethodInfoPtr_get_MaxPlayers_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679419u);
-		NativeMethodInfoPtr_set_MaxPlayers_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679420u);
-		NativeMethodInfoPtr_get_Keywords_Public_Virtual_Final_New_get_GameKeywords_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679421u);
-		NativeMethodInfoPtr_set_Keywords_Public_set_Void_GameKeywords_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679422u);
-		NativeMethodInfoPtr_get_MapId_Public_Virtual_Final_New_get_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679423u);
-		NativeMethodInfoPtr_set_MapId_Public_set_Void_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679424u);
-		NativeMethodInfoPtr_get_IsDefaults_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679425u);
-		NativeMethodInfoPtr_set_IsDefaults_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679426u);
-		NativeMethodInfoPtr_get_RoleOptions_Public_Virtual_Final_New_get_IRoleOptionsCollection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679427u);
-		NativeMethodInfoPtr_get_NumImpostors_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679428u);
-		NativeMethodInfoPtr_set_NumImpostors_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679429u);
-		NativeMethodInfoPtr_get_TotalTaskCount_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679430u);
-		NativeMethodInfoPtr__ctor_Public_Void_ILogger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679431u);
-		NativeMethodInfoPtr_Serialize_Public_Static_Void_MessageWriter_NormalGameOptionsV09_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679432u);
-		NativeMethodInfoPtr_Deserialize_Public_Static_NormalGameOptionsV09_MessageReader_Boolean_ILogger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679433u);
-		NativeMethodInfoPtr_AreInvalid_Public_Virtual_Final_New_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679434u);
-		NativeMethodInfoPtr_SetRecommendations_Public_Virtual_Final_New_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679435u);
-		NativeMethodInfoPtr_SetRecommendations_Public_Virtual_Final_New_Void_Int32_Boolean_RulesPresets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679436u);
-		NativeMethodInfoPtr_SetByte_Public_Virtual_Final_New_Void_ByteOptionNames_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679437u);
-		NativeMethodInfoPtr_SetFloat_Public_Virtual_Final_New_Void_FloatOptionNames_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679438u);
-		NativeMethodInfoPtr_SetBool_Public_Virtual_Final_New_Void_BoolOptionNames_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679439u);
-		NativeMethodInfoPtr_SetInt_Public_Virtual_Final_New_Void_Int32OptionNames_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679440u);
-		NativeMethodInfoPtr_SetUInt_Public_Virtual_Final_New_Void_UInt32OptionNames_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679441u);
-		NativeMethodInfoPtr_GetByte_Public_Virtual_Final_New_Byte_ByteOptionNames_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679442u);
-		NativeMethodInfoPtr_GetFloat_Public_Virtual_Final_New_Single_FloatOptionNames_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679443u);
-		NativeMethodInfoPtr_GetBool_Public_Virtual_Final_New_Boolean_BoolOptionNames_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679444u);
-		NativeMethodInfoPtr_GetInt_Public_Virtual_Final_New_Int32_Int32OptionNames_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679445u);
-		NativeMethodInfoPtr_GetIntArray_Public_Virtual_Final_New_Il2CppStructArray_1_Int32_Int32ArrayOptionNames_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679446u);
-		NativeMethodInfoPtr_GetFloatArray_Public_Virtual_Final_New_Il2CppStructArray_1_Single_FloatArrayOptionNames_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679447u);
-		NativeMethodInfoPtr_TryGetByte_Public_Virtual_Final_New_Boolean_ByteOptionNames_byref_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679448u);
-		NativeMethodInfoPtr_TryGetFloat_Public_Virtual_Final_New_Boolean_FloatOptionNames_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679449u);
-		NativeMethodInfoPtr_TryGetBool_Public_Virtual_Final_New_Boolean_BoolOptionNames_byref_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679450u);
-		NativeMethodInfoPtr_TryGetInt_Public_Virtual_Final_New_Boolean_Int32OptionNames_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679451u);
-		NativeMethodInfoPtr_TryGetIntArray_Public_Virtual_Final_New_Boolean_Int32ArrayOptionNames_byref_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679452u);
-		NativeMethodInfoPtr_TryGetFloatArray_Public_Virtual_Final_New_Boolean_FloatArrayOptionNames_byref_Il2CppStructArray_1_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679453u);
-		NativeMethodInfoPtr_TryClearAprilFoolsMode_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679454u);
+		NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679410);
+		NativeMethodInfoPtr_get_GameMode_Public_Virtual_Final_New_get_GameModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679411);
+		NativeMethodInfoPtr_set_GameMode_Private_set_Void_GameModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679412);
+		NativeMethodInfoPtr_get_SpecialMode_Public_Virtual_Final_New_get_SpecialGameModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679413);
+		NativeMethodInfoPtr_set_SpecialMode_Public_set_Void_SpecialGameModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679414);
+		NativeMethodInfoPtr_get_AprilFoolsOnMode_Public_Virtual_Final_New_get_GameModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679415);
+		NativeMethodInfoPtr_get_AprilFoolsOffMode_Public_Virtual_Final_New_get_GameModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679416);
+		NativeMethodInfoPtr_get_RulesPreset_Public_Virtual_Final_New_get_RulesPresets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679417);
+		NativeMethodInfoPtr_set_RulesPreset_Public_set_Void_RulesPresets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679418);
+		NativeMethodInfoPtr_get_MaxPlayers_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679419);
+		NativeMethodInfoPtr_set_MaxPlayers_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679420);
+		NativeMethodInfoPtr_get_Keywords_Public_Virtual_Final_New_get_GameKeywords_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679421);
+		NativeMethodInfoPtr_set_Keywords_Public_set_Void_GameKeywords_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679422);
+		NativeMethodInfoPtr_get_MapId_Public_Virtual_Final_New_get_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679423);
+		NativeMethodInfoPtr_set_MapId_Public_set_Void_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679424);
+		NativeMethodInfoPtr_get_IsDefaults_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679425);
+		NativeMethodInfoPtr_set_IsDefaults_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679426);
+		NativeMethodInfoPtr_get_RoleOptions_Public_Virtual_Final_New_get_IRoleOptionsCollection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679427);
+		NativeMethodInfoPtr_get_NumImpostors_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679428);
+		NativeMethodInfoPtr_set_NumImpostors_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679429);
+		NativeMethodInfoPtr_get_TotalTaskCount_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679430);
+		NativeMethodInfoPtr__ctor_Public_Void_ILogger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679431);
+		NativeMethodInfoPtr_Serialize_Public_Static_Void_MessageWriter_NormalGameOptionsV09_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679432);
+		NativeMethodInfoPtr_Deserialize_Public_Static_NormalGameOptionsV09_MessageReader_Boolean_ILogger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679433);
+		NativeMethodInfoPtr_AreInvalid_Public_Virtual_Final_New_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679434);
+		NativeMethodInfoPtr_SetRecommendations_Public_Virtual_Final_New_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679435);
+		NativeMethodInfoPtr_SetRecommendations_Public_Virtual_Final_New_Void_Int32_Boolean_RulesPresets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679436);
+		NativeMethodInfoPtr_SetByte_Public_Virtual_Final_New_Void_ByteOptionNames_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679437);
+		NativeMethodInfoPtr_SetFloat_Public_Virtual_Final_New_Void_FloatOptionNames_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679438);
+		NativeMethodInfoPtr_SetBool_Public_Virtual_Final_New_Void_BoolOptionNames_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679439);
+		NativeMethodInfoPtr_SetInt_Public_Virtual_Final_New_Void_Int32OptionNames_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679440);
+		NativeMethodInfoPtr_SetUInt_Public_Virtual_Final_New_Void_UInt32OptionNames_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679441);
+		NativeMethodInfoPtr_GetByte_Public_Virtual_Final_New_Byte_ByteOptionNames_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679442);
+		NativeMethodInfoPtr_GetFloat_Public_Virtual_Final_New_Single_FloatOptionNames_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679443);
+		NativeMethodInfoPtr_GetBool_Public_Virtual_Final_New_Boolean_BoolOptionNames_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679444);
+		NativeMethodInfoPtr_GetInt_Public_Virtual_Final_New_Int32_Int32OptionNames_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679445);
+		NativeMethodInfoPtr_GetIntArray_Public_Virtual_Final_New_Il2CppStructArray_1_Int32_Int32ArrayOptionNames_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679446);
+		NativeMethodInfoPtr_GetFloatArray_Public_Virtual_Final_New_Il2CppStructArray_1_Single_FloatArrayOptionNames_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679447);
+		NativeMethodInfoPtr_TryGetByte_Public_Virtual_Final_New_Boolean_ByteOptionNames_byref_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679448);
+		NativeMethodInfoPtr_TryGetFloat_Public_Virtual_Final_New_Boolean_FloatOptionNames_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679449);
+		NativeMethodInfoPtr_TryGetBool_Public_Virtual_Final_New_Boolean_BoolOptionNames_byref_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679450);
+		NativeMethodInfoPtr_TryGetInt_Public_Virtual_Final_New_Boolean_Int32OptionNames_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679451);
+		NativeMethodInfoPtr_TryGetIntArray_Public_Virtual_Final_New_Boolean_Int32ArrayOptionNames_byref_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679452);
+		NativeMethodInfoPtr_TryGetFloatArray_Public_Virtual_Final_New_Boolean_FloatArrayOptionNames_byref_Il2CppStructArray_1_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679453);
+		NativeMethodInfoPtr_TryClearAprilFoolsMode_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalGameOptionsV09>.NativeClassPtr, 100679454);
 	}
 
 	/// <summary>
