@@ -277,6 +277,7 @@ public static unsafe class NativeRuntime
                         ? m.GetParameters().Last().ParameterType
                         : m.ReturnType;
                     if (valueType == typeof(void)) continue;
+                    f.Reference = !valueType.IsValueType;
                     return f.Size = SizeOf(valueType);
                 }
             }
@@ -537,6 +538,7 @@ internal sealed class NativeField
     public string Name;
     public uint Offset;
     public int Size;
+    public bool Reference;
 }
 
 internal sealed class NativeMethod

@@ -49,11 +49,13 @@ public static unsafe partial class IL2CPP
         Buffer.MemoryCopy((void*)NativeRuntime.StaticStorage(f), value, size, size);
     }
 
+    /// <summary>Sets a static field: from the value that <paramref name="value"/> points at, or, for a reference field, to the object pointer itself.</summary>
     public static void il2cpp_field_static_set_value(IntPtr field, void* value)
     {
         var f = NativeRuntime.Field(field);
         int size = NativeRuntime.FieldSize(f);
-        Buffer.MemoryCopy(value, (void*)NativeRuntime.StaticStorage(f), size, size);
+        if (f.Reference) *(IntPtr*)NativeRuntime.StaticStorage(f) = (IntPtr)value;
+        else Buffer.MemoryCopy(value, (void*)NativeRuntime.StaticStorage(f), size, size);
     }
 
     public static void FieldWriteWbarrierStub(IntPtr obj, IntPtr targetAddress, IntPtr value) => *(IntPtr*)targetAddress = value;
