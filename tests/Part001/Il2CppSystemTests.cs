@@ -40,6 +40,15 @@ public class Il2CppSystemTests
     }
 
     [Fact]
+    public void AHebrewTableSetToNullClearsTheNativeStatic()
+    {
+        HebrewCalendar.HebrewTable = null;
+        Assert.Null(HebrewCalendar.HebrewTable);
+        HebrewCalendar.HebrewTable = new[] { 354, 384 };
+        Assert.Equal(new[] { 354, 384 }, (int[])HebrewCalendar.HebrewTable);
+    }
+
+    [Fact]
     public void DateTimeFormatHelpersReadTheFormatsCalendar()
     {
         var japanese = DateTimeFormatInfo.GetJapaneseCalendarDTFI();

@@ -162,6 +162,11 @@ public static unsafe class NativeRuntime
         throw new ArgumentException($"0x{handle:x} is not a class of the stand-in runtime");
     }
 
+    internal static bool IsClass(IntPtr handle)
+    {
+        lock (Sync) return classes.ContainsKey(handle);
+    }
+
     internal static NativeClass ClassFromType(IntPtr type)
     {
         lock (Sync) return classesByType.TryGetValue(type, out var c) ? c : throw new ArgumentException($"0x{type:x} is not a type of the stand-in runtime");

@@ -49,12 +49,16 @@ public static unsafe partial class IL2CPP
         Buffer.MemoryCopy((void*)NativeRuntime.StaticStorage(f), value, size, size);
     }
 
-    /// <summary>Sets a static field: from the value that <paramref name="value"/> points at, or, for a reference field, to the object pointer itself.</summary>
+    /// <summary>
+    /// Sets a static field from the value that <paramref name="value"/> points at. A reference field
+    /// also takes the object pointer itself (or zero), as the proxies' setters pass it: an object starts with
+    /// its class, a slot holding a pointer does not.
+    /// </summary>
     public static void il2cpp_field_static_set_value(IntPtr field, void* value)
     {
         var f = NativeRuntime.Field(field);
         int size = NativeRuntime.FieldSize(f);
-        if (f.Reference) *(IntPtr*)NativeRuntime.StaticStorage(f) = (IntPtr)value;
+        if (f.Reference && (value == null || NativeRuntime.IsClass(*(IntPtr*)value))) *(IntPtr*)NativeRuntime.StaticStorage(f) = (IntPtr)value;
         else Buffer.MemoryCopy(value, (void*)NativeRuntime.StaticStorage(f), size, size);
     }
 
