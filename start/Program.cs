@@ -1,4 +1,5 @@
 // The program's start: each part in the build runs one of its jobs in turn.
+Part001.Run();
 Part003.Run();
 Part004.Run();
 Part006.Run();
