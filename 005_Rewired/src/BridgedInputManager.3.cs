@@ -238,6 +238,72 @@ public partial class BridgedInputManager : PlatformInputManager
 
 		private static readonly nint NativeMethodInfoPtr_vHbfdITdtZyWDoGZidCsFpxOBeOiA_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0;
 
+		/// <summary>The nested class by the native name its comparers' handles carried, its fields and methods by the names the handles carry.</summary>
+		static ControllerEntry()
+		{
+			Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "tzJZLuuNVORYwzSayoaouKFceGbg");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr);
+			NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Priority");
+			NativeFieldInfoPtr_Revision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Revision");
+			NativeFieldInfoPtr_DeviceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "DeviceGuid");
+			NativeFieldInfoPtr_DisplayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "DisplayName");
+			nativeField05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Parent");
+			NativeFieldInfoPtr_Layout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Layout");
+			NativeFieldInfoPtr_Alias = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Alias");
+			NativeFieldInfoPtr_Label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Label");
+			NativeFieldInfoPtr_Timeout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Timeout");
+			nativeField10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "RetryCount");
+			NativeFieldInfoPtr_SessionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "SessionId");
+			NativeFieldInfoPtr_ProductIdentity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "ProductIdentity");
+			nativeField13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "InstanceId");
+			NativeFieldInfoPtr_Mode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Mode");
+			NativeFieldInfoPtr_Channel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Channel");
+			NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Offset");
+			NativeFieldInfoPtr_Threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Threshold");
+			NativeFieldInfoPtr_Width = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Width");
+			NativeFieldInfoPtr_Height = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Height");
+			nativeField20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "IsEnabled2");
+			NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "IsActive");
+			NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Capacity");
+			NativeFieldInfoPtr_Weights = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Weights");
+			NativeFieldInfoPtr_SMjvFtmVJPKHDGGnPQKpepfMESLb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "SMjvFtmVJPKHDGGnPQKpepfMESLb");
+			NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
+			NativeFieldInfoPtr_CxbDKKUcFsXkVOyjAXODyEMHBOYo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "CxbDKKUcFsXkVOyjAXODyEMHBOYo");
+			NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "HwWSDNGAiFPLpbJYXqmSjaEDhwTm");
+			NativeFieldInfoPtr_eIQDQfZkSYmdtUBeiFMzQFUZeUMU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "eIQDQfZkSYmdtUBeiFMzQFUZeUMU");
+			NativeFieldInfoPtr_fNsOWDGGBEJzQdSEJbTBbjYjYuNo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "fNsOWDGGBEJzQdSEJbTBbjYjYuNo");
+			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
+			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");
+			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "get_name", "System.String");
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "get_systemId", "System.Nullable<long>");
+			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "get_unityId", "System.Int32");
+			NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "get_instanceGuid", "System.Guid");
+			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "get_persistentGuid", "System.Guid");
+			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "get_extension", "Controller.Extension");
+			NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "set_extension", "System.Void", "Controller.Extension");
+			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "StopVibration", "System.Void");
+			NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, ".ctor", "System.Void", "System.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>");
+			NativeMethodInfoPtr_Initialize7_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "Initialize7", "System.Void");
+			NativeMethodInfoPtr_AttachController_Public_Void_ControllerEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "AttachController", "System.Void", "BridgedInputManager.ControllerEntry");
+			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "Update", "System.Void");
+			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "FillData", "System.Void", "Rewired.ControllerDataUpdater");
+			NativeMethodInfoPtr_tpevtaPONvCbOPLLHaJdyPWHGzZx_Public_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "tpevtaPONvCbOPLLHaJdyPWHGzZx", "System.Int32", "BridgedInputManager.ControllerEntry");
+			NativeMethodInfoPtr_eoNUQUHMlXQrwOfObYLDIXlpHRmJ_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "eoNUQUHMlXQrwOfObYLDIXlpHRmJ", "Rewired.BridgedControllerHWInfo");
+			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "ToBridgedController", "Rewired.BridgedController");
+			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "Rewired.ControllerDisconnectedEventArgs");
+			NativeMethodInfoPtr_bqZsUfrwXrMerppiHuLJWqqIVlrD_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "bqZsUfrwXrMerppiHuLJWqqIVlrD", "System.Void");
+			NativeMethodInfoPtr_WIpskiOWInYZQmpjrkbqBXWXXrsg_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "WIpskiOWInYZQmpjrkbqBXWXXrsg", "System.Void");
+			NativeMethodInfoPtr_vnCvKvBouGzkuuAXKItHRJiObMoL_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "vnCvKvBouGzkuuAXKItHRJiObMoL", "System.Single", "Rewired.Data.Mapping.HardwareJoystickMap.Platform_SDL2_Base.Axis");
+			NativeMethodInfoPtr_JGDQHEtIojOrseFMsraOcCyeFxrcA_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "JGDQHEtIojOrseFMsraOcCyeFxrcA", "System.Boolean", "Rewired.Data.Mapping.HardwareJoystickMap.Platform_SDL2_Base.Button");
+			NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "kEIKNRuflotJMGPZCZrjbNEpOWZA", "System.Void");
+			NativeMethodInfoPtr_ivJwMqcgQnAEQDgLumDHXCkgoImoA_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "ivJwMqcgQnAEQDgLumDHXCkgoImoA", "System.String");
+			NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "FUpEnRfZKusAxqfkFZYzdRVRUyzkA", "System.Void", "Rewired.BridgedControllerHWInfo");
+			NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "FUpEnRfZKusAxqfkFZYzdRVRUyzkA", "System.Void", "Rewired.BridgedController");
+			NativeMethodInfoPtr_kODywkpNeirqKIWAOhDSThtXSQZd_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "kODywkpNeirqKIWAOhDSThtXSQZd", "Il2CppReferenceArray<Rewired.UnknownControllerHat>");
+			NativeMethodInfoPtr_rfLHjamfrvjAnxvnjhnGjJsToSdk_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "rfLHjamfrvjAnxvnjhnGjJsToSdk", "System.Int32", "BridgedInputManager.ControllerEntry", "BridgedInputManager.ControllerEntry");
+			NativeMethodInfoPtr_vHbfdITdtZyWDoGZidCsFpxOBeOiA_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "vHbfdITdtZyWDoGZidCsFpxOBeOiA", "System.Int32", "BridgedInputManager.ControllerEntry", "BridgedInputManager.ControllerEntry");
+		}
+
 		public virtual unsafe int rewiredId
 		{
 			get

@@ -22,7 +22,7 @@ public partial class ControllerInputManager : global::Rewired.PlatformInputManag
                 {
                     // The field offset is looked up at runtime on every access rather than cached,
                     // so this reads the live native object at the offset the runtime reports.
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_bjPdYScThyPydDNbkCRNjpFZeFsGb));
+                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeIndexInfo));
                     return *(int*)(void*)num;
                 }
                 // Writes land in the native object immediately and are seen by native code that
@@ -30,7 +30,7 @@ public partial class ControllerInputManager : global::Rewired.PlatformInputManag
                 // as given.
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_bjPdYScThyPydDNbkCRNjpFZeFsGb)) = value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeIndexInfo)) = value;
                 }
             }
 
@@ -38,14 +38,14 @@ public partial class ControllerInputManager : global::Rewired.PlatformInputManag
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_tUdTykDxgBCqGCixYpFbieosflKS));
+                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeDeviceGuidInfo));
                     // The 16-byte Guid is copied out by value, so changing the returned struct
                     // does not alter the record. Assign through the setter to change it.
                     return *(Il2CppSystem.Guid*)(void*)num;
                 }
                 set
                 {
-                    *(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_tUdTykDxgBCqGCixYpFbieosflKS)) = value;
+                    *(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeDeviceGuidInfo)) = value;
                 }
             }
 
@@ -71,12 +71,12 @@ public partial class ControllerInputManager : global::Rewired.PlatformInputManag
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_nFfBcraymUoVTfAIgQbmWpDqKGIM));
+                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeButtonCountInfo));
                     return *(int*)(void*)num;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_nFfBcraymUoVTfAIgQbmWpDqKGIM)) = value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeButtonCountInfo)) = value;
                 }
             }
 
@@ -84,12 +84,12 @@ public partial class ControllerInputManager : global::Rewired.PlatformInputManag
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA));
+                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeAxisCountInfo));
                     return *(int*)(void*)num;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA)) = value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeAxisCountInfo)) = value;
                 }
             }
 
@@ -97,12 +97,12 @@ public partial class ControllerInputManager : global::Rewired.PlatformInputManag
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj));
+                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeHatCountInfo));
                     return *(int*)(void*)num;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj)) = value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeHatCountInfo)) = value;
                 }
             }
 
@@ -110,12 +110,12 @@ public partial class ControllerInputManager : global::Rewired.PlatformInputManag
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_acdSMFTSUSdLCcyHplSQOiRKoZSn));
+                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeElementIndexInfo));
                     return *(int*)(void*)num;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_acdSMFTSUSdLCcyHplSQOiRKoZSn)) = value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeElementIndexInfo)) = value;
                 }
             }
 
@@ -123,12 +123,12 @@ public partial class ControllerInputManager : global::Rewired.PlatformInputManag
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_AgoGitaCJZRYBFvgZZssrUYswHJAA));
+                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeOffsetInfo));
                     return *(int*)(void*)num;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_AgoGitaCJZRYBFvgZZssrUYswHJAA)) = value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeOffsetInfo)) = value;
                 }
             }
 
@@ -136,12 +136,12 @@ public partial class ControllerInputManager : global::Rewired.PlatformInputManag
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_FUtJHSvyySJCEQpkrduZIvvRPOOA));
+                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeLengthInfo));
                     return *(int*)(void*)num;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.NativeFieldInfoPtr_FUtJHSvyySJCEQpkrduZIvvRPOOA)) = value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.ButtonMap.JoystickRecord.nativeLengthInfo)) = value;
                 }
             }
         }
@@ -169,6 +169,16 @@ public partial class ControllerInputManager : global::Rewired.PlatformInputManag
             private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0;
+
+            /// <summary>The nested class by its own name (the files show no native one), its methods by the names the handles carry.</summary>
+            static JoystickRecordEnumerator()
+            {
+                Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ButtonMap>.NativeClassPtr, "JoystickRecordEnumerator");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__get_Current", "ControllerInputManager.ButtonMap.JoystickRecord");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator", "System.Collections.Generic.IEnumerator<ControllerInputManager.ButtonMap.JoystickRecord>");
+            }
             /// <summary>
             /// Advances the native enumerator. A false result means there is no further record, and
             /// Current2 should not be read after that.

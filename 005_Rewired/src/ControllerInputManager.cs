@@ -109,6 +109,37 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 
     private static readonly nint NativeMethodInfoPtr_SetDeviceConnected_Private_Void_DeviceEntry_Boolean_0;
 
+    /// <summary>The Windows.Gaming.Input manager's class, by the native name its enumerator's handles carry, and its fields and methods by the native names the handles carry.</summary>
+    static ControllerInputManager()
+    {
+        Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "Rewired.Platforms.Microsoft.WindowsGamingInput", "WGIInputManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr);
+        NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "IBIMlvpPouiATbIdVdRSprliffReb");
+        ControllerDataUpdatedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "ControllerDataUpdated");
+        NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "nILBYXWuTFiuiPKLAaGCCrmAZTMi");
+        NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "PVjsWtiCHHzdlFdTJDxGWSjPufLE");
+        NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "QealEOQnSUaSsIDENbjPVwwhDbFM");
+        NativeFieldInfoPtr_sFUjQLILmuaPxPXRsYKSJJuSsVag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "sFUjQLILmuaPxPXRsYKSJJuSsVag");
+        NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Func_2_PidVid_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.Data.ConfigVars", "System.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>", "System.Func<int>", "System.Func<Rewired.PidVid, bool>");
+        NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "get_deviceCount", "System.Int32");
+        NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "get_primaryInputManager", "Rewired.PlatformInputManager");
+        NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "get_inputSource", "Rewired.Interfaces.IInputSource");
+        NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "get_inputSourceType", "Rewired.InputSource");
+        NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "Initialize", "System.Void");
+        NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "OnDestroy", "System.Void");
+        NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "GetInputDataUpdateDelegate", "System.Action<int, Rewired.ControllerDataUpdater>");
+        NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "SystemDeviceConnected", "System.Void");
+        NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "SystemDeviceDisconnected", "System.Void");
+        NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "GetUnifiedMouseSource", "Rewired.Interfaces.IUnifiedMouseSource");
+        NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "GetUnifiedKeyboardSource", "Rewired.Interfaces.IUnifiedKeyboardSource");
+        NativeMethodInfoPtr_get_ActiveProfile_Protected_get_DeviceManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "get_ActiveProfile", "DeviceManager");
+        NativeMethodInfoPtr_RefreshDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "RefreshDevices", "System.Void");
+        NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_VibrationDeviceProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "RefreshDevices", "System.Void", "System.Collections.Generic.IList<VibrationDeviceProxy>");
+        NativeMethodInfoPtr_ResetInputs_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "ResetInputs", "System.Void");
+        NativeMethodInfoPtr_GetJoystickMaps_Private_IList_1_VibrationDeviceProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "GetJoystickMaps", "System.Collections.Generic.IList<VibrationDeviceProxy>");
+        NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_DeviceEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "CountControllers", "System.Int32", "System.Collections.Generic.List<ControllerInputManager.DeviceEntry>");
+    }
+
     /// <summary>
     /// The chained constructor allocates the native object for this class first. The body then only
     /// runs the native constructor on that object. If it fails, the allocation has already

@@ -416,5 +416,60 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		private static readonly IntPtr NativeMethodInfoPtr_CompareById_Public_Static_Int32_ControllerProxy_ControllerProxy_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_ControllerProxy_ControllerProxy_0;
+
+		/// <summary>The nested class by the native name the bridge's list handles carried, its fields and methods by the names the handles carry.</summary>
+		static ControllerProxy()
+		{
+			Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "cfAzsCXthtQsRToiCylEDDhGCYoiA");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr);
+			nativeFieldInfo1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PollIntervalMs");
+			nativeFieldInfo2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "RetryCount");
+			nativeFieldInfo3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "SessionId");
+			nativeFieldInfo4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "DeviceName");
+			nativeFieldInfo5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ActiveDevice");
+			nativeFieldInfo6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PrimarySource");
+			nativeFieldInfo7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "CursorPosition");
+			nativeFieldInfo8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ProfileName");
+			nativeFieldInfo9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "LayoutName");
+			nativeFieldInfo10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "MaxBufferSize");
+			nativeFieldInfo11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "DeviceGuid");
+			nativeFieldInfo12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ProcessGuid");
+			nativeFieldInfo13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ConfigGuid");
+			nativeFieldInfo14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ThreadPriority");
+			nativeFieldInfo15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsEnabled");
+			nativeFieldInfo16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Description");
+			nativeFieldInfo17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "VendorName");
+			nativeFieldInfo18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ChannelIndex");
+			nativeFieldInfo19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "SampleRate");
+			nativeFieldInfo20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "TimeoutMs");
+			nativeFieldInfo21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ReconnectDelay");
+			nativeFieldInfo22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PlayerIndex");
+			isActiveFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsActive");
+			NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "dDGoAStqzcKZvnDtYfdbnRrFdRsiA");
+			NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "wsHpigDPzQcVMoNRfBDQAlRyqROgb");
+			boolValuesFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "BoolValues");
+			NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
+			joystickMapFactoryFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "JoystickMapFactory");
+			NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "HwWSDNGAiFPLpbJYXqmSjaEDhwTm");
+			isCalibratedFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsCalibrated");
+			isInvertedFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsInverted");
+			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
+			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");
+			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_name", "System.String");
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_systemId", "System.Nullable<long>");
+			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_unityId", "System.Int32");
+			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_extension", "Rewired.Controller.Extension");
+			NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_instanceGuid", "System.Guid");
+			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_persistentGuid", "System.Guid");
+			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "StopVibration", "System.Void");
+			NativeMethodInfoPtr__ctor_Public_Void_InputEventTypes_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, ".ctor", "System.Void", "PlatformInputBridge.InputEventTypes", "System.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>");
+			NativeMethodInfoPtr_ResetState_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ResetState", "System.Void");
+			NativeMethodInfoPtr_Attach_Public_Void_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "Attach", "System.Void", "PlatformInputBridge.ControllerProxy");
+			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "Update", "System.Void");
+			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "FillData", "System.Void", "Rewired.ControllerDataUpdater");
+			NativeMethodInfoPtr_IndexOfController_Public_Int32_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "IndexOfController", "System.Int32", "PlatformInputBridge.ControllerProxy");
+			NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "GetHardwareInfo", "Rewired.BridgedControllerHWInfo");
+			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ToBridgedController", "Rewired.BridgedController");
+		}
 	}
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Rewired;
-using Rewired.Controller;
+using static Rewired.Controller;
 
 /// <summary>
 /// Managed proxy over one native IL2CPP object of the class resolved in the static constructor;

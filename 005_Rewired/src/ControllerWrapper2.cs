@@ -267,7 +267,7 @@ public class ControllerWrapper2 : Il2CppSystem.Object {
     /// The only call here that resolves the virtual slot on the object's own class, so a native
     /// override of OnDispose is the one that runs.
     /// </summary>
-    public override unsafe void OnDispose()
+    public virtual unsafe void OnDispose()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ptr = IntPtr.Zero;

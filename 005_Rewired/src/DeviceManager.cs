@@ -204,7 +204,7 @@ public class DeviceManager : Il2CppSystem.Object {
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception);
     }
     
-    public override unsafe void OnShutdown() {
+    public virtual unsafe void OnShutdown() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2cpp_exception = IntPtr.Zero;
         // The method is looked up on the object's runtime class, so a native override of

@@ -127,6 +127,55 @@ public partial class FlagGroup : Il2CppSystem.Object
 
 		private static readonly IntPtr createBuffer2MethodInfoPtr;
 
+		/// <summary>The nested class by its own name (the files show no native one), its fields and methods by the names the handles carry.</summary>
+		static HidDeviceStatus()
+		{
+			Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "HidDeviceStatus");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr);
+			bufferAddressFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "BufferAddress");
+			NativeFieldInfoPtr_xokaLbHbTBjfKjTuJDVcEOHghYhcA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "xokaLbHbTBjfKjTuJDVcEOHghYhcA");
+			NativeFieldInfoPtr_RPArAXYZYpGKbMflAjSKbAFfNpCib = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "RPArAXYZYpGKbMflAjSKbAFfNpCib");
+			NativeFieldInfoPtr_HuKviToFlJWBJHdjpXRtIaXbpeLb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "HuKviToFlJWBJHdjpXRtIaXbpeLb");
+			NativeFieldInfoPtr_NxtfLzdGfcOWTfDALJQPDIcaUNxgB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "NxtfLzdGfcOWTfDALJQPDIcaUNxgB");
+			NativeFieldInfoPtr_VpNKcuAGGCEdvBElvObCKQNzFHGB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "VpNKcuAGGCEdvBElvObCKQNzFHGB");
+			pathFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "Path");
+			NativeFieldInfoPtr_gonheBmVCFTDgXbzdrdnWfuGckqq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "gonheBmVCFTDgXbzdrdnWfuGckqq");
+			NativeFieldInfoPtr_llCxLpphKHsjLlahnvEcIPHJvJVE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "llCxLpphKHsjLlahnvEcIPHJvJVE");
+			NativeFieldInfoPtr_ZjAfGOzPQrcpaDuXNAuJeAqPkLEK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "ZjAfGOzPQrcpaDuXNAuJeAqPkLEK");
+			indexFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "Index");
+			NativeFieldInfoPtr_ZeWEVjKeTIcBsThXgEivCLyxCdTDA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "ZeWEVjKeTIcBsThXgEivCLyxCdTDA");
+			NativeFieldInfoPtr_palULVlYOqjEcfPLxZIFsAouCdDP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "palULVlYOqjEcfPLxZIFsAouCdDP");
+			NativeFieldInfoPtr_XQTFTDQyjdjXlwdsQblVBOGeGNPSA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "XQTFTDQyjdjXlwdsQblVBOGeGNPSA");
+			targetFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "Target");
+			itemsFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "Items2");
+			NativeFieldInfoPtr_kphLqzyXimndRvmOgUgxCtNxZOmd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "kphLqzyXimndRvmOgUgxCtNxZOmd");
+			NativeFieldInfoPtr_tUPvRhesLVdpHQPqeCkSgfqDolxBb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "tUPvRhesLVdpHQPqeCkSgfqDolxBb");
+			originFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "Origin");
+			NativeFieldInfoPtr_LNYvAniKeJBgmBUlEsDsTKLsIbNz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "LNYvAniKeJBgmBUlEsDsTKLsIbNz");
+			NativeFieldInfoPtr_diDLyStlMWCuvXZvAGgBwUHHjAwD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "diDLyStlMWCuvXZvAGgBwUHHjAwD");
+			getNativePointerMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_NativePointer", "System.IntPtr");
+			getIsReadyMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "IsReady", "System.Boolean");
+			getIsEnabledMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_IsEnabled", "System.Boolean");
+			getOwner2MethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_Owner2", "NativeShortRecord");
+			getParent2MethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_Parent2", "NativeWindowsController");
+			getDisplayName2MethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_DisplayName2", "System.String");
+			getIsVisibleMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_IsVisible", "System.Boolean");
+			refreshMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "Refresh", "System.Void");
+			getDescriptionMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "GetDescription", "System.String");
+			getTitleMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "GetTitle", "System.String");
+			getLabelMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "GetLabel", "System.String");
+			getChildrenMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_Children", "Il2CppReferenceArray<BindingData>");
+			getItemsMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_Items", "Il2CppReferenceArray<DeviceDescriptor>");
+			getTagMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_Tag", "System.String");
+			getName2MethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_Name2", "System.String");
+			getCountMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_Count", "System.Int32");
+			getIndex2MethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_Index2", "System.Int32");
+			getIsDirtyMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_IsDirty", "System.Boolean");
+			NativeMethodInfoPtr_qzKmJjNnmMjDzAygwMZkVDssiaIR_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "qzKmJjNnmMjDzAygwMZkVDssiaIR", "System.String");
+			NativeMethodInfoPtr_SDvgIcAWNrBcwxiwfVjuKjRDKpjgb_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "SDvgIcAWNrBcwxiwfVjuKjRDKpjgb", "System.Boolean");
+			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "Dispose", "System.Void");
+		}
+
 		public virtual unsafe IntPtr NativePointer
 		{
 			get

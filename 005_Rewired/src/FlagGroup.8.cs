@@ -11,12 +11,12 @@ public partial class FlagGroup : Il2CppSystem.Object
 {
 	public sealed partial class HidDeviceMatcher : Il2CppSystem.Object
 	{
-		public unsafe Il2CppSystem.Collections.Generic.IList<FGmsSkeSnjpawgYuHoSaJQIhbMkIA.kwabYkkNrBZkxFRgRSMvAOJsMQMv> Results
+		public unsafe Il2CppSystem.Collections.Generic.IList<HidDeviceManager.DeviceRecord> Results
 		{
 			get
 			{
 				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wJGZcUPqHPxWEEKWfFUxAtuzClUl));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<FGmsSkeSnjpawgYuHoSaJQIhbMkIA.kwabYkkNrBZkxFRgRSMvAOJsMQMv>>(intPtr);
+				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<HidDeviceManager.DeviceRecord>>(intPtr);
 			}
 			set
 			{

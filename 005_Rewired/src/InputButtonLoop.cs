@@ -34,7 +34,7 @@ public class InputButtonLoop : ControllerWrapper
 	/// Dispatches through the native virtual table, so an override in a native subclass runs
 	/// instead of this class's version.
 	/// </summary>
-	public unsafe override void ResetLoop()
+	public unsafe virtual void ResetLoop()
 	{
 		// Throws early when the wrapper no longer points at a native object, before any native
 		// call is attempted.

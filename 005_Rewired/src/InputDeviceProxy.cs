@@ -1,6 +1,7 @@
 using System;
 using Rewired;
 using Rewired.Utils.Classes.Data;
+using com.rewired.platforms.windows;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP object. Every member forwards to the native class resolved in

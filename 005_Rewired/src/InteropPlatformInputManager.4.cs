@@ -164,6 +164,69 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 		private static readonly IntPtr NativeMethodInfoPtr_DisposeInternal_Protected_Virtual_New_Void_Boolean_0;
 
+		/// <summary>The nested class by its own name (the files show no native one), its fields and methods by the native names the handles carry.</summary>
+		static ControllerDataUpdater2()
+		{
+			Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "ControllerDataUpdater2");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr);
+			NativeFieldInfoPtr_RKrfLOyAYENBEutEOGQtiChmYGkg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "RKrfLOyAYENBEutEOGQtiChmYGkg");
+			NativeFieldInfoPtr_elLFJteTiCVpSogeBWPkFnTrudWE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "elLFJteTiCVpSogeBWPkFnTrudWE");
+			NativeFieldSlot03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "Slot");
+			NativeFieldInfoPtr_ksQXSyCMArgpTQjQVaPCEGSVXoOp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "ksQXSyCMArgpTQjQVaPCEGSVXoOp");
+			NativeFieldInfoPtr_bPRlrOkFkxMeTRPpkLsCwFxiAjff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "bPRlrOkFkxMeTRPpkLsCwFxiAjff");
+			NativeFieldInfoPtr_kJOmFeUAgkDdNXyTSilWpUlXspNF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "kJOmFeUAgkDdNXyTSilWpUlXspNF");
+			NativeFieldInfoPtr_JyzEdkAbNbxABgJyWcyFlkkleEdEb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "JyzEdkAbNbxABgJyWcyFlkkleEdEb");
+			NativeFieldInfoPtr_vjNaXJxRDCWTAJsFEWYVTnEwhTHO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "vjNaXJxRDCWTAJsFEWYVTnEwhTHO");
+			NativeFieldInfoPtr_JxCymebXPwTiSAMyhHyaUgykzEXE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "JxCymebXPwTiSAMyhHyaUgykzEXE");
+			NativeFieldInfoPtr_XJrptZuDMzJgsxBRxAwoplGIlEST = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "XJrptZuDMzJgsxBRxAwoplGIlEST");
+			NativeFieldInfoPtr_UBrtEsGmbRAWSrptOcrGkNRvXlBrA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "UBrtEsGmbRAWSrptOcrGkNRvXlBrA");
+			NativeFieldSlot12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "HasVibration");
+			NativeFieldInfoPtr_lWqppMKzzHIPnHfYbDXGuvOOIIlS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "lWqppMKzzHIPnHfYbDXGuvOOIIlS");
+			NativeFieldInfoPtr_sJgnLOILuWsAJykwgKKCdvsqukrt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "sJgnLOILuWsAJykwgKKCdvsqukrt");
+			NativeFieldSlot15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "AxisCount");
+			NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "SrORvcQcSYELPJTyDirjrtpZoNfKA");
+			NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "LmpluWWlOaMRxzVuDRghRTlVHtlj");
+			NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "wsHpigDPzQcVMoNRfBDQAlRyqROgb");
+			NativeFieldSlot19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "ButtonStates");
+			NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
+			NativeFieldSlot21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "CurrentMapping");
+			mapFactoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "MapFactory");
+			NativeFieldInfoPtr_YcwUCMkeBzxvZtnfpOUXimEyUsVk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "YcwUCMkeBzxvZtnfpOUXimEyUsVk");
+			displayNameFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "DisplayName");
+			isEnabledFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "IsEnabled");
+			isDefaultFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "IsDefault");
+			isAvailableFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "IsAvailable");
+			NativeMethodInfoPtr_get_HardwareName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "get_HardwareName", "System.String");
+			NativeMethodInfoPtr_get_ProductName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "get_ProductName", "System.String");
+			NativeMethodInfoPtr_get_IsConnected_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "get_IsConnected", "System.Boolean");
+			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
+			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");
+			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "get_name", "System.String");
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "get_systemId", "System.Nullable<long>");
+			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "get_unityId", "System.Int32");
+			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "get_extension", "Rewired.Controller.Extension");
+			NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "get_instanceGuid", "System.Guid");
+			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "get_persistentGuid", "System.Guid");
+			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "StopVibration", "System.Void");
+			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "Update", "System.Void");
+			NativeMethodInfoPtr_ClearState_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "ClearState", "System.Void");
+			NativeMethodInfoPtr_ReleaseHardware_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "ReleaseHardware", "System.Void");
+			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "FillData", "System.Void", "ControllerDataUpdater");
+			NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "GetHardwareInfo", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
+			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
+			NativeMethodInfoPtr_HandleDisconnect_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "HandleDisconnect", "System.Void");
+			NativeMethodInfoPtr_ORssUTNkaBjulfuhbhLZSoypSPSGA_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "ORssUTNkaBjulfuhbhLZSoypSPSGA", "System.Boolean");
+			NativeMethodInfoPtr_eBsCpoEakRNKBfQwBSomvktoSlCDA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "eBsCpoEakRNKBfQwBSomvktoSlCDA", "System.Void");
+			NativeMethodInfoPtr_XBEGfjGcxMmvpkMfwaamSsxWnGkg_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "XBEGfjGcxMmvpkMfwaamSsxWnGkg", "System.Void");
+			NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "kEIKNRuflotJMGPZCZrjbNEpOWZA", "System.Void");
+			NativeMethodInfoPtr_qDBpeKNVqqirGADiDFwTGFAdVzRLA_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "qDBpeKNVqqirGADiDFwTGFAdVzRLA", "System.String");
+			NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "FUpEnRfZKusAxqfkFZYzdRVRUyzkA", "System.Void", "Rewired.BridgedControllerHWInfo");
+			NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "FUpEnRfZKusAxqfkFZYzdRVRUyzkA", "System.Void", "Rewired.BridgedController");
+			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "Dispose", "System.Void");
+			NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "kONViQuzxwhRMrNRqosajBxGDJsI", "System.Void");
+		}
+
 		public unsafe string HardwareName
 		{
 			get

@@ -85,14 +85,30 @@ public struct NativeValueKey
 	[FieldOffset(0)]
 	public int RawValue;
 
-	public int Index
+	public unsafe int Index
 	{
-		get;
+		get
+		{
+			IntPtr exc = IntPtr.Zero;
+			IntPtr result;
+			fixed (NativeValueKey* self = &this)
+				result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_Int32_0, (IntPtr)self, (void**)null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
+		}
 	}
 
-	public bool IsActive
+	public unsafe bool IsActive
 	{
-		get;
+		get
+		{
+			IntPtr exc = IntPtr.Zero;
+			IntPtr result;
+			fixed (NativeValueKey* self = &this)
+				result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive_Public_Boolean_0, (IntPtr)self, (void**)null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
 	}
 
 	public static NativeValueKey PrimaryInstance

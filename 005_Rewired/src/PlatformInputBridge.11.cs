@@ -7,6 +7,20 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {
   public unsafe partial class InputAction : Il2CppSystem.Object
   {
+    private static readonly IntPtr NativeFieldInfoPtr_fRFuaIbGcdvSwKWzijfwLGDdTfiW;
+    private static readonly IntPtr NativeFieldInfoPtr_EbAEwwMyYWhIwHFmrAixrcrEicSS;
+    private static readonly IntPtr NativeFieldInfoPtr_SaZrnieiYjBrNKXOAlowHNhQkpuiA;
+
+    /// <summary>The nested class by its own name (the files show no native one), its fields by the native names the handles carry.</summary>
+    static InputAction()
+    {
+        Il2CppClassPointerStore<InputAction>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "InputAction");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputAction>.NativeClassPtr);
+        NativeFieldInfoPtr_fRFuaIbGcdvSwKWzijfwLGDdTfiW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputAction>.NativeClassPtr, "fRFuaIbGcdvSwKWzijfwLGDdTfiW");
+        NativeFieldInfoPtr_EbAEwwMyYWhIwHFmrAixrcrEicSS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputAction>.NativeClassPtr, "EbAEwwMyYWhIwHFmrAixrcrEicSS");
+        NativeFieldInfoPtr_SaZrnieiYjBrNKXOAlowHNhQkpuiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputAction>.NativeClassPtr, "SaZrnieiYjBrNKXOAlowHNhQkpuiA");
+    }
+
     public InputProcessor PrimaryHandle
     {
       get

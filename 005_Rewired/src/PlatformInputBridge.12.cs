@@ -28,48 +28,48 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             /// </summary>
             public unsafe int DeviceIndex {
                 get {
-                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.NativeFieldInfoPtr_nFfBcraymUoVTfAIgQbmWpDqKGIM);
+                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.nativeFieldInfoPtrDeviceIndex);
                     return *(int*) ptr;
                 }
 
                 set {
-                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.NativeFieldInfoPtr_nFfBcraymUoVTfAIgQbmWpDqKGIM);
+                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.nativeFieldInfoPtrDeviceIndex);
                     *(int*) ptr = value;
                 }
             }
 
             public unsafe int Height {
                 get {
-                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA);
+                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.nativeFieldInfoPtrHeight);
                     return *(int*) ptr;
                 }
 
                 set {
-                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA);
+                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.nativeFieldInfoPtrHeight);
                     *(int*) ptr = value;
                 }
             }
 
             public unsafe int Depth {
                 get {
-                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj);
+                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.nativeFieldInfoPtrDepth);
                     return *(int*) ptr;
                 }
 
                 set {
-                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj);
+                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.nativeFieldInfoPtrDepth);
                     *(int*) ptr = value;
                 }
             }
 
             public unsafe int Priority {
                 get {
-                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.NativeFieldInfoPtr_acdSMFTSUSdLCcyHplSQOiRKoZSn);
+                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.nativeFieldInfoPtrPriority);
                     return *(int*) ptr;
                 }
 
                 set {
-                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.NativeFieldInfoPtr_acdSMFTSUSdLCcyHplSQOiRKoZSn);
+                    var ptr = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset((IntPtr) PlatformInputBridge.DeviceList.DeviceEntry.nativeFieldInfoPtrPriority);
                     *(int*) ptr = value;
                 }
             }

@@ -16,7 +16,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 {
                     // The field's byte offset is looked up from its field handle on every access,
                     // and the slot is read as a single native object pointer.
-                    System.IntPtr intPtr = (System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.NativeFieldInfoPtr_DVHetTpHpnzNgMUPnOqwsvgnpDrk));
+                    System.IntPtr intPtr = (System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.nativeFieldInfoPtrRecords));
                     System.IntPtr @object = *(System.IntPtr*)(void*)intPtr;
                     global::PlatformInputBridge.DeviceList result;
                     // A zero slot means the native field is null, so the property returns null
@@ -39,7 +39,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     // Reference fields are written through the write barrier so the native garbage
                     // collector sees the new reference; a plain pointer store would skip that. A
                     // null value is stored as a zero pointer.
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.NativeFieldInfoPtr_DVHetTpHpnzNgMUPnOqwsvgnpDrk)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppSystem.Object)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.nativeFieldInfoPtrRecords)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppSystem.Object)value));
                 }
             }
 
@@ -47,7 +47,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    System.IntPtr intPtr = (System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.NativeFieldInfoPtr_dnBCiYlEGEuGKQYWPkdrORDnPzsM));
+                    System.IntPtr intPtr = (System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.nativeFieldInfoPtrBuffer));
                     System.IntPtr @object = *(System.IntPtr*)(void*)intPtr;
                     global::PlatformInputBridge.ControllerProxy result;
                     if (@object == System.IntPtr.Zero)
@@ -63,7 +63,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 set
                 {
                     System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.NativeFieldInfoPtr_dnBCiYlEGEuGKQYWPkdrORDnPzsM)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppSystem.Object)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.nativeFieldInfoPtrBuffer)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppSystem.Object)value));
                 }
             }
 
@@ -71,7 +71,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    System.IntPtr intPtr = (System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.NativeFieldInfoPtr_DsBHpBLXSPwZZIgjcVUBMDativbH));
+                    System.IntPtr intPtr = (System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.nativeFieldInfoPtrBackup));
                     System.IntPtr @object = *(System.IntPtr*)(void*)intPtr;
                     global::PlatformInputBridge.ControllerProxy result;
                     if (@object == System.IntPtr.Zero)
@@ -87,7 +87,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 set
                 {
                     System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.NativeFieldInfoPtr_DsBHpBLXSPwZZIgjcVUBMDativbH)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppSystem.Object)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.nativeFieldInfoPtrBackup)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppSystem.Object)value));
                 }
             }
 
@@ -95,7 +95,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    System.IntPtr intPtr = (System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.NativeFieldInfoPtr_UnADLXXhcSVnFnLZTjAMcBAWdTox));
+                    System.IntPtr intPtr = (System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.nativeFieldInfoPtrAxisX));
                     // The enum is read straight from the field's memory, so MatchMode must stay
                     // int-backed to match the width of the native field.
                     return *(global::PlatformInputBridge.DeviceList.MatchMode*)intPtr;
@@ -105,7 +105,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     // Value-type fields hold no object reference, so they are written directly
                     // without the write barrier used for the reference fields above.
                     System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    *(global::PlatformInputBridge.DeviceList.MatchMode*)(void*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.NativeFieldInfoPtr_UnADLXXhcSVnFnLZTjAMcBAWdTox)) = value;
+                    *(global::PlatformInputBridge.DeviceList.MatchMode*)(void*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.nativeFieldInfoPtrAxisX)) = value;
                 }
             }
 
@@ -113,13 +113,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    System.IntPtr intPtr = (System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.NativeFieldInfoPtr_cIVRqibKAdjnbCnbLVpTtyCaliKuA));
+                    System.IntPtr intPtr = (System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.nativeFieldInfoPtrAxisY));
                     return *(global::PlatformInputBridge.DeviceList.MatchMode*)intPtr;
                 }
                 set
                 {
                     System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    *(global::PlatformInputBridge.DeviceList.MatchMode*)(void*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.NativeFieldInfoPtr_cIVRqibKAdjnbCnbLVpTtyCaliKuA)) = value;
+                    *(global::PlatformInputBridge.DeviceList.MatchMode*)(void*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.nativeFieldInfoPtrAxisY)) = value;
                 }
             }
 
@@ -130,12 +130,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    System.IntPtr intPtr = (System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.NativeFieldInfoPtr_CkHqQHNHyPLBeUTtGulMKybSjtiT));
+                    System.IntPtr intPtr = (System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.nativeFieldInfoPtrTotal));
                     return *(int*)intPtr;
                 }
                 set
                 {
-                    *(int*)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.NativeFieldInfoPtr_CkHqQHNHyPLBeUTtGulMKybSjtiT)) = value;
+                    *(int*)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.DeviceList.RecordEnumerator.nativeFieldInfoPtrTotal)) = value;
                 }
             }
 

@@ -17,7 +17,7 @@ namespace Rewired.Platforms.Windows.DirectInput
         /// Allocates the native object first, then runs the native constructor on it with the
         /// source and descriptor. Either argument may be null; it is passed as a zero pointer.
         /// </summary>
-        public unsafe DirectInputControllerExtension(global::QhuSAobzCkqTzlMZWIYycNYLbWUd u, global::ControllerDescriptor v) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DirectInputControllerExtension>.NativeClassPtr))
+        public unsafe DirectInputControllerExtension(global::AxisBinding u, global::ControllerDescriptor v) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DirectInputControllerExtension>.NativeClassPtr))
         {
             System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
@@ -232,14 +232,14 @@ namespace Rewired.Platforms.Windows.DirectInput
             /// Goes through the native getter, unlike SourceField, which reads the field directly;
             /// both return null for a zero pointer.
             /// </summary>
-            public unsafe global::QhuSAobzCkqTzlMZWIYycNYLbWUd Source
+            public unsafe global::AxisBinding Source
             {
                 get
                 {
                     System.IntPtr obj = default(System.IntPtr);
                     System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DirectInputControllerExtension.SourceTargetPair.NativeMethodInfoPtr_get_Source_Public_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
-                    return (intPtr == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::QhuSAobzCkqTzlMZWIYycNYLbWUd>(intPtr);
+                    return (intPtr == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::AxisBinding>(intPtr);
                 }
             }
 
@@ -258,7 +258,7 @@ namespace Rewired.Platforms.Windows.DirectInput
             /// Allocates the native pair and runs its native constructor with source u and target
             /// v; nulls are passed as zero pointers.
             /// </summary>
-            public unsafe SourceTargetPair(global::QhuSAobzCkqTzlMZWIYycNYLbWUd u, global::ControllerDescriptor v) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DirectInputControllerExtension.SourceTargetPair>.NativeClassPtr))
+            public unsafe SourceTargetPair(global::AxisBinding u, global::ControllerDescriptor v) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DirectInputControllerExtension.SourceTargetPair>.NativeClassPtr))
             {
                 System.IntPtr exc = default(System.IntPtr);
                 System.IntPtr* ptr = stackalloc System.IntPtr[2];
@@ -290,14 +290,14 @@ namespace Rewired.Platforms.Windows.DirectInput
             /// Direct access to the native backing field of Source, bypassing any logic in the
             /// native getter.
             /// </summary>
-            public unsafe global::QhuSAobzCkqTzlMZWIYycNYLbWUd SourceField
+            public unsafe global::AxisBinding SourceField
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(DirectInputControllerExtension.SourceTargetPair.NativeFieldInfoPtr_SourceField);
                     IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
-                    return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::QhuSAobzCkqTzlMZWIYycNYLbWUd>(intPtr3);
+                    return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::AxisBinding>(intPtr3);
                 }
                 set
                 {

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
-using Rewired.Controller;
+using static Rewired.Controller;
 using Rewired.Interfaces;
 
 namespace Rewired.Platforms.Windows.RawInput

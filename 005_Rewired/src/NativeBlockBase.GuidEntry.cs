@@ -1,0 +1,7 @@
+public abstract partial class NativeBlockBase
+{
+    /// <summary>The block's GuidEntry, held by value; the proxies beside it copy it whole and read none of its parts.</summary>
+    public struct GuidEntry
+    {
+    }
+}

@@ -1,0 +1,4 @@
+/// <summary>The Windows back end's StreamTimeout, a native enum; the proxies beside it copy it and name none of its values.</summary>
+public enum StreamTimeout
+{
+}
