@@ -84,9 +84,9 @@ public class ActionRecord : NativeInstanceProxy
 		NativeFieldInfoPtr_UIntField3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionRecord>.NativeClassPtr, "JPohMYnOAwqubJXlPtfkqaAFdeuO");
 		// Methods are resolved by metadata token rather than by name, so these tokens must match
 		// the loaded assembly.
-		NativeMethodInfoPtr_get_StateValue_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionRecord>.NativeClassPtr, 100664276u);
-		NativeMethodInfoPtr__ctor_Public_Void_Byte_UInt16_UInt16_Int32_Int32_Int32_Int32_Int32_Int32_UInt32_UInt32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionRecord>.NativeClassPtr, 100664277u);
-		NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionRecord>.NativeClassPtr, 100664278u);
+		NativeMethodInfoPtr_get_StateValue_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionRecord>.NativeClassPtr, 100664276);
+		NativeMethodInfoPtr__ctor_Public_Void_Byte_UInt16_UInt16_Int32_Int32_Int32_Int32_Int32_Int32_UInt32_UInt32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionRecord>.NativeClassPtr, 100664277);
+		NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionRecord>.NativeClassPtr, 100664278);
 	}
 
 	/// <summary>

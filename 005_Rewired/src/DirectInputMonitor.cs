@@ -196,19 +196,19 @@ public sealed class DirectInputMonitor : Il2CppSystem.Object
 		DirectInputMonitor.NativeFieldInfoPtr_RetryTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, "yUKkneLZWOJTKgfkTsIvlUppkIBA");
 		// Methods are resolved by metadata token. Each token must match the method named in its
 		// field, or calls reach a different native method.
-		DirectInputMonitor.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_GUIText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663303u);
-		DirectInputMonitor.NativeMethodInfoPtr_Start_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663304u);
-		DirectInputMonitor.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663305u);
-		DirectInputMonitor.NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663306u);
-		DirectInputMonitor.NativeMethodInfoPtr_PollDevices_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663307u);
-		DirectInputMonitor.NativeMethodInfoPtr_ReleaseDevices_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663308u);
-		DirectInputMonitor.NativeMethodInfoPtr_ClearBindings_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663309u);
-		DirectInputMonitor.NativeMethodInfoPtr_ApplyConfiguration_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663310u);
-		DirectInputMonitor.NativeMethodInfoPtr_HandleEvent_Private_Void_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663311u);
-		DirectInputMonitor.NativeMethodInfoPtr_GetAxisIndex_Private_Int32_DirectInputAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663312u);
-		DirectInputMonitor.NativeMethodInfoPtr_GetAxisValue_Private_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663313u);
-		DirectInputMonitor.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663314u);
-		DirectInputMonitor.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663315u);
+		DirectInputMonitor.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_GUIText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663303);
+		DirectInputMonitor.NativeMethodInfoPtr_Start_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663304);
+		DirectInputMonitor.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663305);
+		DirectInputMonitor.NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663306);
+		DirectInputMonitor.NativeMethodInfoPtr_PollDevices_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663307);
+		DirectInputMonitor.NativeMethodInfoPtr_ReleaseDevices_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663308);
+		DirectInputMonitor.NativeMethodInfoPtr_ClearBindings_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663309);
+		DirectInputMonitor.NativeMethodInfoPtr_ApplyConfiguration_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663310);
+		DirectInputMonitor.NativeMethodInfoPtr_HandleEvent_Private_Void_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663311);
+		DirectInputMonitor.NativeMethodInfoPtr_GetAxisIndex_Private_Int32_DirectInputAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663312);
+		DirectInputMonitor.NativeMethodInfoPtr_GetAxisValue_Private_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663313);
+		DirectInputMonitor.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663314);
+		DirectInputMonitor.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DirectInputMonitor>.NativeClassPtr, 100663315);
 	}
 
 	/// <summary>

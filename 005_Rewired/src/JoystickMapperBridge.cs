@@ -49,9 +49,9 @@ public class JoystickMapperBridge : ControllerInputManager
 		Il2CppClassPointerStore<JoystickMapperBridge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "VHavnfpARoEKXeMAmiwYwxrOmcTN");
 		// The class must be initialized before its method handles are looked up or invoked.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JoystickMapperBridge>.NativeClassPtr);
-		NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickMapperBridge>.NativeClassPtr, 100663989u);
-		NativeMethodInfoPtr_get_MappedValue = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickMapperBridge>.NativeClassPtr, 100663990u);
-		NativeMethodInfoPtr_IsDeviceMatch = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickMapperBridge>.NativeClassPtr, 100663991u);
+		NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickMapperBridge>.NativeClassPtr, 100663989);
+		NativeMethodInfoPtr_get_MappedValue = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickMapperBridge>.NativeClassPtr, 100663990);
+		NativeMethodInfoPtr_IsDeviceMatch = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickMapperBridge>.NativeClassPtr, 100663991);
 	}
 
 	/// <summary>

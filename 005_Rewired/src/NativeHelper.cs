@@ -72,13 +72,13 @@ public abstract class NativeHelper : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<NativeHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "hSIIIjPNtdyssilthRzTnmVAUWAT");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr);
-		NativeHelper.NativeMethodInfoPtr_MemoryOpUIntPtr_Private_Static_ptr_Void_ptr_Void_ptr_Void_UIntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664758u);
-		NativeHelper.NativeMethodInfoPtr_MemoryOpInt32_Private_Static_ptr_Void_ptr_Void_ptr_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664759u);
-		NativeHelper.NativeMethodInfoPtr_PointerCopy_Public_Static_Void_IntPtr_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664760u);
-		NativeHelper.NativeMethodInfoPtr_SizeOf_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664761u);
-		NativeHelper.NativeMethodInfoPtr_GetGuid_Public_Static_Guid_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664762u);
-		NativeHelper.NativeMethodInfoPtr_PointerToString_Public_Static_String_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664763u);
-		NativeHelper.NativeMethodInfoPtr_JoinStrings_Public_Static_String_String_ArrayBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664764u);
+		NativeHelper.NativeMethodInfoPtr_MemoryOpUIntPtr_Private_Static_ptr_Void_ptr_Void_ptr_Void_UIntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664758);
+		NativeHelper.NativeMethodInfoPtr_MemoryOpInt32_Private_Static_ptr_Void_ptr_Void_ptr_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664759);
+		NativeHelper.NativeMethodInfoPtr_PointerCopy_Public_Static_Void_IntPtr_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664760);
+		NativeHelper.NativeMethodInfoPtr_SizeOf_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664761);
+		NativeHelper.NativeMethodInfoPtr_GetGuid_Public_Static_Guid_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664762);
+		NativeHelper.NativeMethodInfoPtr_PointerToString_Public_Static_String_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664763);
+		NativeHelper.NativeMethodInfoPtr_JoinStrings_Public_Static_String_String_ArrayBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHelper>.NativeClassPtr, 100664764);
 	}
 
 	public NativeHelper(IntPtr pointer)

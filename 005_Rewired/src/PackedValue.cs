@@ -60,6 +60,6 @@ public struct PackedValue
         NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PackedValue>.NativeClassPtr, "xCFMXdrgZHxTjLjcbdRcddRgioee");
         NativeFieldInfoPtr_Length = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PackedValue>.NativeClassPtr, "UxrbVgyRlybHJxmugMqvakYNvPPO");
         NativeFieldInfoPtr_Handle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PackedValue>.NativeClassPtr, "dfMtfaEuLnOVcBBZsamACHUJToRk");
-        NativeMethodInfoPtr_get_RuntimeValue = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedValue>.NativeClassPtr, 100664597u);
+        NativeMethodInfoPtr_get_RuntimeValue = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedValue>.NativeClassPtr, 100664597);
     }
 }

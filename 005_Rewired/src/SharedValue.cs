@@ -33,8 +33,8 @@ public sealed class SharedValue<T0> : Il2CppSystem.MulticastDelegate
 		{
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr))
 		})).TypeHandle.value);
-		SharedValue<T0>.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SharedValue<T0>>.NativeClassPtr, 100664756u);
-		SharedValue<T0>.NativeMethodInfoPtr_Invoke_Public_Virtual_T0_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SharedValue<T0>>.NativeClassPtr, 100664757u);
+		SharedValue<T0>.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SharedValue<T0>>.NativeClassPtr, 100664756);
+		SharedValue<T0>.NativeMethodInfoPtr_Invoke_Public_Virtual_T0_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SharedValue<T0>>.NativeClassPtr, 100664757);
 	}
 
 	public SharedValue(IntPtr pointer)

@@ -94,8 +94,8 @@ public class ValueBox<T0> : Il2CppSystem.Object
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WaitToken>.NativeClassPtr);
 					NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaitToken>.NativeClassPtr, "DVHetTpHpnzNgMUPnOqwsvgnpDrk");
 					NativeFieldInfoPtr_DoneEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaitToken>.NativeClassPtr, "cETUxcObuXscecBwrxUEyLYIxUyw");
-					NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WaitToken>.NativeClassPtr, 100664644u);
-					NativeMethodInfoPtr_Release_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WaitToken>.NativeClassPtr, 100664645u);
+					NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WaitToken>.NativeClassPtr, 100664644);
+					NativeMethodInfoPtr_Release_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WaitToken>.NativeClassPtr, 100664645);
 				}
 
 				/// <summary>
@@ -305,16 +305,16 @@ public class ValueBox<T0> : Il2CppSystem.Object
 				NativeFieldInfoPtr_StopRequested = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Worker>.NativeClassPtr, "wXijPNTLObzLwDehOHCxzyiIQKGl");
 				NativeFieldInfoPtr_IsWaiting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Worker>.NativeClassPtr, "nXYtIZrPKOnKYOsYBBizKQoqqPgK");
 				NativeFieldInfoPtr_IsDisposed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Worker>.NativeClassPtr, "KbxbxdFRwCxlESZSXPtZDThmvMJq");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664634u);
-				NativeMethodInfoPtr_Enqueue_Public_Void_WaitCallback_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664635u);
-				NativeMethodInfoPtr_HasPendingWork_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664636u);
-				NativeMethodInfoPtr_CanRun_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664637u);
-				NativeMethodInfoPtr_Signal_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664638u);
-				NativeMethodInfoPtr_Wait_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664639u);
-				NativeMethodInfoPtr_Abort_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664640u);
-				NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664641u);
-				NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664642u);
-				NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664643u);
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664634);
+				NativeMethodInfoPtr_Enqueue_Public_Void_WaitCallback_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664635);
+				NativeMethodInfoPtr_HasPendingWork_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664636);
+				NativeMethodInfoPtr_CanRun_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664637);
+				NativeMethodInfoPtr_Signal_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664638);
+				NativeMethodInfoPtr_Wait_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664639);
+				NativeMethodInfoPtr_Abort_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664640);
+				NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664641);
+				NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664642);
+				NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Worker>.NativeClassPtr, 100664643);
 			}
 
 			public Worker(IntPtr pointer)
@@ -527,18 +527,18 @@ public class ValueBox<T0> : Il2CppSystem.Object
 			NativeFieldInfoPtr_ActiveWorker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, "ENRGbrcbSUNVABlwKFIJKXYcJhOrA");
 			NativeFieldInfoPtr_WorkerRefCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, "zFMHOBhBVnDDsPqAVUwOAuDqIOGCA");
 			NativeFieldInfoPtr_IsDisposed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, "KbxbxdFRwCxlESZSXPtZDThmvMJq");
-			NativeMethodInfoPtr_get_Instance_Public_Static_Dispatcher_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664622u);
-			NativeMethodInfoPtr_get_CurrentWorker_Public_Worker_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664623u);
-			NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664624u);
-			NativeMethodInfoPtr_StartWorker_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664625u);
-			NativeMethodInfoPtr_StopWorker_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664626u);
-			NativeMethodInfoPtr_EnqueueCallback_Private_Void_WaitCallback_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664627u);
-			NativeMethodInfoPtr_ProcessQueue_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664628u);
-			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664629u);
-			NativeMethodInfoPtr_Dispose_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664630u);
-			NativeMethodInfoPtr_StopAll_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664631u);
-			NativeMethodInfoPtr_StartAll_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664632u);
-			NativeMethodInfoPtr_RunCallback_Public_Static_Void_WaitCallback_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664633u);
+			NativeMethodInfoPtr_get_Instance_Public_Static_Dispatcher_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664622);
+			NativeMethodInfoPtr_get_CurrentWorker_Public_Worker_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664623);
+			NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664624);
+			NativeMethodInfoPtr_StartWorker_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664625);
+			NativeMethodInfoPtr_StopWorker_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664626);
+			NativeMethodInfoPtr_EnqueueCallback_Private_Void_WaitCallback_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664627);
+			NativeMethodInfoPtr_ProcessQueue_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664628);
+			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664629);
+			NativeMethodInfoPtr_Dispose_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664630);
+			NativeMethodInfoPtr_StopAll_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664631);
+			NativeMethodInfoPtr_StartAll_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664632);
+			NativeMethodInfoPtr_RunCallback_Public_Static_Void_WaitCallback_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Dispatcher>.NativeClassPtr, 100664633);
 		}
 
 		public Dispatcher(IntPtr pointer)
@@ -800,16 +800,16 @@ public class ValueBox<T0> : Il2CppSystem.Object
 		NativeFieldInfoPtr_ValueGetter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, "DYALAPkKwhMugcnLLGPHiXVLRQeI");
 		NativeFieldInfoPtr_IsStarted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, "wAibEqzGFMWZCsZscfgdmIvfGdmZ");
 		NativeFieldInfoPtr_IsDisposed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, "KbxbxdFRwCxlESZSXPtZDThmvMJq");
-		NativeMethodInfoPtr_get_IsBusy_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664612u);
-		NativeMethodInfoPtr_HasResult_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664613u);
-		NativeMethodInfoPtr_get_Result_Public_get_T0_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664614u);
-		NativeMethodInfoPtr_Token100664615 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664615u);
-		NativeMethodInfoPtr_TryStart_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664616u);
-		NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664617u);
-		NativeMethodInfoPtr_ApplyValue_Private_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664618u);
-		NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664619u);
-		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664620u);
-		NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664621u);
+		NativeMethodInfoPtr_get_IsBusy_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664612);
+		NativeMethodInfoPtr_HasResult_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664613);
+		NativeMethodInfoPtr_get_Result_Public_get_T0_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664614);
+		NativeMethodInfoPtr_Token100664615 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664615);
+		NativeMethodInfoPtr_TryStart_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664616);
+		NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664617);
+		NativeMethodInfoPtr_ApplyValue_Private_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664618);
+		NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664619);
+		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664620);
+		NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueBox<T0>>.NativeClassPtr, 100664621);
 	}
 
 	/// <summary>

@@ -116,10 +116,10 @@ public class WindowsInputManager : PlatformInputManager
 				NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceSlot>.NativeClassPtr, "bJfMUzQKWYcdliDtvhoxVhbOBmtdb");
 				// Method handles are resolved by metadata token. A token that does not match the
 				// loaded assembly leaves a handle that fails at call time, not here.
-				NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_InputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSlot>.NativeClassPtr, 100663967u);
-				NativeMethodInfoPtr_Update_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSlot>.NativeClassPtr, 100663968u);
-				NativeMethodInfoPtr_GetSnapshot_Public_SlotSnapshot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSlot>.NativeClassPtr, 100663969u);
-				NativeMethodInfoPtr_CompareByPriority_Public_Static_Int32_DeviceSlot_DeviceSlot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSlot>.NativeClassPtr, 100663970u);
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_InputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSlot>.NativeClassPtr, 100663967);
+				NativeMethodInfoPtr_Update_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSlot>.NativeClassPtr, 100663968);
+				NativeMethodInfoPtr_GetSnapshot_Public_SlotSnapshot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSlot>.NativeClassPtr, 100663969);
+				NativeMethodInfoPtr_CompareByPriority_Public_Static_Int32_DeviceSlot_DeviceSlot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSlot>.NativeClassPtr, 100663970);
 			}
 
 			/// <summary>
@@ -197,7 +197,7 @@ public class WindowsInputManager : PlatformInputManager
 				NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlotSnapshot>.NativeClassPtr, "dzxapEZUluUxwTANDcCNCAaqnxFjA");
 				NativeFieldInfoPtr_SortKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlotSnapshot>.NativeClassPtr, "HvysoHpCxlyLkYpdTVilgTwNpnTX");
 				NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlotSnapshot>.NativeClassPtr, "bJfMUzQKWYcdliDtvhoxVhbOBmtdb");
-				NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_InputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlotSnapshot>.NativeClassPtr, 100663971u);
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_InputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlotSnapshot>.NativeClassPtr, 100663971);
 			}
 		}
 
@@ -305,17 +305,17 @@ public class WindowsInputManager : PlatformInputManager
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr);
 			NativeFieldInfoPtr_Slots = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, "jWWdJwihURLejchaRETkfKgsUFvVA");
 			NativeFieldInfoPtr_PendingSlots = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, "JfqSSQmOzWgRUEbPNvQBgaNHOLCp");
-			NativeMethodInfoPtr_get_ConnectedCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663956u);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663957u);
-			NativeMethodInfoPtr_OnControllerAdded_Public_Void_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663958u);
-			NativeMethodInfoPtr_OnControllerRemoved_Public_Void_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663959u);
-			NativeMethodInfoPtr_UpdateSlot_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663960u);
-			NativeMethodInfoPtr_GetSlotIndex_Public_Int32_Int32_ConnectionState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663961u);
-			NativeMethodInfoPtr_GetSlotIndex_Public_Int32_Int32_InputSource_ConnectionState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663962u);
-			NativeMethodInfoPtr_GetSnapshot_Public_SlotSnapshot_Int32_ConnectionState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663963u);
-			NativeMethodInfoPtr_FindSlot_Public_Int32_Int32_InputSource_ConnectionState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663964u);
-			NativeMethodInfoPtr_ComputeActiveCount_Private_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663965u);
-			NativeMethodInfoPtr_ComputeActiveCount_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663966u);
+			NativeMethodInfoPtr_get_ConnectedCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663956);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663957);
+			NativeMethodInfoPtr_OnControllerAdded_Public_Void_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663958);
+			NativeMethodInfoPtr_OnControllerRemoved_Public_Void_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663959);
+			NativeMethodInfoPtr_UpdateSlot_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663960);
+			NativeMethodInfoPtr_GetSlotIndex_Public_Int32_Int32_ConnectionState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663961);
+			NativeMethodInfoPtr_GetSlotIndex_Public_Int32_Int32_InputSource_ConnectionState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663962);
+			NativeMethodInfoPtr_GetSnapshot_Public_SlotSnapshot_Int32_ConnectionState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663963);
+			NativeMethodInfoPtr_FindSlot_Public_Int32_Int32_InputSource_ConnectionState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663964);
+			NativeMethodInfoPtr_ComputeActiveCount_Private_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663965);
+			NativeMethodInfoPtr_ComputeActiveCount_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickTracker>.NativeClassPtr, 100663966);
 		}
 
 		/// <summary>
@@ -453,17 +453,17 @@ public class WindowsInputManager : PlatformInputManager
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr);
 			NativeFieldInfoPtr_InputManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "ZnHDWvnHDNkaSGPplXLszqSKwueN");
 			NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, "LXThJHSmCgafgiSrlmixGqDrdDxu");
-			NativeMethodInfoPtr__ctor_Public_Void_IInputManagerJoystickPublic_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663972u);
-			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663973u);
-			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663974u);
-			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663975u);
-			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663976u);
-			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663977u);
-			NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663978u);
-			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663979u);
-			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663980u);
-			NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663981u);
-			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663982u);
+			NativeMethodInfoPtr__ctor_Public_Void_IInputManagerJoystickPublic_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663972);
+			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663973);
+			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663974);
+			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663975);
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663976);
+			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663977);
+			NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663978);
+			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663979);
+			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663980);
+			NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663981);
+			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickDevice>.NativeClassPtr, 100663982);
 		}
 
 		public JoystickDevice(IntPtr pointer)
@@ -655,8 +655,8 @@ public class WindowsInputManager : PlatformInputManager
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr);
 			NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr, "<>9");
 			NativeFieldInfoPtr_CachedPidVidFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr, "<>9__17_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr, 100663985u);
-			NativeMethodInfoPtr_IsPidVidAllowed_Internal_Boolean_PidVid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr, 100663986u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr, 100663985);
+			NativeMethodInfoPtr_IsPidVidAllowed_Internal_Boolean_PidVid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr, 100663986);
 		}
 
 		public unsafe LambdaCache()
@@ -691,8 +691,8 @@ public class WindowsInputManager : PlatformInputManager
 			Il2CppClassPointerStore<SequenceCounter>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, "eRXQcNbeEPsdBobiYHmodAstaEPR");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SequenceCounter>.NativeClassPtr);
 			NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SequenceCounter>.NativeClassPtr, "vMMnNdpkueRiLFlZguBcHzbZGgNh");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SequenceCounter>.NativeClassPtr, 100663987u);
-			NativeMethodInfoPtr_NextValue_Internal_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SequenceCounter>.NativeClassPtr, 100663988u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SequenceCounter>.NativeClassPtr, 100663987);
+			NativeMethodInfoPtr_NextValue_Internal_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SequenceCounter>.NativeClassPtr, 100663988);
 		}
 
 		public unsafe SequenceCounter()
@@ -983,31 +983,31 @@ public class WindowsInputManager : PlatformInputManager
 		NativeFieldInfoPtr_JoystickMapFactory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, "PVjsWtiCHHzdlFdTJDxGWSjPufLE");
 		NativeFieldInfoPtr_NextIdProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, "QealEOQnSUaSsIDENbjPVwwhDbFM");
 		NativeFieldInfoPtr_PidVidFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, "sFUjQLILmuaPxPXRsYKSJJuSsVag");
-		NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663930u);
-		NativeMethodInfoPtr_ShouldAssignJoystick_Private_Boolean_ConfigVars_PlatformConfig_DeviceRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663932u);
-		NativeMethodInfoPtr_ShouldAssignDevice_Private_Boolean_ConfigVars_PlatformConfig_DeviceRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663933u);
-		NativeMethodInfoPtr_IsHardwareAllowed_Private_Boolean_ConfigVars_PlatformConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663934u);
-		NativeMethodInfoPtr_TryCreatePrimaryManager_Private_Boolean_ConfigVars_Boolean_byref_PlatformInputManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663935u);
-		NativeMethodInfoPtr_TryCreateSecondaryManager_Private_Boolean_ConfigVars_Boolean_byref_PlatformInputManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663936u);
-		NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663937u);
-		NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663938u);
-		NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663939u);
-		NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663940u);
-		NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663941u);
-		NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663942u);
-		NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663943u);
-		NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663944u);
-		NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663945u);
-		NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663946u);
-		NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663947u);
-		NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663948u);
-		NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663949u);
-		NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663950u);
-		NativeMethodInfoPtr_HandleBridgedController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663951u);
-		NativeMethodInfoPtr_HandleControllerDisconnected_Private_Void_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663952u);
-		NativeMethodInfoPtr_OnInputSourceChanged_Private_Void_EventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663953u);
-		NativeMethodInfoPtr_OnControllerDataChanged_Private_Void_EventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663954u);
-		NativeMethodInfoPtr_HandleControllerInfoUpdated_Private_Void_UpdateControllerInfoEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663955u);
+		NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663930);
+		NativeMethodInfoPtr_ShouldAssignJoystick_Private_Boolean_ConfigVars_PlatformConfig_DeviceRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663932);
+		NativeMethodInfoPtr_ShouldAssignDevice_Private_Boolean_ConfigVars_PlatformConfig_DeviceRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663933);
+		NativeMethodInfoPtr_IsHardwareAllowed_Private_Boolean_ConfigVars_PlatformConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663934);
+		NativeMethodInfoPtr_TryCreatePrimaryManager_Private_Boolean_ConfigVars_Boolean_byref_PlatformInputManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663935);
+		NativeMethodInfoPtr_TryCreateSecondaryManager_Private_Boolean_ConfigVars_Boolean_byref_PlatformInputManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663936);
+		NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663937);
+		NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663938);
+		NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663939);
+		NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663940);
+		NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663941);
+		NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663942);
+		NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663943);
+		NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663944);
+		NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663945);
+		NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663946);
+		NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663947);
+		NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663948);
+		NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663949);
+		NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663950);
+		NativeMethodInfoPtr_HandleBridgedController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663951);
+		NativeMethodInfoPtr_HandleControllerDisconnected_Private_Void_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663952);
+		NativeMethodInfoPtr_OnInputSourceChanged_Private_Void_EventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663953);
+		NativeMethodInfoPtr_OnControllerDataChanged_Private_Void_EventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663954);
+		NativeMethodInfoPtr_HandleControllerInfoUpdated_Private_Void_UpdateControllerInfoEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, 100663955);
 	}
 
 	/// <summary>

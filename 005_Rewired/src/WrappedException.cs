@@ -40,8 +40,8 @@ public class WrappedException : Il2CppSystem.Exception
 		Il2CppClassPointerStore<WrappedException>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "ianhYKpKIUDCTICkzwExjvTZcnhn");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WrappedException>.NativeClassPtr);
 		WrappedException.NativeFieldInfoPtr_InnerException = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WrappedException>.NativeClassPtr, "dzrLqhswzEHtCkFrcGXrPYUvCqGn");
-		WrappedException.NativeMethodInfoPtr__ctor_Public_Void_Alternate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WrappedException>.NativeClassPtr, 100664754u);
-		WrappedException.NativeMethodInfoPtr__ctor_Public_Void_InputDeviceDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WrappedException>.NativeClassPtr, 100664755u);
+		WrappedException.NativeMethodInfoPtr__ctor_Public_Void_Alternate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WrappedException>.NativeClassPtr, 100664754);
+		WrappedException.NativeMethodInfoPtr__ctor_Public_Void_InputDeviceDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WrappedException>.NativeClassPtr, 100664755);
 	}
 
 	public WrappedException(IntPtr pointer)
