@@ -29,6 +29,17 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
             }
         }
         /// <summary>
+        /// Calls the native getter on a copy of the key: a value-type method takes the address of
+        /// the struct's data as its receiver.
+        /// </summary>
+        private unsafe uint GetIdentifierInjected(PackedKey key)
+        {
+            System.IntPtr exc = System.IntPtr.Zero;
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier, (System.IntPtr)(&key), (void**)null, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(uint*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+        }
+        /// <summary>
         /// Offsets 0, 2 and 4 give an 8-byte layout: two 2-byte words followed by a 4-byte word,
         /// which must mirror the native struct for values to pass across unchanged.
         /// </summary>
