@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using OpenOptions = HidDeviceStream.OpenOptions;
 
 public partial class FlagGroup : Il2CppSystem.Object
 {
