@@ -44,6 +44,9 @@ public static unsafe class Part008
 
     public static void RegisterBodies()
     {
+        // The loader registers the game's managed classes with the native runtime, as the class injector does.
+        Il2CppClassPointerStore<ReferenceDataManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", nameof(ReferenceDataManager));
+        Il2CppClassPointerStore<AbstractHowToPlayScenePage>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", nameof(AbstractHowToPlayScenePage));
         RegisterProtocol();
         RegisterOptions();
         RegisterRoleOptions();
@@ -51,6 +54,10 @@ public static unsafe class Part008
         RegisterMeeting();
         RegisterTasks();
         RegisterClient();
+        RegisterPlayerStates();
+        RegisterHud();
+        RegisterMenus();
+        RegisterButtons();
         // The range's point at fraction t, measured from offset.
         NativeRuntime.Register(typeof(FloatRange), "Lerp", (self, a) =>
         {
@@ -589,6 +596,395 @@ public static unsafe class Part008
                 finish(self, *Field<T, IntPtr>(self, "<>4__this"));
             }
             return NativeRuntime.Box(false);
+        });
+    }
+
+    // ---- coroutines of the native side ----
+
+    /// <summary>
+    /// A native state machine T: each MoveNext does the next of its steps and says whether another
+    /// follows; a step may ask to be done again (return false) before the next one.
+    /// </summary>
+    private static void Machine<T>(params Func<IntPtr, bool>[] steps) where T : Il2CppSystem.Object
+        => NativeRuntime.Register(typeof(T), "MoveNext", (self, a) =>
+        {
+            int* state = Field<T, int>(self, "<>1__state");
+            if (*state < 0 || *state >= steps.Length) return NativeRuntime.Box(false);
+            if (steps[*state](self)) *state = *state + 1 < steps.Length ? *state + 1 : -1;
+            return NativeRuntime.Box(*state >= 0);
+        });
+
+    private static bool Step(Action work)
+    {
+        work();
+        return true;
+    }
+
+    /// <summary>The fraction of <paramref name="duration"/> gone since the machine's first step (its host-side start time).</summary>
+    private static float Elapsed<T>(IntPtr machine, float duration, bool first)
+    {
+        float* start = Field<T, float>(machine, "start");
+        if (first) *start = Time.time;
+        return duration <= 0 ? 1 : Math.Min(1, (Time.time - *start) / duration);
+    }
+
+    private static Vector3 Lerp(Vector3 a, Vector3 b, float t) => new(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
+
+    /// <summary>A new state machine T of the native side, holding its owner.</summary>
+    public static T NewMachine<T>(Il2CppSystem.Object owner) where T : Il2CppSystem.Object
+    {
+        var machine = New<T>();
+        *Field<T, IntPtr>(machine.Pointer, "<>4__this") = owner?.Pointer ?? IntPtr.Zero;
+        return machine;
+    }
+
+    // ---- a player's state ----
+
+    private static void RegisterPlayerStates()
+    {
+        // Each setter coroutine puts its value on the player, once the player it is for stands.
+        PlayerSetter<PlayerControl._CoSetName_d__121, IntPtr>("playerName", "name");
+        PlayerSetter<PlayerControl._CoSetRole_d__116, RoleTypes>("role", "role");
+        PlayerSetter<PlayerControl._CoSetColor_d__125, int>("bodyColor", "color");
+        PlayerSetter<PlayerControl._CoSetCosmetic_d__188, IntPtr>("cosmeticId", "cosmetic");
+        PlayerSetter<PlayerControl._CoSetLevel_d__129, uint>("level", "level");
+        PlayerSetter<PlayerControl._CoSetTasks_d__103, IntPtr>("tasks", "myTasks");
+
+        // The phantom's callbacks: it shows again, or vanishes, for the other clients, and loops its charge.
+        foreach (var closure in new[] { typeof(PlayerControl.__c__DisplayClass159_0), typeof(PlayerControl.__c__DisplayClass161_0), typeof(PlayerControl.__c__DisplayClass162_0) })
+            NativeRuntime.Register(closure, "_ctor", (self, a) => Done);
+        NativeRuntime.Register(typeof(PlayerControl.__c__DisplayClass161_0), "_AppearOtherClients_b__0", (self, a) => Phantom<PlayerControl.__c__DisplayClass161_0>(self, visible: true));
+        NativeRuntime.Register(typeof(PlayerControl.__c__DisplayClass161_0), "_AppearOtherClients_b__1", (self, a) => Fade<PlayerControl.__c__DisplayClass161_0>(self, 1f));
+        NativeRuntime.Register(typeof(PlayerControl.__c__DisplayClass162_0), "_ContinueVanish_b__0", (self, a) => Phantom<PlayerControl.__c__DisplayClass162_0>(self, visible: false));
+        NativeRuntime.Register(typeof(PlayerControl.__c__DisplayClass162_0), "_ContinueVanish_b__1", (self, a) => Fade<PlayerControl.__c__DisplayClass162_0>(self, 0f));
+        NativeRuntime.Register(typeof(PlayerControl.__c__DisplayClass159_0), "_LoopChargeAnim_b__0", (self, a) =>
+        {
+            (*Field<PhantomRole, int>(PhantomOf<PlayerControl.__c__DisplayClass159_0>(self), "chargeLoops"))++;
+            return Done;
+        });
+    }
+
+    private static IntPtr PhantomOf<T>(IntPtr closure)
+    {
+        IntPtr phantom = *Field<T, IntPtr>(closure, "phantomRole");
+        return phantom != IntPtr.Zero ? phantom : throw new NullReferenceException("phantomRole");
+    }
+
+    private static IntPtr Phantom<T>(IntPtr closure, bool visible)
+    {
+        *Field<PhantomRole, bool>(PhantomOf<T>(closure), "isVisible") = visible;
+        return Done;
+    }
+
+    private static IntPtr Fade<T>(IntPtr closure, float alpha)
+    {
+        *Field<PlayerControl, float>(*Field<T, IntPtr>(closure, "<>4__this"), "alpha") = alpha;
+        return Done;
+    }
+
+    /// <summary>A player's native state field that the setter coroutines write.</summary>
+    public static TValue PlayerState<TValue>(PlayerControl player, string name) where TValue : unmanaged => *Field<PlayerControl, TValue>(player.Pointer, name);
+
+    private static void PlayerSetter<T, TValue>(string valueField, string playerField) where T : Il2CppSystem.Object where TValue : unmanaged
+        => Machine<T>(self =>
+        {
+            IntPtr player = *Field<T, IntPtr>(self, "<>4__this");
+            if (player == IntPtr.Zero)
+            {
+                (*Field<T, int>(self, "<attempts>5__2"))++;
+                return false;
+            }
+            *Field<PlayerControl, TValue>(player, playerField) = *Field<T, TValue>(self, valueField);
+            return true;
+        });
+
+    // ---- the HUD, the meeting overlay, tweens and transitions ----
+
+    /// <summary>The HUD's native state that its coroutines drive.</summary>
+    public static TValue HudState<TValue>(HudManager hud, string name) where TValue : unmanaged => *Field<HudManager, TValue>(hud.Pointer, name);
+
+    private static void RegisterHud()
+    {
+        Machine<HudManager._CoFadeFullScreen_d__87>(
+            self => Step(() =>
+            {
+                var fade = new HudManager._CoFadeFullScreen_d__87(self);
+                *Field<HudManager, bool>(fade.__4__this.Pointer, "loaderShown") = fade.showLoader;
+                Fade(fade, Elapsed<HudManager._CoFadeFullScreen_d__87>(self, fade.duration, first: true));
+            }),
+            self =>
+            {
+                var fade = new HudManager._CoFadeFullScreen_d__87(self);
+                return Fade(fade, Elapsed<HudManager._CoFadeFullScreen_d__87>(self, fade.duration, first: false)) >= 1;
+            });
+        // The reactor flash lights the screen, waits, and puts it out.
+        Machine<HudManager._CoReactorFlash_d__88>(
+            self => Step(() => Flash(self, true)),
+            self => Step(() => Flash(self, false)));
+        Machine<HudManager._CoShowIntro_d__89>(
+            self => Step(() => new HudManager._CoShowIntro_d__89(self).__4__this._IsIntroDisplayed_k__BackingField = true),
+            self => Step(() => new HudManager._CoShowIntro_d__89(self).__4__this._IsIntroDisplayed_k__BackingField = false));
+        Machine<HudManager._CoTaskComplete_d__65>(
+            self => Step(() => *Field<HudManager, bool>(*Field<HudManager._CoTaskComplete_d__65, IntPtr>(self, "<>4__this"), "taskCompleteShown") = true),
+            self => Step(() => *Field<HudManager, bool>(*Field<HudManager._CoTaskComplete_d__65, IntPtr>(self, "<>4__this"), "taskCompleteShown") = false));
+        // The emblem shows quietly or with its sound, then goes.
+        Machine<HudManager._ShowEmblem_d__81>(
+            self => Step(() =>
+            {
+                var emblem = new HudManager._ShowEmblem_d__81(self);
+                *Field<HudManager, int>(emblem.__4__this.Pointer, "emblem") = emblem.shhh ? 1 : 2;
+            }),
+            self => Step(() => *Field<HudManager, int>(new HudManager._ShowEmblem_d__81(self).__4__this.Pointer, "emblem") = 0));
+        // Stopping the reactor flash picks the rooms whose light still flashes.
+        NativeRuntime.Register(typeof(HudManager.__c), "_StopReactorFlash_b__85_0", (self, a) =>
+            NativeRuntime.Box(a[0] != IntPtr.Zero ? *Field<PlainShipRoom, bool>(a[0], "lightFlashing") : throw new NullReferenceException("r")));
+
+        NativeRuntime.Register(typeof(MeetingCalledAnimation), "_ctor", (self, a) => Done);
+        NativeRuntime.Register(typeof(MeetingCalledAnimation), "Initialize", (self, a) =>
+        {
+            *Field<MeetingCalledAnimation, IntPtr>(self, "outfit") = a[0];
+            return Done;
+        });
+        NativeRuntime.Register(typeof(MeetingCalledAnimation), "CoShow", (self, a) =>
+        {
+            var show = NewMachine<MeetingCalledAnimation._CoShow_d__10>(new MeetingCalledAnimation(self));
+            *Field<MeetingCalledAnimation._CoShow_d__10, IntPtr>(show.Pointer, "parent") = a[0];
+            return show.Pointer;
+        });
+        // The overlay shows the animation over the kill overlay, then lets it go.
+        Machine<MeetingCalledAnimation._CoShow_d__10>(
+            self => Step(() => *Field<KillOverlay, IntPtr>(*Field<MeetingCalledAnimation._CoShow_d__10, IntPtr>(self, "parent"), "showing") = *Field<MeetingCalledAnimation._CoShow_d__10, IntPtr>(self, "<>4__this")),
+            self => Step(() => *Field<KillOverlay, IntPtr>(*Field<MeetingCalledAnimation._CoShow_d__10, IntPtr>(self, "parent"), "showing") = IntPtr.Zero));
+
+        // Slides move their target from source to dest over their duration.
+        Machine<Effects._Slide3D_d__15>(self => Step(() => Slide3D(self, true)), self => Slide3D(self, false));
+        Machine<Effects._SlideAnchor_d__17>(self => Step(() => SlideAnchor(self, true)), self => SlideAnchor(self, false));
+        Machine<Effects._SwayX_d__22>(self => true, self => true);
+
+        var transition = typeof(TransitionOpen);
+        NativeRuntime.Register(transition, "_ctor", (self, a) => Done);
+        NativeRuntime.Register(transition, "Toggle", (self, a) =>
+        {
+            *Field<TransitionOpen, bool>(self, "isOpen") = !*Field<TransitionOpen, bool>(self, "isOpen");
+            return Done;
+        });
+        NativeRuntime.Register(transition, "Close", (self, a) =>
+        {
+            *Field<TransitionOpen, bool>(self, "isOpen") = false;
+            return Done;
+        });
+        NativeRuntime.Register(transition, "AnimateOpen", (self, a) => NewMachine<TransitionOpen._AnimateOpen_d__8>(new TransitionOpen(self)).Pointer);
+        // Opening grows the panel to its target size over the duration, then says it finished.
+        Machine<TransitionOpen._AnimateOpen_d__8>(
+            self => Step(() => Grow(self, first: true)),
+            self =>
+            {
+                if (Grow(self, first: false) < 1) return false;
+                new TransitionOpen._AnimateOpen_d__8(self).__4__this.OnFinishAnimOpen?.Invoke();
+                return true;
+            });
+    }
+
+    private static float Fade(HudManager._CoFadeFullScreen_d__87 fade, float t)
+    {
+        Color from = fade.source, to = fade.target;
+        *Field<HudManager, Color>(fade.__4__this.Pointer, "fullScreenColor") = new Color(from.r + (to.r - from.r) * t, from.g + (to.g - from.g) * t, from.b + (to.b - from.b) * t, from.a + (to.a - from.a) * t);
+        fade._t_5__2 = t * fade.duration;
+        return t;
+    }
+
+    private static void Flash(IntPtr self, bool light)
+    {
+        var flash = new HudManager._CoReactorFlash_d__88(self);
+        flash._light_5__3 = light;
+        *Field<HudManager, bool>(flash.__4__this.Pointer, "flashing") = light;
+    }
+
+    private static bool Slide3D(IntPtr self, bool first)
+    {
+        var slide = new Effects._Slide3D_d__15(self);
+        float t = Elapsed<Effects._Slide3D_d__15>(self, slide.duration, first);
+        slide._time_5__2 = t * slide.duration;
+        (slide.target ?? throw new NullReferenceException("target")).localPosition = Lerp(slide.source, slide.dest, t);
+        return t >= 1;
+    }
+
+    private static bool SlideAnchor(IntPtr self, bool first)
+    {
+        var slide = new Effects._SlideAnchor_d__17(self);
+        float t = Elapsed<Effects._SlideAnchor_d__17>(self, slide.duration, first);
+        slide._time_5__2 = t * slide.duration;
+        Vector2 from = slide.source, to = slide.dest;
+        *Field<AspectPosition, Vector2>((slide.target ?? throw new NullReferenceException("target")).Pointer, "DistanceFromEdge") = new Vector2(from.x + (to.x - from.x) * t, from.y + (to.y - from.y) * t);
+        return t >= 1;
+    }
+
+    private static float Grow(IntPtr self, bool first)
+    {
+        var open = new TransitionOpen._AnimateOpen_d__8(self);
+        var panel = open.__4__this;
+        float t = Elapsed<TransitionOpen._AnimateOpen_d__8>(self, panel.duration, first);
+        open._t_5__3 = t;
+        open._vec_5__2 = new Vector3(panel.targetSize * t, panel.targetSize * t, 1);
+        *Field<TransitionOpen, bool>(panel.Pointer, "isOpen") = t >= 1;
+        return t;
+    }
+
+    // ---- menus ----
+
+    private static void RegisterMenus()
+    {
+        var menu = typeof(MapPickerMenu);
+        NativeRuntime.Register(menu, "_ctor", (self, a) => Done);
+        NativeRuntime.Register(menu, "Open", (self, a) =>
+        {
+            *Field<MapPickerMenu, bool>(self, "isOpen") = true;
+            return Done;
+        });
+        NativeRuntime.Register(menu, "Close", (self, a) =>
+        {
+            *Field<MapPickerMenu, bool>(self, "isOpen") = false;
+            return Done;
+        });
+        NativeRuntime.Register(menu, "Hack_FixDefaultSelection", (self, a) => NewMachine<MapPickerMenu.FixDefaultSelectionIterator>(new MapPickerMenu(self)).Pointer);
+        // After a frame, the first map button takes the selection.
+        Machine<MapPickerMenu.FixDefaultSelectionIterator>(
+            self => true,
+            self => Step(() =>
+            {
+                var owner = new MapPickerMenu.FixDefaultSelectionIterator(self).Owner;
+                *Field<MapPickerMenu, IntPtr>(owner.Pointer, "selected") = owner.MapButtons[0].Pointer;
+            }));
+        NativeRuntime.Register(typeof(MapPickerMenu.LambdaCache), "_ctor", (self, a) => Done);
+        NativeRuntime.Register(typeof(MapPickerMenu.LambdaCache), "NativeMethodInfoPtr_GetButtonElement", (self, a) =>
+            a[0] != IntPtr.Zero ? *Field<MapFilterButton, IntPtr>(a[0], "Button") : throw new NullReferenceException("m"));
+    }
+
+    // ---- action buttons, usables, particles ----
+
+    private static IntPtr Icon(IntPtr button, bool on)
+    {
+        IntPtr icon = *Field<FindGameButton, IntPtr>(button, "loadAnim");
+        if (icon == IntPtr.Zero) throw new NullReferenceException("loadAnim");
+        *Field<GameObject, bool>(icon, "m_IsActive") = on;
+        return Done;
+    }
+
+    /// <summary>A native field of the host's, of an object of class T.</summary>
+    public static TValue State<T, TValue>(Il2CppSystem.Object obj, string name) where TValue : unmanaged => *Field<T, TValue>(obj.Pointer, name);
+
+    private static void RegisterButtons()
+    {
+        foreach (var button in new[] { typeof(PetButton), typeof(ReportButton), typeof(SabotageButton), typeof(FindGameButton), typeof(Il2CppAmongUs.DetectiveLocationButton) })
+            NativeRuntime.Register(button, "_ctor", (self, a) => Done);
+        // Finding a game shows the connect icon while it looks; the icon is the button's loading animation.
+        NativeRuntime.Register(typeof(FindGameButton), "OnClick", (self, a) =>
+        {
+            new FindGameButton(self).ContinueClick();
+            return Done;
+        });
+        NativeRuntime.Register(typeof(FindGameButton), "ContinueClick", (self, a) =>
+        {
+            (*Field<FindGameButton, int>(self, "searches"))++;
+            new FindGameButton(self).StartIcon();
+            return Done;
+        });
+        NativeRuntime.Register(typeof(FindGameButton), "StartIcon", (self, a) => Icon(self, true));
+        NativeRuntime.Register(typeof(FindGameButton), "StopIcon", (self, a) => Icon(self, false));
+        // Petting works on the local player's pet; reporting reports once a body is in reach; sabotage opens the map.
+        NativeRuntime.Register(typeof(PetButton), "SetTarget", (self, a) =>
+        {
+            *Field<PetButton, IntPtr>(self, "target") = PlayerControl.LocalPlayer?.Pointer ?? IntPtr.Zero;
+            return Done;
+        });
+        NativeRuntime.Register(typeof(PetButton), "DoClick", (self, a) =>
+        {
+            IntPtr target = *Field<PetButton, IntPtr>(self, "target");
+            if (target != IntPtr.Zero) (*Field<PlayerControl, int>(target, "pets"))++;
+            return Done;
+        });
+        NativeRuntime.Register(typeof(ReportButton), "DoClick", (self, a) =>
+        {
+            (*Field<ReportButton, int>(self, "reports"))++;
+            return Done;
+        });
+        NativeRuntime.Register(typeof(SabotageButton), "DoClick", (self, a) =>
+        {
+            *Field<SabotageButton, bool>(self, "mapOpen") = true;
+            return Done;
+        });
+        NativeRuntime.Register(typeof(SabotageButton), "Refresh", (self, a) =>
+        {
+            *Field<SabotageButton, bool>(self, "enabled") = PlayerControl.LocalPlayer != null;
+            return Done;
+        });
+        NativeRuntime.Register(typeof(Il2CppAmongUs.DetectiveLocationButton), "SetInfo", (self, a) =>
+        {
+            *Field<Il2CppAmongUs.DetectiveLocationButton, IntPtr>(self, "notesMinigame") = a[0];
+            *Field<Il2CppAmongUs.DetectiveLocationButton, IntPtr>(self, "locationName") = a[1];
+            return Done;
+        });
+        // The cooldown's UVs span the sprite: 0 to 1 both ways.
+        NativeRuntime.Register(typeof(CooldownHelpers), "SetCooldownNormalizedUvs", (self, a) =>
+        {
+            if (a[0] == IntPtr.Zero) throw new NullReferenceException("myRend");
+            *Field<SpriteRenderer, Rect>(a[0], "cooldownUvs") = new Rect(0, 0, 1, 1);
+            return Done;
+        });
+
+        // The basic rules: a living player may use a usable that is on; the rules count their uses.
+        var usables = typeof(SeldeZa.Patches.Il2Cpp.LogicUsablesBasic);
+        NativeRuntime.Register(usables, "_ctor", (self, a) =>
+        {
+            *Field<LogicUsables, IntPtr>(self, "Manager") = a[0];
+            return Done;
+        });
+        NativeRuntime.Register(usables, "CanUse", (self, a) =>
+        {
+            if (a[0] == IntPtr.Zero || a[1] == IntPtr.Zero) throw new NullReferenceException(a[0] == IntPtr.Zero ? "usable" : "player");
+            bool can = *Field<IUsable, bool>(a[0], "enabled") && !*Field<PlayerControl, bool>(a[1], "IsDead") && *Field<LogicUsables, bool>(self, "started");
+            if (can) (*Field<LogicUsables, int>(self, "uses"))++;
+            return NativeRuntime.Box(can);
+        });
+        NativeRuntime.Register(usables, "OnGameStart", (self, a) =>
+        {
+            *Field<LogicUsables, bool>(self, "started") = true;
+            return Done;
+        });
+        NativeRuntime.Register(usables, "OnGameEnd", (self, a) =>
+        {
+            *Field<LogicUsables, bool>(self, "started") = false;
+            return Done;
+        });
+        // The uses go out when there are any since the last time, and come back in.
+        NativeRuntime.Register(usables, "Serialize", (self, a) =>
+        {
+            int uses = *Field<LogicUsables, int>(self, "uses");
+            bool dirty = uses != *Field<LogicUsables, int>(self, "sentUses");
+            if (dirty) (Il2CppObjectPool.Get<MessageWriter>(a[0]) ?? throw new NullReferenceException("writer")).WritePacked(uses);
+            *Field<LogicUsables, int>(self, "sentUses") = uses;
+            return NativeRuntime.Box(dirty);
+        });
+        NativeRuntime.Register(usables, "Deserialize", (self, a) =>
+        {
+            *Field<LogicUsables, int>(self, "uses") = (Il2CppObjectPool.Get<MessageReader>(a[0]) ?? throw new NullReferenceException("reader")).ReadPackedInt32();
+            return Done;
+        });
+
+        // Particles: as many as there are sprites, moved on each update by their velocity.
+        NativeRuntime.Register(typeof(PlayerParticles), "_ctor", (self, a) => Done);
+        NativeRuntime.Register(typeof(PlayerParticles), "Start", (self, a) =>
+        {
+            var particles = new PlayerParticles(self);
+            *Field<PlayerParticles, int>(self, "count") = particles.Sprites?.Length ?? 0;
+            *Field<PlayerParticles, float>(self, "distance") = particles.StartRadius;
+            return Done;
+        });
+        NativeRuntime.Register(typeof(PlayerParticles), "Update", (self, a) =>
+        {
+            var velocity = new PlayerParticles(self).velocity ?? throw new NullReferenceException("velocity");
+            *Field<PlayerParticles, float>(self, "distance") += (velocity.min + velocity.max) / 2;
+            return Done;
         });
     }
 
