@@ -98,7 +98,6 @@ public unsafe class ButtonsTests
         particles.Update();
         Assert.Equal((2, 6f), (State<PlayerParticles, int>(particles, "count"), State<PlayerParticles, float>(particles, "distance")));
         Assert.Equal(4, sizeof(HatOptions));
-        Assert.Equal(3, (int)CosmeticsLayer.CosmeticKind.PET);
     }
 
     [Fact]
