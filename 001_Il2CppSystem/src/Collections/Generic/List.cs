@@ -29,4 +29,18 @@ public class List<T> : Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result == default(IntPtr) ? null : Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(result);
 	}
+
+	public sealed class Enumerator : ValueType
+	{
+		public Enumerator(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		static Enumerator()
+		{
+			Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1"), "Enumerator"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Enumerator>.NativeClassPtr);
+		}
+	}
 }
