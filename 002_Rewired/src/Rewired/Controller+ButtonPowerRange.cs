@@ -71,31 +71,31 @@ namespace Rewired
 
             private static readonly System.IntPtr NativeFieldInfoPtr_StaticFlag1;
 
-            private static readonly System.IntPtr NativeFieldInfoPtr_SharedIntTwo;
+            private static readonly System.IntPtr NativeFieldInfoPtr_StaticFlag2;
 
-            private static readonly System.IntPtr NativeFieldInfoPtr_Field1;
+            private static readonly System.IntPtr NativeFieldInfoPtr_StaticFlag3;
 
-            private static readonly System.IntPtr NativeFieldInfoPtr_Field2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_StaticFlag4;
 
-            private static readonly System.IntPtr NativeFieldInfoPtr_Field3;
+            private static readonly System.IntPtr NativeFieldInfoPtr_StaticFlag5;
 
-            private static readonly System.IntPtr NativeFieldInfoPtr_Field4;
+            private static readonly System.IntPtr NativeFieldInfoPtr_StaticFlag6;
 
-            private static readonly System.IntPtr NativeFieldInfoPtr_Field5;
+            private static readonly System.IntPtr NativeFieldInfoPtr_StaticFlag7;
 
-            private static readonly System.IntPtr NativeFieldInfoPtr_Field6;
+            private static readonly System.IntPtr NativeFieldInfoPtr_StaticFlag8;
 
-            private static readonly System.IntPtr NativeFieldInfoPtr_Field7;
+            private static readonly System.IntPtr NativeFieldInfoPtr_StaticFlag9;
 
-            private static readonly System.IntPtr NativeFieldInfoPtr_Field8;
+            private static readonly System.IntPtr NativeFieldInfoPtr_DirectionValue;
 
             private static readonly System.IntPtr NativeFieldInfoPtr_ButtonArray;
 
-            private static readonly System.IntPtr NativeFieldInfoPtr_ReadOnlyButtons;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ButtonList;
 
-            private static readonly System.IntPtr NativeFieldInfoPtr_Field9;
+            private static readonly System.IntPtr NativeFieldInfoPtr_IndexArray;
 
-            private static readonly System.IntPtr NativeFieldInfoPtr_Field10;
+            private static readonly System.IntPtr NativeFieldInfoPtr_IsEnabled;
 
             private static readonly System.IntPtr NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0;
 
@@ -129,7 +129,7 @@ namespace Rewired
             /// Unlike the two-axis stick's parameterless update, this one takes the update loop
             /// type and a data updater as arguments.
             /// </summary>
-            private static readonly System.IntPtr NativeMethodInfoPtr_UpdateValues_Internal_Void_UpdateLoopType_ControllerDataUpdater_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Update_Internal_Void_UpdateLoopType_ControllerDataUpdater_0;
 
             /// <summary>
             /// The diagonal update takes a button plus three integers, while the plain button

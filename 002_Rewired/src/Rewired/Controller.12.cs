@@ -8,6 +8,20 @@ namespace Rewired
     {
         public sealed partial class ControllerIterator : global::Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
+
+            private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+
+            private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+
+            private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly nint countFieldInfo;
+
             /// <summary>
             /// Runs once, before any member of this wrapper is used. The class pointer must be
             /// resolved first, because class init and every field and method lookup below depend on

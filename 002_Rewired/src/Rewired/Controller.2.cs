@@ -194,7 +194,7 @@ namespace Rewired
 			{
 				IntPtr returnedException = default;
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_jAydkulnOgWerToWlkuiZzkaAybV_Internal_get_ITryGetLocalizedName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref returnedException);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_get_LocalizationInfo_Internal_get_ITryGetLocalizedName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref returnedException);
 				Il2CppException.RaiseExceptionIfNecessary(returnedException);
 				IntPtr intPtr = obj;
 				Rewired.Internal.Localization.ITryGetLocalizedName result;
@@ -217,7 +217,7 @@ namespace Rewired
 				// the setter.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_kEDSjJrgfugSfKtadewhBUmjBQusA_Internal_set_Void_ITryGetLocalizedName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref returnedException);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_set_LocalizationInfo_Internal_set_Void_ITryGetLocalizedName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref returnedException);
 				Il2CppException.RaiseExceptionIfNecessary(returnedException);
 			}
 		}
@@ -234,7 +234,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_JRPFGeMgyapjWAXrJxXoSyYygsTK_Internal_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref returnedException);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_add_ActiveChanged_Internal_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref returnedException);
 			Il2CppException.RaiseExceptionIfNecessary(returnedException);
 		}
 
@@ -249,7 +249,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_NvonAVYDcgaShELWvSYKxYSTmbdt_Internal_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref returnedException);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_remove_ActiveChanged_Internal_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref returnedException);
 			Il2CppException.RaiseExceptionIfNecessary(returnedException);
 		}
 
@@ -264,7 +264,7 @@ namespace Rewired
 			// invoking, so an override in a native subclass runs instead of the base body.
 			// Invoking the method info directly would skip the override. The other virtual members
 			// here follow the same pattern.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Controller.NativeMethodInfoPtr_nIRUjisQJGnkVcmTpzMHHIDBKnMm_Internal_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref returnedException);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Controller.NativeMethodInfoPtr_Initialize_Internal_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref returnedException);
 			Il2CppException.RaiseExceptionIfNecessary(returnedException);
 		}
 

@@ -152,7 +152,7 @@ namespace Rewired
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(templates);
             // Nothing is returned; the whole array reference is handed over, so the native side
             // sees later changes made to this same array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gxvpoDvoIzYlJMSCYiKNrRIGollG_Internal_Void_Il2CppReferenceArray_1_IControllerTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTemplates_Internal_Void_Il2CppReferenceArray_1_IControllerTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -162,8 +162,19 @@ namespace Rewired
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(extension);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dtsoCPtbCrHcUPtaSXSfoDTCqiGE_Internal_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachExtension_Internal_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public unsafe ControllerElementIdentifier GetElementIdentifierById(int elementId)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&elementId);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementIdentifierById_Public_ControllerElementIdentifier_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerElementIdentifier>(result);
         }
 
         public unsafe void RemoveExtension(Controller.Extension extension)
@@ -172,7 +183,7 @@ namespace Rewired
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(extension);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dCtyYpHaoKAcSIoVeeJMEEaMPoOeA_Internal_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DetachExtension_Internal_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -182,7 +193,7 @@ namespace Rewired
             IntPtr exception = IntPtr.Zero;
             // Resolved virtually like the other overridable calls, so a subclass's reset logic is
             // the one that runs.
-            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_emOgGAIJPwqUQQPmEukEIzmDcQhcb_Internal_Virtual_New_Void_0);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Internal_Virtual_New_Void_0);
             IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -195,7 +206,7 @@ namespace Rewired
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(controllerMap);
             // The virtual slot is looked up after the argument is packed, but both steps must
             // finish before the invoke; the order between them does not matter.
-            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RgMjfbfnjUjIYdchKvQkeErKkjAnA_Internal_Virtual_New_Void_ControllerMap_0);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProcessMap_Internal_Virtual_New_Void_ControllerMap_0);
             IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -209,7 +220,7 @@ namespace Rewired
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(controllerMap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(actionElementMap);
-            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_tVhAGZVXXuysgVcDzFWAOOuvWioe_Internal_Virtual_New_Void_ControllerMap_ActionElementMap_0);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProcessActionElementMap_Internal_Virtual_New_Void_ControllerMap_ActionElementMap_0);
             IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -220,7 +231,7 @@ namespace Rewired
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(element);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lAgTkkmrmCYHzLIplmpAFCsdJbIF_Internal_Void_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddElement_Internal_Void_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -230,7 +241,7 @@ namespace Rewired
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(compoundElement);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WMLhUeVgGURuZbhaZaDTVhgxgJae_Internal_Void_CompoundElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCompoundElement_Internal_Void_CompoundElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -238,7 +249,7 @@ namespace Rewired
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HxZBpVyQjXkNksjOIufyaeFYPOuW_Internal_Virtual_New_Guid_0);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHardwareTypeGuid_Internal_Virtual_New_Guid_0);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The Guid is copied out of the boxed result by value, so the returned struct does not
@@ -276,7 +287,7 @@ namespace Rewired
                 // There is no null check of this, because the getter is static and is invoked with
                 // a zero instance pointer.
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DMRCcIfowYxkNmWkdotVnhfjekEA_Internal_Static_get_Func_3_Controller_Guid_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IdMatcher_Internal_Static_get_Func_3_Controller_Guid_Boolean_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The delegate is wrapped through the object pool, so repeated reads of the same
                 // native delegate give a matching managed wrapper; a null native delegate gives
@@ -290,7 +301,7 @@ namespace Rewired
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bEcFtLKTjleUQuzodVKjxxadcSWo_Internal_Static_get_Func_3_Controller_Type_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TypeMatcher_Internal_Static_get_Func_3_Controller_Type_Boolean_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Controller, Il2CppSystem.Type, bool>>(result);
             }
@@ -302,7 +313,7 @@ namespace Rewired
             IntPtr exception = IntPtr.Zero;
             // This is a direct, non-virtual call to a private native method, so subclass overrides
             // never take part.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dBTEbVbeHWyguuPXLaGHwFvyPtRjA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -67,7 +67,7 @@ namespace Rewired
             // fixed for one build of Rewired_Core.dll. Against a different build of that assembly,
             // the same numbers can resolve to other methods, so these values must be kept in step
             // with the native assembly they are used against.
-            Controller.NativeMethodInfoPtr_get_IsInitialized_Internal_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, 100663953);
+            Controller.NativeMethodInfoPtr_get_IsActiveInternal_Internal_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, 100663953);
             Controller.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, 100663954);
             Controller.NativeMethodInfoPtr_set_enabled_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, 100663955);
             Controller.NativeMethodInfoPtr_get_name_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, 100663956);

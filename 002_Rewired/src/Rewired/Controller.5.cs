@@ -290,25 +290,6 @@ public partial class Controller : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// The getter wraps whatever object the field points to as an IList; the native object must
-	/// actually implement that interface for calls on the result to work.
-	/// </summary>
-	public unsafe IList<Element> Elements
-	{
-		get
-		{
-			byte* num = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements);
-			IntPtr intPtr = *(IntPtr*)num;
-			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<IList<Element>>(intPtr) : null;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
-		}
-	}
-
-	/// <summary>
 	/// Like the button fields, ElementsReadOnly is stored independently of Elements and does not
 	/// follow a replacement made through the Elements setter.
 	/// </summary>
@@ -324,21 +305,6 @@ public partial class Controller : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementsReadOnly)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
-		}
-	}
-
-	public unsafe IList<CompoundElement> CompoundElements
-	{
-		get
-		{
-			byte* num = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CompoundElements);
-			IntPtr intPtr = *(IntPtr*)num;
-			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<IList<CompoundElement>>(intPtr) : null;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CompoundElements)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 

@@ -60,9 +60,6 @@ namespace Rewired {
 			public ControllerElementType type;
 			public AxisElementBase Extra;
 			public int Rank;
-			public Controller Owner;
-			public int Index;
-			public CompoundElement Compound;
 
 			#endregion
 
@@ -81,6 +78,22 @@ namespace Rewired {
 
 			#endregion
 
+			#region Helpers
+
+			private static ControllerElementIdentifier GetElementIdentifier(Element element) {
+				return element.Owner?.GetElementIdentifierById(element.id);
+			}
+
+			private static bool IsMemberElement(Element element) {
+				return element.Compound != null;
+			}
+
+			private static CompoundElement GetCompoundElement(Element element) {
+				return element.Compound;
+			}
+
+			#endregion
+
 			#region Internal Methods
 
 			/// <summary>
@@ -88,7 +101,7 @@ namespace Rewired {
 			/// element's owner, replacing any earlier owner and compound.
 			/// </summary>
 			internal void AddCompoundElement(CompoundElement element) {
-				Owner = element.controller;
+				Owner = element.Owner;
 				Compound = element;
 			}
 

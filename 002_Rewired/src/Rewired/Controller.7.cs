@@ -12,6 +12,26 @@ public partial class Controller : Il2CppSystem.Object
 {
 	public partial class Element : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_MjXwpaWgoFbhLALGDhNxlBElkuGl;
+
+		private static readonly nint NativeFieldInfoPtr_aplyKYJQthDqFZJRnEooAHmQTlabA;
+
+		private static readonly nint compoundOwnerFieldPtr;
+
+		static Element()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Element>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "Element");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Element>.NativeClassPtr);
+			NativeFieldInfoPtr_MjXwpaWgoFbhLALGDhNxlBElkuGl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "MjXwpaWgoFbhLALGDhNxlBElkuGl");
+			NativeFieldInfoPtr_aplyKYJQthDqFZJRnEooAHmQTlabA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "aplyKYJQthDqFZJRnEooAHmQTlabA");
+			compoundOwnerFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "compoundOwner");
+		}
+
+		public Element(System.IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public partial class AxisElementBase : Il2CppSystem.Object
 		{
 			public partial class Handler : Il2CppSystem.Object

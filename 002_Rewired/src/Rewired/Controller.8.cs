@@ -8,6 +8,12 @@ namespace Rewired {
 	public partial class Controller : Il2CppSystem.Object {
 		public sealed partial class Button : Controller.Element {
 			public partial class ButtonUpdater : Controller.Element.AxisElementBase {
+				private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_bEidyBRRHlimxnwfapmiMuGzcYpl_Public_Void_Single_0;
+
+				private static readonly nint NativeMethodInfoPtr_BbhKznjevSmpvymVzkGiFLozFfoFA_Public_Void_0;
+
 				/// <summary>
 				/// Resolves the native class by its nested name under Button, so Button's class
 				/// pointer must already be resolved; every method pointer below is looked up from
@@ -35,7 +41,7 @@ namespace Rewired {
 				/// Managed view of a native job whose fields are read and written in place at
 				/// offsets fetched from the runtime, so each access sees the live native value.
 				/// </summary>
-				public class UpdateJob : Controller.Element.AxisElementBase.Job {
+				public class UpdateJob : Controller.Element.AxisElementBase.Handler {
 					private static readonly nint NativeFieldInfoPtr_updateValues;
 
 					private static readonly nint NativeFieldInfoPtr_updateCalibration;
@@ -234,19 +240,19 @@ namespace Rewired {
 		}
 
 		public partial class CompoundElement : Il2CppSystem.Object {
-			private static readonly nint NativeFieldInfoPtr__id;
+			private static readonly nint NativeFieldInfoPtr_dloXlVErIzRNttSTwpuctPZXBqjHA;
 
-			private static readonly nint NativeFieldInfoPtr__name;
+			private static readonly nint NativeFieldInfoPtr_NsRFUoBLVeZwnSsExKWhwStYeoRV;
 
-			private static readonly nint NativeFieldInfoPtr__type;
+			private static readonly nint NativeFieldInfoPtr_pOhBaZskjTHDxcxbPUVoUhsOLebB;
 
-			private static readonly nint NativeFieldInfoPtr__elementSet;
+			private static readonly nint NativeFieldInfoPtr_DYlksxJmueEjKxIXVVMZgGCWkNTO;
 
-			private static readonly nint NativeFieldInfoPtr__elementList;
+			private static readonly nint NativeFieldInfoPtr_YMDWxmViwDoKkxAzGzCOVCAFbaCT;
 
-			private static readonly nint NativeFieldInfoPtr__isInitialized;
+			private static readonly nint NativeFieldInfoPtr_MjXwpaWgoFbhLALGDhNxlBElkuGl;
 
-			private static readonly nint NativeFieldInfoPtr__isActive;
+			private static readonly nint NativeFieldInfoPtr_aplyKYJQthDqFZJRnEooAHmQTlabA;
 
 			private static readonly nint NativeMethodInfoPtr_get_id_Public_get_Int32_0;
 
@@ -264,25 +270,25 @@ namespace Rewired {
 
 			private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Controller_Int32_String_CompoundControllerElementType_0;
 
-			private static readonly nint NativeMethodInfoPtr_GetElementAt_Internal_Element_Int32_0;
+			private static readonly nint NativeMethodInfoPtr_RnACvZlSzBBziMYJDRxiKAYAOKGL_Internal_Element_Int32_0;
 
-			private static readonly nint NativeMethodInfoPtr_GetEnumerator_Generic_0;
+			private static readonly nint ci;
 
-			private static readonly nint NativeMethodInfoPtr_GetEnumerator_0;
+			private static readonly nint cj;
 
-			private static readonly nint NativeMethodInfoPtr_SetElement_Internal_Boolean_Element_Int32_0;
+			private static readonly nint NativeMethodInfoPtr_lAgTkkmrmCYHzLIplmpAFCsdJbIF_Internal_Boolean_Element_Int32_0;
 
-			private static readonly nint NativeMethodInfoPtr_RemoveElement_Internal_Boolean_Element_0;
+			private static readonly nint NativeMethodInfoPtr_HAecvEBOWFGsyAZkGxhZWqcdwJbeA_Internal_Boolean_Element_0;
 
-			private static readonly nint NativeMethodInfoPtr_ClearElements_Internal_Void_0;
+			private static readonly nint NativeMethodInfoPtr_DztGUTGwrrEdNhBkClBllOVMZEZC_Internal_Void_0;
 
-			private static readonly nint NativeMethodInfoPtr_IndexOf_Private_Int32_Element_0;
+			private static readonly nint NativeMethodInfoPtr_SOyEZlaOZnmtToqrBQwaSSVmHYjYA_Private_Int32_Element_0;
 
-			private static readonly nint NativeMethodInfoPtr_MoveElement_Private_Boolean_Element_Int32_Int32_0;
+			private static readonly nint NativeMethodInfoPtr_UETFzegjFOqGpMKRFfZCmUhrolPlA_Private_Boolean_Element_Int32_Int32_0;
 
-			private static readonly nint NativeMethodInfoPtr_IsIndexUsed_Private_Boolean_Int32_0;
+			private static readonly nint NativeMethodInfoPtr_dsriWnGEzcEEKvlTrYssEOFUMcpq_Private_Boolean_Int32_0;
 
-			private static readonly nint NativeMethodInfoPtr_GetMaxIndex_Private_Int32_0;
+			private static readonly nint NativeMethodInfoPtr_sgoUVtkYKWIxSFEZjXpaMBZlEOSw_Private_Int32_0;
 
 			/// <summary>
 			/// Unlike the job fields, id is read by invoking the native getter, so any logic in

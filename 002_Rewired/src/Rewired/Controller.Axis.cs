@@ -12,9 +12,9 @@ public partial class Controller : Il2CppSystem.Object
 		/// Native field and method handles are resolved once when the type is set up; a zero handle
 		/// makes every call through it fail at the native boundary.
 		/// </summary>
-		private static readonly nint NativeFieldInfoPtr_FieldOne;
+		private static readonly nint NativeFieldInfoPtr_FQNeywDPCttjFUNLadNFaWxuTtulA;
 
-		private static readonly nint NativeFieldInfoPtr_FieldTwo;
+		private static readonly nint NativeFieldInfoPtr_iQHusCUPFswFfpcAdnSNknDyWVur;
 
 		/// <summary>
 		/// Each pointer is bound to one exact native signature, so the return type used to unbox
@@ -26,7 +26,7 @@ public partial class Controller : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_get_valueRaw_Public_get_Single_0;
 
-		private static readonly nint NativeMethodInfoPtr_set_valueRaw_Internal_set_Void_Single_0;
+		private static readonly nint NativeMethodInfoPtr_vthDJSrjRhDxvHfpGsUjSWmPMHyD_Internal_set_Void_Single_0;
 
 		private static readonly nint NativeMethodInfoPtr_get_valueRawPrev_Public_get_Single_0;
 
@@ -62,13 +62,13 @@ public partial class Controller : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_get_InternalValueTwo_Internal_get_Single_0;
 
-		private static readonly nint NativeMethodInfoPtr_ApplyValue_Internal_Void_Single_0;
+		private static readonly nint NativeMethodInfoPtr_RqqDUPVZtVHZSJcqSQKleOCaILby_Internal_Void_Single_0;
 
 		private static readonly nint NativeMethodInfoPtr_get_InternalValueThree_Internal_get_Single_0;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Controller_Int32_String_AxisRange_HardwareAxisInfo_0;
 
-		private static readonly nint NativeMethodInfoPtr_Update_Internal_Void_UpdateLoopType_0;
+		private static readonly nint NativeMethodInfoPtr_uibXYAlJguFmwLZjVcCdnQZqRcAH_Internal_Void_UpdateLoopType_0;
 
 		private static readonly nint NativeMethodInfoPtr_SetCalibration_Internal_Void_AxisCalibration_0;
 
@@ -78,9 +78,9 @@ public partial class Controller : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_Poll_Internal_Void_0;
 
-		private static readonly nint NativeMethodInfoPtr_SetValue_Internal_Void_Single_0;
+		private static readonly nint NativeMethodInfoPtr_UXIdrBAAegttDOgXOzMjmADtxloc_Internal_Void_Single_0;
 
-		private static readonly nint NativeMethodInfoPtr_CalculateValue_Internal_Single_UpdateLoopType_AxisCalibration_0;
+		private static readonly nint NativeMethodInfoPtr_BbhEBykZnHHgJmriCYgSUekGkLXp_Internal_Single_UpdateLoopType_AxisCalibration_0;
 
 		/// <summary>
 		/// Getter pattern shared by all properties below: invoke with no arguments, rethrow any

@@ -246,6 +246,20 @@ namespace Rewired
             // Nested types
             public partial class PressureSetting : Controller.Element.AxisElementBase
             {
+                static PressureSetting()
+                {
+                	Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Button.PressureSetting>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, "PressureSetting");
+                	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Button.PressureSetting>.NativeClassPtr);
+                	NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Button.PressureSetting>.NativeClassPtr, false, ".ctor", "Void", "UpdateLoopSetting", "Boolean");
+                	NativeMethodInfoPtr_SetValue_Public_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Button.PressureSetting>.NativeClassPtr, false, "SetValue", "Void", "Single");
+                	NativeMethodInfoPtr_Apply_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Button.PressureSetting>.NativeClassPtr, false, "Apply", "Void");
+                }
+
+                public PressureSetting(System.IntPtr pointer)
+                	: base(pointer)
+                {
+                }
+
                 // Fields
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_Boolean_0;
                 private static readonly IntPtr NativeMethodInfoPtr_SetValue_Public_Void_Single_0;

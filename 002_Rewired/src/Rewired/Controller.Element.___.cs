@@ -23,8 +23,8 @@ public partial class Controller : Il2CppSystem.Object
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Handler>.NativeClassPtr);
 					// Methods are looked up by metadata token, so these numbers must match the
 					// loaded native assembly exactly.
-					NativeMethodInfoPtr_PKwtxaXvImPLSHYDPPVYFvKIgugQ_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Handler>.NativeClassPtr, 100664076);
-					NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Handler>.NativeClassPtr, 100664077);
+					NativeMethodInfoPtr_Run = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Handler>.NativeClassPtr, 100664076);
+					NativeMethodInfoPtr_ctor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Handler>.NativeClassPtr, 100664077);
 				}
 
 				/// <summary>

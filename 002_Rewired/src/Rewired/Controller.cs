@@ -21,25 +21,25 @@ public partial class Controller : Il2CppSystem.Object
 
 	private static readonly nint NativeFieldInfoPtr__name;
 
-	private static readonly nint NativeFieldInfoPtr_internalField1;
+	private static readonly nint NativeFieldInfoPtr_LocalizationInfo;
 
 	private static readonly nint NativeFieldInfoPtr__hardwareName;
 
 	private static readonly nint NativeFieldInfoPtr__type;
 
-	private static readonly nint NativeFieldInfoPtr_internalField2;
+	private static readonly nint NativeFieldInfoPtr_InstanceGuid;
 
 	private static readonly nint NativeFieldInfoPtr__hardwareIdentifier;
 
 	private static readonly nint NativeFieldInfoPtr__isConnected;
 
-	private static readonly nint NativeFieldInfoPtr_internalField3;
+	private static readonly nint NativeFieldInfoPtr_ControllerExtension;
 
-	private static readonly nint NativeFieldInfoPtr_internalField4;
+	private static readonly nint NativeFieldInfoPtr_IsInitialized;
 
-	private static readonly nint NativeFieldInfoPtr_internalField5;
+	private static readonly nint NativeFieldInfoPtr_Identifier;
 
-	private static readonly nint NativeFieldInfoPtr_internalField6;
+	private static readonly nint NativeFieldInfoPtr_ElementCount;
 
 	private static readonly nint NativeFieldInfoPtr__buttonCount;
 
@@ -47,41 +47,41 @@ public partial class Controller : Il2CppSystem.Object
 
 	private static readonly nint NativeFieldInfoPtr_buttons_readOnly;
 
-	private static readonly nint NativeFieldInfoPtr_internalField7;
+	private static readonly nint NativeFieldInfoPtr_Elements;
 
-	private static readonly nint NativeFieldInfoPtr_internalField8;
+	private static readonly nint NativeFieldInfoPtr_ElementsReadOnly;
 
-	private static readonly nint NativeFieldInfoPtr_internalField9;
+	private static readonly nint NativeFieldInfoPtr_CompoundElements;
 
-	private static readonly nint NativeFieldInfoPtr_internalField10;
+	private static readonly nint NativeFieldInfoPtr_CompoundElementsReadOnly;
 
 	private static readonly nint NativeFieldInfoPtr_inputSource;
 
-	private static readonly nint NativeFieldInfoPtr_internalField11;
+	private static readonly nint NativeFieldInfoPtr_DataUpdater;
 
-	private static readonly nint NativeFieldInfoPtr_internalField12;
+	private static readonly nint NativeFieldInfoPtr_HardwareMap;
 
-	private static readonly nint NativeFieldInfoPtr_internalField13;
+	private static readonly nint NativeFieldInfoPtr_Capabilities;
 
-	private static readonly nint NativeFieldInfoPtr_internalField14;
+	private static readonly nint NativeFieldInfoPtr_Version;
 
-	private static readonly nint NativeFieldInfoPtr_internalField15;
+	private static readonly nint NativeFieldInfoPtr_StateMask;
 
 	private static readonly nint nameLookupFieldPtr;
 
-	private static readonly nint NativeFieldInfoPtr_internalField16;
+	private static readonly nint NativeFieldInfoPtr_LocalizedLabel;
 
 	private static readonly nint optionsFieldPtr;
 
-	private static readonly nint NativeFieldInfoPtr_internalField17;
+	private static readonly nint NativeFieldInfoPtr_ActiveChanged;
 
-	private static readonly nint NativeFieldInfoPtr_internalField18;
+	private static readonly nint NativeFieldInfoPtr_Templates2;
 
 	private static readonly nint readOnlyTemplatesFieldPtr;
 
-	private static readonly nint NativeFieldInfoPtr_internalField19;
+	private static readonly nint NativeFieldInfoPtr_IdMatcher;
 
-	private static readonly nint NativeFieldInfoPtr_internalField20;
+	private static readonly nint NativeFieldInfoPtr_TypeMatcher;
 
 	/// <summary>
 	/// Method handles are passed to il2cpp_runtime_invoke. The suffix of each name spells out the
@@ -136,13 +136,13 @@ public partial class Controller : Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr_get_ButtonElementIdentifiers_Public_get_IList_1_ControllerElementIdentifier_0;
 
-	private static readonly nint NativeMethodInfoPtr_get_LocalizedNameProvider_Internal_get_ITryGetLocalizedName_0;
+	private static readonly nint NativeMethodInfoPtr_get_LocalizationInfo_Internal_get_ITryGetLocalizedName_0;
 
-	private static readonly nint NativeMethodInfoPtr_set_LocalizedNameProvider_Internal_set_Void_ITryGetLocalizedName_0;
+	private static readonly nint NativeMethodInfoPtr_set_LocalizationInfo_Internal_set_Void_ITryGetLocalizedName_0;
 
-	private static readonly nint NativeMethodInfoPtr_add_StateChanged_Internal_add_Void_Action_1_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_add_ActiveChanged_Internal_add_Void_Action_1_Boolean_0;
 
-	private static readonly nint NativeMethodInfoPtr_remove_StateChanged_Internal_rem_Void_Action_1_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_remove_ActiveChanged_Internal_rem_Void_Action_1_Boolean_0;
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Int32_InputSource_String_String_String_ControllerType_Guid_Int32_Il2CppStructArray_1_Boolean_Il2CppReferenceArray_1_HardwareButtonInfo_HardwareControllerMap_Game_Extension_ControllerDataUpdater_0;
 
@@ -280,17 +280,17 @@ public partial class Controller : Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr_DetachExtension_Internal_Void_Extension_0;
 
-	private static readonly nint NativeMethodInfoPtr_Reset_Internal_Virtual_New_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Clear_Internal_Virtual_New_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_EvaluateActivity_Internal_Virtual_New_Boolean_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_EvaluateActive_Internal_Virtual_New_Boolean_Boolean_0;
 
-	private static readonly nint NativeMethodInfoPtr_ApplyMap_Internal_Virtual_New_Void_ControllerMap_0;
+	private static readonly nint NativeMethodInfoPtr_ProcessMap_Internal_Virtual_New_Void_ControllerMap_0;
 
-	private static readonly nint NativeMethodInfoPtr_ApplyElementMap_Internal_Virtual_New_Void_ControllerMap_ActionElementMap_0;
+	private static readonly nint NativeMethodInfoPtr_ProcessActionElementMap_Internal_Virtual_New_Void_ControllerMap_ActionElementMap_0;
 
-	private static readonly nint NativeMethodInfoPtr_EvaluateElementMap_Internal_Boolean_ActionElementMap_Int32_byref_Single_byref_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_TryGetElementValue_Internal_Boolean_ActionElementMap_Int32_byref_Single_byref_Boolean_0;
 
-	private static readonly nint NativeMethodInfoPtr_EvaluateElementMap_Internal_Boolean_ActionElementMap_Int32_Boolean_byref_Single_0;
+	private static readonly nint NativeMethodInfoPtr_TryGetElementValue_Internal_Boolean_ActionElementMap_Int32_Boolean_byref_Single_0;
 
 	private static readonly nint NativeMethodInfoPtr_AddElement_Internal_Void_Element_0;
 
@@ -298,17 +298,17 @@ public partial class Controller : Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr_GetHardwareTypeGuid_Internal_Virtual_New_Guid_0;
 
-	private static readonly nint NativeMethodInfoPtr_SetConnectedState_Internal_Virtual_New_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_SetConnected_Internal_Virtual_New_Void_Boolean_0;
 
 	private static readonly nint NativeMethodInfoPtr_Connected_Protected_Virtual_New_Void_0;
 
 	private static readonly nint NativeMethodInfoPtr_Disconnected_Protected_Virtual_New_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_get_ImplementsTemplateByGuid_Internal_Static_get_Func_3_Controller_Guid_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_get_IdMatcher_Internal_Static_get_Func_3_Controller_Guid_Boolean_0;
 
-	private static readonly nint NativeMethodInfoPtr_get_ImplementsTemplateByType_Internal_Static_get_Func_3_Controller_Type_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_get_TypeMatcher_Internal_Static_get_Func_3_Controller_Type_Boolean_0;
 
-	private static readonly nint NativeMethodInfoPtr_Cleanup_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Reset_Private_Void_0;
 
 	public unsafe bool IsActiveInternal
 	{

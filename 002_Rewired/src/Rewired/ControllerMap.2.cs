@@ -8,6 +8,38 @@ namespace Rewired
 	{
 		public sealed partial class AssignmentConflictInfo : Il2CppSystem.Object
 		{
+			private static readonly nint completedCheckFieldPtr;
+
+			private static readonly nint assignmentFieldPtr;
+
+			private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
+
+			private static readonly nint NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe;
+
+			private static readonly nint NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV;
+
+			private static readonly nint NativeFieldInfoPtr_zqwcQAKmowyacotoRHDevIvpNlyi;
+
+			private static readonly nint NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
+
+			static AssignmentConflictInfo()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.AssignmentConflictInfo>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, "AssignmentConflictInfo");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.AssignmentConflictInfo>.NativeClassPtr);
+				NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.AssignmentConflictInfo>.NativeClassPtr, "nRuIinfLvwzjrSCAtBNSGkCORxujA");
+				NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.AssignmentConflictInfo>.NativeClassPtr, "zpusPfHRRMgwVLZweeLgSANdoFAe");
+				NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.AssignmentConflictInfo>.NativeClassPtr, "ecADIEetYkamATtkzsPirSfJZlzV");
+				NativeFieldInfoPtr_zqwcQAKmowyacotoRHDevIvpNlyi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.AssignmentConflictInfo>.NativeClassPtr, "zqwcQAKmowyacotoRHDevIvpNlyi");
+				NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.AssignmentConflictInfo>.NativeClassPtr, "REMdryAbxahtDKXMbnzqFmRNCvew");
+				completedCheckFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.AssignmentConflictInfo>.NativeClassPtr, "completedCheck");
+				assignmentFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.AssignmentConflictInfo>.NativeClassPtr, "assignment");
+			}
+
+			public AssignmentConflictInfo(System.IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
 			/// <summary>
 			/// Reference-typed fields are read as a raw native pointer and wrapped through the
 			/// object pool; writes go through the write-barrier stub so the native garbage

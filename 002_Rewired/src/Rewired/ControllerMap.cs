@@ -11,6 +11,20 @@ namespace Rewired;
 
 public unsafe partial class ControllerMap
 {
+	private static readonly nint NativeMethodInfoPtr_ToControllerTemplateMap_Public_ControllerTemplateMap_0;
+
+	static ControllerMap()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerMap");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr);
+		NativeMethodInfoPtr_ToControllerTemplateMap_Public_ControllerTemplateMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ToControllerTemplateMap", "ControllerTemplateMap");
+	}
+
+	public ControllerMap(System.IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	// Nested Types
 	public sealed partial class ElementMapEnumerator : Il2CppSystem.Object
 	{
@@ -302,6 +316,28 @@ public unsafe partial class ControllerMap
 	}
 	public sealed partial class ElementAssignmentState : Il2CppSystem.Object
 	{
+		static ElementAssignmentState()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, "ElementAssignmentState");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr);
+			NativeFieldInfoPtr_ElementIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr, "ElementIndex");
+			NativeFieldInfoPtr_ConflictInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr, "ConflictInfo");
+			NativeFieldInfoPtr_ActionId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr, "ActionId");
+			NativeFieldInfoPtr_SourceMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr, "SourceMap");
+			NativeFieldInfoPtr_Elements = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr, "Elements");
+			NativeFieldInfoPtr_Enumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr, "Enumerator");
+			NativeFieldInfoPtr_IsAssigned = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr, "IsAssigned");
+			NativeFieldInfoPtr_IsConflicting = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr, "IsConflicting");
+			resultCodeFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr, "resultCode");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap.ElementAssignmentState>.NativeClassPtr, false, "MoveNext", "Boolean");
+		}
+
+		public ElementAssignmentState(System.IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		// Fields
 		private static readonly nint NativeFieldInfoPtr_ElementIndex;
 		private static readonly nint NativeFieldInfoPtr_ConflictInfo;

@@ -43,16 +43,16 @@ public partial class Controller : Il2CppSystem.Object
 			NativeMethodInfoPtr_get_timeInactiveRaw_Public_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664094);
 			NativeMethodInfoPtr_get_pollingDeadZone_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664095);
 			NativeMethodInfoPtr_set_pollingDeadZone_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664096);
-			NativeMethodInfoPtr_QjmhvOjuaOCthrQByGqMbxCshaos_Internal_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664097);
-			NativeMethodInfoPtr_hLCijeSmSOUhlZnuhgOajOWYYpYK_Internal_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664098);
+			NativeMethodInfoPtr_get_InternalValueOne_Internal_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664097);
+			NativeMethodInfoPtr_get_InternalValueTwo_Internal_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664098);
 			NativeMethodInfoPtr_RqqDUPVZtVHZSJcqSQKleOCaILby_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664099);
-			NativeMethodInfoPtr_tEqFLWymjOsSBnCgPUQIQlwEDnZI_Internal_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664100);
+			NativeMethodInfoPtr_get_InternalValueThree_Internal_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664100);
 			NativeMethodInfoPtr__ctor_Internal_Void_Controller_Int32_String_AxisRange_HardwareAxisInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664101);
 			NativeMethodInfoPtr_uibXYAlJguFmwLZjVcCdnQZqRcAH_Internal_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664102);
-			NativeMethodInfoPtr_DXEGboivsFKYEzxkfLpHAvRnXcHOA_Internal_Void_AxisCalibration_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664103);
-			NativeMethodInfoPtr_DXEGboivsFKYEzxkfLpHAvRnXcHOA_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664104);
-			NativeMethodInfoPtr_ogNQAJvChBGFOvIdwIWHiBtJlGwW_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664105);
-			NativeMethodInfoPtr_qhvxyqHrsxiEKntljAzKtWYaTarm_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664106);
+			NativeMethodInfoPtr_SetCalibration_Internal_Void_AxisCalibration_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664103);
+			NativeMethodInfoPtr_ResetCalibration_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664104);
+			NativeMethodInfoPtr_ResetState_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664105);
+			NativeMethodInfoPtr_Poll_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664106);
 			NativeMethodInfoPtr_UXIdrBAAegttDOgXOzMjmADtxloc_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664107);
 			NativeMethodInfoPtr_BbhEBykZnHHgJmriCYgSUekGkLXp_Internal_Single_UpdateLoopType_AxisCalibration_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, 100664108);
 		}
@@ -127,33 +127,33 @@ public partial class Controller : Il2CppSystem.Object
 			{
 			}
 
-			public partial class AxisCalibrationValues : Controller.Element.AxisElementBase.Tracker
+			public partial class AxisCalibrationValues : Controller.Element.AxisElementBase.Handler
 			{
-				private static readonly nint fieldPtr1;
+				private static readonly nint NativeFieldInfoPtr_VVoMFAeSlvzOsAqZZEZlSoZcszeL;
 
-				private static readonly nint fieldPtr2;
+				private static readonly nint NativeFieldInfoPtr_CdEckvrVAeswSaQCfMLbUlJjpTfR;
 
-				private static readonly nint activeFlagFieldPtr;
+				private static readonly nint NativeFieldInfoPtr_Deadzone;
 
-				private static readonly nint fieldPtr3;
+				private static readonly nint NativeFieldInfoPtr_GRyAxrhJXHaDjdqtoWgzCeJMgpKtA;
 
-				private static readonly nint fieldPtr4;
+				private static readonly nint NativeFieldInfoPtr_xMrtmdbsKgIIzFTyFFVKYqJhatPBA;
 
-				private static readonly nint fieldPtr5;
+				private static readonly nint NativeFieldInfoPtr_jOXxRjvQWorpVyydMRLaVGWPovDs;
 
-				private static readonly nint fieldPtr6;
+				private static readonly nint NativeFieldInfoPtr_GUetCPNGPrGlWZPYQFusicBSLWCe;
 
-				private static readonly nint fieldPtr7;
+				private static readonly nint NativeFieldInfoPtr_psKiFYaPtYOjRZEaIUKDTSXWUbpk;
 
-				private static readonly nint intervalFieldPtr;
+				private static readonly nint NativeFieldInfoPtr_Duration;
 
-				private static readonly nint fieldPtr8;
+				private static readonly nint NativeFieldInfoPtr_QmIxgDmJHUKuvmYaUDpUEMlpKuwK;
 
-				private static readonly nint fieldPtr9;
+				private static readonly nint NativeFieldInfoPtr_SDNlTnHZcqLbQiHOhYBRegodHgoF;
 
-				private static readonly nint counterFieldPtr;
+				private static readonly nint NativeFieldInfoPtr_Multiplier;
 
-				private static readonly nint fieldPtr10;
+				private static readonly nint NativeFieldInfoPtr_dcHoFkpeBTgfLeeXBRnihYaQciUwA;
 
 				private static readonly nint NativeMethodInfoPtr_get_TimeActive;
 
@@ -163,9 +163,9 @@ public partial class Controller : Il2CppSystem.Object
 
 				private static readonly nint NativeMethodInfoPtr_get_LastPollTime;
 
-				private static readonly nint NativeMethodInfoPtr_SetBoolean;
+				private static readonly nint NativeMethodInfoPtr_NXsdcUmvlchkKwnLJYZgvWkOUNSV_Public_Void_Boolean_0;
 
-				private static readonly nint NativeMethodInfoPtr_SetSingle;
+				private static readonly nint NativeMethodInfoPtr_tlSUZgofAjhXoRhpJwNUDdQzIFQX_Public_Void_Single_0;
 
 				private static readonly nint NativeMethodInfoPtr_Run;
 

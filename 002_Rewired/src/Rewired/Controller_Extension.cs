@@ -1,3 +1,5 @@
+using System;
+using Il2CppInterop.Runtime;
 namespace Rewired
 {
     public partial class Controller
@@ -42,6 +44,34 @@ namespace Rewired
             private static readonly nint NativeMethodInfoPtr_UpdateData_Internal_Abstract_Virtual_New_Void_UpdateLoopType_0;
 
             private static readonly nint NativeMethodInfoPtr_Clone_Internal_Abstract_Virtual_New_Extension_0;
+
+            static Extension()
+            {
+            	Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Extension");
+            	IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr);
+            	NativeFieldInfoPtr_MjXwpaWgoFbhLALGDhNxlBElkuGl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, "MjXwpaWgoFbhLALGDhNxlBElkuGl");
+            	NativeFieldInfoPtr_SDwzWAaQayKsUsCLxvZirfQfmcnS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, "SDwzWAaQayKsUsCLxvZirfQfmcnS");
+            	NativeFieldInfoPtr__reInputId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, "_reInputId");
+            	NativeMethodInfoPtr_get_isJoystickConnected_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, "get_isJoystickConnected", "Boolean");
+            	NativeMethodInfoPtr_get_enabled_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, "get_enabled", "Boolean");
+            	NativeMethodInfoPtr_get_controller_Public_get_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, "get_controller", "Controller");
+            	NativeMethodInfoPtr__ctor_Internal_Void_IControllerExtensionSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, ".ctor", "Void", "IControllerExtensionSource");
+            	NativeMethodInfoPtr__ctor_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, ".ctor", "Void", "Extension");
+            	NativeMethodInfoPtr_GetController_Internal_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, "GetController", "T");
+            	NativeMethodInfoPtr_SetController_Internal_Void_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, "SetController", "Void", "Controller");
+            	NativeMethodInfoPtr_GetSource_Internal_IControllerExtensionSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, "GetSource", "IControllerExtensionSource");
+            	NativeMethodInfoPtr_SetSource_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, "SetSource", "Void", "Extension");
+            	NativeMethodInfoPtr_ksGxGcbFgLJbdUwDMewWPnzWJAAD_Private_Void_IControllerExtensionSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, "ksGxGcbFgLJbdUwDMewWPnzWJAAD", "Void", "IControllerExtensionSource");
+            	NativeMethodInfoPtr_Clear_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, "Clear", "Void");
+            	NativeMethodInfoPtr_SourceUpdated_Internal_Abstract_Virtual_New_Void_IControllerExtensionSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, "SourceUpdated", "Void", "IControllerExtensionSource");
+            	NativeMethodInfoPtr_UpdateData_Internal_Abstract_Virtual_New_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, "UpdateData", "Void", "UpdateLoopType");
+            	NativeMethodInfoPtr_Clone_Internal_Abstract_Virtual_New_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, false, "Clone", "Extension");
+            }
+
+            public Extension(IntPtr pointer)
+            	: base(pointer)
+            {
+            }
 
             public unsafe bool isJoystickConnected
             {
@@ -132,6 +162,14 @@ namespace Rewired
                 // Converts the returned native pointer into a T wrapper; a zero pointer gives the
                 // default for T.
                 return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ptr, false, true);
+            }
+
+            private sealed class MethodInfoStoreGeneric_GetController_Internal_T_0<T>
+            {
+                internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(Controller.Extension.NativeMethodInfoPtr_GetController_Internal_T_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[]
+                {
+                    global::Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+                }))));
             }
         }
     }

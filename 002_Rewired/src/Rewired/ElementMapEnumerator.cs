@@ -11,29 +11,29 @@ namespace Rewired
     {
         public sealed partial class ElementMapEnumerator : Il2CppSystem.Object
         {
-            private static readonly nint NativeFieldInfoPtr_Index;
+            private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
 
-            private static readonly nint NativeFieldInfoPtr_ConflictInfo;
+            private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
 
-            private static readonly nint NativeFieldInfoPtr_Count;
+            private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
 
-            private static readonly nint NativeFieldInfoPtr_Map;
+            private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
 
-            private static readonly nint NativeFieldInfoPtr_Source;
+            private static readonly nint NativeFieldInfoPtr_CKLJUnnpndBsfdLuUgNsJpcsPydNA;
 
             private static readonly nint itemFieldInfo;
 
-            private static readonly nint NativeFieldInfoPtr_HasNext;
+            private static readonly nint NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe;
 
-            private static readonly nint NativeFieldInfoPtr_IsValid;
+            private static readonly nint NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV;
 
-            private static readonly nint NativeFieldInfoPtr_Cursor;
+            private static readonly nint NativeFieldInfoPtr_jnaFHzetMIjiyJdrzHeTBpNMnzti;
 
             private static readonly nint limitFieldInfo;
 
-            private static readonly nint NativeFieldInfoPtr_ElementIndex;
+            private static readonly nint NativeFieldInfoPtr_pPGgUESwNACgnGeuXdCQJJGRwcRF;
 
-            private static readonly nint NativeFieldInfoPtr_Step;
+            private static readonly nint NativeFieldInfoPtr_GEQLZdXugyVzilaozJULSYzPQQJd;
 
             private static readonly nint stateFieldPtr;
 

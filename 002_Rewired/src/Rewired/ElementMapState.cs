@@ -201,6 +201,32 @@ namespace Rewired
                 }
             }
 
+            private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
+
+            private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+
+            private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+
+            private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
+
+            private static readonly nint NativeFieldInfoPtr_RMJEoXtoZMtwULyaBvSFzYLhgaKj;
+
+            private static readonly nint NativeFieldInfoPtr_NGoDsrkiKABiOBzXCjjnCIXciAdse;
+
+            private static readonly nint NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe;
+
+            private static readonly nint NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV;
+
+            private static readonly nint NativeFieldInfoPtr_nvyqTcTNpYZjISAxqSxkSToQKEDu;
+
+            private static readonly nint NativeFieldInfoPtr_lluMLZaNqFUtaJCMlRWVpiCoVadX;
+
+            private static readonly nint NativeFieldInfoPtr_pPGgUESwNACgnGeuXdCQJJGRwcRF;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
             /// <summary>
             /// Runs once before first use. The class pointer must be resolved before any field or
             /// method lookup, because each lookup below is made against it.

@@ -13,6 +13,38 @@ namespace Rewired
 	{
 		public sealed partial class ActionMapCursor : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
+
+			private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+
+			private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+
+			private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
+
+			private static readonly nint NativeFieldInfoPtr_SPZwWgkugIdIobuRoanvoELOxALn;
+
+			private static readonly nint NativeFieldInfoPtr_wTdwqWPpHJyhbydqsmiTPijdczEBA;
+
+			private static readonly nint NativeFieldInfoPtr_RMJEoXtoZMtwULyaBvSFzYLhgaKj;
+
+			private static readonly nint NativeFieldInfoPtr_NGoDsrkiKABiOBzXCjjnCIXciAdse;
+
+			private static readonly nint NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe;
+
+			private static readonly nint NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV;
+
+			private static readonly nint NativeFieldInfoPtr_BufOCdXaSRChsEQKaHxGGCyIsuBFb;
+
+			private static readonly nint NativeFieldInfoPtr_FrrinBtHtwjQHWNUKhBdvpNvuGOV;
+
+			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+			private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+			private static readonly nint NativeMethodInfoPtr_YdjRduvJdaCxcHHEwmxdjVhcLPut_Private_Void_0;
+
+			private static readonly nint NativeMethodInfoPtr_NliQpQwAufCfLWbPmVSuBlrEIiqh_Private_Void_0;
+
 			static ActionMapCursor()
 			{
 				// Registers the native nested class before anything else, because every field and
