@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
-using Rewired.Data.Mapping.HardwareJoystickMap;
+using static Rewired.Data.Mapping.HardwareJoystickMap;
 
 public partial class ControllerInputManager : Rewired.PlatformInputManager {
     public partial class JoystickController : Il2CppSystem.Object {

@@ -21,36 +21,36 @@ public sealed partial class Player : Il2CppSystem.Object {
                 /// native object, or these reads and writes touch invalid memory.
                 /// </summary>
                 public unsafe int StartIndex {
-                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RMJEoXtoZMtwULyaBvSFzYLhgaKj));
-                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RMJEoXtoZMtwULyaBvSFzYLhgaKj)) = value;
+                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartIndex));
+                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartIndex)) = value;
                 }
 
                 public unsafe int State {
-                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NGoDsrkiKABiOBzXCjjnCIXciAdse));
-                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NGoDsrkiKABiOBzXCjjnCIXciAdse)) = value;
+                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Step));
+                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Step)) = value;
                 }
 
                 /// <summary>
                 /// Stored in the native object as a one-byte bool and read through a bool pointer.
                 /// </summary>
                 public unsafe bool IsActive {
-                    get => *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe));
-                    set => *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe)) = value;
+                    get => *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive));
+                    set => *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive)) = value;
                 }
 
                 public unsafe bool IsDone {
-                    get => *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV));
-                    set => *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV)) = value;
+                    get => *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDone));
+                    set => *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDone)) = value;
                 }
 
                 public unsafe int Depth {
-                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CzKfPhaRWuffJnyiWVpldLjlOYS));
-                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CzKfPhaRWuffJnyiWVpldLjlOYS)) = value;
+                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Depth));
+                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Depth)) = value;
                 }
 
                 public unsafe int Limit {
-                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew));
-                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew)) = value;
+                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Limit));
+                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Limit)) = value;
                 }
 
                 /// <summary>
@@ -59,18 +59,18 @@ public sealed partial class Player : Il2CppSystem.Object {
                 /// </summary>
                 public unsafe Player.ControllerHelper.ControllerEntry Mode {
                     get {
-                        var value = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kFEbonnqCsxSeJrbESEAeexpTKfi));
+                        var value = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode));
                         return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ControllerEntry>(value);
                     }
                     // Reference fields are written through the write-barrier stub so the native
                     // garbage collector records the new reference. A plain pointer store could let
                     // the referenced object be collected while this field still points at it.
-                    set => IL2CPP.FieldWriteWbarrierStub(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kFEbonnqCsxSeJrbESEAeexpTKfi), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    set => IL2CPP.FieldWriteWbarrierStub(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
 
                 public unsafe int Offset {
-                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QjtuECTijUAVBdtxEzDlbboNeDKeb));
-                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QjtuECTijUAVBdtxEzDlbboNeDKeb)) = value;
+                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
+                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
                 }
 
                 public unsafe int Length {
@@ -80,22 +80,22 @@ public sealed partial class Player : Il2CppSystem.Object {
 
                 public unsafe ElementSettings Sequence {
                     get {
-                        var value = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AWvtlPYXlqSqZidTFGNsJieSLjoe));
+                        var value = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sequence));
                         return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ElementSettings>(value);
                     }
                     // Same write-barrier rule as the other reference fields. Passing null is
                     // converted to a pointer before the write.
-                    set => IL2CPP.FieldWriteWbarrierStub(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AWvtlPYXlqSqZidTFGNsJieSLjoe), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    set => IL2CPP.FieldWriteWbarrierStub(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sequence), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
 
                 public unsafe int Slot {
-                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weDChHfUtXXDOcUrtJFNCmxPIQdDb));
-                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weDChHfUtXXDOcUrtJFNCmxPIQdDb)) = value;
+                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot));
+                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot)) = value;
                 }
 
                 public unsafe int Tag {
-                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iTWPygEySPRMovcxQzJaFNjoAgTeA));
-                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iTWPygEySPRMovcxQzJaFNjoAgTeA)) = value;
+                    get => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tag));
+                    set => *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tag)) = value;
                 }
 
                 /// <summary>
@@ -104,10 +104,10 @@ public sealed partial class Player : Il2CppSystem.Object {
                 /// </summary>
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> Elements {
                     get {
-                        var value = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_teAwSmgXqJODRFvQorNEhmGRFLUH));
+                        var value = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements));
                         return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>>(value);
                     }
-                    set => IL2CPP.FieldWriteWbarrierStub(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_teAwSmgXqJODRFvQorNEhmGRFLUH), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    set => IL2CPP.FieldWriteWbarrierStub(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
 
             }

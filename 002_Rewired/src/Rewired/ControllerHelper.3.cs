@@ -13,6 +13,50 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ConflictCheckingState2 : Il2CppSystem.Object
 			{
+				private static readonly nint NativeFieldInfoPtrFirstActionElementMap;
+
+				private static readonly nint NativeFieldInfoPtrTargetElementMap;
+
+				private static readonly nint NativeFieldInfoPtrOwnerHelper;
+
+				private static readonly nint NativeFieldInfoPtrCustomMap;
+
+				private static readonly nint NativeFieldInfoPtrSecondCustomControllerMap;
+
+				private static readonly nint NativeFieldInfoPtrIsResolved;
+
+				private static readonly nint NativeFieldInfoPtrIsIgnored;
+
+				private static readonly nint NativeFieldInfoPtrIsBlocked;
+
+				private static readonly nint NativeFieldInfoPtrIsReplaced;
+
+				private static readonly nint NativeFieldInfoPtrConflictCount;
+
+				private static readonly nint NativeFieldInfoPtrConflicts;
+
+				static ConflictCheckingState2()
+				{
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckingState2");
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr);
+					NativeFieldInfoPtrFirstActionElementMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr, "NativeFieldInfoPtrFirstActionElementMap");
+					NativeFieldInfoPtrTargetElementMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr, "NativeFieldInfoPtrTargetElementMap");
+					NativeFieldInfoPtrOwnerHelper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr, "NativeFieldInfoPtrOwnerHelper");
+					NativeFieldInfoPtrCustomMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr, "NativeFieldInfoPtrCustomMap");
+					NativeFieldInfoPtrSecondCustomControllerMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr, "NativeFieldInfoPtrSecondCustomControllerMap");
+					NativeFieldInfoPtrIsResolved = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr, "NativeFieldInfoPtrIsResolved");
+					NativeFieldInfoPtrIsIgnored = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr, "NativeFieldInfoPtrIsIgnored");
+					NativeFieldInfoPtrIsBlocked = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr, "NativeFieldInfoPtrIsBlocked");
+					NativeFieldInfoPtrIsReplaced = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr, "NativeFieldInfoPtrIsReplaced");
+					NativeFieldInfoPtrConflictCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr, "NativeFieldInfoPtrConflictCount");
+					NativeFieldInfoPtrConflicts = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState2>.NativeClassPtr, "NativeFieldInfoPtrConflicts");
+				}
+
+				public ConflictCheckingState2(System.IntPtr pointer)
+					: base(pointer)
+				{
+				}
+
 				public unsafe ActionElementMap FirstActionElementMap
 				{
 					get

@@ -41,11 +41,11 @@ public sealed partial class Player : Il2CppSystem.Object
             /// These field handles are static readonly, so only the type's static initialization
             /// can set them. Until it has run they hold zero.
             /// </summary>
-            private static readonly nint NativeFieldInfoPtr_dKxeWVrXJNsFqEAYKfLlJKDBwaWd;
+            private static readonly nint NativeFieldInfoPtr_OwnerPlayer;
 
-            private static readonly nint NativeFieldInfoPtr_JzLBwDullgkQLozUBYHRGdbOnLzK;
+            private static readonly nint NativeFieldInfoPtr_ParentHelper;
 
-            private static readonly nint NativeFieldInfoPtr_aplyKYJQthDqFZJRnEooAHmQTlabA;
+            private static readonly nint NativeFieldInfoPtr_ConflictFlags;
 
             /// <summary>
             /// Used only by the constructor. Its signature takes a Player and a ControllerHelper,
@@ -144,114 +144,114 @@ public sealed partial class Player : Il2CppSystem.Object
             /// Picking a handle from the wrong group mismatches both the parameter count and the
             /// parameter types.
             /// </summary>
-            private static readonly nint NativeMethodInfoPtr_UrXOJEETHNqXoLlGxfycwIgTdCw_Private_Boolean_Int32_JoystickMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_DoesJoystickElementConflict_Private_Boolean_Int32_JoystickMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_UrXOJEETHNqXoLlGxfycwIgTdCw_Private_Boolean_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_DoesJoystickElementConflict_Private_Boolean_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_UrXOJEETHNqXoLlGxfycwIgTdCw_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_DoesJoystickElementConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_bZVaEVMShgsekwOwtbhhHiwYbIQG_Private_Boolean_KeyboardMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_DoesKeyboardElementConflict_Private_Boolean_KeyboardMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_bZVaEVMShgsekwOwtbhhHiwYbIQG_Private_Boolean_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_DoesKeyboardElementConflict_Private_Boolean_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_bZVaEVMShgsekwOwtbhhHiwYbIQG_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_DoesKeyboardElementConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_nfiDbFNFHQAJOaFQvetSCPBaublR_Private_Boolean_MouseMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_DoesMouseElementConflict_Private_Boolean_MouseMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_nfiDbFNFHQAJOaFQvetSCPBaublR_Private_Boolean_MouseMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_DoesMouseElementConflict_Private_Boolean_MouseMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_nfiDbFNFHQAJOaFQvetSCPBaublR_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_DoesMouseElementConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_GJYtCPSLocSWqMUbYlhKSHFcJtrs_Private_Boolean_Int32_CustomControllerMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_DoesCustomControllerElementConflict_Private_Boolean_Int32_CustomControllerMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_GJYtCPSLocSWqMUbYlhKSHFcJtrs_Private_Boolean_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_DoesCustomControllerElementConflict_Private_Boolean_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_GJYtCPSLocSWqMUbYlhKSHFcJtrs_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_DoesCustomControllerElementConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_TBDIhkiVdtnmJYInyqJrVSCCdxlz_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_JoystickElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_TBDIhkiVdtnmJYInyqJrVSCCdxlz_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_JoystickElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_TBDIhkiVdtnmJYInyqJrVSCCdxlz_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_JoystickElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_eCutAUMiENdaaINilOotOfTKqheTA_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_KeyboardElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_eCutAUMiENdaaINilOotOfTKqheTA_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_KeyboardElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_eCutAUMiENdaaINilOotOfTKqheTA_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_KeyboardElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_VUdWRnhPUnyAgQoirPGCeBEJAeod_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_MouseElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_VUdWRnhPUnyAgQoirPGCeBEJAeod_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_MouseElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_VUdWRnhPUnyAgQoirPGCeBEJAeod_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_MouseElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_kOUrLOPeUIRfsuHipaXJLthdNOQB_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_CustomControllerElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_kOUrLOPeUIRfsuHipaXJLthdNOQB_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_CustomControllerElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_kOUrLOPeUIRfsuHipaXJLthdNOQB_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_CustomControllerElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_kDJNyHMliiqglSkJYIWerxAwyQGP_Private_Int32_Int32_JoystickMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_HandleJoystickConflicts_Private_Int32_Int32_JoystickMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_kDJNyHMliiqglSkJYIWerxAwyQGP_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_HandleJoystickConflicts_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_kDJNyHMliiqglSkJYIWerxAwyQGP_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_HandleJoystickConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_NjWnpkFIcOOLTljcSUrajnjrzTcy_Private_Int32_KeyboardMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_HandleKeyboardConflicts_Private_Int32_KeyboardMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_NjWnpkFIcOOLTljcSUrajnjrzTcy_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_HandleKeyboardConflicts_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_NjWnpkFIcOOLTljcSUrajnjrzTcy_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_HandleKeyboardConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_liwQFBsSdyfnJDjuKLsLqRAQARMBb_Private_Int32_MouseMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_HandleMouseConflicts_Private_Int32_MouseMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_liwQFBsSdyfnJDjuKLsLqRAQARMBb_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_HandleMouseConflicts_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_liwQFBsSdyfnJDjuKLsLqRAQARMBb_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_HandleMouseConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_lSBDoEKHRrmdtgRTZFwVVuKAkrstA_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_HandleCustomControllerConflicts_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_lSBDoEKHRrmdtgRTZFwVVuKAkrstA_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_HandleCustomControllerConflicts_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly nint NativeMethodInfoPtr_lSBDoEKHRrmdtgRTZFwVVuKAkrstA_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_HandleCustomControllerConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
             /// <summary>
             /// These overloads take an extra List of ActionElementMap as their last parameter. An
             /// argument block for them needs one slot more than the otherwise matching handle
             /// above.
             /// </summary>
-            private static readonly nint NativeMethodInfoPtr_YXOejINqKjGSXAstmNfZWclCGwSo_Private_Int32_Int32_JoystickMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly nint NativeMethodInfoPtr_HandleJoystickConflictsToList_Private_Int32_Int32_JoystickMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly nint NativeMethodInfoPtr_YXOejINqKjGSXAstmNfZWclCGwSo_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly nint NativeMethodInfoPtr_HandleJoystickConflictsToList_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly nint NativeMethodInfoPtr_YXOejINqKjGSXAstmNfZWclCGwSo_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly nint NativeMethodInfoPtr_HandleJoystickConflictsToList_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly nint NativeMethodInfoPtr_VjCBvdamvUPgeLgbYBLfzDTOMzzBA_Private_Int32_KeyboardMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly nint NativeMethodInfoPtr_HandleKeyboardConflictsToList_Private_Int32_KeyboardMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly nint NativeMethodInfoPtr_VjCBvdamvUPgeLgbYBLfzDTOMzzBA_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly nint NativeMethodInfoPtr_HandleKeyboardConflictsToList_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly nint NativeMethodInfoPtr_VjCBvdamvUPgeLgbYBLfzDTOMzzBA_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly nint NativeMethodInfoPtr_HandleKeyboardConflictsToList_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly nint NativeMethodInfoPtr_cLSFiHNcXDASdYkkDHlXVkfhrZMm_Private_Int32_MouseMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly nint NativeMethodInfoPtr_HandleMouseConflictsToList_Private_Int32_MouseMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly nint NativeMethodInfoPtr_cLSFiHNcXDASdYkkDHlXVkfhrZMm_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly nint NativeMethodInfoPtr_HandleMouseConflictsToList_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly nint NativeMethodInfoPtr_cLSFiHNcXDASdYkkDHlXVkfhrZMm_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly nint NativeMethodInfoPtr_HandleMouseConflictsToList_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly nint NativeMethodInfoPtr_vSafuYqHhQENsUoibFOethBaafvZ_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly nint NativeMethodInfoPtr_HandleCustomControllerConflictsToList_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly nint NativeMethodInfoPtr_vSafuYqHhQENsUoibFOethBaafvZ_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly nint NativeMethodInfoPtr_HandleCustomControllerConflictsToList_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly nint NativeMethodInfoPtr_vSafuYqHhQENsUoibFOethBaafvZ_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly nint NativeMethodInfoPtr_HandleCustomControllerConflictsToList_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly nint NativeCachePtr1;
+            private static readonly nint ExtraMethodPointer1;
 
-            private static readonly nint NativeCachePtr2;
+            private static readonly nint ExtraMethodPointer2;
 
-            private static readonly nint NativeCachePtr3;
+            private static readonly nint ExtraMethodPointer3;
 
-            private static readonly nint NativeCachePtr4;
+            private static readonly nint ExtraMethodPointer4;
 
             private static readonly nint NativeCachePtr5;
 

@@ -12,31 +12,6 @@ public sealed partial class Player : Il2CppSystem.Object {
     public sealed partial class ControllerHelper : Il2CppSystem.Object {
         public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper {
             public sealed partial class MapIterator : Il2CppSystem.Object {
-                /// <summary>
-                /// Static handles for the native fields and methods. Field accessors turn the field
-                /// handles into byte offsets at each use, and the invoke calls pass the method
-                /// handles straight to the runtime.
-                /// </summary>
-                private static readonly IntPtr NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
-                private static readonly IntPtr NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
-                private static readonly IntPtr NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
-                private static readonly IntPtr NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
-                private static readonly IntPtr NativeFieldInfoPtr_RMJEoXtoZMtwULyaBvSFzYLhgaKj;
-                private static readonly IntPtr NativeFieldInfoPtr_NGoDsrkiKABiOBzXCjjnCIXciAdse;
-                private static readonly IntPtr NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe;
-                private static readonly IntPtr NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV;
-                private static readonly IntPtr NativeFieldInfoPtr_CzKfPhaRWuffJnyiWVpldLjlOYS;
-                private static readonly IntPtr NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
-                private static readonly IntPtr NativeFieldInfoPtr_kFEbonnqCsxSeJrbESEAeexpTKfi;
-                private static readonly IntPtr NativeFieldInfoPtr_QjtuECTijUAVBdtxEzDlbboNeDKeb;
-                private static readonly IntPtr NativeFieldInfoPtr_pyQLGGZqNaQgIvoPCvziKBwnbtLq;
-                private static readonly IntPtr NativeFieldInfoPtr_AWvtlPYXlqSqZidTFGNsJieSLjoe;
-                private static readonly IntPtr NativeFieldInfoPtr_weDChHfUtXXDOcUrtJFNCmxPIQdDb;
-                private static readonly IntPtr NativeFieldInfoPtr_iTWPygEySPRMovcxQzJaFNjoAgTeA;
-                private static readonly IntPtr NativeFieldInfoPtr_teAwSmgXqJODRFvQorNEhmGRFLUH;
-                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-                private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                private static readonly IntPtr NativeMethodInfoPtr_YdjRduvJdaCxcHHEwmxdjVhcLPut_Private_Void_0;
 
                 public unsafe bool MoveNext() {
                     var il2cppException = IntPtr.Zero;
@@ -59,7 +34,7 @@ public sealed partial class Player : Il2CppSystem.Object {
                 /// </summary>
                 public unsafe void ResetEnumerator() {
                     var il2cppException = IntPtr.Zero;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YdjRduvJdaCxcHHEwmxdjVhcLPut_Private_Void_0, this.Pointer, null, ref il2cppException);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, this.Pointer, null, ref il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 }
 

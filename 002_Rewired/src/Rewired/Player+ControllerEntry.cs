@@ -22,7 +22,7 @@ namespace Rewired
                 /// il2cpp_object_get_virtual_method, so an override in that class is the one that
                 /// runs.
                 /// </summary>
-                private static readonly IntPtr NativeMethodInfoPtr_Item_Public_Abstract_Virtual_New_get_SlotRecord_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DqTTDBNrLYGAlGMLwfxhSdzmqObD_Public_Abstract_Virtual_New_get_cMDSGeuiHKqhDsNnVgoHjeDkrNgAA_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_ActiveControllerType_Public_Abstract_Virtual_New_get_ControllerType_0;
 
                 /// <summary>
@@ -85,8 +85,8 @@ namespace Rewired
 					return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
                 }
 
-                private static readonly IntPtr NativeMethodInfoPtr_ContainsController2_Public_Abstract_Virtual_New_Boolean_Int32_0;
-                private static readonly IntPtr NativeMethodInfoPtr_AssignController_Public_Abstract_Virtual_New_Void_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_HfHQDEyJodmDgQKMBJDYDJavMFDLA_Public_Abstract_Virtual_New_Boolean_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_AzmkMLIGKerFEsmBmsEJMbJzSHYF_Public_Abstract_Virtual_New_Void_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_AssignController_Public_Abstract_Virtual_New_Void_Controller_0;
 
                 public virtual unsafe void AssignController(Rewired.Controller a)
@@ -99,8 +99,8 @@ namespace Rewired
 					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(__this.Pointer, NativeMethodInfoPtr_AssignController_Public_Abstract_Virtual_New_Void_Controller_0), __objThis, (void**)args, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
-                private static readonly IntPtr NativeMethodInfoPtr_ProcessController_Public_Abstract_Virtual_New_Void_Int32_0;
-                private static readonly IntPtr NativeMethodInfoPtr_GetControllerAt_Public_Abstract_Virtual_New_Controller_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_tDDIpMeXuwpLHMMumdWRnDHkCWqw_Public_Abstract_Virtual_New_Void_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ioyGgqcxMFpOcLbWFadlkZYwDWKq_Public_Abstract_Virtual_New_Controller_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_FindControllerByName_Public_Abstract_Virtual_New_Controller_String_0;
 
                 public virtual unsafe Rewired.Controller FindControllerByName(string a)
@@ -136,7 +136,7 @@ namespace Rewired
 					return *(int*)IL2CPP.il2cpp_object_unbox(ret);
                 }
 
-                private static readonly IntPtr NativeMethodInfoPtr_GetControllerIndex_Public_Abstract_Virtual_New_Int32_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ZVMYpYkqYXFpfBIVblsDvJTirAucA_Public_Abstract_Virtual_New_Int32_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_GetControllerIndexByName_Public_Abstract_Virtual_New_Int32_String_0;
 
                 public virtual unsafe int GetControllerIndexByName(string a)
@@ -166,7 +166,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
-                private static readonly IntPtr NativeMethodInfoPtr_GetControllerMap_Public_Abstract_Virtual_New_SlotRecord_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_nnnVPpmogfVByYORMDyiIOVkfttO_Public_Abstract_Virtual_New_cMDSGeuiHKqhDsNnVgoHjeDkrNgAA_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_GetControllerMap_Public_Abstract_Virtual_New_SlotRecord_Controller_0;
 
                 /// <summary>

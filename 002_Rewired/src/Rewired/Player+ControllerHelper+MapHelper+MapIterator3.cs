@@ -229,29 +229,29 @@ public sealed partial class Player : Il2CppSystem.Object
 
 			public sealed partial class ControllerMapIterator<T0> : Il2CppSystem.Object where T0 : ControllerMap
 			{
-				private static readonly IntPtr NativeFieldInfoPtr_Id;
+				private static readonly IntPtr NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
 
-				private static readonly IntPtr NativeFieldInfoPtr_Map;
+				private static readonly IntPtr NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
 
-				private static readonly IntPtr NativeFieldInfoPtr_Flags;
+				private static readonly IntPtr NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
 
-				private static readonly IntPtr NativeFieldInfoPtr_Parent;
+				private static readonly IntPtr NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
 
-				private static readonly IntPtr NativeFieldInfoPtr_Field5;
+				private static readonly IntPtr NativeFieldInfoPtr_VHhutnBRifNJWYDGBPqHCuaOWuPp;
 
-				private static readonly IntPtr NativeFieldInfoPtr_Field6;
+				private static readonly IntPtr NativeFieldInfoPtr_TvFjQMfXcjaCvYiuelTwTMAzONWH;
 
-				private static readonly IntPtr NativeFieldInfoPtr_Field7;
+				private static readonly IntPtr NativeFieldInfoPtr_pPGgUESwNACgnGeuXdCQJJGRwcRF;
 
-				private static readonly IntPtr NativeFieldInfoPtr_Field8;
+				private static readonly IntPtr NativeFieldInfoPtr_HwMwcBUpBsaXFyZvLGDdflTPzDix;
 
-				private static readonly IntPtr NativeFieldInfoPtr_Field9;
+				private static readonly IntPtr NativeFieldInfoPtr_cMrAkoevxdfacDoLnsFsFgtodjSf;
 
-				private static readonly IntPtr NativeFieldInfoPtr_Field10;
+				private static readonly IntPtr NativeFieldInfoPtr_jebsgQRnnKyIMrCrCWuNDXIQhLhT;
 
-				private static readonly IntPtr NativeFieldInfoPtr_Length;
+				private static readonly IntPtr NativeFieldInfoPtr_weDChHfUtXXDOcUrtJFNCmxPIQdDb;
 
-				private static readonly IntPtr NativeFieldInfoPtr_Capacity;
+				private static readonly IntPtr NativeFieldInfoPtr_iTWPygEySPRMovcxQzJaFNjoAgTeA;
 
 				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
@@ -275,9 +275,9 @@ public sealed partial class Player : Il2CppSystem.Object
 						// result pointer is used. Any error therefore surfaces as a managed
 						// exception rather than a bad pointer read.
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						// The runtime returns value types boxed, hence valueTypeWasBoxed: true.
+						// The runtime returns value types boxed, hence valueTypeWouldBeBoxed: true.
 						// Reference types come back as the object pointer itself.
-						return IL2CPP.PointerToValueGeneric<T0>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
+						return IL2CPP.PointerToValueGeneric<T0>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 					}
 				}
 

@@ -463,7 +463,7 @@ namespace Rewired
                     IntPtr intPtr = IntPtr.Zero;
                     // The argument array is a plain null here, since the native method takes no
                     // parameters.
-                    IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ZFUcTEcndvHgBpdTmEAgSebxfOsJ_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_Initialize_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
             }

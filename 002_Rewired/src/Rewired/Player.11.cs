@@ -32,7 +32,7 @@ namespace Rewired
                     var exception = default(IntPtr);
                     var intPtr =
                         IL2CPP.il2cpp_runtime_invoke(
-                            GetMap2MethodStore
+                            MethodInfoStoreGeneric_oCxalWVCMusGYSHIBFSmIJXwqpajA_Private_vUluXsRssqqTHGOorDrBIndPAadW_0
                                 <T0>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
                             ref exception);
                     // Turns a native exception into a managed throw. It must run before the return
@@ -68,7 +68,7 @@ namespace Rewired
                     array[1] = IL2CPP.Il2CppObjectBaseToPtr(map);
                     // A null controller or map is passed as a zero pointer. How that is handled is
                     // up to the native side.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RgMjfbfnjUjIYdchKvQkeErKkjAnA_Internal_Void_Controller_ControllerMap_0,
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMapAdded_Internal_Void_Controller_ControllerMap_0,
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
@@ -116,7 +116,7 @@ namespace Rewired
                     var array = stackalloc IntPtr[1];
                     *array = IL2CPP.Il2CppObjectBaseToPtr(controller);
                     var intPtr =
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jamCGAIxnWdjVFuhwtmbhAaPsVwb_Private_IList_1_ControllerMap_Controller_0,
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMapList_Private_IList_1_ControllerMap_Controller_0,
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     var intPtr2 = intPtr;
@@ -178,7 +178,7 @@ namespace Rewired
                     *array = IL2CPP.Il2CppObjectBaseToPtr(controller);
                     array[1] = IL2CPP.Il2CppObjectBaseToPtr(map);
                     IL2CPP.il2cpp_runtime_invoke(
-                        NativeMethodInfoPtr_hyOzgkpvDPMWdfxAchEFtFeKeBeC_Private_Void_Controller_ControllerMap_0,
+                        NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_ControllerMap_0,
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
@@ -216,7 +216,7 @@ namespace Rewired
                     array[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                     var intPtr =
                         IL2CPP.il2cpp_runtime_invoke(
-                            NativeMethodInfoPtr_qjhLdkKVQsWISLheOuRhCaGLgGNK_Private_ControllerMap_Controller_String_String_0,
+                            NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_Controller_String_String_0,
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     var intPtr2 = intPtr;
@@ -247,7 +247,7 @@ namespace Rewired
                     array[1] = IL2CPP.ManagedStringToIl2Cpp(name);
                     var intPtr =
                         IL2CPP.il2cpp_runtime_invoke(
-                            NativeMethodInfoPtr_tfGimNoQDbSaMXQphnTZyVeIMBUj_Private_ControllerMap_Controller_String_0,
+                            NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_Controller_String_0,
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     var intPtr2 = intPtr;
@@ -280,7 +280,7 @@ namespace Rewired
                     array[2] = IL2CPP.Il2CppObjectBaseToPtr(results);
                     var intPtr =
                         IL2CPP.il2cpp_runtime_invoke(
-                            NativeMethodInfoPtr_cxPqUkPrwBLsBgUmAtRBNNSSckMW_Private_Int32_Controller_String_List_1_ControllerMap_0,
+                            NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_Controller_String_List_1_ControllerMap_0,
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The int comes back boxed. Unboxing gives a pointer to the value, which is

@@ -25,13 +25,13 @@ namespace Rewired
 						// This reads the int at the field's runtime offset from the object base.
 						// Il2CppObjectBaseToPtrNotNull throws if the object has no native pointer,
 						// so a released wrapper cannot be read.
-						return *(int*)((IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weDChHfUtXXDOcUrtJFNCmxPIQdDb));
+						return *(int*)((IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority2));
 					}
 					// Value-type fields are stored directly with no write barrier, because the
 					// collector does not trace them.
 					set
 					{
-						*(int*)((IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weDChHfUtXXDOcUrtJFNCmxPIQdDb)) = value;
+						*(int*)((IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority2)) = value;
 					}
 				}
 
@@ -39,11 +39,11 @@ namespace Rewired
 				{
 					get
 					{
-						return *(int*)((IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iTWPygEySPRMovcxQzJaFNjoAgTeA));
+						return *(int*)((IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ordinal));
 					}
 					set
 					{
-						*(int*)((IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iTWPygEySPRMovcxQzJaFNjoAgTeA)) = value;
+						*(int*)((IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ordinal)) = value;
 					}
 				}
 
@@ -51,7 +51,7 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_teAwSmgXqJODRFvQorNEhmGRFLUH));
+						IntPtr intPtr = *(IntPtr*)((IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bindings));
 						// A zero pointer maps to null, and any other value is wrapped through the
 						// object pool. Callers must therefore handle null when no enumerator is
 						// set.
@@ -63,7 +63,7 @@ namespace Rewired
 						// Object fields are written through the write-barrier stub and never by a
 						// raw pointer store, so the native garbage collector sees the new
 						// reference. Passing null stores a zero pointer, which clears the field.
-						IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_teAwSmgXqJODRFvQorNEhmGRFLUH)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bindings)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -16,6 +16,38 @@ namespace Rewired
             {
                 public sealed partial class ControllerMapSet : global::Il2CppSystem.Object
                 {
+                    private static readonly nint NativeFieldInfoPtr_NDJCfPreMhWCOFQPsCzuOVGtkoBG;
+
+                    private static readonly nint NativeFieldInfoPtr_IprpYEnLupXnESxCOZDQoqGwLqFj;
+
+                    private static readonly nint NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe;
+
+                    private static readonly nint NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV;
+
+                    private static readonly nint NativeFieldInfoPtr_mTtWWuwVTmbbMkCYFeLnKiDDkHUf;
+
+                    private static readonly nint NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
+
+                    private static readonly nint NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA;
+
+                    static ControllerMapSet()
+                    {
+                    	Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapSet>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "ControllerMapSet");
+                    	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapSet>.NativeClassPtr);
+                    	NativeFieldInfoPtr_NDJCfPreMhWCOFQPsCzuOVGtkoBG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapSet>.NativeClassPtr, "NDJCfPreMhWCOFQPsCzuOVGtkoBG");
+                    	NativeFieldInfoPtr_IprpYEnLupXnESxCOZDQoqGwLqFj = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapSet>.NativeClassPtr, "IprpYEnLupXnESxCOZDQoqGwLqFj");
+                    	NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapSet>.NativeClassPtr, "zpusPfHRRMgwVLZweeLgSANdoFAe");
+                    	NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapSet>.NativeClassPtr, "ecADIEetYkamATtkzsPirSfJZlzV");
+                    	NativeFieldInfoPtr_mTtWWuwVTmbbMkCYFeLnKiDDkHUf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapSet>.NativeClassPtr, "mTtWWuwVTmbbMkCYFeLnKiDDkHUf");
+                    	NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapSet>.NativeClassPtr, "REMdryAbxahtDKXMbnzqFmRNCvew");
+                    	NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapSet>.NativeClassPtr, "ZjMCsBmztIFLBJekJGcndCgeCEXkA");
+                    }
+
+                    public ControllerMapSet(System.IntPtr pointer)
+                    	: base(pointer)
+                    {
+                    }
+
                     /// <summary>
                     /// Value fields are read and written in place at the object's base pointer plus
                     /// the field offset. The offset is fetched on every access. The getter throws

@@ -34,7 +34,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr mapsPointer = *(IntPtr*)(void*)FieldAddressOf(NativeFieldInfoPtr_mTtWWuwVTmbbMkCYFeLnKiDDkHUf);
+                            IntPtr mapsPointer = *(IntPtr*)(void*)FieldAddressOf(NativeFieldInfoPtr_Maps);
                             // A zero pointer means the native field holds null, so null is
                             // returned rather than a wrapper around address zero.
                             if (mapsPointer == IntPtr.Zero)
@@ -53,7 +53,7 @@ namespace Rewired
                             // Reference fields go through the write-barrier stub so the native
                             // garbage collector sees the new reference; a plain pointer store here
                             // would skip that.
-                            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(instance, FieldAddressOf(NativeFieldInfoPtr_mTtWWuwVTmbbMkCYFeLnKiDDkHUf), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(instance, FieldAddressOf(NativeFieldInfoPtr_Maps), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                         }
                     }
 
@@ -65,11 +65,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew);
+                            return *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_SortOrder);
                         }
                         set
                         {
-                            *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew) = value;
+                            *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_SortOrder) = value;
                         }
                     }
 
@@ -77,11 +77,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_IprpYEnLupXnESxCOZDQoqGwLqFj);
+                            return *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_MapIndex);
                         }
                         set
                         {
-                            *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_IprpYEnLupXnESxCOZDQoqGwLqFj) = value;
+                            *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_MapIndex) = value;
                         }
                     }
 
@@ -89,11 +89,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_wGBlZAeXywpnLTVAippvBHBjeoet);
+                            return *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_CategoryId);
                         }
                         set
                         {
-                            *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_wGBlZAeXywpnLTVAippvBHBjeoet) = value;
+                            *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_CategoryId) = value;
                         }
                     }
 
@@ -101,11 +101,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_VfSIvcbRWJkDHPWNlBkmlVmAhOrnA);
+                            return *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_LayoutId);
                         }
                         set
                         {
-                            *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_VfSIvcbRWJkDHPWNlBkmlVmAhOrnA) = value;
+                            *(int*)(void*)FieldAddressOf(NativeFieldInfoPtr_LayoutId) = value;
                         }
                     }
 

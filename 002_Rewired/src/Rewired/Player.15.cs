@@ -30,6 +30,41 @@ namespace Rewired
             {
                 public sealed partial class MapSettingsData : Il2CppSystem.Object
                 {
+                    private static readonly nint NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
+
+                    private static readonly nint NativeFieldInfoPtr_kFEbonnqCsxSeJrbESEAeexpTKfi;
+
+                    private static readonly nint NativeFieldInfoPtr_QjtuECTijUAVBdtxEzDlbboNeDKeb;
+
+                    private static readonly nint NativeFieldInfoPtr_pyQLGGZqNaQgIvoPCvziKBwnbtLq;
+
+                    private static readonly nint NativeFieldInfoPtr_AWvtlPYXlqSqZidTFGNsJieSLjoe;
+
+                    private static readonly nint NativeFieldInfoPtr_weDChHfUtXXDOcUrtJFNCmxPIQdDb;
+
+                    private static readonly nint NativeFieldInfoPtr_iTWPygEySPRMovcxQzJaFNjoAgTeA;
+
+                    private static readonly nint NativeFieldInfoPtr_teAwSmgXqJODRFvQorNEhmGRFLUH;
+
+                    static MapSettingsData()
+                    {
+                    	Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapSettingsData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "MapSettingsData");
+                    	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapSettingsData>.NativeClassPtr);
+                    	NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapSettingsData>.NativeClassPtr, "REMdryAbxahtDKXMbnzqFmRNCvew");
+                    	NativeFieldInfoPtr_kFEbonnqCsxSeJrbESEAeexpTKfi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapSettingsData>.NativeClassPtr, "kFEbonnqCsxSeJrbESEAeexpTKfi");
+                    	NativeFieldInfoPtr_QjtuECTijUAVBdtxEzDlbboNeDKeb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapSettingsData>.NativeClassPtr, "QjtuECTijUAVBdtxEzDlbboNeDKeb");
+                    	NativeFieldInfoPtr_pyQLGGZqNaQgIvoPCvziKBwnbtLq = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapSettingsData>.NativeClassPtr, "pyQLGGZqNaQgIvoPCvziKBwnbtLq");
+                    	NativeFieldInfoPtr_AWvtlPYXlqSqZidTFGNsJieSLjoe = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapSettingsData>.NativeClassPtr, "AWvtlPYXlqSqZidTFGNsJieSLjoe");
+                    	NativeFieldInfoPtr_weDChHfUtXXDOcUrtJFNCmxPIQdDb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapSettingsData>.NativeClassPtr, "weDChHfUtXXDOcUrtJFNCmxPIQdDb");
+                    	NativeFieldInfoPtr_iTWPygEySPRMovcxQzJaFNjoAgTeA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapSettingsData>.NativeClassPtr, "iTWPygEySPRMovcxQzJaFNjoAgTeA");
+                    	NativeFieldInfoPtr_teAwSmgXqJODRFvQorNEhmGRFLUH = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapSettingsData>.NativeClassPtr, "teAwSmgXqJODRFvQorNEhmGRFLUH");
+                    }
+
+                    public MapSettingsData(System.IntPtr pointer)
+                    	: base(pointer)
+                    {
+                    }
+
                     public unsafe int ElementIndex
                     {
                         get

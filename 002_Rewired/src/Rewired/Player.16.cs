@@ -25,14 +25,14 @@ namespace Rewired
 						{
 							// The offset is looked up on every access rather than cached, so a
 							// read and a write of the same property always agree.
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr01));
 							// The raw int is returned as is. Nothing checks its range, so negative
 							// values pass through unchanged.
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr01)) = value;
 						}
 					}
 
@@ -40,7 +40,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr02));
 							// This slot holds a native object reference, not an inline value.
 							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 							// A zero reference maps to null instead of being wrapped, so callers
@@ -60,7 +60,7 @@ namespace Rewired
 							// collector sees the new reference. Writing the pointer with a plain
 							// store would bypass it. A null value writes a zero reference and
 							// clears the field.
-							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr02)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -68,12 +68,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr03));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr03)) = value;
 						}
 					}
 
@@ -81,7 +81,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPZwWgkugIdIobuRoanvoELOxALn));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr04));
 							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -94,7 +94,7 @@ namespace Rewired
 						set
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPZwWgkugIdIobuRoanvoELOxALn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr04)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -102,7 +102,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wTdwqWPpHJyhbydqsmiTPijdczEBA));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr05));
 							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -113,7 +113,7 @@ namespace Rewired
 						set
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wTdwqWPpHJyhbydqsmiTPijdczEBA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr05)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -121,7 +121,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr06));
 							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -132,7 +132,7 @@ namespace Rewired
 						set
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr06)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -140,13 +140,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr07));
 							// A bool field is read and written as a single byte at its offset.
 							return *(bool*)((void*)intPtr);
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr07)) = value;
 						}
 					}
 
@@ -154,12 +154,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr08));
 							return *(bool*)((void*)intPtr);
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr08)) = value;
 						}
 					}
 
@@ -180,12 +180,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HjVYVpwRqWWnAmbnKTCIfuxSAsjm));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr10));
 							return *(bool*)((void*)intPtr);
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HjVYVpwRqWWnAmbnKTCIfuxSAsjm)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr10)) = value;
 						}
 					}
 
@@ -193,12 +193,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RMJEoXtoZMtwULyaBvSFzYLhgaKj));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr11));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RMJEoXtoZMtwULyaBvSFzYLhgaKj)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr11)) = value;
 						}
 					}
 
@@ -206,12 +206,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NGoDsrkiKABiOBzXCjjnCIXciAdse));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr12));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NGoDsrkiKABiOBzXCjjnCIXciAdse)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr12)) = value;
 						}
 					}
 
@@ -219,7 +219,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VHhutnBRifNJWYDGBPqHCuaOWuPp));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr13));
 							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -230,7 +230,7 @@ namespace Rewired
 						set
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VHhutnBRifNJWYDGBPqHCuaOWuPp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr13)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -251,12 +251,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pPGgUESwNACgnGeuXdCQJJGRwcRF));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr15));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pPGgUESwNACgnGeuXdCQJJGRwcRF)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr15)) = value;
 						}
 					}
 
@@ -264,7 +264,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_evxtukMcOwvmabHYrbqjjMgKfezrA));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr16));
 							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -275,7 +275,7 @@ namespace Rewired
 						set
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_evxtukMcOwvmabHYrbqjjMgKfezrA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr16)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -283,12 +283,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cMrAkoevxdfacDoLnsFsFgtodjSf));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr17));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cMrAkoevxdfacDoLnsFsFgtodjSf)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr17)) = value;
 						}
 					}
 
@@ -296,12 +296,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jebsgQRnnKyIMrCrCWuNDXIQhLhT));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr18));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jebsgQRnnKyIMrCrCWuNDXIQhLhT)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr18)) = value;
 						}
 					}
 
@@ -309,7 +309,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lvfNGFnMqwiCDIoykZNGjbiYyKML));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr19));
 							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -323,7 +323,7 @@ namespace Rewired
 						set
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lvfNGFnMqwiCDIoykZNGjbiYyKML)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr19)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -346,29 +346,29 @@ namespace Rewired
 
 				public sealed partial class MapIterator3 : Il2CppSystem.Object
 				{
-					private static readonly IntPtr NativeFieldInfoPtr_Priority;
+					private static readonly IntPtr NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
 
-					private static readonly IntPtr NativeFieldInfoPtr_Map;
+					private static readonly IntPtr NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
 
-					private static readonly IntPtr NativeFieldInfoPtr_Flags;
+					private static readonly IntPtr NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
 
-					private static readonly IntPtr NativeFieldInfoPtr_Parent;
+					private static readonly IntPtr NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
 
-					private static readonly IntPtr NativeFieldInfoPtr_Field05;
+					private static readonly IntPtr NativeFieldInfoPtr_CzKfPhaRWuffJnyiWVpldLjlOYS;
 
-					private static readonly IntPtr NativeFieldInfoPtr_Field06;
+					private static readonly IntPtr NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
 
-					private static readonly IntPtr NativeFieldInfoPtr_Field07;
+					private static readonly IntPtr NativeFieldInfoPtr_kFEbonnqCsxSeJrbESEAeexpTKfi;
 
-					private static readonly IntPtr NativeFieldInfoPtr_Field08;
+					private static readonly IntPtr NativeFieldInfoPtr_QjtuECTijUAVBdtxEzDlbboNeDKeb;
 
 					private static readonly IntPtr nativeVersionFieldInfoPtr;
 
-					private static readonly IntPtr NativeFieldInfoPtr_Field10;
+					private static readonly IntPtr NativeFieldInfoPtr_AWvtlPYXlqSqZidTFGNsJieSLjoe;
 
-					private static readonly IntPtr NativeFieldInfoPtr_Field11;
+					private static readonly IntPtr NativeFieldInfoPtr_weDChHfUtXXDOcUrtJFNCmxPIQdDb;
 
-					private static readonly IntPtr NativeFieldInfoPtr_Field12;
+					private static readonly IntPtr NativeFieldInfoPtr_iTWPygEySPRMovcxQzJaFNjoAgTeA;
 
 					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 

@@ -2,7 +2,7 @@ using System;
 using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Interfaces;
-using Rewired.Data.UserDataStore;
+using static Rewired.Data.UserDataStore;
 using Rewired.Config;
 using Rewired.Platforms;
 using UnityEngine;
@@ -278,6 +278,35 @@ public sealed partial class Player : Il2CppSystem.Object
 
 			public sealed partial class ControllerMapEnumerator<T0> : Il2CppSystem.Object where T0 : ControllerMap
 			{
+				static ControllerMapEnumerator()
+				{
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "ControllerMapEnumerator`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)) })).TypeHandle.value);
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr);
+					NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "dBQbAarBkNnOcBpmWbAkhghffUTd");
+					NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "lHIUNFnhYhrwMMruxlcJbScYJFEf");
+					NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "GCVviyKittArLKGWfFwZVxoRtlgUA");
+					NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "nRuIinfLvwzjrSCAtBNSGkCORxujA");
+					NativeFieldInfoPtr_wGBlZAeXywpnLTVAippvBHBjeoet = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "wGBlZAeXywpnLTVAippvBHBjeoet");
+					NativeFieldInfoPtr_VfSIvcbRWJkDHPWNlBkmlVmAhOrnA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "VfSIvcbRWJkDHPWNlBkmlVmAhOrnA");
+					NativeFieldInfoPtr_VHhutnBRifNJWYDGBPqHCuaOWuPp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "VHhutnBRifNJWYDGBPqHCuaOWuPp");
+					NativeFieldInfoPtr_TvFjQMfXcjaCvYiuelTwTMAzONWH = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "TvFjQMfXcjaCvYiuelTwTMAzONWH");
+					NativeFieldInfoPtr_ZEbULkSKbuLYUjClgyLgVROloJvX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "ZEbULkSKbuLYUjClgyLgVROloJvX");
+					NativeFieldInfoPtr_HwMwcBUpBsaXFyZvLGDdflTPzDix = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "HwMwcBUpBsaXFyZvLGDdflTPzDix");
+					NativeFieldInfoPtr_cMrAkoevxdfacDoLnsFsFgtodjSf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "cMrAkoevxdfacDoLnsFsFgtodjSf");
+					NativeFieldInfoPtr_aZhOUyltBHQcFGDqdEJVYqFabYpb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "aZhOUyltBHQcFGDqdEJVYqFabYpb");
+					NativeFieldInfoPtr_weDChHfUtXXDOcUrtJFNCmxPIQdDb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "weDChHfUtXXDOcUrtJFNCmxPIQdDb");
+					NativeFieldInfoPtr_iTWPygEySPRMovcxQzJaFNjoAgTeA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "iTWPygEySPRMovcxQzJaFNjoAgTeA");
+					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+					NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, false, "MoveNext", "Boolean");
+					NativeCurrentGetterPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "NativeCurrentGetter");
+					NativeGetEnumeratorPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T0>>.NativeClassPtr, "NativeGetEnumerator");
+				}
+
+				public ControllerMapEnumerator(System.IntPtr pointer)
+					: base(pointer)
+				{
+				}
+
 				private static readonly IntPtr NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
 
 				private static readonly IntPtr NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;

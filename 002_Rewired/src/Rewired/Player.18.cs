@@ -9,170 +9,9 @@ public sealed partial class Player : Il2CppSystem.Object
         public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper
         {
 #nullable enable
-            /// <summary>
-            /// Holds the native handle for the field the managed side calls OwnerPlayer; it stays
-            /// zero until the static constructor below has run.
-            /// </summary>
-            public static IntPtr NativeFieldInfoPtr_OwnerPlayer;
-
-            public static IntPtr NativeFieldInfoPtr_ParentHelper;
-
-            public static IntPtr NativeFieldInfoPtr_PollRate;
 
             /// <summary>
-            /// Every field from here down holds one native method handle, filled once in the static
-            /// constructor; reading any of them before the type is initialized gives a zero handle.
-            /// </summary>
-            public static IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollControllerForFirstElement_Public_ControllerPollingInfo_ControllerType_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollControllerForFirstElementDown_Public_ControllerPollingInfo_ControllerType_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollControllerForFirstButton_Public_ControllerPollingInfo_ControllerType_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollControllerForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollControllerForFirstAxis_Public_ControllerPollingInfo_ControllerType_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollControllerForAllElements_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollControllerForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollControllerForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollControllerForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollControllerForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstElement_Public_ControllerPollingInfo_ControllerType_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButton_Public_ControllerPollingInfo_ControllerType_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstAxis_Public_ControllerPollingInfo_ControllerType_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllElements_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdFirst1_Private_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdFirst2_Private_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdFirst3_Private_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdFirst4_Private_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdFirst5_Private_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdAll1_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdAll2_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdAll3_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdAll4_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdAll5_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst1_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst2_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst3_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst4_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst5_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll1_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll2_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll3_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll4_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll5_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst6_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst7_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll6_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll7_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst8_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst9_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst10_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst11_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst12_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll8_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll9_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll10_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll11_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll12_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdFirst6_Private_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdFirst7_Private_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdFirst8_Private_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdFirst9_Private_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdFirst10_Private_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdAll6_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdAll7_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdAll8_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdAll9_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollByIdAll10_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst13_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst14_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst15_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst16_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollFirst17_Private_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll13_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll14_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll15_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll16_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            public static IntPtr NativeMethodInfoPtr_PollAll17_Private_IEnumerable_1_ControllerPollingInfo_0;
-
-            /// <summary>
-            /// Runs once, the first time the type is touched. It fills every handle declared above,
+            /// Runs once, the first time the type is touched. It fills every handle declared in Player.ControllerHelper.PollingHelper.cs,
             /// so the order inside matters: the class pointer must exist before anything is
             /// resolved against it.
             /// </summary>
@@ -190,14 +29,14 @@ public sealed partial class Player : Il2CppSystem.Object
                 // Native field names are matched exactly as they stand in the runtime metadata, so
                 // this string must change whenever the game's own build renames the field; the
                 // managed name OwnerPlayer is only the label used on this side.
-                NativeFieldInfoPtr_OwnerPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "dKxeWVrXJNsFqEAYKfLlJKDBwaWd");
+                NativeFieldInfoPtr_dKxeWVrXJNsFqEAYKfLlJKDBwaWd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "dKxeWVrXJNsFqEAYKfLlJKDBwaWd");
                 // Same exact-name rule as the field above: the managed name ParentHelper does not
                 // take part in the lookup, only the native string passed here.
-                NativeFieldInfoPtr_ParentHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "JzLBwDullgkQLozUBYHRGdbOnLzK");
+                NativeFieldInfoPtr_JzLBwDullgkQLozUBYHRGdbOnLzK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "JzLBwDullgkQLozUBYHRGdbOnLzK");
                 // The third and last field handle; like the two before it, it depends only on the
                 // native name string, and a mismatch leaves the handle unresolved rather than
                 // pointing at some other field.
-                NativeFieldInfoPtr_PollRate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "aplyKYJQthDqFZJRnEooAHmQTlabA");
+                NativeFieldInfoPtr_aplyKYJQthDqFZJRnEooAHmQTlabA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "aplyKYJQthDqFZJRnEooAHmQTlabA");
                 // From here on, methods are resolved by metadata token rather than by name, so the
                 // handles stay tied to one exact native build. The tokens run in a single unbroken
                 // sequence, starting here with the constructor and rising by one per method, in
@@ -245,34 +84,34 @@ public sealed partial class Player : Il2CppSystem.Object
                 NativeMethodInfoPtr_PollByIdAll3_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668257);
                 NativeMethodInfoPtr_PollByIdAll4_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668258);
                 NativeMethodInfoPtr_PollByIdAll5_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668259);
-                NativeMethodInfoPtr_PollFirst1_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668260);
-                NativeMethodInfoPtr_PollFirst2_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668261);
-                NativeMethodInfoPtr_PollFirst3_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668262);
-                NativeMethodInfoPtr_PollFirst4_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668263);
-                NativeMethodInfoPtr_PollFirst5_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668264);
-                NativeMethodInfoPtr_PollAll1_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668265);
-                NativeMethodInfoPtr_PollAll2_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668266);
-                NativeMethodInfoPtr_PollAll3_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668267);
-                NativeMethodInfoPtr_PollAll4_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668268);
-                NativeMethodInfoPtr_PollAll5_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668269);
+                NativeMethodInfoPtr_uazsEIGqpZemqyfBcexnYcQwddqI_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668260);
+                NativeMethodInfoPtr_mcnAxrWPavgcdzcVoerwCqYCoHxcA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668261);
+                NativeMethodInfoPtr_AKSlymLmrQmNoVAAktPzRBxCGhfbA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668262);
+                NativeMethodInfoPtr_MNXVUFRDWfGzktYxNNxKubDbwCpg_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668263);
+                NativeMethodInfoPtr_ZbcDcaympuluWFFqXABoGKdammSc_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668264);
+                NativeMethodInfoPtr_POQauBfFbObeCcKgrChCtiWfoUorA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668265);
+                NativeMethodInfoPtr_cdbeXwCwlHVioLldDMXiPZhBGOsY_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668266);
+                NativeMethodInfoPtr_QvChwonEjPokNRNhUNJghDigzly_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668267);
+                NativeMethodInfoPtr_dUtIYGbpJvhYSEZfTPVLakymMfit_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668268);
+                NativeMethodInfoPtr_TQFVkVDvzlGAFCxcGBELNyfbviuW_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668269);
                 // The numbered groups do not run one after another in number order; PollFirst6 and
                 // PollFirst7 come after PollAll5, and the tokens follow that interleaved
                 // declaration order, so re-sorting these lines by name would leave every handle
                 // still correct only as long as each token stays on its own line.
-                NativeMethodInfoPtr_PollFirst6_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668270);
-                NativeMethodInfoPtr_PollFirst7_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668271);
-                NativeMethodInfoPtr_PollAll6_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668272);
-                NativeMethodInfoPtr_PollAll7_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668273);
-                NativeMethodInfoPtr_PollFirst8_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668274);
-                NativeMethodInfoPtr_PollFirst9_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668275);
-                NativeMethodInfoPtr_PollFirst10_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668276);
-                NativeMethodInfoPtr_PollFirst11_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668277);
-                NativeMethodInfoPtr_PollFirst12_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668278);
-                NativeMethodInfoPtr_PollAll8_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668279);
-                NativeMethodInfoPtr_PollAll9_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668280);
-                NativeMethodInfoPtr_PollAll10_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668281);
-                NativeMethodInfoPtr_PollAll11_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668282);
-                NativeMethodInfoPtr_PollAll12_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668283);
+                NativeMethodInfoPtr_SfXFUKDZgkDfZYTscjYQbIyAiLcLA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668270);
+                NativeMethodInfoPtr_hKbOyanhNvanpedKvfyjltzjWeEC_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668271);
+                NativeMethodInfoPtr_vwArQTeXTHnKEfLFxYBoPYaUgvBq_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668272);
+                NativeMethodInfoPtr_DhGzJoxnsSBMDbEZXtgGpCBWcNAjb_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668273);
+                NativeMethodInfoPtr_uxajpMTUtlifVOjmsWAfidjkaEsEA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668274);
+                NativeMethodInfoPtr_furbeESMTbXDSXehoBnRivuvuVzN_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668275);
+                NativeMethodInfoPtr_lPTmlxcGkNXSkpiOryMVZORYrGZb_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668276);
+                NativeMethodInfoPtr_JPHpRSVTWYIzOCSbtlEYsCZmNETM_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668277);
+                NativeMethodInfoPtr_tudCAmcgZEIUkmgdNINOQVmFuujy_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668278);
+                NativeMethodInfoPtr_MaJBbcoEElBnoIqnZRsmlEqlRGKV_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668279);
+                NativeMethodInfoPtr_CCPIQCdYbsHdilbICWpzjeTiHehxA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668280);
+                NativeMethodInfoPtr_hBhTaaaxbnfGwlIWraCUCivvzErHA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668281);
+                NativeMethodInfoPtr_XDkmLEVvShmFBWeMwifuLtLDQeYm_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668282);
+                NativeMethodInfoPtr_FzzQsypFpSGOVDBKAEPKXJtUDitjA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668283);
                 // The PollById numbering picks up again at 6 here after the PollFirst and PollAll
                 // blocks; these still take an Int32, unlike the PollFirst and PollAll groups on
                 // either side of them.
@@ -286,20 +125,20 @@ public sealed partial class Player : Il2CppSystem.Object
                 NativeMethodInfoPtr_PollByIdAll8_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668291);
                 NativeMethodInfoPtr_PollByIdAll9_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668292);
                 NativeMethodInfoPtr_PollByIdAll10_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668293);
-                NativeMethodInfoPtr_PollFirst13_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668294);
-                NativeMethodInfoPtr_PollFirst14_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668295);
-                NativeMethodInfoPtr_PollFirst15_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668296);
-                NativeMethodInfoPtr_PollFirst16_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668297);
-                NativeMethodInfoPtr_PollFirst17_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668298);
-                NativeMethodInfoPtr_PollAll13_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668299);
-                NativeMethodInfoPtr_PollAll14_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668300);
-                NativeMethodInfoPtr_PollAll15_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668301);
-                NativeMethodInfoPtr_PollAll16_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668302);
+                NativeMethodInfoPtr_tugefKijSoMAqonuceVryqiRPTvC_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668294);
+                NativeMethodInfoPtr_GxLRDgmbFuebZRjmyEbvZrFDGbxhA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668295);
+                NativeMethodInfoPtr_cRKPEuxhZsDVeflVGfiCgpzgWUEfB_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668296);
+                NativeMethodInfoPtr_SuQjNUvEuvIcKYicangRenCQkfgi_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668297);
+                NativeMethodInfoPtr_nqIqFEqjKkHeLriTQPOsejSxbezO_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668298);
+                NativeMethodInfoPtr_gGwQkMNmvEfITNvRsTNsYkxDLoMB_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668299);
+                NativeMethodInfoPtr_UDHomVayjaGPyJHiRCUOfKHytcJL_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668300);
+                NativeMethodInfoPtr_BelreQGlOFTJqKmIiOIsYCSsvtzv_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668301);
+                NativeMethodInfoPtr_jCtVIdrAUVbuGsFLkZTyzAQEPfaD_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668302);
                 // This is the last token, 100668303, which is 73 above the constructor's
                 // 100668230, giving 74 method handles in total; one handle per method field
                 // declared above, so adding or removing a field means adding or removing its
                 // lookup here too.
-                NativeMethodInfoPtr_PollAll17_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668303);
+                NativeMethodInfoPtr_bDoAvHFDCQxECaJqHfHIGYDyfaraA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668303);
             }
 #nullable restore
         }

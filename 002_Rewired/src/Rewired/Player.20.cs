@@ -114,10 +114,10 @@ namespace Rewired
                     {
                         get
                         {
-                            nint field = FieldAddress(NativeFieldInfoPtr_Current);
+                            nint @field = FieldAddress(NativeFieldInfoPtr_Current);
                             // Current is a value-type field, so each read boxes it into a new
                             // native object. The returned wrapper is not the iterator's field.
-                            return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, field));
+                            return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, @field));
                         }
                     }
 
@@ -174,6 +174,28 @@ namespace Rewired
 
                 public sealed partial class PollingInfoIterator : Il2CppSystem.Object
                 {
+                    static PollingInfoIterator()
+                    {
+                    	Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper>.NativeClassPtr, "PollingInfoIterator");
+                    	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr);
+                    	NativeFieldInfoPtr_Position = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr, "Position");
+                    	NativeFieldInfoPtr_CurrentPollingInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr, "CurrentPollingInfo");
+                    	NativeFieldInfoPtr_Version = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr, "Version");
+                    	NativeFieldInfoPtr_LinkedHelper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr, "LinkedHelper");
+                    	NativeFieldInfoPtr_Source = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr, "Source");
+                    	NativeFieldInfoPtr_SourceIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr, "SourceIndex");
+                    	NativeFieldInfoPtr_Flags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr, "Flags");
+                    	NativeFieldInfoPtr_PendingInfos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr, "PendingInfos");
+                    	NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+                    	NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr, false, "MoveNext", "Boolean");
+                    	NativeMethodInfoPtr_Reset_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoIterator>.NativeClassPtr, false, "Reset", "Void");
+                    }
+
+                    public PollingInfoIterator(System.IntPtr pointer)
+                    	: base(pointer)
+                    {
+                    }
+
                     private static readonly nint NativeFieldInfoPtr_Position;
                     private static readonly nint NativeFieldInfoPtr_CurrentPollingInfo;
                     private static readonly nint NativeFieldInfoPtr_Version;

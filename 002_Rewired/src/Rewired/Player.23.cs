@@ -111,12 +111,12 @@ namespace Rewired {
                     /// class body. Any member that uses one depends on it being set before the
                     /// call.
                     /// </summary>
-                    private static readonly nint NativeFieldInfoPtr_State;
-                    private static readonly nint NativeFieldInfoPtr_Current;
-                    private static readonly nint NativeFieldInfoPtr_ThreadId;
-                    private static readonly nint NativeFieldInfoPtr_Phase;
-                    private static readonly nint NativeFieldInfoPtr_Step;
-                    private static readonly nint NativeFieldInfoPtr_Owner;
+                    private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
+                    private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+                    private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+                    private static readonly nint NativeFieldInfoPtr_KFrkqcMhAhkuwDBDacKNtYSrhuaI;
+                    private static readonly nint NativeFieldInfoPtr_KOPJxxEEfECOHiZOqJNzPzlAGPiF;
+                    private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
                     private static readonly nint nativeEnumeratorField;
                     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;

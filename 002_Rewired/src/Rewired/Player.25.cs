@@ -8,6 +8,29 @@ namespace Rewired
         {
             public sealed partial class ControllerLists : Il2CppSystem.Object
             {
+                private static readonly nint NativeFieldInfoPtr_AjdHVaCbgrFMQOplohCZppSATWJu;
+
+                private static readonly nint NativeFieldInfoPtr_fbcuwqFSbDIgseiHliqTpBtfEohjA;
+
+                private static readonly nint NativeFieldInfoPtr_SZQyOjGEHqCFmbvwnAwhFCrBatsUb;
+
+                private static readonly nint NativeFieldInfoPtr_UMDfwelfAybnFBMPLzcnoDzdGNwab;
+
+                static ControllerLists()
+                {
+                	Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerLists>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "ControllerLists");
+                	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerLists>.NativeClassPtr);
+                	NativeFieldInfoPtr_AjdHVaCbgrFMQOplohCZppSATWJu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerLists>.NativeClassPtr, "AjdHVaCbgrFMQOplohCZppSATWJu");
+                	NativeFieldInfoPtr_fbcuwqFSbDIgseiHliqTpBtfEohjA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerLists>.NativeClassPtr, "fbcuwqFSbDIgseiHliqTpBtfEohjA");
+                	NativeFieldInfoPtr_SZQyOjGEHqCFmbvwnAwhFCrBatsUb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerLists>.NativeClassPtr, "SZQyOjGEHqCFmbvwnAwhFCrBatsUb");
+                	NativeFieldInfoPtr_UMDfwelfAybnFBMPLzcnoDzdGNwab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerLists>.NativeClassPtr, "UMDfwelfAybnFBMPLzcnoDzdGNwab");
+                }
+
+                public ControllerLists(System.IntPtr pointer)
+                	: base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// Wraps a native reference field holding the player's joystick list. Reads and
                 /// writes go straight to native memory.

@@ -77,7 +77,7 @@ namespace Rewired
 			// with its own token.
 			Player.NativeMethodInfoPtr_jWfqAPTWFZaggTsWsqOzmMkiSuHs_Internal_set_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, 100667212);
 			Player.NativeMethodInfoPtr_get_name_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, 100667213);
-			Player.NativeMethodInfoPtr_uGSHIPnuNZPbyNhItjkmgCPddCPV_Internal_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, 100667214);
+			Player.NativeMethodInfoPtr_set_name_Internal_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, 100667214);
 			Player.NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, 100667215);
 			Player.NativeMethodInfoPtr_OjMQUSgFKAEHGVWwqkldsuOHOtEt_Internal_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, 100667216);
 			Player.NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, 100667217);

@@ -171,6 +171,179 @@ namespace Rewired
 
 		public sealed partial class ControllerHelper : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr_AbQsBlqLIsTzvcCkAzRAUnHbWTpC;
+
+			private static readonly nint NativeFieldInfoPtr_dbSsanuqbHbSlPzRsSKsANTiyLri;
+
+			private static readonly nint NativeFieldInfoPtr_IjDuQalQLsbAPqCdFDxSzTFicBbM;
+
+			private static readonly nint NativeFieldInfoPtr_aiRJbpSaBFGOKdoinnVBFtTDNQvGc;
+
+			private static readonly nint NativeFieldInfoPtr_qrtpeDTTXiTegfzDoACrLBYcDxVi;
+
+			private static readonly nint NativeFieldInfoPtr_cUCmkuiyUtNPNDesGGCtZdYDGpzk;
+
+			private static readonly nint NativeFieldInfoPtr_KzkEJJbQFFTnTRilEpvNrICbOBlNA;
+
+			private static readonly nint NativeFieldInfoPtr_dKxeWVrXJNsFqEAYKfLlJKDBwaWd;
+
+			private static readonly nint NativeMethodInfoPtr_ZFUcTEcndvHgBpdTmEAgSebxfOsJ_Internal_Void_0;
+
+			private static readonly nint NativeMethodInfoPtr_etZDgZgtmbCUYVHgAdVojmjUuLYg_Internal_Void_Joystick_0;
+
+			private static readonly nint NativeMethodInfoPtr_EiTvdHjxpIIwDreoNLPddidRskBM_Internal_Void_0;
+
+			private static readonly nint NativeMethodInfoPtr_CGuFpThyPusLHhKQEkNerBvTncmhb_Internal_Void_CustomController_0;
+
+			private static readonly nint NativeMethodInfoPtr_lGfNbsyCWrqDVfhYnQrBLqZMbNH_Internal_Void_0;
+
+			private static readonly nint NativeMethodInfoPtr_wPwSwLsNVygRJAidLmlQmVBMfByE_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+
+			private static readonly nint NativeMethodInfoPtr_BRLcPbwEjZeViVoSntFdRqavffCKA_Internal_Void_Keyboard_miUysssUdqGWyuAUsKAOqijtIpUFA_Action_3_Boolean_Int32_Int32_0;
+
+			private static readonly nint NativeMethodInfoPtr_OYrBjmayTjTRWeHKALmrWdUdiuIG_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0;
+
+			private static readonly nint NativeMethodInfoPtr_ePzLkjslSJHEHUXLjfkYjGLIfWLm_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+
+			private static readonly nint NativeMethodInfoPtr_iHVAKOnLFWUEIuokoYVYvXxNFJyB_Private_get_rMWxWrufycGUSiMSaFkcnBvlciyW_2_CustomController_CustomControllerMap_0;
+
+			private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Player_EzquJbHEydffWdoNsmXAduNipKns_CyLIHYrgPsXJSPGIXMMCKhWGZnNj_CivyAOWvRKPsTDBqoIBdmQrvjYZC_0;
+
+			private static readonly nint dn;
+
+			private static readonly nint NativeMethodInfoPtr_nDCEPhoyZqHtjABSCdmttaoScgrGA_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0;
+
+			private static readonly nint dp;
+
+			private static readonly nint dq;
+
+			private static readonly nint dr;
+
+			static ControllerHelper()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, "ControllerHelper");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr);
+				primaryAssignmentFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "primaryAssignmentFieldInfo");
+				internalFieldInfoPtr1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "internalFieldInfoPtr1");
+				internalFieldInfoPtr2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "internalFieldInfoPtr2");
+				internalFieldInfoPtr3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "internalFieldInfoPtr3");
+				internalFieldInfoPtr4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "internalFieldInfoPtr4");
+				internalFieldInfoPtr5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "internalFieldInfoPtr5");
+				internalFieldInfoPtr6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "internalFieldInfoPtr6");
+				assignmentChangedSubscribersFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "assignmentChangedSubscribersFieldInfo");
+				internalFieldInfoPtr7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "internalFieldInfoPtr7");
+				internalFieldInfoPtr8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "internalFieldInfoPtr8");
+				joystickFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "joystickFieldInfo");
+				controllerCountFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "controllerCountFieldInfo");
+				NativeFieldInfoPtr_maps = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "maps");
+				NativeFieldInfoPtr_conflictChecking = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "conflictChecking");
+				NativeFieldInfoPtr_polling = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "polling");
+				joystickMapsMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "joystickMapsMethodInfo");
+				keyboardMapsMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "keyboardMapsMethodInfo");
+				mouseMapsMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "mouseMapsMethodInfo");
+				customControllerMapsMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "customControllerMapsMethodInfo");
+				constructorMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "constructorMethodInfo");
+				NativeMethodInfoPtr_add_ControllerAddedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "add_ControllerAddedEvent", "Void", "Action`1<ControllerAssignmentChangedEventArgs>");
+				NativeMethodInfoPtr_remove_ControllerAddedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "remove_ControllerAddedEvent", "Void", "Action`1<ControllerAssignmentChangedEventArgs>");
+				NativeMethodInfoPtr_add_ControllerRemovedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "add_ControllerRemovedEvent", "Void", "Action`1<ControllerAssignmentChangedEventArgs>");
+				NativeMethodInfoPtr_remove_ControllerRemovedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "remove_ControllerRemovedEvent", "Void", "Action`1<ControllerAssignmentChangedEventArgs>");
+				NativeMethodInfoPtr_get_hasMouse_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "get_hasMouse", "Boolean");
+				NativeMethodInfoPtr_set_hasMouse_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "set_hasMouse", "Void", "Boolean");
+				NativeMethodInfoPtr_get_hasKeyboard_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "get_hasKeyboard", "Boolean");
+				NativeMethodInfoPtr_set_hasKeyboard_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "set_hasKeyboard", "Void", "Boolean");
+				NativeMethodInfoPtr_get_excludeFromControllerAutoAssignment_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "get_excludeFromControllerAutoAssignment", "Boolean");
+				NativeMethodInfoPtr_set_excludeFromControllerAutoAssignment_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "set_excludeFromControllerAutoAssignment", "Void", "Boolean");
+				NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "get_Keyboard", "Keyboard");
+				NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "get_Mouse", "Mouse");
+				NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "get_joystickCount", "Int32");
+				NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "get_Joysticks", "IList`1<Joystick>");
+				NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "get_customControllerCount", "Int32");
+				NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "get_CustomControllers", "IList`1<CustomController>");
+				NativeMethodInfoPtr_get_Controllers_Public_get_IEnumerable_1_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "get_Controllers", "IEnumerable`1<Controller>");
+				NativeMethodInfoPtr_GetController_Public_T_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "GetController", "T", "Int32");
+				NativeMethodInfoPtr_GetController_Public_Controller_ControllerType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "GetController", "Controller", "ControllerType", "Int32");
+				NativeMethodInfoPtr_GetControllerWithTag_Public_T_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "GetControllerWithTag", "T", "String");
+				NativeMethodInfoPtr_GetControllerWithTag_Public_Controller_ControllerType_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "GetControllerWithTag", "Controller", "ControllerType", "String");
+				NativeMethodInfoPtr_AddController_Public_Void_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "AddController", "Void", "Int32", "Boolean");
+				NativeMethodInfoPtr_AddController_Public_Void_Controller_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "AddController", "Void", "Controller", "Boolean");
+				NativeMethodInfoPtr_AddController_Public_Void_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "AddController", "Void", "ControllerType", "Int32", "Boolean");
+				NativeMethodInfoPtr_RemoveController_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "RemoveController", "Void", "Int32");
+				NativeMethodInfoPtr_RemoveController_Public_Void_ControllerType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "RemoveController", "Void", "ControllerType", "Int32");
+				NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "RemoveController", "Void", "Controller");
+				NativeMethodInfoPtr_ContainsController_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "ContainsController", "Boolean", "Int32");
+				NativeMethodInfoPtr_ContainsController_Public_Boolean_ControllerType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "ContainsController", "Boolean", "ControllerType", "Int32");
+				NativeMethodInfoPtr_ContainsController_Public_Boolean_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "ContainsController", "Boolean", "Controller");
+				NativeMethodInfoPtr_ClearControllersOfType_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "ClearControllersOfType", "Void");
+				NativeMethodInfoPtr_ClearControllersOfType_Public_Void_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "ClearControllersOfType", "Void", "ControllerType");
+				NativeMethodInfoPtr_ClearAllControllers_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "ClearAllControllers", "Void");
+				NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "GetLastActiveController", "Controller");
+				NativeMethodInfoPtr_GetLastActiveController_Public_Controller_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "GetLastActiveController", "Controller", "ControllerType");
+				findLastActiveControllerMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "findLastActiveControllerMethodInfo");
+				extraMethodInfoPtr1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "extraMethodInfoPtr1");
+				NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "AddLastActiveControllerChangedDelegate", "Void", "PlayerActiveControllerChangedDelegate");
+				NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "AddLastActiveControllerChangedDelegate", "Void", "PlayerActiveControllerChangedDelegate", "ControllerType");
+				NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "RemoveLastActiveControllerChangedDelegate", "Void", "PlayerActiveControllerChangedDelegate");
+				NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "RemoveLastActiveControllerChangedDelegate", "Void", "PlayerActiveControllerChangedDelegate", "ControllerType");
+				NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "ClearLastActiveControllerChangedDelegates", "Void");
+				NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "GetFirstControllerWithTemplate", "Controller", "Guid");
+				NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_Type_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "GetFirstControllerWithTemplate", "Controller", "Type");
+				NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "GetFirstControllerWithTemplate", "Controller");
+				NativeMethodInfoPtr_GetControllerTemplates_Public_IList_1_TInterface_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "GetControllerTemplates", "IList`1<TInterface>");
+				extraMethodInfoPtr2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "extraMethodInfoPtr2");
+				refreshMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "refreshMethodInfo");
+				getLastActiveTimeMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "getLastActiveTimeMethodInfo");
+				addJoystickMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "addJoystickMethodInfo");
+				addJoystickByIdMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "addJoystickByIdMethodInfo");
+				removeJoystickByIdMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "removeJoystickByIdMethodInfo");
+				removeJoystickMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "removeJoystickMethodInfo");
+				clearJoysticksMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "clearJoysticksMethodInfo");
+				addCustomControllerMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "addCustomControllerMethodInfo");
+				addCustomControllerByIdMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "addCustomControllerByIdMethodInfo");
+				removeCustomControllerByIdMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "removeCustomControllerByIdMethodInfo");
+				removeCustomControllerMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "removeCustomControllerMethodInfo");
+				clearCustomControllersMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "clearCustomControllersMethodInfo");
+				getCustomControllerMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "getCustomControllerMethodInfo");
+				processJoystickInputMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "processJoystickInputMethodInfo");
+				processKeyboardInputMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "processKeyboardInputMethodInfo");
+				processKeyboardElementMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "processKeyboardElementMethodInfo");
+				processMouseInputMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "processMouseInputMethodInfo");
+				processCustomControllerInputMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "processCustomControllerInputMethodInfo");
+				processControllerTypeInputMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "processControllerTypeInputMethodInfo");
+				extraMethodInfoPtr3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "extraMethodInfoPtr3");
+				extraMethodInfoPtr4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "extraMethodInfoPtr4");
+				extraMethodInfoPtr5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "extraMethodInfoPtr5");
+				NativeFieldInfoPtr_AbQsBlqLIsTzvcCkAzRAUnHbWTpC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "AbQsBlqLIsTzvcCkAzRAUnHbWTpC");
+				NativeFieldInfoPtr_dbSsanuqbHbSlPzRsSKsANTiyLri = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "dbSsanuqbHbSlPzRsSKsANTiyLri");
+				NativeFieldInfoPtr_IjDuQalQLsbAPqCdFDxSzTFicBbM = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "IjDuQalQLsbAPqCdFDxSzTFicBbM");
+				NativeFieldInfoPtr_aiRJbpSaBFGOKdoinnVBFtTDNQvGc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "aiRJbpSaBFGOKdoinnVBFtTDNQvGc");
+				NativeFieldInfoPtr_qrtpeDTTXiTegfzDoACrLBYcDxVi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "qrtpeDTTXiTegfzDoACrLBYcDxVi");
+				NativeFieldInfoPtr_cUCmkuiyUtNPNDesGGCtZdYDGpzk = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "cUCmkuiyUtNPNDesGGCtZdYDGpzk");
+				NativeFieldInfoPtr_KzkEJJbQFFTnTRilEpvNrICbOBlNA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "KzkEJJbQFFTnTRilEpvNrICbOBlNA");
+				NativeFieldInfoPtr_dKxeWVrXJNsFqEAYKfLlJKDBwaWd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "dKxeWVrXJNsFqEAYKfLlJKDBwaWd");
+				NativeMethodInfoPtr_ZFUcTEcndvHgBpdTmEAgSebxfOsJ_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "ZFUcTEcndvHgBpdTmEAgSebxfOsJ", "Void");
+				NativeMethodInfoPtr_etZDgZgtmbCUYVHgAdVojmjUuLYg_Internal_Void_Joystick_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "etZDgZgtmbCUYVHgAdVojmjUuLYg", "Void", "Joystick");
+				NativeMethodInfoPtr_EiTvdHjxpIIwDreoNLPddidRskBM_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "EiTvdHjxpIIwDreoNLPddidRskBM", "Void");
+				NativeMethodInfoPtr_CGuFpThyPusLHhKQEkNerBvTncmhb_Internal_Void_CustomController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "CGuFpThyPusLHhKQEkNerBvTncmhb", "Void", "CustomController");
+				NativeMethodInfoPtr_lGfNbsyCWrqDVfhYnQrBLqZMbNH_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "lGfNbsyCWrqDVfhYnQrBLqZMbNH", "Void");
+				NativeMethodInfoPtr_wPwSwLsNVygRJAidLmlQmVBMfByE_Internal_Void_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "wPwSwLsNVygRJAidLmlQmVBMfByE", "Void", "Action`3<Boolean,Int32,Int32>");
+				NativeMethodInfoPtr_BRLcPbwEjZeViVoSntFdRqavffCKA_Internal_Void_Keyboard_miUysssUdqGWyuAUsKAOqijtIpUFA_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "BRLcPbwEjZeViVoSntFdRqavffCKA", "Void", "Keyboard", "miUysssUdqGWyuAUsKAOqijtIpUFA", "Action`3<Boolean,Int32,Int32>");
+				NativeMethodInfoPtr_OYrBjmayTjTRWeHKALmrWdUdiuIG_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "OYrBjmayTjTRWeHKALmrWdUdiuIG", "Void", "Mouse", "Action`3<Boolean,Int32,Int32>");
+				NativeMethodInfoPtr_ePzLkjslSJHEHUXLjfkYjGLIfWLm_Internal_Void_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "ePzLkjslSJHEHUXLjfkYjGLIfWLm", "Void", "Action`3<Boolean,Int32,Int32>");
+				NativeMethodInfoPtr_iHVAKOnLFWUEIuokoYVYvXxNFJyB_Private_get_rMWxWrufycGUSiMSaFkcnBvlciyW_2_CustomController_CustomControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "iHVAKOnLFWUEIuokoYVYvXxNFJyB", "rMWxWrufycGUSiMSaFkcnBvlciyW`2<CustomController,CustomControllerMap>");
+				NativeMethodInfoPtr__ctor_Internal_Void_Player_EzquJbHEydffWdoNsmXAduNipKns_CyLIHYrgPsXJSPGIXMMCKhWGZnNj_CivyAOWvRKPsTDBqoIBdmQrvjYZC_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, ".ctor", "Void", "Player", "EzquJbHEydffWdoNsmXAduNipKns", "CyLIHYrgPsXJSPGIXMMCKhWGZnNj", "CivyAOWvRKPsTDBqoIBdmQrvjYZC");
+				dn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "dn");
+				NativeMethodInfoPtr_nDCEPhoyZqHtjABSCdmttaoScgrGA_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, false, "nDCEPhoyZqHtjABSCdmttaoScgrGA", "Void", "ControllerType", "Action`3<Boolean,Int32,Int32>");
+				dp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "dp");
+				dq = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "dq");
+				dr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "dr");
+				joystickMapsMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "joystickMapsMethodInfo");
+				keyboardMapsMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "keyboardMapsMethodInfo");
+				primaryAssignmentFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "primaryAssignmentFieldInfo");
+				mouseMapsMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "mouseMapsMethodInfo");
+				joystickFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "joystickFieldInfo");
+				assignmentChangedSubscribersFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "assignmentChangedSubscribersFieldInfo");
+			}
+
 			// =========================================================
 			// FIELDS
 			// =========================================================

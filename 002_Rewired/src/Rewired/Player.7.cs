@@ -28,12 +28,12 @@ public sealed partial class Player : Il2CppSystem.Object
                         // The offset is looked up on every access rather than cached. A null
                         // wrapper or a wrapper with no native pointer throws here before any
                         // memory is touched.
-                        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qBChZzPpwxmEMfXFsrRNlxjIanHl);
+                        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsResolved);
                         return *(bool*)(void*)intPtr;
                     }
                     set
                     {
-                        *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qBChZzPpwxmEMfXFsrRNlxjIanHl)) = value;
+                        *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsResolved)) = value;
                     }
                 }
 
@@ -47,7 +47,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         IntPtr value = default(IntPtr);
-                        IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA, &value);
+                        IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_ActiveHelper, &value);
                         // A zero pointer means the native field holds null, so the getter returns
                         // null instead of asking the pool for a wrapper.
                         if (!(value == IntPtr.Zero))
@@ -66,7 +66,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                         // A raw pointer store would skip the barrier, and the collector could then
                         // miss or free the referenced object.
-                        IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA)), ptr);
+                        IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveHelper)), ptr);
                     }
                 }
 
@@ -75,7 +75,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         IntPtr value = default(IntPtr);
-                        IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_usdJKdnarKpHlmaCJULAAJaafvtz, &value);
+                        IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_Category, &value);
                         if (!(value == IntPtr.Zero))
                         {
                             return Il2CppObjectPool.Get<InputMapCategory>(value);
@@ -86,7 +86,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                        IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usdJKdnarKpHlmaCJULAAJaafvtz)), ptr);
+                        IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category)), ptr);
                     }
                 }
 
@@ -98,12 +98,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew);
+                        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount);
                         return *(int*)(void*)intPtr;
                     }
                     set
                     {
-                        *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew)) = value;
+                        *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
                     }
                 }
 
@@ -116,7 +116,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         IntPtr value = default(IntPtr);
-                        IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA, &value);
+                        IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_Conflicts, &value);
                         if (!(value == IntPtr.Zero))
                         {
                             return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(value);
@@ -127,13 +127,27 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                        IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA)), ptr);
+                        IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts)), ptr);
                     }
                 }
             }
 
             public sealed partial class ConflictCheckingState : Il2CppSystem.Object
             {
+                private static readonly nint targetJoystickMapFieldPtr;
+
+                private static readonly nint helperFieldPtr;
+
+                private static readonly nint isAssignedFieldPtr;
+
+                private static readonly nint isConflictingFieldPtr;
+
+                private static readonly nint isRemovedFieldPtr;
+
+                private static readonly nint isResolvedFieldPtr;
+
+                private static readonly nint conflictsFieldPtr;
+
                 /// <summary>
                 /// These field handles are resolved once, in the static constructor. Every property
                 /// below adds the handle's offset to the object address on each access.
@@ -310,6 +324,13 @@ public sealed partial class Player : Il2CppSystem.Object
                     NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, 100667645);
                     NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, 100667647);
                     NativeMethodInfoPtr_Dispose_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, 100667648);
+                	targetJoystickMapFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState>.NativeClassPtr, "targetJoystickMap");
+                	helperFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState>.NativeClassPtr, "helper");
+                	isAssignedFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState>.NativeClassPtr, "isAssigned");
+                	isConflictingFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState>.NativeClassPtr, "isConflicting");
+                	isRemovedFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState>.NativeClassPtr, "isRemoved");
+                	isResolvedFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState>.NativeClassPtr, "isResolved");
+                	conflictsFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState>.NativeClassPtr, "conflicts");
                 }
 
                 /// <summary>

@@ -266,25 +266,25 @@ public sealed partial class Player : Il2CppSystem.Object
 
 		public partial class JoystickMapRegistry : Il2CppSystem.Object
 		{
-			private static readonly IntPtr firstFieldInfoPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_SoaTxmiZVylilBUxGputtEzixo;
 
-			private static readonly IntPtr secondFieldInfoPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_dKxeWVrXJNsFqEAYKfLlJKDBwaWd;
 
-			private static readonly IntPtr ctorMethodPtr;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Player_0;
 
-			private static readonly IntPtr registerMapsMethodPtr;
+			private static readonly IntPtr NativeMethodInfoPtr_cHMfpVZrsbPeVMuIhniVwFDglNIV_Public_Void_Joystick_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1_JoystickMap_0;
 
-			private static readonly IntPtr registerEntryMapsMethodPtr;
+			private static readonly IntPtr NativeMethodInfoPtr_cHMfpVZrsbPeVMuIhniVwFDglNIV_Public_Void_CCtQmfiCiLYXpyDnPHTEbFqWCFaHA_Joystick_JoystickMap_0;
 
-			private static readonly IntPtr updateMethodPtr;
+			private static readonly IntPtr NativeMethodInfoPtr_aagcNpUBXiRBEhpMSlGxHPAVyTqk_Public_Void_0;
 
 			private static readonly IntPtr findEntryInfo;
 
-			private static readonly IntPtr hasEntryMethodPtr;
+			private static readonly IntPtr NativeMethodInfoPtr_HfHQDEyJodmDgQKMBJDYDJavMFDLA_Public_Boolean_Int32_0;
 
-			private static readonly IntPtr indexOfMethodPtr;
+			private static readonly IntPtr NativeMethodInfoPtr_ZVMYpYkqYXFpfBIVblsDvJTirAucA_Public_Int32_Int32_0;
 
-			private static readonly IntPtr clearMethodPtr;
+			private static readonly IntPtr NativeMethodInfoPtr_emOgGAIJPwqUQQPmEukEIzmDcQhcb_Public_Void_0;
 		}
 	}
 }

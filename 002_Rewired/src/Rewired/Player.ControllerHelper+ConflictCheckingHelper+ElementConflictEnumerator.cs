@@ -18,6 +18,80 @@ public sealed partial class Player : Il2CppSystem.Object
             public sealed partial class ElementConflictEnumerator<T0> : Il2CppSystem.Object
             	where T0 : Rewired.ControllerMap
             {
+                private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
+
+                private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+
+                private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+
+                private static readonly nint NativeFieldInfoPtr_RpWPAshhtNyRAOOwEtQvyzhZMTGl;
+
+                private static readonly nint NativeFieldInfoPtr_UuRTqxDILXoTJYgIhiJkbGLYOtRVA;
+
+                private static readonly nint NativeFieldInfoPtr_qXqfAkgeJAcuwRxlGAdtXbTvWEFf;
+
+                private static readonly nint NativeFieldInfoPtr_CPYNSPHfZZHPJMnAvWRPJUcYgPdP;
+
+                private static readonly nint NativeFieldInfoPtr_dKpyExXdUEgykClTklFuhNbjsdSXb;
+
+                private static readonly nint NativeFieldInfoPtr_uddCdHbMsCqRnKbLRYtWomnBegjW;
+
+                private static readonly nint NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe;
+
+                private static readonly nint NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV;
+
+                private static readonly nint NativeFieldInfoPtr_JnqhrBwoxcwlbFFeBHHBDiitpZaab;
+
+                private static readonly nint NativeFieldInfoPtr_qBChZzPpwxmEMfXFsrRNlxjIanHl;
+
+                private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
+
+                private static readonly nint NativeFieldInfoPtr_NMffiLTHzqUxHGHtSDFItLeHQjBM;
+
+                private static readonly nint secondaryControllerTypePtr;
+
+                private static readonly nint NativeFieldInfoPtr_WIxUkBBWNKpbtZkOmCmejhrcMZvDb;
+
+                private static readonly nint NativeFieldInfoPtr_PQOKvAwHAiekOtXedIfoUEhfDGPY;
+
+                private static readonly nint NativeFieldInfoPtr_usdJKdnarKpHlmaCJULAAJaafvtz;
+
+                private static readonly nint NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
+
+                private static readonly nint NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA;
+
+                static ElementConflictEnumerator()
+                {
+                	Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ElementConflictEnumerator`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)) })).TypeHandle.value);
+                	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr);
+                	NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "dBQbAarBkNnOcBpmWbAkhghffUTd");
+                	NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "lHIUNFnhYhrwMMruxlcJbScYJFEf");
+                	NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "GCVviyKittArLKGWfFwZVxoRtlgUA");
+                	NativeFieldInfoPtr_RpWPAshhtNyRAOOwEtQvyzhZMTGl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "RpWPAshhtNyRAOOwEtQvyzhZMTGl");
+                	NativeFieldInfoPtr_UuRTqxDILXoTJYgIhiJkbGLYOtRVA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "UuRTqxDILXoTJYgIhiJkbGLYOtRVA");
+                	NativeFieldInfoPtr_qXqfAkgeJAcuwRxlGAdtXbTvWEFf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "qXqfAkgeJAcuwRxlGAdtXbTvWEFf");
+                	NativeFieldInfoPtr_CPYNSPHfZZHPJMnAvWRPJUcYgPdP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "CPYNSPHfZZHPJMnAvWRPJUcYgPdP");
+                	NativeFieldInfoPtr_dKpyExXdUEgykClTklFuhNbjsdSXb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "dKpyExXdUEgykClTklFuhNbjsdSXb");
+                	NativeFieldInfoPtr_uddCdHbMsCqRnKbLRYtWomnBegjW = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "uddCdHbMsCqRnKbLRYtWomnBegjW");
+                	NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "zpusPfHRRMgwVLZweeLgSANdoFAe");
+                	NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "ecADIEetYkamATtkzsPirSfJZlzV");
+                	NativeFieldInfoPtr_JnqhrBwoxcwlbFFeBHHBDiitpZaab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "JnqhrBwoxcwlbFFeBHHBDiitpZaab");
+                	NativeFieldInfoPtr_qBChZzPpwxmEMfXFsrRNlxjIanHl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "qBChZzPpwxmEMfXFsrRNlxjIanHl");
+                	NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "nRuIinfLvwzjrSCAtBNSGkCORxujA");
+                	NativeFieldInfoPtr_NMffiLTHzqUxHGHtSDFItLeHQjBM = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "NMffiLTHzqUxHGHtSDFItLeHQjBM");
+                	secondaryControllerTypePtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "secondaryControllerType");
+                	NativeFieldInfoPtr_WIxUkBBWNKpbtZkOmCmejhrcMZvDb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "WIxUkBBWNKpbtZkOmCmejhrcMZvDb");
+                	NativeFieldInfoPtr_PQOKvAwHAiekOtXedIfoUEhfDGPY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "PQOKvAwHAiekOtXedIfoUEhfDGPY");
+                	NativeFieldInfoPtr_usdJKdnarKpHlmaCJULAAJaafvtz = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "usdJKdnarKpHlmaCJULAAJaafvtz");
+                	NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "REMdryAbxahtDKXMbnzqFmRNCvew");
+                	NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementConflictEnumerator<T0>>.NativeClassPtr, "ZjMCsBmztIFLBJekJGcndCgeCEXkA");
+                }
+
+                public ElementConflictEnumerator(System.IntPtr pointer)
+                	: base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// Each property here reads or writes one field of the native object directly in
                 /// memory. Every access looks up the field offset again and adds it to the object's

@@ -17,25 +17,25 @@ namespace Rewired
                     /// Handles naming this state's native fields. Passing one to
                     /// il2cpp_field_get_offset gives the byte offset used to reach that field.
                     /// </summary>
-                    private static readonly nint NativeFieldInfoPtr_ElementIndex;
-                    private static readonly nint NativeFieldInfoPtr_ConflictInfo;
-                    private static readonly nint NativeFieldInfoPtr_Priority;
-                    private static readonly nint NativeFieldInfoPtr_Local1;
-                    private static readonly nint NativeFieldInfoPtr_Local2;
-                    private static readonly nint NativeFieldInfoPtr_Local3;
-                    private static readonly nint NativeFieldInfoPtr_Local4;
-                    private static readonly nint NativeFieldInfoPtr_IsResolved;
-                    private static readonly nint NativeFieldInfoPtr_IsConflicting;
-                    private static readonly nint NativeFieldInfoPtr_IsReplaced;
-                    private static readonly nint NativeFieldInfoPtr_IsPending;
-                    private static readonly nint NativeFieldInfoPtr_Owner;
-                    private static readonly nint NativeFieldInfoPtr_Local5;
-                    private static readonly nint NativeFieldInfoPtr_Local6;
-                    private static readonly nint NativeFieldInfoPtr_Local7;
-                    private static readonly nint NativeFieldInfoPtr_Local8;
-                    private static readonly nint NativeFieldInfoPtr_Local9;
-                    private static readonly nint NativeFieldInfoPtr_Local10;
-                    private static readonly nint NativeFieldInfoPtr_Local11;
+                    private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
+                    private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+                    private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+                    private static readonly nint NativeFieldInfoPtr_RpWPAshhtNyRAOOwEtQvyzhZMTGl;
+                    private static readonly nint NativeFieldInfoPtr_UuRTqxDILXoTJYgIhiJkbGLYOtRVA;
+                    private static readonly nint NativeFieldInfoPtr_dKpyExXdUEgykClTklFuhNbjsdSXb;
+                    private static readonly nint NativeFieldInfoPtr_uddCdHbMsCqRnKbLRYtWomnBegjW;
+                    private static readonly nint NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe;
+                    private static readonly nint NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV;
+                    private static readonly nint NativeFieldInfoPtr_JnqhrBwoxcwlbFFeBHHBDiitpZaab;
+                    private static readonly nint NativeFieldInfoPtr_qBChZzPpwxmEMfXFsrRNlxjIanHl;
+                    private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
+                    private static readonly nint NativeFieldInfoPtr_NMffiLTHzqUxHGHtSDFItLeHQjBM;
+                    private static readonly nint NativeFieldInfoPtr_YTKzrzsAvZSLWXLsivcmRDiNtZwm;
+                    private static readonly nint NativeFieldInfoPtr_WIxUkBBWNKpbtZkOmCmejhrcMZvDb;
+                    private static readonly nint NativeFieldInfoPtr_PQOKvAwHAiekOtXedIfoUEhfDGPY;
+                    private static readonly nint NativeFieldInfoPtr_usdJKdnarKpHlmaCJULAAJaafvtz;
+                    private static readonly nint NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
+                    private static readonly nint NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA;
                     /// <summary>
                     /// Method handles passed to il2cpp_runtime_invoke. The constructor handle takes
                     /// one int.

@@ -17,6 +17,53 @@ namespace Rewired
             {
                 public sealed partial class ConflictScanState : Il2CppSystem.Object
                 {
+                    private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
+
+                    private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+
+                    private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+
+                    private static readonly nint NativeFieldInfoPtr_zqwcQAKmowyacotoRHDevIvpNlyi;
+
+                    private static readonly nint NativeFieldInfoPtr_ejpVKkYVvFucluBNLhLsNxfggkay;
+
+                    private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
+
+                    private static readonly nint NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe;
+
+                    private static readonly nint NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV;
+
+                    private static readonly nint NativeFieldInfoPtr_JnqhrBwoxcwlbFFeBHHBDiitpZaab;
+
+                    private static readonly nint NativeFieldInfoPtr_qBChZzPpwxmEMfXFsrRNlxjIanHl;
+
+                    private static readonly nint NativeFieldInfoPtr_ZrHGYEGpWZaaZvfEbDZwfaEgzuiBc;
+
+                    private static readonly nint NativeFieldInfoPtr_FrrinBtHtwjQHWNUKhBdvpNvuGOV;
+
+                    static ConflictScanState()
+                    {
+                    	Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictScanState");
+                    	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr);
+                    	NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr, "dBQbAarBkNnOcBpmWbAkhghffUTd");
+                    	NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr, "lHIUNFnhYhrwMMruxlcJbScYJFEf");
+                    	NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr, "GCVviyKittArLKGWfFwZVxoRtlgUA");
+                    	NativeFieldInfoPtr_zqwcQAKmowyacotoRHDevIvpNlyi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr, "zqwcQAKmowyacotoRHDevIvpNlyi");
+                    	NativeFieldInfoPtr_ejpVKkYVvFucluBNLhLsNxfggkay = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr, "ejpVKkYVvFucluBNLhLsNxfggkay");
+                    	NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr, "nRuIinfLvwzjrSCAtBNSGkCORxujA");
+                    	NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr, "zpusPfHRRMgwVLZweeLgSANdoFAe");
+                    	NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr, "ecADIEetYkamATtkzsPirSfJZlzV");
+                    	NativeFieldInfoPtr_JnqhrBwoxcwlbFFeBHHBDiitpZaab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr, "JnqhrBwoxcwlbFFeBHHBDiitpZaab");
+                    	NativeFieldInfoPtr_qBChZzPpwxmEMfXFsrRNlxjIanHl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr, "qBChZzPpwxmEMfXFsrRNlxjIanHl");
+                    	NativeFieldInfoPtr_ZrHGYEGpWZaaZvfEbDZwfaEgzuiBc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr, "ZrHGYEGpWZaaZvfEbDZwfaEgzuiBc");
+                    	NativeFieldInfoPtr_FrrinBtHtwjQHWNUKhBdvpNvuGOV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictScanState>.NativeClassPtr, "FrrinBtHtwjQHWNUKhBdvpNvuGOV");
+                    }
+
+                    public ConflictScanState(System.IntPtr pointer)
+                    	: base(pointer)
+                    {
+                    }
+
                     /// <summary>
                     /// Each accessor reads or writes the native object's memory at the field's byte
                     /// offset, which is looked up again on every access. It throws if this wrapper

@@ -13,6 +13,11 @@ public sealed partial class Player : Object
 	{
 		public sealed partial class ConflictCheckingHelper : CodeHelper
 		{
+			public ConflictCheckingHelper(System.IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
 			public sealed partial class ConflictCheckState<T0> : Object where T0 : ControllerMap
 			{
 				/// <summary>
@@ -55,7 +60,7 @@ public sealed partial class Player : Object
 					// numbers must match the loaded game assembly exactly.
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckState<T0>>.NativeClassPtr, 100667618);
 					NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckState<T0>>.NativeClassPtr, 100667620);
-					NativeMethodInfoPtr_YdjRduvJdaCxcHHEwmxdjVhcLPut_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckState<T0>>.NativeClassPtr, 100667621);
+					NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckState<T0>>.NativeClassPtr, 100667621);
 				}
 
 				public unsafe int ElementIndex
@@ -160,7 +165,7 @@ public sealed partial class Player : Object
 						// T0 is constrained to ControllerMap, so the field holds an object
 						// reference. It is read in place (isFieldPointer), and since it is not a
 						// boxed value, the helper unwraps the reference stored at that address.
-						return IL2CPP.PointerToValueGeneric<T0>((nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dKpyExXdUEgykClTklFuhNbjsdSXb)), isFieldPointer: true, valueTypeWasBoxed: false);
+						return IL2CPP.PointerToValueGeneric<T0>((nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dKpyExXdUEgykClTklFuhNbjsdSXb)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 					}
 				}
 
@@ -168,7 +173,7 @@ public sealed partial class Player : Object
 				{
 					get
 					{
-						return IL2CPP.PointerToValueGeneric<T0>((nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uddCdHbMsCqRnKbLRYtWomnBegjW)), isFieldPointer: true, valueTypeWasBoxed: false);
+						return IL2CPP.PointerToValueGeneric<T0>((nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uddCdHbMsCqRnKbLRYtWomnBegjW)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 					}
 				}
 

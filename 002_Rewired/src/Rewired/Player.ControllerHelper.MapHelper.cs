@@ -32,7 +32,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // Each access adds the runtime-reported field offset to the object's
                         // native address, so the read always targets the field's current location
                         // in the native layout rather than a fixed offset.
-                        global::System.IntPtr* value2 = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV));
+                        global::System.IntPtr* value2 = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive));
                         // The field is read as a single byte-sized bool. Writing any other width
                         // here would spill into neighbouring native fields.
                         bool result = *(bool*)value2;
@@ -40,7 +40,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     }
                     set
                     {
-                        *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV)) = value;
+                        *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive)) = value;
                     }
                 }
 
@@ -52,7 +52,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        global::System.IntPtr* value2 = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VHhutnBRifNJWYDGBPqHCuaOWuPp));
+                        global::System.IntPtr* value2 = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Selector));
                         global::System.IntPtr intPtr = *value2;
                         // A zero pointer maps to null. Otherwise the pool hands back a managed
                         // wrapper for that native object.
@@ -68,7 +68,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // collector notices the new reference. A plain pointer write could let the
                         // target be collected or moved unseen. A null value stores a zero pointer,
                         // clearing the field.
-                        IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VHhutnBRifNJWYDGBPqHCuaOWuPp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Selector)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
 
@@ -79,13 +79,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        global::System.IntPtr* value2 = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew));
+                        global::System.IntPtr* value2 = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                         int result = *(int*)value2;
                         return result;
                     }
                     set
                     {
-                        *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew)) = value;
+                        *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
                     }
                 }
 
@@ -97,7 +97,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        global::System.IntPtr* value2 = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IryhAvabCSoMqGXdfDsAvyHVCvig));
+                        global::System.IntPtr* value2 = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps));
                         global::System.IntPtr intPtr = *value2;
                         // Zero pointer gives null, so callers must handle a missing list.
                         Il2CppSystem.Collections.Generic.IList<ControllerMap> result = ((!(intPtr == global::System.IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerMap>>(intPtr) : null);
@@ -108,7 +108,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                         // Same barrier rule as the other reference setters: store only through
                         // FieldWriteWbarrierStub.
-                        IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IryhAvabCSoMqGXdfDsAvyHVCvig)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
 
@@ -120,13 +120,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        global::System.IntPtr* value2 = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trDFvyqCUqsYTNmOvIHIEWeCXLYb));
+                        global::System.IntPtr* value2 = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
                         int result = *(int*)value2;
                         return result;
                     }
                     set
                     {
-                        *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trDFvyqCUqsYTNmOvIHIEWeCXLYb)) = value;
+                        *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
                     }
                 }
 
@@ -138,7 +138,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        global::System.IntPtr* value2 = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cmfgjQsgyQsPxcLTSYBUOPSpbbet));
+                        global::System.IntPtr* value2 = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMaps));
                         global::System.IntPtr intPtr = *value2;
                         Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result = ((!(intPtr == global::System.IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>>(intPtr) : null);
                         return result;
@@ -146,7 +146,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     set
                     {
                         global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                        IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cmfgjQsgyQsPxcLTSYBUOPSpbbet)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMaps)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
             }

@@ -188,7 +188,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // only for the exact native image they were taken from.
                     NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingIterator2>.NativeClassPtr, 100668412);
                     NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingIterator2>.NativeClassPtr, 100668414);
-                    NativeMethodInfoPtr_YdjRduvJdaCxcHHEwmxdjVhcLPut_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingIterator2>.NativeClassPtr, 100668415);
+                    NativeMethodInfoPtr_RunFinallyCleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingIterator2>.NativeClassPtr, 100668415);
                 }
 
                 /// <summary>

@@ -98,34 +98,34 @@ namespace Rewired
 		private static readonly nint NativeMethodInfoPtr_PollAllControllersOfTypeForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_cNdBTYbjAePzFpKcZATUZOAUHQJgA_Private_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdFirst1_Private_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_yGXeSUnfDabWsLCRkcEFzkqcwkcI_Private_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdFirst2_Private_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_MsOTSBfeqXoCUjXWjpIhwSMQNjQG_Private_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdFirst3_Private_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_CxEwhDbmBjQpkHmUlgtqKVuoagjw_Private_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdFirst4_Private_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_zTxzpZLxHVhpIENRXYZgZdkkGVxS_Private_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdFirst5_Private_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_CBLfjCvgKHpNiNmCgHOVkluKqfZgA_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdAll1_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_IKAowGurEocmQLmogCecKwoIRrtN_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdAll2_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_exwCKdDJldjkwlZcjFSISuJcyCJD_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdAll3_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_XXKzfZxllYhKzBegGywaAVpfStTeA_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdAll4_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_DwRInAAOwdupenFbBqiKtfUcjmKJ_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdAll5_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
 		
 
 		/// <summary>
@@ -204,34 +204,34 @@ namespace Rewired
 		private static readonly nint NativeMethodInfoPtr_FzzQsypFpSGOVDBKAEPKXJtUDitjA_Private_IEnumerable_1_ControllerPollingInfo_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_potCwJsXCBjCSseyTSorDfrCfyHl_Private_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdFirst6_Private_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_NlZmESqwhwpcpQPlCDTLlUslRzYh_Private_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdFirst7_Private_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_UWcQMAFXCSaEMmtQfvNJZeZzcPvr_Private_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdFirst8_Private_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_BiRDbrIMCinVAhZACKzDhVPfrsaWB_Private_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdFirst9_Private_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_hixTGQxSnIUDXyRajBiAEAkOKqzs_Private_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdFirst10_Private_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_rOPpLqAGpeiIpLOcECIzkAxZlVtpA_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdAll6_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_OfdwwTlsCzmKonSpJILNZQbjUfZf_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdAll7_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_DyCXxoBERSTcDwTrrWsvINaoozWC_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdAll8_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_LKSbjcvxCHCXcDOXqmpQNFDzdAlW_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdAll9_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
 		
 
-		private static readonly nint NativeMethodInfoPtr_WVdgeYRZZIAuWniJITeOWADlkhGH_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_PollByIdAll10_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
 		
 
 		private static readonly nint NativeMethodInfoPtr_tugefKijSoMAqonuceVryqiRPTvC_Private_ControllerPollingInfo_0;

@@ -11,35 +11,35 @@ public sealed partial class Player : Il2CppSystem.Object
 	/// passes one of these handles to `il2cpp_runtime_invoke` together with this object's native
 	/// pointer, so pairing a wrapper with the wrong handle calls a different native member.
 	/// </summary>
-	private static readonly nint NativeFieldInfoPtr_field01;
+	private static readonly nint NativeFieldInfoPtr_gWsanYkjIRiDNxQaCqeJDOlsLFefb;
 
-	private static readonly nint NativeFieldInfoPtr_field02;
+	private static readonly nint NativeFieldInfoPtr_BUtBdWSNUavIFMohAkoFBliLDptEA;
 
-	private static readonly nint NativeFieldInfoPtr_field03;
+	private static readonly nint NativeFieldInfoPtr_rKLFDOkwEUbhTckoybvtfEGKjZJLb;
 
-	private static readonly nint NativeFieldInfoPtr_field04;
+	private static readonly nint NativeFieldInfoPtr_yAQloNnkxShCOoclhwMCxCpNptHE;
 
-	private static readonly nint NativeFieldInfoPtr_field05;
+	private static readonly nint NativeFieldInfoPtr_NsRFUoBLVeZwnSsExKWhwStYeoRV;
 
-	private static readonly nint NativeFieldInfoPtr_field06;
+	private static readonly nint NativeFieldInfoPtr_uuhkjpAdnQtfTIpAagUcXxnSJarI;
 
-	private static readonly nint NativeFieldInfoPtr_field07;
+	private static readonly nint NativeFieldInfoPtr_sKEfXRhGnVSsmWsCqaKxYnjRjSNb;
 
-	private static readonly nint NativeFieldInfoPtr_field08;
+	private static readonly nint NativeFieldInfoPtr_YKOPneHKQybtGLbRkAwaOqVHAggY;
 
-	private static readonly nint NativeFieldInfoPtr_field09;
+	private static readonly nint NativeFieldInfoPtr_aplyKYJQthDqFZJRnEooAHmQTlabA;
 
-	private static readonly nint NativeFieldInfoPtr_field10;
+	private static readonly nint NativeFieldInfoPtr_gEeATosTQCMbHLilWWJWbUSEBdYj;
 
-	private static readonly nint NativeFieldInfoPtr_field11;
+	private static readonly nint NativeFieldInfoPtr_lhWaVPChlXfgMFgLlRTKGxoUGNtgA;
 
 	private static readonly nint NativeFieldInfoPtr_controllers;
 
-	private static readonly nint NativeMethodInfoPtr__ctor_Internal_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Boolean_Int32_String_String_String_EzquJbHEydffWdoNsmXAduNipKns_CyLIHYrgPsXJSPGIXMMCKhWGZnNj_CivyAOWvRKPsTDBqoIBdmQrvjYZC_0;
 
 	private static readonly nint NativeMethodInfoPtr_get_id_Public_get_Int32_0;
 
-	private static readonly nint NativeMethodInfoPtr_set_id_Internal_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_jWfqAPTWFZaggTsWsqOzmMkiSuHs_Internal_set_Void_Int32_0;
 
 	private static readonly nint NativeMethodInfoPtr_get_name_Public_get_String_0;
 
@@ -47,7 +47,7 @@ public sealed partial class Player : Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0;
 
-	private static readonly nint NativeMethodInfoPtr_set_descriptiveName_Internal_set_Void_String_0;
+	private static readonly nint NativeMethodInfoPtr_OjMQUSgFKAEHGVWwqkldsuOHOtEt_Internal_set_Void_String_0;
 
 	private static readonly nint NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0;
 
@@ -486,9 +486,9 @@ public sealed partial class Player : Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr_StopVibration_Public_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_InternalAction_Internal_Void_0;
+	private static readonly nint NativeMethodInfoPtr_PKwtxaXvImPLSHYDPPVYFvKIgugQ_Internal_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_PrivateAction_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ZFUcTEcndvHgBpdTmEAgSebxfOsJ_Private_Void_0;
 
 	/// <summary>
 	/// Only a getter is exposed here. The value comes from the native object on every read, with no

@@ -76,6 +76,16 @@ public partial class PlayerController : Il2CppSystem.Object
 			}
 		}
 
+		private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_value_Public_get_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_valuePrev_Public_get_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0;
+
 		/// <summary>
 		/// Resolves the native class and method handles by metadata token; the tokens only match
 		/// the native assembly they were taken from.

@@ -17,17 +17,17 @@ public partial class PlayerController : Il2CppSystem.Object
 		/// </summary>
 		private static readonly IntPtr NativeFieldInfoPtr_defaultEnabled;
 
-		private static readonly IntPtr NativeFieldInfoPtr_Field1;
+		private static readonly IntPtr NativeFieldInfoPtr_YgOUhFlqQKEAUkaFqxIeQeWEyeff;
 
 		private static readonly IntPtr NativeFieldInfoPtr_IsHidden;
 
-		private static readonly IntPtr NativeFieldInfoPtr_Field3;
+		private static readonly IntPtr NativeFieldInfoPtr_AqHaORMjZGTdLoJMHbRKCeXHvJfRA;
 
-		private static readonly IntPtr NativeFieldInfoPtr_Field4;
+		private static readonly IntPtr NativeFieldInfoPtr_NsRFUoBLVeZwnSsExKWhwStYeoRV;
 
-		private static readonly IntPtr NativeFieldInfoPtr_Field5;
+		private static readonly IntPtr NativeFieldInfoPtr_WubUkJghZSLaNbbAxSJxyfJVoaNM;
 
-		private static readonly IntPtr NativeFieldInfoPtr_Field6;
+		private static readonly IntPtr NativeFieldInfoPtr_ENjSHyRWxTEZwxlEIFBhOdKzwjwq;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0;
 
@@ -37,7 +37,7 @@ public partial class PlayerController : Il2CppSystem.Object
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_IsActive_Internal_get_Boolean_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_set_State_Internal_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_qjmJRkWdmDCRkkgNpoEIwznnryMIA_Internal_set_Void_Boolean_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0;
 

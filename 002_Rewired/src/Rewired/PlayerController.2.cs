@@ -36,13 +36,13 @@ namespace Rewired
                 NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664994);
                 NativeMethodInfoPtr_get_player_Protected_get_Player_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664995);
                 NativeMethodInfoPtr_get_selfAndParentEnabled_Protected_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664996);
-                NativeMethodInfoPtr_gWebgJDWXFqdmniZVPfojokcUnRdB_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664997);
+                NativeMethodInfoPtr_get_IsActive_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664997);
                 NativeMethodInfoPtr_qjmJRkWdmDCRkkgNpoEIwznnryMIA_Internal_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664998);
                 NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664999);
                 NativeMethodInfoPtr_set_enabled_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665000);
                 NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665001);
                 NativeMethodInfoPtr_set_name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665002);
-                NativeMethodInfoPtr_NXsdcUmvlchkKwnLJYZgvWkOUNSV_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665003);
+                NativeMethodInfoPtr_Refresh_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665003);
                 NativeMethodInfoPtr_EnabledStateChanged_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665004);
                 NativeMethodInfoPtr_IsTypeWithSource_Internal_Static_Boolean_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665005);
                 NativeMethodInfoPtr_IsCompoundType_Internal_Static_Boolean_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665006);

@@ -189,6 +189,98 @@ namespace Rewired
         {
         }
 
+        private static readonly nint NativeFieldInfoPtr_aplyKYJQthDqFZJRnEooAHmQTlabA;
+
+        private static readonly nint NativeFieldInfoPtr_AqHaORMjZGTdLoJMHbRKCeXHvJfRA;
+
+        private static readonly nint CachedCountFieldPtr;
+
+        private static readonly nint ElementsFieldPtr;
+
+        private static readonly nint ButtonsFieldPtr;
+
+        private static readonly nint NativeFieldInfoPtr_GpfcrdjIEBMflsTvZtwFtrSGTOKrA;
+
+        private static readonly nint NativeFieldInfoPtr_pWquskIZiDEOlilKSzVSUWvspUFo;
+
+        private static readonly nint NativeFieldInfoPtr_JMaJHTQMXSupUDqsRolXfXMLWXne;
+
+        private static readonly nint NativeFieldInfoPtr_CMMFvHSNZxTZuxfCKWOPgGJPfURu;
+
+        private static readonly nint NativeFieldInfoPtr_xfcBdUPAycLLSwfpSHdcItfajNenA;
+
+        private static readonly nint NativeFieldInfoPtr_BBwsmVomWdwQhyhCcaUrkhFovhTp;
+
+        private static readonly nint NativeQAjnFieldPtr;
+
+        private static readonly nint NativeFieldInfoPtr_IxiFGLWspltmQimVZfZHYWSfCDAfA;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Definition_0;
+
+        private static readonly nint NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_set_enabled_Public_Virtual_Final_New_set_Void_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_playerId_Public_Virtual_Final_New_get_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_set_playerId_Public_Virtual_Final_New_set_Void_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_buttons_Public_Virtual_Final_New_get_IList_1_Button_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_axes_Public_Virtual_Final_New_get_IList_1_Axis_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_elements_Public_Virtual_Final_New_get_IList_1_Element_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_elementCount_Public_Virtual_Final_New_get_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_add_ButtonStateChangedEvent_Public_Virtual_Final_New_add_Void_Action_2_Int32_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_remove_ButtonStateChangedEvent_Public_Virtual_Final_New_rem_Void_Action_2_Int32_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_add_AxisValueChangedEvent_Public_Virtual_Final_New_add_Void_Action_2_Int32_Single_0;
+
+        private static readonly nint NativeMethodInfoPtr_remove_AxisValueChangedEvent_Public_Virtual_Final_New_rem_Void_Action_2_Int32_Single_0;
+
+        private static readonly nint NativeMethodInfoPtr_add_EnabledStateChangedEvent_Public_Virtual_Final_New_add_Void_Action_1_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_remove_EnabledStateChangedEvent_Public_Virtual_Final_New_rem_Void_Action_1_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetButton_Public_Virtual_Final_New_Boolean_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetButtonDown_Public_Virtual_Final_New_Boolean_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetButtonUp_Public_Virtual_Final_New_Boolean_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetAxis_Public_Virtual_Final_New_Single_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetAxisRaw_Public_Virtual_Final_New_Single_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetElement_Public_Virtual_Final_New_Element_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetElement_Public_Virtual_Final_New_T_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_lbTnefOkQLLqJNgBXwaiDvFumjwV_Internal_get_Player_0;
+
+        private static readonly nint NativeMethodInfoPtr_rXMSMoptVBXwmLIisXpGDWxMCQSj_Private_Void_UpdateLoopType_0;
+
+        private static readonly nint NativeMethodInfoPtr_Update_Protected_Virtual_New_Boolean_UpdateLoopType_0;
+
+        private static readonly nint NativeMethodInfoPtr_UpdateFinished_Protected_Virtual_New_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_ClearVars_Protected_Virtual_New_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_lAgTkkmrmCYHzLIplmpAFCsdJbIF_Internal_Void_Element_0;
+
+        private static readonly nint NativeMethodInfoPtr_lAgTkkmrmCYHzLIplmpAFCsdJbIF_Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0;
+
+        private static readonly nint NativeExtraMethodPtr;
+
         /// <summary>
         /// Resolves the native class once per process and caches the field and method handles that
         /// every accessor in this class depends on.

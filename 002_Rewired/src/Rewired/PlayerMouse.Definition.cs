@@ -17,7 +17,7 @@ public sealed partial class PlayerMouse
 	/// Configuration passed to the PlayerMouse constructor or to Factory.Create. It is plain field
 	/// storage with no native setter logic in between.
 	/// </summary>
-	public sealed class Definition : PlayerController.Definition
+	public sealed class Definition : PlayerController.Element.Definition
 	{
 		/// <summary>
 		/// Unlike PlayerMouse, the native field names here match the managed property names.

@@ -15,6 +15,730 @@ namespace Rewired
 		{
 			public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper
 			{
+				private static readonly nint NativeMethodInfoPtr_ttghiiYhzQJsKQlriYxNlfzotrMq_Private_Void_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_ZVdbOahhsDMgYpgqTQiwKdhUPlmKA_Private_Void_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_hyOzgkpvDPMWdfxAchEFtFeKeBeC_Private_Void_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_oCxalWVCMusGYSHIBFSmIJXwqpajA_Private_vUluXsRssqqTHGOorDrBIndPAadW_0;
+
+				private sealed class MethodInfoStoreGeneric_GetAllMaps_Public_IEnumerable_1_T_0<T>
+				{
+					internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					{
+						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+					}))));
+				}
+
+				private sealed class MethodInfoStoreGeneric_GetAllMaps_Public_Int32_List_1_T_0<T>
+				{
+					internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					{
+						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+					}))));
+				}
+
+				private sealed class MethodInfoStoreGeneric_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0<T>
+				{
+					internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					{
+						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+					}))));
+				}
+
+				private sealed class MethodInfoStoreGeneric_GetAllMapsInCategory_Public_Int32_String_List_1_T_0<T>
+				{
+					internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					{
+						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+					}))));
+				}
+
+				private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_EzquJbHEydffWdoNsmXAduNipKns_CyLIHYrgPsXJSPGIXMMCKhWGZnNj_CivyAOWvRKPsTDBqoIBdmQrvjYZC_0;
+
+				private static readonly nint NativeFieldInfoPtr_rmzUgKnkcXzRxgrBflbDpeziOhIr;
+
+				private static readonly nint NativeFieldInfoPtr_dKxeWVrXJNsFqEAYKfLlJKDBwaWd;
+
+				private static readonly nint NativeFieldInfoPtr_JzLBwDullgkQLozUBYHRGdbOnLzK;
+
+				private static readonly nint NativeFieldInfoPtr_zpsGffkEPPCuyvXTFJkseafxpOJhb;
+
+				private static readonly nint NativeFieldInfoPtr_PepMhenJqcbUUGeSKxXFIMiVkKCdb;
+
+				private static readonly nint NativeFieldInfoPtr_Index;
+
+				private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_MapContainer2_MapLayoutOptions_MapEnablerOptions_0;
+
+				private static readonly nint NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0;
+
+				private static readonly nint NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_String_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapInternal_Private_Void_Int32_Int32_Int32_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapInternal_Private_Void_Int32_String_String_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapInternal_Private_Void_ControllerType_Int32_Int32_Int32_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapInternal_Private_Void_ControllerType_Int32_String_String_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_ControllerType_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMaps_Public_Int32_ControllerType_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_ControllerType_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_Int32_ControllerType_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_List_1_T_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_ControllerType_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_ControllerType_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMaps_Public_IList_1_T_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_ControllerType_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_ControllerType_Int32_Int32_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_ControllerType_Int32_String_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_Int32_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_T_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_T_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Int32_Int32_List_1_T_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Int32_String_List_1_T_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_T_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_T_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_T_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategory_Public_T_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategory_Public_T_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMap_Public_Void_Int32_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMap_Public_Void_ControllerType_Int32_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMap_Public_Void_Int32_ControllerMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMap_Public_Void_ControllerType_Int32_ControllerMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapFromXml_Public_Boolean_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapFromXml_Public_Boolean_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapsFromXml_Public_Int32_Int32_List_1_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapsFromXml_Public_Int32_ControllerType_Int32_List_1_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapsFromJson_Public_Int32_Int32_List_1_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapsFromJson_Public_Int32_ControllerType_Int32_List_1_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMap_Public_Void_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMap_Public_Void_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMaps_Public_Void_ControllerType_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearAllMaps_Public_Void_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_Controller_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_Controller_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_Controller_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_Controller_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Controller_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Controller_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Controller_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Controller_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Controller_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Controller_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_Controller_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_Controller_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_ControllerElementTarget_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_IControllerElementTarget_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_ControllerElementTarget_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_ControllerElementTarget_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_IControllerElementTarget_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_IControllerElementTarget_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_ControllerElementTarget_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_IControllerElementTarget_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_ControllerElementTarget_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_ControllerElementTarget_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_IControllerElementTarget_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_IControllerElementTarget_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_ControllerElementTarget_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_IControllerElementTarget_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_ControllerElementTarget_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_ControllerElementTarget_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_IControllerElementTarget_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_IControllerElementTarget_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppArrayBase_1_T_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_ControllerType_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_Controller_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_ControllerType_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadDefaultMaps_Public_Void_ControllerType_0;
+
+				private static readonly nint NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0;
+
+				private static readonly nint NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_ControllerType_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_Initialize_Internal_Void_0;
+
+				private static readonly nint NativeMethodInfoPtr_ResetMaps_Internal_Void_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ReloadMaps_Internal_Void_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_RefreshMaps_Internal_Void_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapCache_Internal_Void_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetControllerEntry_Private_ControllerEntry_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetJoystickMaps_Internal_TargetList_1_JoystickMap_Joystick_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadJoystickMaps_Private_Void_Joystick_TargetList_1_JoystickMap_MapLoadOptions_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetCustomControllerMaps_Internal_TargetList_1_CustomControllerMap_CustomController_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadCustomControllerMaps_Private_Void_CustomController_TargetList_1_CustomControllerMap_MapLoadOptions_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_OnMapAdded_Internal_Void_Controller_ControllerMap_0;
+
+				private static readonly nint MapsSavedNativePtr;
+
+				private static readonly nint MapsLoadedNativePtr;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapList_Private_IList_1_ControllerMap_ControllerType_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapList_Private_IList_1_ControllerMap_Controller_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_Controller_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_ControllerType_Int32_Int32_Int32_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_Controller_Int32_Int32_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_ControllerType_Int32_String_String_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_Controller_String_String_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapInternal_Private_Void_Controller_ControllerMap_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapInternal_Private_Void_ControllerType_Int32_ControllerMap_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapFromXmlInternal_Private_Boolean_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapsFromXmlInternal_Private_Int32_ControllerType_Int32_List_1_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapFromJsonInternal_Private_Boolean_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapsFromJsonInternal_Private_Int32_ControllerType_Int32_List_1_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMapInternal_Private_Void_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMapInternal_Private_Void_Controller_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMapInternal_Private_Void_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMapInternal_Private_Void_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_ControllerType_Int32_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_Controller_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_Controller_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapArray_Private_Il2CppReferenceArray_1_ControllerMap_ControllerType_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapSaveDataInternal_Private_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint MapSaveDataArrayNativePtr;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapSaveDataInternal_Private_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Boolean_0;
+
+				private static readonly nint AllMapSaveDataArrayNativePtr;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_ControllerType_Int32_Int32_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_Controller_Int32_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_ControllerType_Int32_String_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_Controller_String_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_MapsInCategoryInternal_Private_IEnumerable_1_ControllerMap_ControllerType_Int32_Int32_0;
+
+				private static readonly nint ElementMapsNativePtr;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithActionInternal_Private_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithActionInternal_Private_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithActionInternal_Private_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithActionCore_Private_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithActionCore_Private_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithActionCore_Private_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithActionInternal_Private_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithActionInternal_Private_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Private_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Private_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithActionInternal_Private_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithActionInternal_Private_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithActionInternal_Private_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithActionInternal_Private_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Private_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Private_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithActionInternal_Private_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithActionInternal_Private_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTargetInternal_Private_ActionElementMap_IControllerElementTarget_Boolean_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTargetInternal_Private_IEnumerable_1_ActionElementMap_IControllerElementTarget_Boolean_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTargetInternal_Private_Int32_IControllerElementTarget_Boolean_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
 				/// <summary>
 				/// The static constructor binds this wrapper to the native MapHelper class. It
 				/// fills one class pointer, six field-info pointers and 337 method-info pointers,
@@ -45,11 +769,11 @@ namespace Rewired
 					// after NativeFieldInfoPtr_ is only the wrapper's label for the field. The six
 					// field lookups do not depend on each other and can be reordered, but all of
 					// them need the class pointer resolved at the top of this constructor.
-					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_Source = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "rmzUgKnkcXzRxgrBflbDpeziOhIr");
-					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_OwnerPlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "dKxeWVrXJNsFqEAYKfLlJKDBwaWd");
-					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_HelperController = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "JzLBwDullgkQLozUBYHRGdbOnLzK");
-					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_MapEnabler = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "zpsGffkEPPCuyvXTFJkseafxpOJhb");
-					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_LayoutManager = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "PepMhenJqcbUUGeSKxXFIMiVkKCdb");
+					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_rmzUgKnkcXzRxgrBflbDpeziOhIr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "rmzUgKnkcXzRxgrBflbDpeziOhIr");
+					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_dKxeWVrXJNsFqEAYKfLlJKDBwaWd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "dKxeWVrXJNsFqEAYKfLlJKDBwaWd");
+					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_JzLBwDullgkQLozUBYHRGdbOnLzK = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "JzLBwDullgkQLozUBYHRGdbOnLzK");
+					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_zpsGffkEPPCuyvXTFJkseafxpOJhb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "zpsGffkEPPCuyvXTFJkseafxpOJhb");
+					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_PepMhenJqcbUUGeSKxXFIMiVkKCdb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "PepMhenJqcbUUGeSKxXFIMiVkKCdb");
 					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "aplyKYJQthDqFZJRnEooAHmQTlabA");
 					// Method pointers are bound by metadata token, not by name. The long field
 					// name is only a label that records visibility, return type and parameter
@@ -598,6 +1322,11 @@ namespace Rewired
 					// internals take an IControllerElementTarget, a Boolean, an Int32 and a
 					// Boolean, and the list form adds a List and a final Boolean.
 					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithElementTargetInternal_Private_Int32_IControllerElementTarget_Boolean_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668074);
+					NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_EzquJbHEydffWdoNsmXAduNipKns_CyLIHYrgPsXJSPGIXMMCKhWGZnNj_CivyAOWvRKPsTDBqoIBdmQrvjYZC_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, ".ctor", "Void", "Player", "ControllerHelper", "EzquJbHEydffWdoNsmXAduNipKns", "CyLIHYrgPsXJSPGIXMMCKhWGZnNj", "CivyAOWvRKPsTDBqoIBdmQrvjYZC");
+					NativeMethodInfoPtr_ttghiiYhzQJsKQlriYxNlfzotrMq_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "ttghiiYhzQJsKQlriYxNlfzotrMq", "Void", "Controller", "String", "String");
+					NativeMethodInfoPtr_ZVdbOahhsDMgYpgqTQiwKdhUPlmKA_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "ZVdbOahhsDMgYpgqTQiwKdhUPlmKA", "Void", "Controller", "String", "String");
+					NativeMethodInfoPtr_hyOzgkpvDPMWdfxAchEFtFeKeBeC_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "hyOzgkpvDPMWdfxAchEFtFeKeBeC", "Void", "Controller", "String", "String");
+					NativeMethodInfoPtr_oCxalWVCMusGYSHIBFSmIJXwqpajA_Private_vUluXsRssqqTHGOorDrBIndPAadW_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "oCxalWVCMusGYSHIBFSmIJXwqpajA", "vUluXsRssqqTHGOorDrBIndPAadW");
 				}
 			}
 		}

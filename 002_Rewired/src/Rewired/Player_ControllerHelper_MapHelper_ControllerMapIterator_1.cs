@@ -87,7 +87,7 @@ public sealed partial class Player
 				{
 					get
 					{
-						return IL2CPP.PointerToValueGeneric<T0>((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf), isFieldPointer: true, valueTypeWrapperType: false);
+						return IL2CPP.PointerToValueGeneric<T0>((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 					}
 				}
 

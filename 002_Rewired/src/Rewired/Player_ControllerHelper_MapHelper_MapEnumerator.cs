@@ -18,29 +18,29 @@ public sealed partial class Player
 		{
 			public sealed partial class MapEnumerator : Il2CppSystem.Object
 			{
-				private static readonly nint NativeFieldInfoPtr_State;
+				private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
 
-				private static readonly nint NativeFieldInfoPtr_Current;
+				private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
 
-				private static readonly nint NativeFieldInfoPtr_ThreadId;
+				private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
 
-				private static readonly nint NativeFieldInfoPtr_Owner;
+				private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
 
 				private static readonly nint NativeFieldInfoPtr_Index;
 
-				private static readonly nint NativeFieldInfoPtr_ControllerType;
+				private static readonly nint NativeFieldInfoPtr_KUsbePxnxsMwavsxYShIjwGmfADV;
 
-				private static readonly nint NativeFieldInfoPtr_Controller;
+				private static readonly nint NativeFieldInfoPtr_VHhutnBRifNJWYDGBPqHCuaOWuPp;
 
-				private static readonly nint NativeFieldInfoPtr_MapList;
+				private static readonly nint NativeFieldInfoPtr_DgkOlPmLFKjJIdOhKlVtLvtLAUlEb;
 
-				private static readonly nint NativeFieldInfoPtr_Position;
+				private static readonly nint NativeFieldInfoPtr_pPGgUESwNACgnGeuXdCQJJGRwcRF;
 
-				private static readonly nint NativeFieldInfoPtr_Source;
+				private static readonly nint NativeFieldInfoPtr_HwMwcBUpBsaXFyZvLGDdflTPzDix;
 
-				private static readonly nint NativeFieldInfoPtr_Revision;
+				private static readonly nint NativeFieldInfoPtr_cMrAkoevxdfacDoLnsFsFgtodjSf;
 
-				private static readonly nint NativeFieldInfoPtr_Limit;
+				private static readonly nint NativeFieldInfoPtr_jebsgQRnnKyIMrCrCWuNDXIQhLhT;
 
 				private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 

@@ -13,6 +13,26 @@ public sealed partial class Player
         {
             public sealed partial class ControllerPollingSequence : Il2CppSystem.Object
             {
+                private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
+
+                private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+
+                private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+
+                private static readonly nint limitFieldPtr;
+
+                private static readonly nint stepFieldPtr;
+
+                private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
+
+                private static readonly nint enumeratorFieldPtr;
+
+                private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_YdjRduvJdaCxcHHEwmxdjVhcLPut_Private_Void_0;
+
                 static unsafe ControllerPollingSequence()
                 {
                     // The native class is found as a nested type of PollingHelper, so

@@ -21,7 +21,7 @@ namespace Rewired
 							// Field offsets come from the runtime each time, so the address is the
 							// object's base pointer plus that offset and stays correct across
 							// layout changes in the native class.
-							IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA);
+							IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.ownerFieldPtr);
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							Player.ControllerHelper.PollingHelper result;
 							// A zero slot means the native field holds null, so null is returned
@@ -45,7 +45,7 @@ namespace Rewired
 							// native garbage collector sees the new reference; a raw pointer store
 							// could let it free a still-referenced object. A null value stores
 							// zero.
-							IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.ownerFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -288,17 +288,17 @@ namespace Rewired
 					/// These pointers are assigned in no static constructor shown in this class, so
 					/// MoveNext and Dispose depend on them being set before use.
 					/// </summary>
-					private static readonly IntPtr StateFieldPtr;
+					private static readonly IntPtr NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
 
-					private static readonly IntPtr CurrentFieldPtr;
+					private static readonly IntPtr NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
 
-					private static readonly IntPtr ThreadIdFieldPtr;
+					private static readonly IntPtr NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
 
 					private static readonly IntPtr NativeFieldInfoPtrIndex;
 
 					private static readonly IntPtr CounterFieldPtr;
 
-					private static readonly IntPtr OwnerFieldPtr;
+					private static readonly IntPtr NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
 
 					private static readonly IntPtr EnumeratorFieldPtr;
 

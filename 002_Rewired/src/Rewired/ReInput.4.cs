@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired.Platforms;
 using Rewired.Data;
-using Rewired.Utils.UnityTools;
+using static Rewired.Utils.UnityTools;
 
 namespace Rewired {
     public abstract partial class ReInput {

@@ -20,3 +20,20 @@ public class SafeAction : Rewired.Utils.SafeDelegate
 	{
 	}
 }
+
+public class SafeAction<T> : Rewired.Utils.SafeDelegate
+{
+	static SafeAction()
+	{
+		Il2CppClassPointerStore<SafeAction<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils", "SafeAction`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+		})).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SafeAction<T>>.NativeClassPtr);
+	}
+
+	public SafeAction(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -5,8 +5,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Rewired.Data.Mapping;
-using Rewired.Data.Mapping.HardwareJoystickMap;
-using Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom;
+using static Rewired.Data.Mapping.HardwareJoystickMap;
+using static Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom;
 
 namespace Rewired.Platforms.Custom
 {

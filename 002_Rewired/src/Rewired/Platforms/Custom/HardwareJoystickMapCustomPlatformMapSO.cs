@@ -1,0 +1,22 @@
+// Proxy of a native type of Rewired_Core.dll that the files of 002 use and that stood in none of them;
+// written from its callers, with only the members that they call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Rewired.Platforms.Custom;
+
+public class HardwareJoystickMapCustomPlatformMapSO : Il2CppSystem.Object
+{
+	static HardwareJoystickMapCustomPlatformMapSO()
+	{
+		Il2CppClassPointerStore<HardwareJoystickMapCustomPlatformMapSO>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Platforms.Custom", "HardwareJoystickMapCustomPlatformMapSO");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMapCustomPlatformMapSO>.NativeClassPtr);
+	}
+
+	public HardwareJoystickMapCustomPlatformMapSO(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

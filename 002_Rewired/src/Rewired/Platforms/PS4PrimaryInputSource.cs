@@ -1,0 +1,12 @@
+// Proxy of a native type of Rewired_Core.dll that the files of 002 use and that stood in none of them;
+// written from its callers, with only the members that they call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Rewired.Platforms;
+
+public enum PS4PrimaryInputSource
+{
+}

@@ -1,0 +1,25 @@
+// Proxy of a native type of Rewired_Core.dll that the files of 002 use and that stood in none of them;
+// written from its callers, with only the members that they call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Rewired;
+
+public class TargetList<T> : Il2CppSystem.Object
+{
+	static TargetList()
+	{
+		Il2CppClassPointerStore<TargetList<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "TargetList`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+		})).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TargetList<T>>.NativeClassPtr);
+	}
+
+	public TargetList(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

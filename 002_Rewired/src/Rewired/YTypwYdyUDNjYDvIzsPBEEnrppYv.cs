@@ -1,0 +1,22 @@
+// Proxy of a native type of Rewired_Core.dll that the files of 002 use and that stood in none of them;
+// written from its callers, with only the members that they call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Rewired;
+
+public class YTypwYdyUDNjYDvIzsPBEEnrppYv : Il2CppSystem.Object
+{
+	static YTypwYdyUDNjYDvIzsPBEEnrppYv()
+	{
+		Il2CppClassPointerStore<YTypwYdyUDNjYDvIzsPBEEnrppYv>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "YTypwYdyUDNjYDvIzsPBEEnrppYv");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<YTypwYdyUDNjYDvIzsPBEEnrppYv>.NativeClassPtr);
+	}
+
+	public YTypwYdyUDNjYDvIzsPBEEnrppYv(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}
