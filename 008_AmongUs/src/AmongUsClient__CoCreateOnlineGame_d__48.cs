@@ -5,6 +5,12 @@ public partial class AmongUsClient : global::InnerNet.InnerNetClient
 {
     public sealed partial class _CoCreateOnlineGame_d__48 : global::Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___8__1;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
         /// <summary>
         /// Runs one step of the native routine and returns true while it has more steps, false once
         /// it has finished. The call has no arguments, so it passes a null argument array.
@@ -13,7 +19,8 @@ public partial class AmongUsClient : global::InnerNet.InnerNetClient
         {
             // Throws here if this wrapper has no native object, before any native call is made.
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IntPtr exc = IntPtr.Zero;
+            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
             // Any native exception is rethrown before the result is read. On failure the boxed
             // return value is never unboxed.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
