@@ -23,3 +23,4 @@ namespace Rewired.Utils.Platforms.PlayStation4 { internal static class Namespace
 namespace Rewired.Utils.Platforms.Web { internal static class NamespaceMarker { } }
 namespace Rewired.Utils.Platforms.Windows { internal static class NamespaceMarker { } }
 namespace Rewired.Dev.Tools { internal static class NamespaceMarker { } }
+namespace Rewired.HID { internal static class NamespaceMarker { } }

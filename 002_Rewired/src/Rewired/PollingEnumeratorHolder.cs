@@ -10,6 +10,20 @@ namespace Rewired {
 		public sealed partial class ControllerHelper : CodeHelper {
 			public sealed partial class PollingHelper : CodeHelper {
 				public sealed partial class PollingEnumeratorHolder : Il2CppSystem.Object {
+					private static readonly nint NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA;
+
+					static PollingEnumeratorHolder()
+					{
+						Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorHolder>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, "PollingEnumeratorHolder");
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorHolder>.NativeClassPtr);
+						NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorHolder>.NativeClassPtr, "ZjMCsBmztIFLBJekJGcndCgeCEXkA");
+					}
+
+					public PollingEnumeratorHolder(System.IntPtr pointer)
+						: base(pointer)
+					{
+					}
+
 					#region Field
 					/// <summary>
 					/// Reads the enumerator reference stored in the native object at the field's

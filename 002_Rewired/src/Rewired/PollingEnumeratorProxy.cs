@@ -24,7 +24,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// Throws if this wrapper has no native object, before any offset
 						// arithmetic is done on a null base.
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA));
+						nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
 						nint num2 = *(nint*)num;
 						return (num2 == 0) ? null : Il2CppObjectPool.Get<ControllerHelper.PollingHelper>(num2);
 					}
@@ -34,7 +34,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						nint ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						// Goes through the write barrier so the native garbage collector sees the
 						// new reference. Assigning null stores zero.
-						IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA)), ptr);
+						IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper)), ptr);
 					}
 				}
 

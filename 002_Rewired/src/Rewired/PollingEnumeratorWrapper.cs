@@ -13,6 +13,28 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		{
 			public sealed partial class PollingEnumeratorWrapper : Il2CppSystem.Object
 			{
+				static PollingEnumeratorWrapper()
+				{
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, "PollingEnumeratorWrapper");
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr);
+					NativeFieldInfoPtr_State = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr, "State");
+					NativeFieldInfoPtr_Current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr, "Current");
+					NativeFieldInfoPtr_ThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr, "ThreadId");
+					NativeFieldInfoPtr_Helper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr, "Helper");
+					NativeFieldInfoPtr_PollingInfos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr, "PollingInfos");
+					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+					NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr, false, "MoveNext", "Boolean");
+					NativeMethodInfoPtr_ResetPolling_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr, false, "ResetPolling", "Void");
+					NativeMethodInfoPtr_ProcessPoll_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr, false, "ProcessPoll", "Void");
+					NativeMethodInfoPtr_ClearInputs_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr, false, "ClearInputs", "Void");
+					NativeMethodInfoPtr_StopPolling_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumeratorWrapper>.NativeClassPtr, false, "StopPolling", "Void");
+				}
+
+				public PollingEnumeratorWrapper(System.IntPtr pointer)
+					: base(pointer)
+				{
+				}
+
 				/// <summary>
 				/// These handles are read by every member below, so each one must be filled before
 				/// any call. Calling with an unset handle passes zero to the native runtime.

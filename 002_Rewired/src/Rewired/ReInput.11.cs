@@ -9,44 +9,6 @@ namespace Rewired {
         public sealed partial class ControllerHelper : CodeHelper {
             
             #region Static Fields
-            /// <summary>
-            /// Handles to the native method metadata, one per wrapped method, each passed as the
-            /// first argument to il2cpp_runtime_invoke. Being static readonly, they can only be
-            /// assigned while the type is initialized, never from these methods.
-            /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_GetCustomControllerNames_Public_Il2CppStringArray_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_IsCustomControllerAssigned_Public_Boolean_CustomController_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_GetFirstCustomControllerWithTag_Public_CustomController_String_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_CustomControllersWithTag_Public_IEnumerable_1_CustomController_String_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_GetLastActiveControllerType_Public_ControllerType_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_GetAnyButton_Public_Boolean_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonChanged_Public_Boolean_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_AutoAssignJoystick_Public_Boolean_Joystick_0;
-            
-            private static readonly IntPtr NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0;
             #endregion
 			
             #region Instance Methods

@@ -16,8 +16,6 @@ namespace Rewired {
             /// them.
             /// </summary>
             internal static unsafe global::System.IntPtr NativeFieldInfoPtr_Instance2;
-            internal static unsafe global::System.IntPtr NativeFieldInfoPtr_polling;
-            internal static unsafe global::System.IntPtr NativeFieldInfoPtr_conflictChecking;
 
             static ControllerHelper() {
                 // The nested class is found by name inside ReInput's native class. ReInput's class

@@ -196,13 +196,13 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
 			public sealed partial class PollingEnumerator3 : Il2CppSystem.Object
 			{
-				private static readonly System.IntPtr NativeFieldInfoPtr_State;
+				private static readonly System.IntPtr NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
 
-				private static readonly System.IntPtr NativeFieldInfoPtr_Current;
+				private static readonly System.IntPtr NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
 
-				private static readonly System.IntPtr NativeFieldInfoPtr_ThreadId;
+				private static readonly System.IntPtr NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
 
-				private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+				private static readonly System.IntPtr NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
 
 				private static readonly System.IntPtr NativeEnumeratorFieldPtr;
 

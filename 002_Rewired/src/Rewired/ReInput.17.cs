@@ -16,6 +16,40 @@ namespace Rewired
 			{
 				public sealed partial class ConflictCheckEnumerator : Il2CppSystem.Object
 				{
+					private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
+
+					private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+
+					private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+
+					private static readonly nint NativeFieldInfoPtr_zqwcQAKmowyacotoRHDevIvpNlyi;
+
+					private static readonly nint nativePendingCheckFieldPtr;
+
+					private static readonly nint NativeFieldInfoPtr_vSIIkNrEbymvxegvfdLWgkkAfuElA;
+
+					private static readonly nint NativeFieldInfoPtr_elZaMtMRlIhDwdXWcOSBBgWUmKhVA;
+
+					private static readonly nint NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe;
+
+					private static readonly nint NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV;
+
+					private static readonly nint NativeFieldInfoPtr_JnqhrBwoxcwlbFFeBHHBDiitpZaab;
+
+					private static readonly nint NativeFieldInfoPtr_qBChZzPpwxmEMfXFsrRNlxjIanHl;
+
+					private static readonly nint nativePlayersFieldPtr;
+
+					private static readonly nint NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
+
+					private static readonly nint NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA;
+
+					private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+					private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+					private static readonly nint NativeMethodInfoPtr_YdjRduvJdaCxcHHEwmxdjVhcLPut_Private_Void_0;
+
 					static ConflictCheckEnumerator()
 					{
 						// Resolves the nested native class by name under the parent helper's class

@@ -14,6 +14,48 @@ namespace Rewired
             {
                 public sealed partial class ConflictCheckData : Il2CppSystem.Object
                 {
+                    private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
+
+                    private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+
+                    private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+
+                    private static readonly nint NativeFieldInfoPtr_vLdFayPHSPZjEPkjcylKCjtMVIHv;
+
+                    private static readonly nint NativeFieldInfoPtr_rvFsFnUnWBeIrfuzaLkgbDNqxMpO;
+
+                    private static readonly nint NativeFieldInfoPtr_uLOhCSEvDgEZSdSinJStADYFhbic;
+
+                    private static readonly nint NativeFieldInfoPtr_wZSRhFCbWOtixaksTFwYrKjQmVRq;
+
+                    private static readonly nint NativeFieldInfoPtr_vSIIkNrEbymvxegvfdLWgkkAfuElA;
+
+                    private static readonly nint NativeFieldInfoPtr_elZaMtMRlIhDwdXWcOSBBgWUmKhVA;
+
+                    private static readonly nint NativeFieldInfoPtr_CHdNCnTkYSnDgVAOfPBIQBszcKKgA;
+
+                    private static readonly nint NativeFieldInfoPtr_edBEGXmReVddYheHjoyptUzbRUAz;
+
+                    private static readonly nint NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe;
+
+                    private static readonly nint NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV;
+
+                    private static readonly nint NativeFieldInfoPtr_JnqhrBwoxcwlbFFeBHHBDiitpZaab;
+
+                    private static readonly nint NativeFieldInfoPtr_qBChZzPpwxmEMfXFsrRNlxjIanHl;
+
+                    private static readonly nint NativeFieldInfoPtr_pqYfgBCLfiqOtwKpDGJQdTWixaQJ;
+
+                    private static readonly nint NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
+
+                    private static readonly nint NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA;
+
+                    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                    private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                    private static readonly nint NativeMethodInfoPtr_YdjRduvJdaCxcHHEwmxdjVhcLPut_Private_Void_0;
+
                     /// <summary>
                     /// Static setup runs once before first use of the type and fills every field
                     /// and method handle the accessors below depend on.

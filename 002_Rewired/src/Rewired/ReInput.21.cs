@@ -59,25 +59,25 @@ namespace Rewired
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
-			private static readonly IntPtr fieldPtr0;
+			private static readonly IntPtr NativeFieldInfoPtr_aNCGtnqEloclKdyGotdKaIAOrtrP;
 
-			private static readonly IntPtr fieldPtr1;
+			private static readonly IntPtr NativeFieldInfoPtr_FQVTkMghRamUGcCEGYTSXTHFQFJW;
 
-			private static readonly IntPtr fieldPtr2;
+			private static readonly IntPtr NativeFieldInfoPtr_wYmVkKNfgahFadgqyElFFglEJOXD;
 
-			private static readonly IntPtr fieldPtr3;
+			private static readonly IntPtr NativeFieldInfoPtr_LMUpXhtRbHiVGgOnzOgYotWYaXkj;
 
-			private static readonly IntPtr fieldPtr4;
+			private static readonly IntPtr NativeFieldInfoPtr_FMgIbvMKflkGKUWunIcHMkbMGtme;
 
 			private static readonly IntPtr scaleWatcherFieldPtr;
 
 			private static readonly IntPtr labelWatcherFieldPtr;
 
-			private static readonly IntPtr fieldPtr7;
+			private static readonly IntPtr NativeFieldInfoPtr_GRGnxsmkYulEhIWqpEzLPyfktvAG;
 
-			private static readonly IntPtr fieldPtr8;
+			private static readonly IntPtr NativeFieldInfoPtr_rJuskLxDfduLvcenWgzKasEJHnwDb;
 
-			private static readonly IntPtr fieldPtr9;
+			private static readonly IntPtr NativeFieldInfoPtr_sjYwdImKVeKxyHCHLeGNZtDMmlId;
 
 			private static readonly IntPtr getCountMethodPtr;
 
@@ -99,14 +99,14 @@ namespace Rewired
 						// This reads the field in place at the object's address plus the offset
 						// the runtime gives for it. No native method runs, so there is no
 						// exception to check, and the offset is fetched again on every access.
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xmSngtWeDoUqqLBJbCgRcFiFHolyA));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(storedPrimaryUIntFieldInfoPtr));
 						return *(uint*)((void*)intPtr);
 					}
 					set
 					{
 						// A raw store is enough for a plain uint field, since there is no object
 						// reference to track.
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xmSngtWeDoUqqLBJbCgRcFiFHolyA));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(storedPrimaryUIntFieldInfoPtr));
 						*(uint*)((void*)intPtr) = value;
 					}
 				}
@@ -115,12 +115,12 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yodDNOjKeRFRmOOEMDCmBtxhtuWl));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(storedSecondaryUIntFieldInfoPtr));
 						return *(uint*)((void*)intPtr);
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yodDNOjKeRFRmOOEMDCmBtxhtuWl));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(storedSecondaryUIntFieldInfoPtr));
 						*(uint*)((void*)intPtr) = value;
 					}
 				}
@@ -129,7 +129,7 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XBePePwUyGrQXIRAPsojRVkQSvfv));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(storedPrimaryFloatFieldInfoPtr));
 						return *(float*)((void*)intPtr);
 					}
 					set
@@ -137,7 +137,7 @@ namespace Rewired
 						// The store has the same layout rule as the getter. The width of the write
 						// must match the field's float type, or neighbouring fields get
 						// overwritten.
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XBePePwUyGrQXIRAPsojRVkQSvfv));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(storedPrimaryFloatFieldInfoPtr));
 						*(float*)((void*)intPtr) = value;
 					}
 				}
@@ -146,12 +146,12 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eaOCelgpoeLeZJNyVbIlPcEpyuZCA));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(storedSecondaryFloatFieldInfoPtr));
 						return *(float*)((void*)intPtr);
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eaOCelgpoeLeZJNyVbIlPcEpyuZCA));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(storedSecondaryFloatFieldInfoPtr));
 						*(float*)((void*)intPtr) = value;
 					}
 				}

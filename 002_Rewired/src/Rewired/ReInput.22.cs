@@ -32,10 +32,10 @@ namespace Rewired
                 NativeFieldInfoPtr_sjYwdImKVeKxyHCHLeGNZtDMmlId = IL2CPP.GetIl2CppField(classPtr, "sjYwdImKVeKxyHCHLeGNZtDMmlId");
                 // Methods are resolved by metadata token, so these numbers only match the exact
                 // game build they were taken from.
-                NativeMethodInfoPtr_OJPMKqIRIPlGSdmOqmxxQaFjvdvL_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669346);
-                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669347);
-                NativeMethodInfoPtr_NXsdcUmvlchkKwnLJYZgvWkOUNSV_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669348);
-                NativeMethodInfoPtr_MAwUsumEJXEewdNoMJwMLrjZTgGZ_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669349);
+                getCountMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669346);
+                ctorMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669347);
+                reset3MethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669348);
+                flushMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669349);
             }
             public InputWatchers(IntPtr pointer) : base(pointer) { }
             /// <summary>
@@ -86,6 +86,31 @@ namespace Rewired
             [Serializable]
             public sealed partial class WatcherCallbacks : Il2CppSystem.Object
             {
+                static WatcherCallbacks()
+                {
+                	Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers>.NativeClassPtr, "WatcherCallbacks");
+                	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr);
+                	NativeFieldInfoPtr___9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, "__9");
+                	NativeFieldInfoPtr___9__12_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, "__9__12_1");
+                	NativeFieldInfoPtr___9__12_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, "__9__12_2");
+                	NativeFieldInfoPtr___9__12_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, "__9__12_3");
+                	NativeFieldInfoPtr___9__12_4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, "__9__12_4");
+                	NativeFieldInfoPtr___9__12_5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, "__9__12_5");
+                	NativeFieldInfoPtr___9__12_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, "__9__12_0");
+                	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, false, ".ctor", "Void");
+                	NativeMethodInfoPtr_bDMVkzFFtLgjygNEhyNvvcNBwVpfA_Internal_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, false, "bDMVkzFFtLgjygNEhyNvvcNBwVpfA", "Boolean");
+                	NativeMethodInfoPtr_xPUPwvTSlcIIhwtpxqfIFMzGFsOW_Internal_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, false, "xPUPwvTSlcIIhwtpxqfIFMzGFsOW", "Boolean");
+                	NativeMethodInfoPtr_ghWgmUVwRdhmiFmEYAFMhqqdEuXDA_Internal_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, false, "ghWgmUVwRdhmiFmEYAFMhqqdEuXDA", "Int32");
+                	NativeMethodInfoPtr_GcRNpTvHAhCeYaRDkUTNZiHBbGHL_Internal_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, false, "GcRNpTvHAhCeYaRDkUTNZiHBbGHL", "Single");
+                	NativeMethodInfoPtr_lZBqVdoINgTWxeSlBDaIYFOkeXJN_Internal_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, false, "lZBqVdoINgTWxeSlBDaIYFOkeXJN", "Boolean");
+                	NativeMethodInfoPtr_KCwVlPKqqBEcUvSfBMdrHMPOdDrK_Internal_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputWatchers.WatcherCallbacks>.NativeClassPtr, false, "KCwVlPKqqBEcUvSfBMdrHMPOdDrK", "String");
+                }
+
+                public WatcherCallbacks(System.IntPtr pointer)
+                	: base(pointer)
+                {
+                }
+
                 private static readonly IntPtr NativeFieldInfoPtr___9;
                 private static readonly IntPtr NativeFieldInfoPtr___9__12_1;
                 private static readonly IntPtr NativeFieldInfoPtr___9__12_2;

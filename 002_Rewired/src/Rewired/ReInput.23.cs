@@ -48,6 +48,32 @@ namespace Rewired
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
+			private static readonly nint NativeFieldInfoPtr___9;
+
+			private static readonly nint NativeFieldInfoPtr___9__235_0;
+
+			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+			private static readonly nint NativeMethodInfoPtr_hHJffxmhfZVjfnPwjoCAoqpnnLNh_Internal_Void_Exception_0;
+
+			private static readonly nint NativeMethodInfoPtr_tHcdPAbwyRbdiPZWTBmbgKIGBumHb_Internal_Void_Exception_0;
+
+			private static readonly nint NativeMethodInfoPtr_fLKxYYTKBbHeFnOYBuFsewqtsNom_Internal_Void_Exception_0;
+
+			private static readonly nint NativeMethodInfoPtr_yvcEaneuhqdPhHCaisSnBoFgRUUQc_Internal_Void_Exception_0;
+
+			private static readonly nint NativeMethodInfoPtr_SGudZncSGNbVWCSpFGCJBdICbuCbC_Internal_Void_Exception_0;
+
+			private static readonly nint NativeMethodInfoPtr_AmUoluhUnDjHzACUSauyDGlFwymg_Internal_Void_Exception_0;
+
+			private static readonly nint NativeMethodInfoPtr_quobKBaXctqBVqKGoXndCJtyOWDEA_Internal_Void_Exception_0;
+
+			private static readonly nint NativeMethodInfoPtr_TIKIOqTMjpiCygzAFYvshVdExVMu_Internal_Void_Exception_0;
+
+			private static readonly nint NativeMethodInfoPtr_wyfWGNJwHopPcEzBKqFPJNzkTLrC_Internal_Void_Exception_0;
+
+			private static readonly nint NativeMethodInfoPtr_vhkcdEclYvtONvETDppltfPvEWebA_Internal_Boolean_0;
+
 			static ErrorReporter()
 			{
 				// The class pointer must be resolved and the class initialised before any field or

@@ -13,35 +13,35 @@ namespace Rewired {
         /// Manage Players.
         /// </summary>
         public static PlayerHelper players {
-            get { return players_Internal; }
+            get { return PlayerHelper.Instance; }
         }
 
         /// <summary>
         /// Manage Controllers.
         /// </summary>
         public static ControllerHelper controllers {
-            get { return controllers_Internal; }
+            get { return ControllerHelper.Instance; }
         }
 
         /// <summary>
         /// Manage Controller mappings.
         /// </summary>
         public static MappingHelper mapping {
-            get { return mapping_Internal; }
+            get { return MappingHelper.Instance; }
         }
 
         /// <summary>
         /// Manage input from Unity Touch devices.
         /// </summary>
         public static UnityTouch touch {
-            get { return touch_Internal; }
+            get { return UnityTouch.Instance; }
         }
 
         /// <summary>
         /// The time helper.
         /// </summary>
         public static TimeHelper time {
-            get { return time_Internal; }
+            get { return TimeHelper.Instance; }
         }
 
         /// <summary>
@@ -55,21 +55,21 @@ namespace Rewired {
         /// The configuration helper.
         /// </summary>
         public static ConfigHelper configuration {
-            get { return configurationHelper_Internal; }
+            get { return ConfigHelper.Instance; }
         }
 
         /// <summary>
         /// The localization helper.
         /// </summary>
         public static LocalizationHelper localization {
-            get { return localizationHelper_Internal; }
+            get { return LocalizationHelper.Instance; }
         }
 
         /// <summary>
         /// The glyph helper.
         /// </summary>
         public static GlyphHelper glyphs {
-            get { return glyphHelper_Internal; }
+            get { return GlyphHelper.Instance; }
         }
 
         /// <summary>

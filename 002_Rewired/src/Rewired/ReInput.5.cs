@@ -11,7 +11,7 @@ namespace Rewired {
     /// <summary>
     /// The overall input class. All calls are static.
     /// </summary>
-    public static partial class ReInput
+    public abstract partial class ReInput
     {
         /// <summary>
         /// The version of the main Rewired branch. (ex: 1.x)  

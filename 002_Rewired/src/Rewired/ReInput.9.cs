@@ -42,7 +42,7 @@ namespace Rewired
                 // show up only as bad behaviour or a crash when called, not at load. The tokens
                 // here run in one unbroken sequence in declaration order. A missing or repeated
                 // number in the sequence is a sign the list no longer matches the build.
-                ReInput.ConfigHelper.NativeMethodInfoPtr_VVXeCKIxYsdqpsQBhcKFeXVpnNTJ_Internal_Static_get_ConfigHelper_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ConfigHelper>.NativeClassPtr, 100668659);
+                ReInput.ConfigHelper.NativeMethodInfoPtr_get_Instance_Internal_Static_get_ConfigHelper_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ConfigHelper>.NativeClassPtr, 100668659);
                 // The native constructor is private. The wrapper keeps its handle so the object
                 // can be created on the native side, but managed callers normally reach the live
                 // instance through the static getter looked up just above.

@@ -12,9 +12,9 @@ namespace Rewired
             /// One handle per native field or accessor. Each stays zero until the static
             /// constructor resolves it.
             /// </summary>
-            private static readonly IntPtr NativeFieldInfoPtr_Current;
-            private static readonly IntPtr NativeFieldInfoPtr_Data;
-            private static readonly IntPtr NativeFieldInfoPtr_State;
+            private static readonly IntPtr NativeFieldInfoPtr_jvdHJASpnUhImEOGQmsLnMbcfiVcb;
+            private static readonly IntPtr NativeFieldInfoPtr_DUNEqbHEmzLrRoClmDNkpwtVFvfeA;
+            private static readonly IntPtr NativeFieldInfoPtr_oeqIgtFJDrTtifJKDKAaXQcGOBWRA;
             private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ConfigHelper_0;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr_get_useXInput_Public_get_Boolean_0;

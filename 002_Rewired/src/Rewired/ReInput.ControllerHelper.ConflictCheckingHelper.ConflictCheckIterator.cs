@@ -22,6 +22,8 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
         {
             public sealed unsafe partial class ConflictCheckIterator : Il2CppSystem.Object
             {
+                private static readonly nint fieldPtrConflictingPlayers;
+
                 /// <summary>
                 /// Field handles are resolved once in the static constructor and then used by every
                 /// property; each must be set before any accessor runs, or offsets are read from an
@@ -88,6 +90,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                     NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckIterator>.NativeClassPtr, 100669177);
                     NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckIterator>.NativeClassPtr, 100669179);
                     NativeMethodInfoPtr_Dispose_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckIterator>.NativeClassPtr, 100669180);
+                	fieldPtrConflictingPlayers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckIterator>.NativeClassPtr, "fieldPtrConflictingPlayers");
                 }
 
                 /// <summary>

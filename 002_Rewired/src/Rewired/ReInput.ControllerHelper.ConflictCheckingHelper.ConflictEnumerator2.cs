@@ -10,6 +10,53 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		{
 			public sealed partial class ConflictEnumerator2 : Il2CppSystem.Object
 			{
+				private static readonly nint NativeFieldInfoPtr_elZaMtMRlIhDwdXWcOSBBgWUmKhVA;
+
+				private static readonly nint NativeFieldInfoPtr_NDJCfPreMhWCOFQPsCzuOVGtkoBG;
+
+				private static readonly nint NativeFieldInfoPtr_IprpYEnLupXnESxCOZDQoqGwLqFj;
+
+				private static readonly nint NativeFieldInfoPtr_kmaKiMEdzxftindoltvbzNNGhHvo;
+
+				private static readonly nint NativeFieldInfoPtr_hdhZvlXdTmxZhsOUoFyHKClabeNC;
+
+				private static readonly nint NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe;
+
+				private static readonly nint NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV;
+
+				private static readonly nint NativeFieldInfoPtr_JnqhrBwoxcwlbFFeBHHBDiitpZaab;
+
+				private static readonly nint NativeFieldInfoPtr_qBChZzPpwxmEMfXFsrRNlxjIanHl;
+
+				private static readonly nint playersFieldInfoPtr;
+
+				private static readonly nint NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
+
+				private static readonly nint NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA;
+
+				static ConflictEnumerator2()
+				{
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictEnumerator2");
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr);
+					NativeFieldInfoPtr_elZaMtMRlIhDwdXWcOSBBgWUmKhVA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr, "elZaMtMRlIhDwdXWcOSBBgWUmKhVA");
+					NativeFieldInfoPtr_NDJCfPreMhWCOFQPsCzuOVGtkoBG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr, "NDJCfPreMhWCOFQPsCzuOVGtkoBG");
+					NativeFieldInfoPtr_IprpYEnLupXnESxCOZDQoqGwLqFj = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr, "IprpYEnLupXnESxCOZDQoqGwLqFj");
+					NativeFieldInfoPtr_kmaKiMEdzxftindoltvbzNNGhHvo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr, "kmaKiMEdzxftindoltvbzNNGhHvo");
+					NativeFieldInfoPtr_hdhZvlXdTmxZhsOUoFyHKClabeNC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr, "hdhZvlXdTmxZhsOUoFyHKClabeNC");
+					NativeFieldInfoPtr_zpusPfHRRMgwVLZweeLgSANdoFAe = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr, "zpusPfHRRMgwVLZweeLgSANdoFAe");
+					NativeFieldInfoPtr_ecADIEetYkamATtkzsPirSfJZlzV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr, "ecADIEetYkamATtkzsPirSfJZlzV");
+					NativeFieldInfoPtr_JnqhrBwoxcwlbFFeBHHBDiitpZaab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr, "JnqhrBwoxcwlbFFeBHHBDiitpZaab");
+					NativeFieldInfoPtr_qBChZzPpwxmEMfXFsrRNlxjIanHl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr, "qBChZzPpwxmEMfXFsrRNlxjIanHl");
+					playersFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr, "playersFieldInfo");
+					NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr, "REMdryAbxahtDKXMbnzqFmRNCvew");
+					NativeFieldInfoPtr_ZjMCsBmztIFLBJekJGcndCgeCEXkA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2>.NativeClassPtr, "ZjMCsBmztIFLBJekJGcndCgeCEXkA");
+				}
+
+				public ConflictEnumerator2(System.IntPtr pointer)
+					: base(pointer)
+				{
+				}
+
 				/// <summary>
 				/// Each accessor works out the field address again as the native object's base
 				/// pointer plus the offset reported for this field. Layout is never cached, and the

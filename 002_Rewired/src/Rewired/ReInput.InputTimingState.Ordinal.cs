@@ -24,14 +24,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 // The field offset is looked up from the native field handle on every access
                 // instead of being cached, so the read always follows the offset the runtime
                 // reports. Throws if this wrapper holds no native object.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.InputTimingState.NativeFieldInfoPtr_uQmeYDgBxeKDemTYAFrOcaZiwPueA)));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.InputTimingState.nativeOrdinalFieldPtr)));
                 // Reads the raw four bytes at that offset as a uint with no bounds or type check;
                 // the field handle must name a uint field or the value is garbage.
                 return *(uint*)(void*)intPtr;
             }
             set
             {
-                *(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.InputTimingState.NativeFieldInfoPtr_uQmeYDgBxeKDemTYAFrOcaZiwPueA))) = value;
+                *(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.InputTimingState.nativeOrdinalFieldPtr))) = value;
             }
         }
 

@@ -45,9 +45,9 @@ namespace Rewired
                 NativeFieldInfoPtr_jvdHJASpnUhImEOGQmsLnMbcfiVcb = IL2CPP.GetIl2CppField(classPtr, "jvdHJASpnUhImEOGQmsLnMbcfiVcb");
                 // Methods are looked up by metadata token rather than by name. The tokens are tied
                 // to the exact game build and stop resolving if the native assembly changes.
-                NativeMethodInfoPtr_VVXeCKIxYsdqpsQBhcKFeXVpnNTJ_Internal_Static_get_LocalizationHelper_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668643);
+                NativeMethodInfoPtr_get_Instance_Internal_Static_get_LocalizationHelper_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668643);
                 NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668644);
-                NativeMethodInfoPtr_avIxHANeLyGlNqQQYzcBYPreuVPw_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668645);
+                NativeMethodInfoPtr_Reinitialize_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668645);
                 NativeMethodInfoPtr_get_localizedStringProvider_Public_get_ILocalizedStringProvider_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668646);
                 NativeMethodInfoPtr_set_localizedStringProvider_Public_set_Void_ILocalizedStringProvider_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668647);
                 NativeMethodInfoPtr_get_prefetch_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668648);

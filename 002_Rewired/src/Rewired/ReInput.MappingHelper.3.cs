@@ -40,13 +40,13 @@ namespace Rewired
 				IL2CPP.il2cpp_runtime_class_init(classPtr);
 				// The shared-instance field is found by its native name exactly as written. Any
 				// change to the string, even in case, stops the lookup from matching the field.
-				NativeFieldInfoPtr_SharedInstance = IL2CPP.GetIl2CppField(classPtr, "jvdHJASpnUhImEOGQmsLnMbcfiVcb");
+				NativeFieldInfoPtr_jvdHJASpnUhImEOGQmsLnMbcfiVcb = IL2CPP.GetIl2CppField(classPtr, "jvdHJASpnUhImEOGQmsLnMbcfiVcb");
 				// Every native method is bound by its metadata token, not by name. The tokens run
 				// one apart, from 100669186 here to 100669291 on the last line, so 106 methods are
 				// bound. Each token belongs to the field on its own line. Moving, inserting or
 				// swapping lines without moving the token with them binds a field to a different
 				// native method. The tokens only hold for the metadata they were read from.
-				NativeMethodInfoPtr_GetSharedInstance_Internal_Static_get_MappingHelper_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669186);
+				NativeMethodInfoPtr_VVXeCKIxYsdqpsQBhcKFeXVpnNTJ_Internal_Static_get_MappingHelper_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669186);
 				// The constructor is bound as private. Callers get the shared instance through the
 				// getter bound on the line above.
 				NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669187);
@@ -119,7 +119,7 @@ namespace Rewired
 				// These two lookups are bound as internal rather than public. They sit among the
 				// public InputBehavior lookups and are resolved in the same token order.
 				NativeMethodInfoPtr_GetInputBehaviorInternal_Internal_InputBehavior_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669245);
-				NativeMethodInfoPtr_GetInputBehaviorInternal_Internal_InputBehavior_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669246);
+				NativeMethodInfoPtr_IhnRGIOUsfJgiiVcGbZnHSiirrMT_Internal_InputBehavior_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669246);
 				NativeMethodInfoPtr_GetControllerMap_Public_ControllerMap_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669247);
 				NativeMethodInfoPtr_GetActionElementMap_Public_ActionElementMap_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669248);
 				// Controller map lookups take either a Controller or a ControllerIdentifier,

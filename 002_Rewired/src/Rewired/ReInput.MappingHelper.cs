@@ -69,7 +69,7 @@ namespace Rewired {
             private static readonly nint NativeMethodInfoPtr_GetSystemPlayerInputBehavior_Public_InputBehavior_Int32_0;
             private static readonly nint NativeMethodInfoPtr_GetSystemPlayerInputBehavior_Public_InputBehavior_String_0;
             private static readonly nint NativeMethodInfoPtr_GetInputBehaviorId_Public_Int32_String_0;
-            private static readonly nint NativeMethodInfoPtr_IhnRGIOUsfJgiiVcGbZnHSiirrMT_Internal_InputBehavior_Int32_0;
+            private static readonly nint NativeMethodInfoPtr_GetInputBehaviorInternal_Internal_InputBehavior_Int32_0;
             private static readonly nint NativeMethodInfoPtr_IhnRGIOUsfJgiiVcGbZnHSiirrMT_Internal_InputBehavior_String_0;
             private static readonly nint NativeMethodInfoPtr_GetControllerMap_Public_ControllerMap_Int32_0;
             private static readonly nint NativeMethodInfoPtr_GetActionElementMap_Public_ActionElementMap_Int32_0;
@@ -108,8 +108,8 @@ namespace Rewired {
             private static readonly nint NativeMethodInfoPtr_GetMouseMapInstanceSavedOrDefault_Public_MouseMap_Int32_Int32_Int32_0;
             private static readonly nint NativeMethodInfoPtr_GetMouseMapInstanceSavedOrDefault_Public_MouseMap_Int32_String_String_0;
             private static readonly nint NativeMethodInfoPtr_GetFirstJoystickTemplateElementIdentifier_Public_ControllerElementIdentifier_Joystick_Int32_0;
-            private static readonly nint NativeMethodInfoPtr_wfBaOtpQhCyWyvIYDAUtUsZHeyyL_Private_ControllerElementIdentifier_Guid_Int32_0;
-            private static readonly nint NativeMethodInfoPtr_cSJeKxTPfoFwleWrsdkCorObfuGe_Internal_Int32_Guid_Guid_Int32_List_1_rwEetQoHfXcCclqvIDEVKbecRXpDb_0;
+            private static readonly nint NativeMethodInfoPtr_GetFirstTemplateElementIdentifier_Private_ControllerElementIdentifier_Guid_Int32_0;
+            private static readonly nint NativeMethodInfoPtr_FindTemplateElementIds_Internal_Int32_Guid_Guid_Int32_List_1_TemplateElementEntry_0;
             private static readonly nint NativeMethodInfoPtr_GetControllerTemplateMapInstance_Public_ControllerTemplateMap_Guid_Int32_Int32_0;
             private static readonly nint NativeMethodInfoPtr_GetControllerTemplateMapInstance_Public_ControllerTemplateMap_Guid_String_String_0;
             private static readonly nint NativeMethodInfoPtr_GetControllerMapLayoutManagerRuleSetInstance_Public_RuleSet_Int32_0;

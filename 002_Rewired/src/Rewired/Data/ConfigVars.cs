@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Rewired.Data;
 
-public class ConfigVars : Il2CppSystem.Object
+public class ConfigVars : Rewired.Interfaces.IConfigVars_Internal
 {
 	static ConfigVars()
 	{

@@ -33,6 +33,18 @@ namespace Rewired.Data
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
 
+                private static readonly nint NativeFieldInfoPtr_RvQriCbLWrMhpOFZPeSLErHymywu;
+
+                private static readonly nint sourceFilterFieldPtr;
+
+                private static readonly nint NativeFieldInfoPtr_mnhOuJmADeBxCNkKZhGIGSJnXcLFA;
+
+                private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+                private static readonly nint NativeMethodInfoPtr_VWQBSUHCZUysxgUGStKdMtBpIwKhA_Internal_Boolean_gjjnZhHdDVIWFdPfvBCZOWjBbCjd_0;
+
+                private static readonly nint NativeMethodInfoPtr_yVadJuoyvxmORoETXdkwCiICkftp_Internal_Boolean_gjjnZhHdDVIWFdPfvBCZOWjBbCjd_0;
+
                 /// <summary>
                 /// Resolves the native class by its nested-type name inside InteropWrappers, then
                 /// runs its class initializer before any field or method handle is looked up. The
@@ -280,7 +292,7 @@ namespace Rewired.Data
             public sealed partial class CategoryHolder : Il2CppSystem.Object
             {
                 private static readonly nint unusedFieldPtrA;
-                private static readonly nint unusedFieldPtrB;
+                private static readonly nint NativeFieldInfoPtr_GJBDdnulfPndeQUskRnDUjOIIXWO;
                 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
                 private static readonly nint NativeMethodInfoPtr_GetCategory_Internal_InputMapCategory_ControllerMapList_1_InputMapCategory_0;
 

@@ -19,4 +19,32 @@ public class Player_Editor : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+
+	public class Mapping : Il2CppSystem.Object
+	{
+		static Mapping()
+		{
+			Il2CppClassPointerStore<Player_Editor.Mapping>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player_Editor>.NativeClassPtr, "Mapping");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player_Editor.Mapping>.NativeClassPtr);
+		}
+
+		public Mapping(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public class CreateControllerInfo : Il2CppSystem.Object
+	{
+		static CreateControllerInfo()
+		{
+			Il2CppClassPointerStore<Player_Editor.CreateControllerInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player_Editor>.NativeClassPtr, "CreateControllerInfo");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player_Editor.CreateControllerInfo>.NativeClassPtr);
+		}
+
+		public CreateControllerInfo(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
 }

@@ -19,7 +19,7 @@ namespace Rewired.Data
                         // The field offset comes from the native runtime at each read, so native
                         // layout changes need no edit here; the class's static constructor must
                         // have resolved the field pointer first.
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ControllerMapCollection2.NativeFieldInfoPtr_LohnmnKerwaeqbTHzUKQEGVdcuIHA));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ControllerMapCollection2.NativeFieldInfoPtr_Link));
                         // A zero pointer means the native field holds null and maps to a managed
                         // null below; any other value gets a wrapper from the object pool.
                         IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
@@ -41,7 +41,7 @@ namespace Rewired.Data
                         // collector sees the new reference; storing the pointer directly could let
                         // the referenced object be collected while still in use. A null value
                         // stores a zero pointer.
-                        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ControllerMapCollection2.NativeFieldInfoPtr_LohnmnKerwaeqbTHzUKQEGVdcuIHA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ControllerMapCollection2.NativeFieldInfoPtr_Link)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

@@ -137,6 +137,22 @@ namespace Rewired.Data
                     }
                 }
 
+                private static readonly nint NativeFieldInfoPtr_EditorMap;
+
+                private static readonly nint NativeFieldInfoPtr_Filter;
+
+                private static readonly nint NativeFieldInfoPtr_Matcher;
+
+                private static readonly nint NativeFieldInfoPtr_Validator;
+
+                private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+                private static readonly nint NativeMethodInfoPtr_Accepts_Internal_Boolean_MapItem_0;
+
+                private static readonly nint NativeMethodInfoPtr_Includes_Internal_Boolean_MapItem_0;
+
+                private static readonly nint NativeMethodInfoPtr_Contains_Internal_Boolean_MapItem_0;
+
                 static EditorMapEntry()
                 {
                     // Binds this wrapper to the nested native class by its runtime name; every

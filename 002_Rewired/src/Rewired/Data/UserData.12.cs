@@ -24,7 +24,7 @@ namespace Rewired.Data
 				{
 					get
 					{
-						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hhEsRGEakdqXPzOwTLauJKIWMNGv);
+						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EditorMapRef);
 						nint pointer = *(nint*)fieldAddress;
 						// A zero pointer means the native field holds no object and maps to null.
 						// Otherwise the pool hands back a wrapper for that pointer, so no new
@@ -38,7 +38,7 @@ namespace Rewired.Data
 						// a raw store, so the native garbage collector records the new reference.
 						// A plain pointer store could leave the referenced object unrecorded. A
 						// null value stores a zero pointer.
-						IL2CPP.FieldWriteWbarrierStub(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hhEsRGEakdqXPzOwTLauJKIWMNGv), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EditorMapRef), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 

@@ -67,7 +67,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nativeScoreFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Slot>.NativeClassPtr, "VutKwddmyMDcKLHtFSjXDLSMqamH");
 				NativeFieldInfoPtr_cHKZNLlsLZDdegrcNIsWjArtlwnm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Slot>.NativeClassPtr, "cHKZNLlsLZDdegrcNIsWjArtlwnm");
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Slot>.NativeClassPtr, 100670869);
-				NativeMethodInfoPtr_aLkAHUTeUEAxisKwhSHzvMzkwcGO_Internal_Boolean_gjjnZhHdDVIWFdPfvBCZOWjBbCjd_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Slot>.NativeClassPtr, 100670870);
+				isRuleMatchMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Slot>.NativeClassPtr, 100670870);
 			}
 
 			/// <summary>
@@ -257,15 +257,15 @@ public sealed partial class UserData : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-		private static readonly nint NativeMethodInfoPtr_ProcessMappings0_Internal_Void_List_1_Mapping_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_gJuqXtAKiUHbJHJHFgAfJciGOLVS_Internal_Void_List_1_Mapping_Int32_0;
 
-		private static readonly nint NativeMethodInfoPtr_ProcessMappings1_Internal_Void_List_1_Mapping_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_hcKsJzQdzYTyEWlZaMEqDZXOqcle_Internal_Void_List_1_Mapping_Int32_0;
 
-		private static readonly nint NativeMethodInfoPtr_ProcessMappings2_Internal_Void_List_1_Mapping_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_WZIahKGiHiDhDtEwillITpfDkRVl_Internal_Void_List_1_Mapping_Int32_0;
 
-		private static readonly nint NativeMethodInfoPtr_ProcessMappings3_Internal_Void_List_1_Mapping_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_NmdkEGzgUVNdFsjHmYpjsffhQhGH_Internal_Void_List_1_Mapping_Int32_0;
 
-		private static readonly nint NativeMethodInfoPtr_ProcessMappings4_Internal_Void_List_1_Mapping_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_spFmCnYTlRsoCVxmGxgOFsRqTKdM_Internal_Void_List_1_Mapping_Int32_0;
 
 		/// <summary>
 		/// Allocates a new native instance and runs its native constructor, surfacing any native

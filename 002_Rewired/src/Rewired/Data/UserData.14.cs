@@ -188,6 +188,18 @@ namespace Rewired.Data
 
 		public sealed partial class ActionEnumerator : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr_Owner;
+
+			private static readonly nint NativeFieldInfoPtr_Description;
+
+			private static readonly nint NativeFieldInfoPtr_Index;
+
+			private static readonly nint NativeFieldInfoPtr_Count;
+
+			private static readonly nint NativeFieldInfoPtr_Category;
+
+			private static readonly nint NativeFieldInfoPtr_Priority;
+
 			private static readonly nint positionFieldPtr;
 
 			private static readonly nint currentFieldPtr;
@@ -231,6 +243,12 @@ namespace Rewired.Data
 				priorityFieldPtr = IL2CPP.GetIl2CppField(classPtr, "trDFvyqCUqsYTNmOvIHIEWeCXLYb");
 				ctorMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670894);
 				moveNextMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670896);
+				NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ActionEnumerator>.NativeClassPtr, "Owner");
+				NativeFieldInfoPtr_Description = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ActionEnumerator>.NativeClassPtr, "Description");
+				NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ActionEnumerator>.NativeClassPtr, "Index");
+				NativeFieldInfoPtr_Count = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ActionEnumerator>.NativeClassPtr, "Count");
+				NativeFieldInfoPtr_Category = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ActionEnumerator>.NativeClassPtr, "Category");
+				NativeFieldInfoPtr_Priority = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ActionEnumerator>.NativeClassPtr, "Priority");
 			}
 
 			public ActionEnumerator(nint pointer) : base(pointer)
@@ -299,14 +317,14 @@ namespace Rewired.Data
 			{
 				get
 				{
-					nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GwAjKPvsFrHLvOVddXHffYpOEEqb);
+					nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrDefaultMap);
 					nint target = *(nint*)address;
 					return target == 0 ? null : Il2CppObjectPool.Get<ControllerMap_Editor>(target);
 				}
 				set
 				{
 					nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GwAjKPvsFrHLvOVddXHffYpOEEqb), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrDefaultMap), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

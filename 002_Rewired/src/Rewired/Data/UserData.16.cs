@@ -38,11 +38,11 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew));
+				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
 			}
 			set
 			{
-				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew)) = value;
+				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
 			}
 		}
 	}
@@ -313,17 +313,17 @@ public sealed partial class UserData : Il2CppSystem.Object
 
 	public sealed partial class CategoryCursor : Il2CppSystem.Object
 	{
-		private static readonly nint NativeFieldInfoPtr_Position;
+		private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
 
-		private static readonly nint NativeFieldInfoPtr_Category;
+		private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
 
-		private static readonly nint NativeFieldInfoPtr_Flags;
+		private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
 
 		private static readonly nint nativeFieldInfoPtrPending;
 
-		private static readonly nint NativeFieldInfoPtr_Extra;
+		private static readonly nint NativeFieldInfoPtr_lVAHpPzwHBZQKDFeYcjHAUrRWtyr;
 
-		private static readonly nint NativeFieldInfoPtr_Owner;
+		private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
 
 		private static readonly nint nativeFieldInfoPtrHandle;
 

@@ -27,11 +27,11 @@ namespace Rewired.Data
 					// The field offset is looked up from the runtime on every access rather than
 					// cached, and the pointer conversion throws if this wrapper no longer refers
 					// to a native object.
-					return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA));
+					return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
 				}
 				set
 				{
-					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA)) = value;
+					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
 				}
 			}
 
@@ -39,7 +39,7 @@ namespace Rewired.Data
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA));
+					IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 					// A zero native pointer maps to null; any other pointer is wrapped through the
 					// object pool, which may hand back an existing wrapper for the same native
 					// object.
@@ -51,7 +51,7 @@ namespace Rewired.Data
 					// Reference fields go through the write-barrier stub rather than a raw pointer
 					// store, so the native garbage collector sees the new reference; a null value
 					// stores a zero pointer.
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -259,6 +259,31 @@ namespace Rewired.Data
 
 		public sealed partial class StepEnumerator : global::Il2CppSystem.Object
 		{
+			static StepEnumerator()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "StepEnumerator");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr);
+				NativeFieldInfoPtr_StateIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, "StateIndex");
+				NativeFieldInfoPtr_ActiveAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, "ActiveAction");
+				NativeFieldInfoPtr_Phase = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, "Phase");
+				NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, "Owner");
+				NativeFieldInfoPtr_Local0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, "Local0");
+				NativeFieldInfoPtr_Local1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, "Local1");
+				NativeFieldInfoPtr_Local2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, "Local2");
+				NativeFieldInfoPtr_Local3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, "Local3");
+				NativeFieldInfoPtr_Local4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, "Local4");
+				NativeFieldInfoPtr_Local5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, "Local5");
+				NativeFieldInfoPtr_Local6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, "Local6");
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, false, "MoveNext", "Boolean");
+				NativeMethodInfoPtr_Flush_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.StepEnumerator>.NativeClassPtr, false, "Flush", "Void");
+			}
+
+			public StepEnumerator(System.IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_StateIndex;
 
 			private static readonly IntPtr NativeFieldInfoPtr_ActiveAction;

@@ -11,6 +11,35 @@ namespace Rewired.Data
 	{
 		public sealed partial class cECDhiEHBuoBacrVfYKhOwXPLtIJc : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+
+			private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+
+			private static readonly nint labelFieldPtr;
+
+			private static readonly nint NativeFieldInfoPtr_lVAHpPzwHBZQKDFeYcjHAUrRWtyr;
+
+			private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
+
+			private static readonly nint orderFieldPtr;
+
+			static cECDhiEHBuoBacrVfYKhOwXPLtIJc()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.cECDhiEHBuoBacrVfYKhOwXPLtIJc>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "cECDhiEHBuoBacrVfYKhOwXPLtIJc");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.cECDhiEHBuoBacrVfYKhOwXPLtIJc>.NativeClassPtr);
+				NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.cECDhiEHBuoBacrVfYKhOwXPLtIJc>.NativeClassPtr, "lHIUNFnhYhrwMMruxlcJbScYJFEf");
+				NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.cECDhiEHBuoBacrVfYKhOwXPLtIJc>.NativeClassPtr, "GCVviyKittArLKGWfFwZVxoRtlgUA");
+				labelFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.cECDhiEHBuoBacrVfYKhOwXPLtIJc>.NativeClassPtr, "label");
+				NativeFieldInfoPtr_lVAHpPzwHBZQKDFeYcjHAUrRWtyr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.cECDhiEHBuoBacrVfYKhOwXPLtIJc>.NativeClassPtr, "lVAHpPzwHBZQKDFeYcjHAUrRWtyr");
+				NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.cECDhiEHBuoBacrVfYKhOwXPLtIJc>.NativeClassPtr, "nRuIinfLvwzjrSCAtBNSGkCORxujA");
+				orderFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.cECDhiEHBuoBacrVfYKhOwXPLtIJc>.NativeClassPtr, "order");
+			}
+
+			public cECDhiEHBuoBacrVfYKhOwXPLtIJc(System.IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
 			public unsafe InputMapCategory Category
 			{
 				get

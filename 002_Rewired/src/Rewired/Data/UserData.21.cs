@@ -22,7 +22,7 @@ namespace Rewired.Data
       {
         get
         {
-          IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(UserData.ActionEnumerator2.NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA);
+          IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(UserData.ActionEnumerator2.NativeFieldInfoPtr_Owner);
           IntPtr pointer = *(IntPtr*) (void*) num1;
           return !(pointer == IntPtr.Zero) ? Il2CppObjectPool.Get<UserData>(pointer) : (UserData) null;
         }
@@ -32,7 +32,7 @@ namespace Rewired.Data
         {
           IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           // A null value is stored as a zero pointer, which the getter then reports as null.
-          IL2CPP.FieldWriteWbarrierStub(num, (nint) num + (nint) IL2CPP.il2cpp_field_get_offset(UserData.ActionEnumerator2.NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.FieldWriteWbarrierStub(num, (nint) num + (nint) IL2CPP.il2cpp_field_get_offset(UserData.ActionEnumerator2.NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
         }
       }
 

@@ -118,23 +118,23 @@ namespace Rewired.Data
 
                 private static readonly IntPtr fieldInfoPtrFour;
 
-                private static readonly IntPtr fieldInfoPtrFive;
+                private static readonly IntPtr NativeFieldInfoPtr_xMBMfwYfcPkDWclSMJZhlItLaQz;
 
-                private static readonly IntPtr fieldInfoPtrSix;
+                private static readonly IntPtr NativeFieldInfoPtr_LgtrtQvGUqdLXKKblWFomoDABGwT;
 
-                private static readonly IntPtr fieldInfoPtrSeven;
+                private static readonly IntPtr NativeFieldInfoPtr_CqwdZLasHmSYXDOatrFqqHLNbJuEA;
 
                 private static readonly IntPtr fieldInfoPtrEight;
 
-                private static readonly IntPtr fieldInfoPtrNine;
+                private static readonly IntPtr NativeFieldInfoPtr_UtWLUjxpIwSFvSUeRjXtLACtAZoy;
 
-                private static readonly IntPtr fieldInfoPtrTen;
+                private static readonly IntPtr NativeFieldInfoPtr_iphvHsDGArALLEkPPCllhoQILkejB;
 
                 private static readonly IntPtr fieldInfoPtrEleven;
 
                 private static readonly IntPtr fieldInfoPtrTwelve;
 
-                private static readonly IntPtr fieldInfoPtrThirteen;
+                private static readonly IntPtr NativeFieldInfoPtr_uVPFXsamhjRCsQwhYKpMiIeTElBX;
 
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -152,7 +152,7 @@ namespace Rewired.Data
 
                 private static readonly IntPtr NativeMethodInfoPtr_ResolveInputLayout;
 
-                private static readonly IntPtr NativeMethodInfoPtr_GetMapItemsByControllerType;
+                private static readonly IntPtr NativeMethodInfoPtr_FSkKJsZOgeDTqPCgQMIUBCpDzINy_Internal_List_1_gjjnZhHdDVIWFdPfvBCZOWjBbCjd_ControllerType_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_GetCustomController;
 
@@ -160,7 +160,7 @@ namespace Rewired.Data
 
                 private static readonly IntPtr NativeMethodInfoPtr_GetEnablerRuleSet;
 
-                private static readonly IntPtr NativeMethodInfoPtr_GetPlayer;
+                private static readonly IntPtr NativeMethodInfoPtr_NyEujdHvyErrQAWGqtQPtTQgaqAg_Internal_Player_Editor_wqaeiQvaiugvlxavaEQosfDFIwTw_1_Player_Editor_0;
 
                 /// <summary>
                 /// The native object is allocated first by the chained constructor, then the native

@@ -35,6 +35,14 @@ namespace Rewired.Data
 					return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 				}
 
+				private static readonly nint valueFieldInfoPtr;
+
+				private static readonly nint keyFieldInfoPtr;
+
+				private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+				private static readonly nint NativeMethodInfoPtr_nOjpBtSPhTToVMzBlJZHdhnqkCDl_Internal_Boolean_gjjnZhHdDVIWFdPfvBCZOWjBbCjd_0;
+
 				static ActionKeyPredicate()
 				{
 					// The nested native class is found by its stored name under the enclosing
@@ -264,15 +272,15 @@ namespace Rewired.Data
 
 			public sealed partial class InputRecord : Il2CppSystem.Object
 			{
-				private static readonly nint primaryIdFieldInfoPtr;
+				private static readonly nint NativeFieldInfoPtr_juiocoOstmMxgFzLGqvSoOWENJhX;
 
-				private static readonly nint secondaryIdFieldInfoPtr;
+				private static readonly nint NativeFieldInfoPtr_ylJQEbFqYLVOkwKNRcaTcpizOSqMA;
 
-				private static readonly nint constructorMethodPtr;
+				private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-				private static readonly nint primaryCheckMethodPtr;
+				private static readonly nint NativeMethodInfoPtr_OlCKxdDsuFEqBNFJIZHTsNPKncyQ_Internal_Boolean_gjjnZhHdDVIWFdPfvBCZOWjBbCjd_0;
 
-				private static readonly nint secondaryCheckMethodPtr;
+				private static readonly nint NativeMethodInfoPtr_flAqebtVkxWhhhoTnturANqnxbqv_Internal_Boolean_gjjnZhHdDVIWFdPfvBCZOWjBbCjd_0;
 			}
 		}
 	}

@@ -255,7 +255,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				unusedFieldPtrA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategoryHolder>.NativeClassPtr, "WwXGxsNxkbzKUsFrBqrbxSrZtMfy");
 				NativeFieldInfoPtr_GJBDdnulfPndeQUskRnDUjOIIXWO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategoryHolder>.NativeClassPtr, "GJBDdnulfPndeQUskRnDUjOIIXWO");
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CategoryHolder>.NativeClassPtr, 100670820);
-				NativeMethodInfoPtr_jsFasNfqNMLkKoMpBLkNQFdkkIAe_Internal_InputMapCategory_wqaeiQvaiugvlxavaEQosfDFIwTw_1_InputMapCategory_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CategoryHolder>.NativeClassPtr, 100670821);
+				NativeMethodInfoPtr_GetCategory_Internal_InputMapCategory_ControllerMapList_1_InputMapCategory_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CategoryHolder>.NativeClassPtr, 100670821);
 			}
 
 			public CategoryHolder(IntPtr pointer)

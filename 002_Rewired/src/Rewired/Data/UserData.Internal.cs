@@ -33,6 +33,18 @@ namespace Rewired.Data
 					return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 
+				private static readonly nint NativeFieldInfoPtr_RvQriCbLWrMhpOFZPeSLErHymywu;
+
+				private static readonly nint NativeFieldInfoPtr_ItemFilter;
+
+				private static readonly nint NativeFieldInfoPtr_IIKQbNJHtyrHuXFAfjuDSykwBrnS;
+
+				private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+				private static readonly nint NativeMethodInfoPtr_jyuDUsnuICGvvdmuqhQavnydKgqn_Internal_Boolean_gjjnZhHdDVIWFdPfvBCZOWjBbCjd_0;
+
+				private static readonly nint NativeMethodInfoPtr_LOgpAESFbmVrZxGtGiezWPDcdCOW_Internal_Boolean_gjjnZhHdDVIWFdPfvBCZOWjBbCjd_0;
+
 				static MapItemFilter()
 				{
 					// The nested native type must be resolved before any field or method lookup
@@ -245,6 +257,21 @@ namespace Rewired.Data
 
 			public sealed partial class MapPredicateChecker : Il2CppSystem.Object
 			{
+				static MapPredicateChecker()
+				{
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InteropWrappers.MapPredicateChecker>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InteropWrappers>.NativeClassPtr, "MapPredicateChecker");
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InteropWrappers.MapPredicateChecker>.NativeClassPtr);
+					NativeFieldInfoPtr_Primary = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InteropWrappers.MapPredicateChecker>.NativeClassPtr, "Primary");
+					NativeFieldInfoPtr_Secondary = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InteropWrappers.MapPredicateChecker>.NativeClassPtr, "Secondary");
+					NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InteropWrappers.MapPredicateChecker>.NativeClassPtr, false, ".ctor", "Void");
+					NativeMethodInfoPtr_AcceptsItem_Internal_Boolean_MapItem_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InteropWrappers.MapPredicateChecker>.NativeClassPtr, false, "AcceptsItem", "Boolean", "MapItem");
+				}
+
+				public MapPredicateChecker(System.IntPtr pointer)
+					: base(pointer)
+				{
+				}
+
 				/// <summary>
 				/// Same two-step construction as MapItemValidator: native allocation, then the
 				/// native constructor with no arguments.

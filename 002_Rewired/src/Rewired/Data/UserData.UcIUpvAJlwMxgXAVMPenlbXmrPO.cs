@@ -214,7 +214,7 @@ namespace Rewired.Data
                 /// These pointers are read below but set nowhere in the shown part of this class.
                 /// </summary>
                 private static readonly IntPtr nativeScoreFieldInfo;
-                private static readonly IntPtr ownerFieldInfoPtr;
+                private static readonly IntPtr NativeFieldInfoPtr_cHKZNLlsLZDdegrcNIsWjArtlwnm;
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
                 private static readonly IntPtr isRuleMatchMethodInfoPtr;
 

@@ -18,6 +18,41 @@ namespace Rewired.Data;
 
 public sealed partial class UserData : Object
 {
+	private static readonly nint NativeFieldInfoPtr_joystickMapIdCounter;
+
+	private static readonly nint NativeFieldInfoPtr_keyboardMapIdCounter;
+
+	private static readonly nint NativeFieldInfoPtr_mouseMapIdCounter;
+
+	private static readonly nint NativeFieldInfoPtr_customControllerMapIdCounter;
+
+	private static readonly nint NativeFieldInfoPtr_customControllerIdCounter;
+
+	private static readonly nint NativeFieldInfoPtr_controllerMapLayoutManagerSetIdCounter;
+
+	private static readonly nint NativeFieldInfoPtr_controllerMapEnablerSetIdCounter;
+
+	private static readonly nint NativeFieldInfoPtr_containsActionDelegate;
+
+	static UserData()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data", "UserData");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr);
+		NativeFieldInfoPtr_joystickMapIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "joystickMapIdCounter");
+		NativeFieldInfoPtr_keyboardMapIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "keyboardMapIdCounter");
+		NativeFieldInfoPtr_mouseMapIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "mouseMapIdCounter");
+		NativeFieldInfoPtr_customControllerMapIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "customControllerMapIdCounter");
+		NativeFieldInfoPtr_customControllerIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "customControllerIdCounter");
+		NativeFieldInfoPtr_controllerMapLayoutManagerSetIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "controllerMapLayoutManagerSetIdCounter");
+		NativeFieldInfoPtr_controllerMapEnablerSetIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "controllerMapEnablerSetIdCounter");
+		NativeFieldInfoPtr_containsActionDelegate = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "containsActionDelegate");
+	}
+
+	public UserData(System.IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
     public abstract partial class InteropWrappers : Object
 	{
 		/// <summary>

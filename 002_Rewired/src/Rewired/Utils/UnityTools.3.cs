@@ -205,6 +205,36 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 
 	public partial class UnityVersionClass : Il2CppSystem.Object
 	{
+		static UnityVersionClass()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools>.NativeClassPtr, "UnityVersionClass");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr);
+			NativeFieldInfoPtr_major = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, "major");
+			NativeFieldInfoPtr_minor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, "minor");
+			NativeFieldInfoPtr_maintenance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, "maintenance");
+			NativeFieldInfoPtr_type = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, "type");
+			NativeFieldInfoPtr_build = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, "build");
+			NativeMethodInfoPtr__ctor_Public_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, ".ctor", "Void", "String");
+			NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "ToString", "String");
+			NativeMethodInfoPtr_wKojVAOydfyLTBjKXHwGXFLZkUpJ_Private_String_qiYoSsjUTLAOLpEouqtMvXFTJSJp_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "wKojVAOydfyLTBjKXHwGXFLZkUpJ", "String", "qiYoSsjUTLAOLpEouqtMvXFTJSJp");
+			NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "Equals", "Boolean", "Object");
+			NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "GetHashCode", "Int32");
+			NativeMethodInfoPtr_op_LessThan_Public_Static_Boolean_UnityVersionClass_UnityVersionClass_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "op_LessThan", "Boolean", "UnityVersionClass", "UnityVersionClass");
+			NativeMethodInfoPtr_op_GreaterThan_Public_Static_Boolean_UnityVersionClass_UnityVersionClass_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "op_GreaterThan", "Boolean", "UnityVersionClass", "UnityVersionClass");
+			NativeMethodInfoPtr_op_GreaterThanOrEqual_Public_Static_Boolean_UnityVersionClass_UnityVersionClass_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "op_GreaterThanOrEqual", "Boolean", "UnityVersionClass", "UnityVersionClass");
+			NativeMethodInfoPtr_op_LessThanOrEqual_Public_Static_Boolean_UnityVersionClass_UnityVersionClass_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "op_LessThanOrEqual", "Boolean", "UnityVersionClass", "UnityVersionClass");
+			NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_UnityVersionClass_UnityVersionClass_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "op_Equality", "Boolean", "UnityVersionClass", "UnityVersionClass");
+			NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_UnityVersionClass_UnityVersionClass_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "op_Inequality", "Boolean", "UnityVersionClass", "UnityVersionClass");
+			NativeMethodInfoPtr_Comparison_Public_Static_Int32_UnityVersionClass_UnityVersionClass_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "Comparison", "Int32", "UnityVersionClass", "UnityVersionClass");
+			NativeMethodInfoPtr_IsValidVersionString_Public_Static_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "IsValidVersionString", "Boolean", "String");
+			NativeMethodInfoPtr_DZpbDoOMNHJMvngTkBxluWwJbuYq_Private_Static_Int32_qiYoSsjUTLAOLpEouqtMvXFTJSJp_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityTools.UnityVersionClass>.NativeClassPtr, false, "DZpbDoOMNHJMvngTkBxluWwJbuYq", "Int32", "qiYoSsjUTLAOLpEouqtMvXFTJSJp");
+		}
+
+		public UnityVersionClass(System.IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_major;
 
 		private static readonly IntPtr NativeFieldInfoPtr_minor;
@@ -256,7 +286,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 			UnityVersion result = default(UnityVersion);
 			// The runtime writes the field's bytes into result, so the local's type must match the
 			// native field's size and layout.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_XjJnAFoouudbSxTUhVlwAeYwLJtl, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo01, (void*)(&result));
 			return result;
 		}
 	}
@@ -268,7 +298,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			// The static slot holds an object reference; zero means it is unset and null is
 			// returned.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_arPYOIsNodpwbJTwVSgVGRIpwILH, (void*)(&zero));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo02, (void*)(&zero));
 			if (!(zero == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<UnityVersionClass>(zero);
@@ -278,7 +308,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		set
 		{
 			// Stores the native pointer of the given wrapper directly into the static slot.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_arPYOIsNodpwbJTwVSgVGRIpwILH, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(nativeFieldInfo02, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -287,7 +317,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			UnityVersion result = default(UnityVersion);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GdyPCmdItXNMNOrZqcMniEDBOjqv, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo03, (void*)(&result));
 			return result;
 		}
 	}
@@ -314,7 +344,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			Platform result = default(Platform);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_tqcKCmCISHBdJKjtUCOSDWsCwxQbB, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo05, (void*)(&result));
 			return result;
 		}
 	}
@@ -337,7 +367,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			bool result = default(bool);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_iiDHiEMqLMHKOeOwSeUAvWSDiVEE, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo07, (void*)(&result));
 			return result;
 		}
 	}
@@ -347,7 +377,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			bool result = default(bool);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_YKOPneHKQybtGLbRkAwaOqVHAggY, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo08, (void*)(&result));
 			return result;
 		}
 	}
@@ -367,7 +397,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			WebplayerPlatform result = default(WebplayerPlatform);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_wfPdsnGSfaPyFPjLMtCPukMCiZEL, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo10, (void*)(&result));
 			return result;
 		}
 	}
@@ -377,7 +407,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			bool result = default(bool);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BEsCWgHmrXtjkEgdJKArIaVhHwcvB, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo11, (void*)(&result));
 			return result;
 		}
 	}
@@ -387,7 +417,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			bool result = default(bool);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AAKKwliOIsKouvHejGJkRlBmxHBP, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo12, (void*)(&result));
 			return result;
 		}
 	}
@@ -407,7 +437,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			bool result = default(bool);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WuKonoTGRocyTFJVgfvKAXhUXqmb, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo14, (void*)(&result));
 			return result;
 		}
 	}
@@ -417,7 +447,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			bool result = default(bool);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RcoCczvSOBPZbmVRjMePIWnwoldf, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo15, (void*)(&result));
 			return result;
 		}
 	}
@@ -427,7 +457,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			bool result = default(bool);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yKALEIycYnpLBpSPgObihqkmWfIU, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo16, (void*)(&result));
 			return result;
 		}
 	}
@@ -437,13 +467,13 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_COhGfikUoTxcKALLFzvnFxXgcbbH, (void*)(&zero));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo17, (void*)(&zero));
 			return IL2CPP.Il2CppStringToManaged(zero);
 		}
 		set
 		{
 			// Allocates a new native string on every assignment, as ConfigString does.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_COhGfikUoTxcKALLFzvnFxXgcbbH, (void*)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(nativeFieldInfo17, (void*)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -452,7 +482,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			ScriptingBackend result = default(ScriptingBackend);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CsXrDVktkucMOgMwRtHjhhmviApr, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo18, (void*)(&result));
 			return result;
 		}
 	}
@@ -462,7 +492,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			ScriptingAPILevel result = default(ScriptingAPILevel);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_fQSNyAWpYOpGcCdIKfPoESrFUrIqA, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo19, (void*)(&result));
 			return result;
 		}
 	}
@@ -472,7 +502,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			bool result = default(bool);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FDgffbHhzzGtysAUWDInWhVjNPAQA, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo20, (void*)(&result));
 			return result;
 		}
 	}
@@ -482,7 +512,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_whfFHlNKodrkOwHRVcEQnPGsGtGP, (void*)(&zero));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo21, (void*)(&zero));
 			// Same zero check as UnityVersionObject; a non-zero pointer is wrapped as the
 			// interface type.
 			if (!(zero == IntPtr.Zero))
@@ -493,7 +523,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_whfFHlNKodrkOwHRVcEQnPGsGtGP, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(nativeFieldInfo21, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -502,7 +532,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_gtVmaurKsHoiwIpkKNDIHdqVzjtI, (void*)(&zero));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo22, (void*)(&zero));
 			// Returns null when no helper has been stored in the native field.
 			if (!(zero == IntPtr.Zero))
 			{
@@ -512,7 +542,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_gtVmaurKsHoiwIpkKNDIHdqVzjtI, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(nativeFieldInfo22, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -521,7 +551,7 @@ public abstract unsafe partial class UnityTools : Il2CppSystem.Object
 		get
 		{
 			bool result = default(bool);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TciACATNAkRTJLblbWQUPorwrSgb, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldInfo23, (void*)(&result));
 			return result;
 		}
 	}
