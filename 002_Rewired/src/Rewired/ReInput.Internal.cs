@@ -167,7 +167,7 @@ public abstract partial class ReInput
 		set
 		{
 			IntPtr native = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_configVars, &native);
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_configVars, (void*)native);
 		}
 	}
 
@@ -182,7 +182,7 @@ public abstract partial class ReInput
 		set
 		{
 			IntPtr native = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_controllerAssigner, &native);
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_controllerAssigner, (void*)native);
 		}
 	}
 
@@ -362,7 +362,7 @@ public abstract partial class ReInput
 		set
 		{
 			IntPtr native = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_primaryInputManager, &native);
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_primaryInputManager, (void*)native);
 		}
 	}
 
@@ -377,7 +377,7 @@ public abstract partial class ReInput
 		set
 		{
 			IntPtr native = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_programVersion, &native);
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_programVersion, (void*)native);
 		}
 	}
 
@@ -403,7 +403,7 @@ public abstract partial class ReInput
 		set
 		{
 			IntPtr native = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_rewiredInputManager, &native);
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_rewiredInputManager, (void*)native);
 		}
 	}
 
@@ -418,7 +418,7 @@ public abstract partial class ReInput
 		set
 		{
 			IntPtr native = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_rewiredVersion, &native);
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_rewiredVersion, (void*)native);
 		}
 	}
 
@@ -488,7 +488,7 @@ public abstract partial class ReInput
 		set
 		{
 			IntPtr native = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_userDataStore, &native);
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_userDataStore, (void*)native);
 		}
 	}
 
@@ -503,7 +503,7 @@ public abstract partial class ReInput
 		set
 		{
 			IntPtr native = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_userData, &native);
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_userData, (void*)native);
 		}
 	}
 
