@@ -157,18 +157,18 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         NativeFieldInfoPtr_UpdateLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "cCgYCUDwBYOudomcpBworRxTuvcG");
         // Fields named InternalField1 to InternalField7 are resolved here, but this file exposes
         // no property for them.
-        NativeFieldInfoPtr_InternalField1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "NfReuuZSclpLwpipshfWihjQmKne");
+        NativeFieldInfoPtr_NfReuuZSclpLwpipshfWihjQmKne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "NfReuuZSclpLwpipshfWihjQmKne");
         NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "EzeaBeiGmiJMnWHCQwMdEpYfIHeKA");
         NativeFieldInfoPtr_IsPaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "KoVPrAvmUNxtPODcpTfQjlddcLLDA");
         NativeFieldInfoPtr_InternalField2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "DCyjZfESLAOkdTXIKHvqlQGvbTTUA");
         NativeFieldInfoPtr_ConnectedCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "cgqOFbLCriWQJiMRqiHjBSiupijH");
         NativeFieldInfoPtr_InputSourceHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "KzkEJJbQFFTnTRilEpvNrICbOBlNA");
-        NativeFieldInfoPtr_InternalField3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "rCpvHZHkJWdeAtyCGfiaHbnzvtyM");
+        NativeFieldInfoPtr_rCpvHZHkJWdeAtyCGfiaHbnzvtyM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "rCpvHZHkJWdeAtyCGfiaHbnzvtyM");
         NativeFieldInfoPtr_Devices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "PgpGMyJfIPxDnbEBKMKFPoCrGZsy");
-        NativeFieldInfoPtr_InternalField4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "PxnmiCulSCddfaNLwzXVfqlmJbudb");
-        NativeFieldInfoPtr_InternalField5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "zAnzEZlEIysXbnpHkusnUuCoSQfn");
-        NativeFieldInfoPtr_InternalField6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "oQycGxuCTOMLCoUlsjezVkSIhsis");
-        NativeFieldInfoPtr_InternalField7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "DNYtAGdVwiuWZYileahUqtqEwnGE");
+        NativeFieldInfoPtr_PxnmiCulSCddfaNLwzXVfqlmJbudb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "PxnmiCulSCddfaNLwzXVfqlmJbudb");
+        NativeFieldInfoPtr_zAnzEZlEIysXbnpHkusnUuCoSQfn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "zAnzEZlEIysXbnpHkusnUuCoSQfn");
+        NativeFieldInfoPtr_oQycGxuCTOMLCoUlsjezVkSIhsis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "oQycGxuCTOMLCoUlsjezVkSIhsis");
+        NativeFieldInfoPtr_DNYtAGdVwiuWZYileahUqtqEwnGE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "DNYtAGdVwiuWZYileahUqtqEwnGE");
         // Methods are resolved by metadata token rather than by name. The tokens run in sequence
         // from 100665647 to 100665677, one per method, so each pointer depends on the native
         // assembly keeping the same metadata order.
@@ -184,26 +184,26 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665656);
         NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665657);
         NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665658);
-        NativeMethodInfoPtr_RefreshDeviceList_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665659);
+        NativeMethodInfoPtr_ClearInputState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665659);
         NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665660);
         NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665661);
         NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665662);
-        NativeMethodInfoPtr_UpdateJoysticks_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665663);
+        NativeMethodInfoPtr_ApplyDefaultMappings_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665663);
         // This overload of UpdateJoysticks takes a string array. It gets its own token, separate
         // from the parameterless overload on the line above.
-        NativeMethodInfoPtr_UpdateJoysticks_Private_Void_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665664);
+        NativeMethodInfoPtr_ApplyJoystickNames_Private_Void_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665664);
         NativeMethodInfoPtr_ProcessUpdate_Private_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665665);
         NativeMethodInfoPtr_ReconcileDevices_Private_Void_Int32_Int32_List_1_JoystickController_List_1_JoystickController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665666);
         NativeMethodInfoPtr_UpdateDeviceIds_Private_Void_List_1_JoystickController_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665667);
         NativeMethodInfoPtr_ContainsDevice_Private_Boolean_List_1_JoystickController_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665668);
-        NativeMethodInfoPtr_CountDevices_Private_Int32_List_1_JoystickController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665669);
+        NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_JoystickController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665669);
         NativeMethodInfoPtr_HasDeviceAt_Private_Boolean_List_1_JoystickController_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665670);
         NativeMethodInfoPtr_MatchDevices_Private_Void_Int32_List_1_JoystickController_Int32_List_1_JoystickController_MatchMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665671);
         NativeMethodInfoPtr_MatchDevice_Private_Void_Int32_List_1_JoystickController_MatchMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665672);
-        NativeMethodInfoPtr_ClearDevices_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665673);
-        NativeMethodInfoPtr_HaveJoystickNamesChanged_Private_Boolean_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665674);
+        NativeMethodInfoPtr_RefreshDevices_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665673);
+        NativeMethodInfoPtr_ContainsAnyName_Private_Boolean_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665674);
         NativeMethodInfoPtr_CopyDevices_Private_Void_List_1_JoystickController_List_1_JoystickController_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665675);
         NativeMethodInfoPtr_SetDeviceConnected_Private_Void_JoystickController_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665676);
-        NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665677);
+        NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100665677);
     }
 }

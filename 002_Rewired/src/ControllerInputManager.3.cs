@@ -53,13 +53,13 @@ IL2CPP.FieldWriteWbarrierStub(objectPointer, objectPointer + (int)IL2CPP.il2cpp_
 /// </summary>
 public unsafe Rewired.PlatformInputManager WrappedInputManager {
 get {
-nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldPointer10);
+nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Devices);
 nint fieldValue = *(nint*)fieldAddress;
 return fieldValue == 0 ? null : Il2CppObjectPool.Get<Rewired.PlatformInputManager>(fieldValue);
 }
 set {
 nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-IL2CPP.FieldWriteWbarrierStub(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldPointer10), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+IL2CPP.FieldWriteWbarrierStub(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Devices), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 }
 }
 
@@ -119,6 +119,99 @@ IL2CPP.FieldWriteWbarrierStub(objectPointer, objectPointer + (int)IL2CPP.il2cpp_
 }
 
 public partial class JoystickController : Il2CppSystem.Object{
+	private static readonly nint NativeMethodInfoPtr_BxThmMJFHsklBXkYNDKZEyouGtEiA_Public_Int32_zhQheEWHFcibFaGUdvbxDsLyvoQhA_0;
+
+	private static readonly nint NativeMethodInfoPtr_jtNXmYzFErUZcvfvErcttOoEZQaE_Public_Static_Int32_zhQheEWHFcibFaGUdvbxDsLyvoQhA_zhQheEWHFcibFaGUdvbxDsLyvoQhA_0;
+
+	private static readonly nint NativeMethodInfoPtr_ryNEDHYgtaGnQAxQJtkRQPmLNjpaA_Public_Static_Int32_zhQheEWHFcibFaGUdvbxDsLyvoQhA_zhQheEWHFcibFaGUdvbxDsLyvoQhA_0;
+
+	static JoystickController()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "JoystickController");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr);
+		BridgedFieldInfo01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo01");
+		BridgedFieldInfo02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo02");
+		BridgedFieldInfo03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo03");
+		BridgedFieldInfo04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo04");
+		BridgedFieldInfo05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo05");
+		BridgedFieldInfo06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo06");
+		BridgedFieldInfo07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo07");
+		BridgedFieldInfo08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo08");
+		BridgedFieldInfo09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo09");
+		BridgedFieldInfo10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo10");
+		BridgedFieldInfo11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo11");
+		BridgedFieldInfo12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo12");
+		BridgedFieldInfo13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo13");
+		BridgedFieldInfo14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo14");
+		BridgedFieldInfo15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo15");
+		BridgedFieldInfo16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo16");
+		BridgedFieldInfo17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo17");
+		NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "get_rewiredId", "Int32");
+		NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "set_rewiredId", "Void", "Int32");
+		NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "get_inputManagerId", "Int32");
+		NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "set_inputManagerId", "Void", "Int32");
+		NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "get_name", "String");
+		NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "get_systemId", "Nullable`1<Int64>");
+		NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "get_unityId", "Int32");
+		NativeMethodInfoPtr_set_unityId_Public_set_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "set_unityId", "Void", "Int32");
+		NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "get_instanceGuid", "Guid");
+		NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "get_persistentGuid", "Guid");
+		NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "get_extension", "Extension");
+		NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "SetVibration", "Void", "Single", "Int32");
+		NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "StopVibration", "Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, ".ctor", "Void");
+		NativeMethodInfoPtr_ClearState_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "ClearState", "Void");
+		NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "Update", "Void");
+		NativeMethodInfoPtr_CompareController_Public_Int32_JoystickController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "CompareController", "Int32", "JoystickController");
+		NativeMethodInfoPtr_ApplyBridgedInfo_Private_Void_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "ApplyBridgedInfo", "Void", "BridgedControllerHWInfo");
+		NativeMethodInfoPtr_ApplyBridgedInfo_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "ApplyBridgedInfo", "Void", "BridgedController");
+		NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "FillData", "Void", "ControllerDataUpdater");
+		NativeMethodInfoPtr_Configure_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "Configure", "Void", "Int32");
+		NativeMethodInfoPtr_Reset_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "Reset", "Void");
+		NativeMethodInfoPtr_ToBridgedHardwareInfo_Public_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "ToBridgedHardwareInfo", "BridgedControllerHWInfo");
+		NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
+		NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
+		NativeMethodInfoPtr_RefreshButtons_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "RefreshButtons", "Void");
+		NativeMethodInfoPtr_RefreshAxes_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "RefreshAxes", "Void");
+		NativeMethodInfoPtr_RefreshCustomElements_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "RefreshCustomElements", "Void");
+		NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "GetButtonValue", "Boolean", "Button");
+		NativeMethodInfoPtr_IsAxisActive_Private_Boolean_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "IsAxisActive", "Boolean", "Single", "Single");
+		NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "GetAxisValue", "Single", "Axis");
+		NativeMethodInfoPtr_GetAxisValue_Private_Single_UnityAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "GetAxisValue", "Single", "UnityAxis");
+		NativeMethodInfoPtr_GetButtonValue_Private_Boolean_UnityButton_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "GetButtonValue", "Boolean", "UnityButton");
+		NativeMethodInfoPtr_TryGetCustomButton_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "TryGetCustomButton", "Boolean", "CustomCalculationSourceData", "Boolean&");
+		NativeMethodInfoPtr_TryGetCustomButtonDown_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "TryGetCustomButtonDown", "Boolean", "CustomCalculationSourceData", "Boolean&");
+		NativeMethodInfoPtr_TryGetCustomAxis_Private_Boolean_CustomCalculationSourceData_byref_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "TryGetCustomAxis", "Boolean", "CustomCalculationSourceData", "Single&");
+		NativeMethodInfoPtr_IsUnityAxisValid_Private_Boolean_UnityAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "IsUnityAxisValid", "Boolean", "UnityAxis");
+		NativeMethodInfoPtr_CreateElements_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "CreateElements", "Void");
+		NativeMethodInfoPtr_ClearElements_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "ClearElements", "Void");
+		NativeMethodInfoPtr_BuildName_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "BuildName", "String");
+		NativeMethodInfoPtr_GetInputSource_Private_InputSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "GetInputSource", "InputSource");
+		NativeMethodInfoPtr_CompareById_Public_Static_Int32_JoystickController_JoystickController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "CompareById", "Int32", "JoystickController", "JoystickController");
+		NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_JoystickController_JoystickController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "CompareByIndex", "Int32", "JoystickController", "JoystickController");
+		NativeMethodInfoPtr_CleanName_Private_Static_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "CleanName", "String", "String");
+		NativeMethodInfoPtr_BxThmMJFHsklBXkYNDKZEyouGtEiA_Public_Int32_zhQheEWHFcibFaGUdvbxDsLyvoQhA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "BxThmMJFHsklBXkYNDKZEyouGtEiA", "Int32", "zhQheEWHFcibFaGUdvbxDsLyvoQhA");
+		NativeMethodInfoPtr_jtNXmYzFErUZcvfvErcttOoEZQaE_Public_Static_Int32_zhQheEWHFcibFaGUdvbxDsLyvoQhA_zhQheEWHFcibFaGUdvbxDsLyvoQhA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "jtNXmYzFErUZcvfvErcttOoEZQaE", "Int32", "zhQheEWHFcibFaGUdvbxDsLyvoQhA", "zhQheEWHFcibFaGUdvbxDsLyvoQhA");
+		NativeMethodInfoPtr_ryNEDHYgtaGnQAxQJtkRQPmLNjpaA_Public_Static_Int32_zhQheEWHFcibFaGUdvbxDsLyvoQhA_zhQheEWHFcibFaGUdvbxDsLyvoQhA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "ryNEDHYgtaGnQAxQJtkRQPmLNjpaA", "Int32", "zhQheEWHFcibFaGUdvbxDsLyvoQhA", "zhQheEWHFcibFaGUdvbxDsLyvoQhA");
+		BridgedFieldInfo13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo13");
+		BridgedFieldInfo01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo01");
+		BridgedFieldInfo11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo11");
+		BridgedFieldInfo06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo06");
+		BridgedFieldInfo15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo15");
+		BridgedFieldInfo08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo08");
+		BridgedFieldInfo10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo10");
+		BridgedFieldInfo05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo05");
+		BridgedFieldInfo14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo14");
+		BridgedFieldInfo17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo17");
+		BridgedFieldInfo02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo02");
+		BridgedFieldInfo07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo07");
+		BridgedFieldInfo03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo03");
+		BridgedFieldInfo04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo04");
+		BridgedFieldInfo09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo09");
+		BridgedFieldInfo16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo16");
+		BridgedFieldInfo12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo12");
+	}
+
 private static readonly nint BridgedFieldInfo01;
 private static readonly nint BridgedFieldInfo02;
 private static readonly nint BridgedFieldInfo03;

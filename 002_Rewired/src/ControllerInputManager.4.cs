@@ -266,7 +266,7 @@ public partial class ControllerInputManager : PlatformInputManager
 
 	public partial class JoystickRecords : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_Entries;
+		private static readonly IntPtr NativeFieldInfoPtr_SoaTxmiZVylilBUxGputtEzixo;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Ctor;
 
@@ -274,13 +274,13 @@ public partial class ControllerInputManager : PlatformInputManager
 
 		private static readonly IntPtr NativeMethodInfoPtr_Apply;
 
-		private static readonly IntPtr NativeMethodInfoPtr_Matches;
+		private static readonly IntPtr NativeMethodInfoPtr_HfHQDEyJodmDgQKMBJDYDJavMFDLA_Public_Boolean_zhQheEWHFcibFaGUdvbxDsLyvoQhA_hTCGEflmmpdGJHLhcqbSJEekzurQA_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_FindRecords;
+		private static readonly IntPtr NativeMethodInfoPtr_lPQDuMkiSSQIihpYgkDZDPvlJJSu_Public_IEnumerable_1_pCeEcFBSmaaMcRdIDNlGtIkUeAHb_zhQheEWHFcibFaGUdvbxDsLyvoQhA_hTCGEflmmpdGJHLhcqbSJEekzurQA_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_GetRecordIndex;
+		private static readonly IntPtr NativeMethodInfoPtr_ZVMYpYkqYXFpfBIVblsDvJTirAucA_Public_Int32_pCeEcFBSmaaMcRdIDNlGtIkUeAHb_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_Update;
+		private static readonly IntPtr NativeMethodInfoPtr_SKSluwrOxQKxUGRriwWsmDBKjdgN_Private_Void_Int32_Int32_0;
 
 		/// <summary>
 		/// The native object is allocated first, and its constructor runs only through the invoke

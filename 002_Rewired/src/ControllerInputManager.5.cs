@@ -29,6 +29,34 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 
 		public sealed partial class NativeFieldAccessor : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
+
+			static NativeFieldAccessor()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords>.NativeClassPtr, "NativeFieldAccessor");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr);
+				NativeFieldInfoPtr_Field1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, "Field1");
+				NativeFieldInfoPtr_Field2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, "Field2");
+				NativeFieldInfoPtr_Field3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, "Field3");
+				NativeFieldInfoPtr_Field4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, "Field4");
+				NativeFieldInfoPtr_Field5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, "Field5");
+				NativeFieldInfoPtr_Field6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, "Field6");
+				NativeFieldInfoPtr_Field7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, "Field7");
+				NativeFieldInfoPtr_Field8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, "Field8");
+				NativeFieldInfoPtr_Field9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, "Field9");
+				NativeFieldInfoPtr_Field10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, "Field10");
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, false, "MoveNext", "Boolean");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, false, "System_Collections", "IEnumerator", "Rewired", "FallbackInputManager", "JoystickRecords", "Record", "", "get", "Current", "Private", "Virtual", "Final", "New", "get", "JoystickRecord");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, false, "System_Collections", "IEnumerable", "Rewired", "FallbackInputManager", "JoystickRecords", "Record", "", "GetEnumerator", "Private", "Virtual", "Final", "New", "IEnumerator`1<JoystickRecord>");
+				NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickRecords.NativeFieldAccessor>.NativeClassPtr, "REMdryAbxahtDKXMbnzqFmRNCvew");
+			}
+
+			public NativeFieldAccessor(System.IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
 			public unsafe bool MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -114,9 +142,9 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 			JoystickRecords.NativeFieldInfoPtr_SoaTxmiZVylilBUxGputtEzixo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager.JoystickRecords>.NativeClassPtr, "SoaTxmiZVylilBUxGputtEzixo");
 			// Methods are found by metadata token, so these numbers must match the loaded native
 			// assembly.
-			JoystickRecords.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager.JoystickRecords>.NativeClassPtr, 100665722);
-			JoystickRecords.NativeMethodInfoPtr_JkWSBcRXMqksDMwnqGuHKOiabncT_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager.JoystickRecords>.NativeClassPtr, 100665723);
-			JoystickRecords.NativeMethodInfoPtr_cHMfpVZrsbPeVMuIhniVwFDglNIV_Public_Void_zhQheEWHFcibFaGUdvbxDsLyvoQhA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager.JoystickRecords>.NativeClassPtr, 100665724);
+			JoystickRecords.NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager.JoystickRecords>.NativeClassPtr, 100665722);
+			JoystickRecords.NativeMethodInfoPtr_GetTotal = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager.JoystickRecords>.NativeClassPtr, 100665723);
+			JoystickRecords.NativeMethodInfoPtr_Apply = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager.JoystickRecords>.NativeClassPtr, 100665724);
 			JoystickRecords.NativeMethodInfoPtr_HfHQDEyJodmDgQKMBJDYDJavMFDLA_Public_Boolean_zhQheEWHFcibFaGUdvbxDsLyvoQhA_hTCGEflmmpdGJHLhcqbSJEekzurQA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager.JoystickRecords>.NativeClassPtr, 100665725);
 			JoystickRecords.NativeMethodInfoPtr_lPQDuMkiSSQIihpYgkDZDPvlJJSu_Public_IEnumerable_1_pCeEcFBSmaaMcRdIDNlGtIkUeAHb_zhQheEWHFcibFaGUdvbxDsLyvoQhA_hTCGEflmmpdGJHLhcqbSJEekzurQA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager.JoystickRecords>.NativeClassPtr, 100665726);
 			JoystickRecords.NativeMethodInfoPtr_ZVMYpYkqYXFpfBIVblsDvJTirAucA_Public_Int32_pCeEcFBSmaaMcRdIDNlGtIkUeAHb_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager.JoystickRecords>.NativeClassPtr, 100665727);

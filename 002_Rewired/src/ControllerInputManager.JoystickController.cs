@@ -35,7 +35,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = default(IntPtr);
             // A parameterless native method takes a null argument block.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DZEGtXPjUJpXAkfWpLipQIwbRQpo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -51,7 +51,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
         public unsafe string GetPlatformName() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = default(IntPtr);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GDasauLghpjLJWblRztAFulKfQFB_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -61,7 +61,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
             var il2cppException = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(axis);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NDdejHAFqRppvegAAPLfRXIrUvbfA_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref il2cppException);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // The float result arrives boxed, just like the int results.
             return *(float*) IL2CPP.il2cpp_object_unbox(intPtr);
@@ -117,7 +117,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
         public unsafe Rewired.InputSource GetInputSource() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = default(IntPtr);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WSqIUQaCWKqROiiakuegaPrRZMkj_Private_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputSource_Private_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // The InputSource value is copied out of the boxed result by reinterpreting the
             // unboxed data.
@@ -127,7 +127,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
         public unsafe Rewired.BridgedControllerHWInfo GetHardwareInfo() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = default(IntPtr);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YBoCMuEVpOnMzGMPrUDrCQXEKTvFc_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedHardwareInfo_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             Rewired.BridgedControllerHWInfo result;
             if(intPtr == IntPtr.Zero) {
@@ -153,7 +153,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
             IntPtr* args = stackalloc IntPtr[1];
             // The managed string is copied into a native runtime string before the call.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DjgwAmfXmCGwUEpCPCtpXLpGqbdN_Private_Static_String_String_0, IntPtr.Zero, (void**) args, ref il2cppException);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanName_Private_Static_String_String_0, IntPtr.Zero, (void**) args, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // The native string is converted back, so callers get a separate managed string.
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -188,7 +188,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
             // The button is passed as an object pointer, not a value, so a null button reaches the
             // native side as zero.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(button);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_npcTmKvcxuvvnoNaatHoeYTNzOye_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref il2cppException);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -226,7 +226,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
             // This call and BindHardwareInfo are separate native overloads, chosen by their
             // method-info pointers rather than by the argument type.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tWWpyvZJIzWVkxpbZRLZTdpqbswU_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBridgedInfo_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -235,7 +235,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
             var il2cppException = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(hwInfo);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tWWpyvZJIzWVkxpbZRLZTdpqbswU_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBridgedInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
     }

@@ -5,20 +5,20 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class ControllerInputManager : Rewired.PlatformInputManager
 {
-    private static readonly nint NativeFieldPointer01;
-    private static readonly nint NativeFieldPointer02;
-    private static readonly nint NativeFieldPointer03;
-    private static readonly nint NativeFieldPointer04;
-    private static readonly nint NativeFieldPointer05;
-    private static readonly nint NativeFieldPointer06;
-    private static readonly nint NativeFieldPointer07;
-    private static readonly nint NativeFieldPointer08;
-    private static readonly nint NativeFieldPointer09;
-    private static readonly nint NativeFieldPointer10;
-    private static readonly nint NativeFieldPointer11;
-    private static readonly nint NativeFieldPointer12;
-    private static readonly nint NativeFieldPointer13;
-    private static readonly nint NativeFieldPointer14;
+    private static readonly nint NativeFieldInfoPtr_FixedUpdateLoop;
+    private static readonly nint NativeFieldInfoPtr_UpdateLoop;
+    private static readonly nint NativeFieldInfoPtr_NfReuuZSclpLwpipshfWihjQmKne;
+    private static readonly nint NativeFieldInfoPtr_IsInitialized;
+    private static readonly nint NativeFieldInfoPtr_IsPaused;
+    private static readonly nint NativeFieldInfoPtr_InternalField2;
+    private static readonly nint NativeFieldInfoPtr_ConnectedCount;
+    private static readonly nint NativeFieldInfoPtr_InputSourceHandle;
+    private static readonly nint NativeFieldInfoPtr_rCpvHZHkJWdeAtyCGfiaHbnzvtyM;
+    private static readonly nint NativeFieldInfoPtr_Devices;
+    private static readonly nint NativeFieldInfoPtr_PxnmiCulSCddfaNLwzXVfqlmJbudb;
+    private static readonly nint NativeFieldInfoPtr_zAnzEZlEIysXbnpHkusnUuCoSQfn;
+    private static readonly nint NativeFieldInfoPtr_oQycGxuCTOMLCoUlsjezVkSIhsis;
+    private static readonly nint NativeFieldInfoPtr_DNYtAGdVwiuWZYileahUqtqEwnGE;
 
     /// <summary>
     /// These method handles are passed to il2cpp_runtime_invoke. Handles whose names include
@@ -43,18 +43,18 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
     private static readonly nint NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
     private static readonly nint NativeMethodInfoPtr_ApplyDefaultMappings_Private_Void_0;
     private static readonly nint NativeMethodInfoPtr_ApplyJoystickNames_Private_Void_Il2CppStringArray_0;
-    private static readonly nint NativeMethodInfoPtr_UpdateInternal_Private_Void_UpdateLoopType_0;
-    private static readonly nint NativeMethodInfoPtr_MatchControllers_Private_Void_Int32_Int32_List_1_JoystickController_List_1_JoystickController_0;
-    private static readonly nint NativeMethodInfoPtr_AssignControllerIds_Private_Void_List_1_JoystickController_Int32_Int32_0;
-    private static readonly nint NativeMethodInfoPtr_ContainsJoystickId_Private_Boolean_List_1_JoystickController_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_ProcessUpdate_Private_Void_UpdateLoopType_0;
+    private static readonly nint NativeMethodInfoPtr_ReconcileDevices_Private_Void_Int32_Int32_List_1_JoystickController_List_1_JoystickController_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateDeviceIds_Private_Void_List_1_JoystickController_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_ContainsDevice_Private_Boolean_List_1_JoystickController_Int32_0;
     private static readonly nint NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_JoystickController_0;
-    private static readonly nint NativeMethodInfoPtr_ContainsSystemId_Private_Boolean_List_1_JoystickController_Int32_0;
-    private static readonly nint NativeMethodInfoPtr_MatchJoysticks_Private_Void_Int32_List_1_JoystickController_Int32_List_1_JoystickController_MatchMode_0;
-    private static readonly nint NativeMethodInfoPtr_MatchJoystick_Private_Void_Int32_List_1_JoystickController_MatchMode_0;
+    private static readonly nint NativeMethodInfoPtr_HasDeviceAt_Private_Boolean_List_1_JoystickController_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_MatchDevices_Private_Void_Int32_List_1_JoystickController_Int32_List_1_JoystickController_MatchMode_0;
+    private static readonly nint NativeMethodInfoPtr_MatchDevice_Private_Void_Int32_List_1_JoystickController_MatchMode_0;
     private static readonly nint NativeMethodInfoPtr_RefreshDevices_Private_Void_0;
     private static readonly nint NativeMethodInfoPtr_ContainsAnyName_Private_Boolean_Il2CppStringArray_0;
-    private static readonly nint NativeMethodInfoPtr_SyncControllers_Private_Void_List_1_JoystickController_List_1_JoystickController_Boolean_0;
-    private static readonly nint NativeMethodInfoPtr_SetControllerConnected_Private_Void_JoystickController_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_CopyDevices_Private_Void_List_1_JoystickController_List_1_JoystickController_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SetDeviceConnected_Private_Void_JoystickController_Boolean_0;
     private static readonly nint NativeMethodInfoPtr_ReleaseResources_Private_Void_0;
 
     public override unsafe int deviceCount

@@ -27,7 +27,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 			// The runtime writes a native exception object here if the call throws; it stays zero
 			// on success.
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_wVTTEmiduxIeqJbDEjiDUmcrFkTcA_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// This must run before the result is touched, because after a native exception the
 			// returned pointer carries no value.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -44,7 +44,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_mwwiYfbYKpPKYTBVpbiKcMzyjcEVA_Public_get_List_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_get_JoystickList_Public_get_List_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<List<Joystick>>(intPtr2) : null;
@@ -72,7 +72,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_oYyNMhIbHgiJDDzTxvzumifssiSLA_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Mouse>(intPtr2) : null;
@@ -85,7 +85,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_CeiYecfVVoMOsmFWDdHjNKwDaXyk_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Keyboard>(intPtr2) : null;
@@ -98,7 +98,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_kJHXDZMfDKmJTFKeydCCXOzHHcEY_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IList<CustomController>>(intPtr2) : null;
@@ -111,7 +111,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_cRUdabcRiCXfamNyepVJEXsFnClTb_Public_get_List_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_get_CustomControllerList_Public_get_List_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<List<CustomController>>(intPtr2) : null;
@@ -163,7 +163,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(updaterCallback);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(inputBehaviors);
-		IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_ZFUcTEcndvHgBpdTmEAgSebxfOsJ_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_SetInputBehaviors_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -174,7 +174,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		// There is one slot because the native method takes a single argument.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-		IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_BVdbIpogKbeXBZxOjGExjIPigFAXA_Public_Void_UpdateControllerInfoEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_UpdateControllerInfo_Public_Void_UpdateControllerInfoEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -184,7 +184,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(bridgedController);
-		IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_BSgSZOlvfZagJpqeyDJcCHmpEQZBA_Public_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_AddBridgedController_Public_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -195,7 +195,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_DtDlhrwJdupetMpBcFlBnJPhpKuO_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_GetNextControllerId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -208,7 +208,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_tOathrnlDQrTYlvzgSctpgqCficR_Public_Il2CppReferenceArray_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_GetJoysticks_Public_Il2CppReferenceArray_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Joystick>>(intPtr2) : null;
@@ -228,7 +228,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_PIafatdxYkCnaRlTHfpdEpbgUCnxA_Public_Il2CppReferenceArray_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_GetCustomControllers_Public_Il2CppReferenceArray_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<CustomController>>(intPtr2) : null;
@@ -254,7 +254,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(customController);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_JUPIUnKCIUJVddxXtltRiRDulynU_Public_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -269,7 +269,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_LIZhjHptIKUUPFZNArUYPnaApDrt_Public_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_FindCustomControllerByName_Public_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<CustomController>(intPtr2) : null;
@@ -286,7 +286,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_wmcKLXdoKFblkYmbGLKxIQYXGreM_Public_IEnumerable_1_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_FindCustomControllersByName_Public_IEnumerable_1_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<CustomController>>(intPtr2) : null;
@@ -298,7 +298,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_PuZFUioEQVsoSeyNstSYzaMBDwBn_Public_get_IList_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_get_Controllers_Public_get_IList_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IList<Controller>>(intPtr2) : null;

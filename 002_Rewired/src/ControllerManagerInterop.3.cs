@@ -139,7 +139,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 	public unsafe Rewired.Controller GetController()
 	{
 		IntPtr exc = default;
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VpyIERlUROpRVLYbCbpAwYrTWpBu_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActiveController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr value = returnValue;
 		// A zero pointer maps to null. Any other pointer is wrapped through the object pool
@@ -160,7 +160,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 	public unsafe Rewired.ControllerType GetControllerType()
 	{
 		IntPtr exc = default;
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NHNGUiJVmIVptTmOEgFhKyUblZdE_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActiveControllerType_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// ControllerType is an enum, so its boxed value is unboxed and read directly.
 		return *(Rewired.ControllerType*)IL2CPP.il2cpp_object_unbox(returnValue);
@@ -215,7 +215,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		{
 			IntPtr exc = default;
 			// There is no caching; every read of this property makes a native call.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fSgHmIXNpNkzPLYzbDalvRJERelN_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InternalCount_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
@@ -226,7 +226,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(behaviors);
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZFUcTEcndvHgBpdTmEAgSebxfOsJ_Private_Void_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInputBehaviors_Private_Void_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -235,7 +235,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(bridgedController);
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fngNtEDuJfxQfQHivakAoPiGNhtP_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConnectBridgedController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -280,7 +280,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr exc = default;
 		// This runs the native finalizer through the wrapper, so the wrapper must still hold a
 		// non-null native pointer, or ToPtrNotNull throws.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SnyTHacbnnYzPrlQoFnKzkJtcRbdA_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

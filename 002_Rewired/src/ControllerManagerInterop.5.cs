@@ -325,7 +325,7 @@ public sealed partial class ControllerManagerInterop : global::Il2CppSystem.Obje
         /// </summary>
         private static readonly IntPtr behaviorMapFieldPtr;
 
-        private static readonly IntPtr behaviorListFieldPtr;
+        private static readonly IntPtr NativeFieldInfoPtr_acISVWLgpIqtXcwMiPKfwblWfHqIA;
 
         private static readonly IntPtr behaviorSequenceFieldPtr;
 
@@ -334,6 +334,6 @@ public sealed partial class ControllerManagerInterop : global::Il2CppSystem.Obje
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_InputBehavior_0;
 
-        private static readonly IntPtr getBehaviorMethodPtr;
+        private static readonly IntPtr NativeMethodInfoPtr_RepKOqGBgeIxyyukCYIpQYtXIVcu_Public_InputBehavior_Int32_0;
     }
 }

@@ -8,6 +8,283 @@ using Il2CppSystem.Runtime.CompilerServices;
 
 public sealed partial class ControllerManagerInterop : Object
 {
+	private static readonly nint NativeFieldInfoPtr_eMsHvEtLiddWZYGnyalftifXdbZeA;
+
+	private static readonly nint NativeFieldInfoPtr_HOKtodhjXZMbCwDXZSMmiCjEsgKm;
+
+	private static readonly nint NativeFieldInfoPtr_VbwbNVbUEjuPmGyDrrAhRsgQQAkj;
+
+	private static readonly nint NativeFieldInfoPtr_qZgrmcpPeoabLCnpRvxLGlSiELHVA;
+
+	private static readonly nint NativeFieldInfoPtr_LHioKmtFkdHWeyZEPNNFplYQDMhe;
+
+	private static readonly nint NativeFieldInfoPtr_ZxkkIiawGsBWNEjJJAIQzBlQuZaE;
+
+	private static readonly nint NativeFieldInfoPtr_XuLOmRgMKBENLEKlUxQracLuYOKG;
+
+	private static readonly nint NativeFieldInfoPtr_mqEqIETSNLLCGdvLpLoKXfqalqPr;
+
+	private static readonly nint NativeFieldInfoPtr_HHSgmfPkeVIkjdvApzmdCdSLhAPYA;
+
+	private static readonly nint NativeFieldInfoPtr_weUdJggWsaxACfVTePyiGcQRQWjUA;
+
+	private static readonly nint NativeFieldInfoPtr_jgYrDhyhNbYXIwqaEKcMsmEXYOmL;
+
+	private static readonly nint NativeFieldInfoPtr_TDDBDwlgtjobaAMHybKuKHltJuEBA;
+
+	private static readonly nint NativeFieldInfoPtr_BOcDodAaKzLhIYKckmfdrevEZmoy;
+
+	private static readonly nint NativeFieldInfoPtr_FGAvmHebuiMgmFlowvCQFLSFiFmx;
+
+	private static readonly nint NativeFieldInfoPtr_VPmCoDPotMOnNWBPaUnAhBPyTqfj;
+
+	private static readonly nint NativeFieldInfoPtr_QmaaWyfzOYYCmTNuTembfvwXozcgb;
+
+	private static readonly nint NativeFieldInfoPtr_qPyGrNbarhivPUFROqpDydqVUnWeA;
+
+	private static readonly nint NativeFieldInfoPtr_yuoskVmoifVJVJiHhlIoRfiMDFeY;
+
+	private static readonly nint NativeFieldInfoPtr_JfChbvAAyFcGFWREeoJXXpiyXtnV;
+
+	private static readonly nint NativeFieldInfoPtr_UmBzFAAyvjqLTqomLdIguNQCgLaB;
+
+	private static readonly nint NativeFieldInfoPtr_BBrcJCbNpTlmYejfeFOXdPaQZPVyb;
+
+	private static readonly nint NativeFieldInfoPtr_LktnTlJLMdiYOPZBlDGLSMtheLcaA;
+
+	private static readonly nint NativeFieldInfoPtr_FjnYeIHdcqclnhFSNkzFSIoNxYau;
+
+	private static readonly nint NativeFieldInfoPtr_oJUoUcGBFcaBtUTpKLNwAIvfBWIy;
+
+	private static readonly nint NativeFieldInfoPtr_oBmCKOgnPQPsEoypfdMCXnSNJFky;
+
+	private static readonly nint NativeFieldInfoPtr_gLoRxuArZhEOgddwNNAqvyzKsbcP;
+
+	private static readonly nint NativeFieldInfoPtr_PzKBhTEUHhTGGHtNowOmSwuEpION;
+
+	private static readonly nint NativeFieldInfoPtr_gKEuHSQqCqAdwaJNPlEeGyMffmpJb;
+
+	private static readonly nint NativeFieldInfoPtr_QYJmkcvVsdNQOBFvRsKEqNpvvHaT;
+
+	private static readonly nint NativeFieldInfoPtr_BUIDRLKFeCGjYijdHbaMfuCprVlE;
+
+	private static readonly nint NativeFieldInfoPtr_XrIqmJvUjVVmADgHXdtkjFOEWDOY;
+
+	private static readonly nint NativeFieldInfoPtr_WQXGDrtZKRWXyilfUUIfLjHdVvSr;
+
+	private static readonly nint NativeFieldInfoPtr_VrtpmbUmJAsKDUkWmJcQMtMcrptA;
+
+	private static readonly nint NativeFieldInfoPtr_qlWbbXXJkXhrJOhRVlcxNUPVUYEt;
+
+	static ControllerManagerInterop()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ControllerManagerInterop");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr);
+		NativeFieldInfoPtr_Field01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field01");
+		NativeFieldInfoPtr_Field02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field02");
+		NativeFieldInfoPtr_Field03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field03");
+		NativeFieldInfoPtr_Field04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field04");
+		NativeFieldInfoPtr_Field05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field05");
+		NativeFieldInfoPtr_Field06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field06");
+		NativeFieldInfoPtr_Field07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field07");
+		NativeFieldInfoPtr_Field08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field08");
+		NativeFieldInfoPtr_Field09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field09");
+		NativeFieldInfoPtr_Field10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field10");
+		NativeFieldInfoPtr_Field11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field11");
+		NativeFieldInfoPtr_Field12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field12");
+		NativeFieldInfoPtr_Field13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field13");
+		NativeFieldInfoPtr_Field14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field14");
+		NativeFieldInfoPtr_Field15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field15");
+		NativeFieldInfoPtr_Field16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field16");
+		NativeFieldInfoPtr_Field17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field17");
+		NativeFieldInfoPtr_Field18 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field18");
+		NativeFieldInfoPtr_Field19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field19");
+		NativeFieldInfoPtr_Field20 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field20");
+		NativeFieldInfoPtr_Field21 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field21");
+		NativeFieldInfoPtr_Field22 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field22");
+		NativeFieldInfoPtr_Field23 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field23");
+		NativeFieldInfoPtr_Field24 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field24");
+		NativeFieldInfoPtr_Field25 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field25");
+		NativeFieldInfoPtr_Field26 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field26");
+		NativeFieldInfoPtr_Field27 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field27");
+		NativeFieldInfoPtr_Field28 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field28");
+		NativeFieldInfoPtr_Field29 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field29");
+		NativeFieldInfoPtr_Field30 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field30");
+		NativeFieldInfoPtr_Field31 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field31");
+		NativeFieldInfoPtr_Field32 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field32");
+		NativeFieldInfoPtr_Field33 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field33");
+		NativeFieldInfoPtr_Field34 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field34");
+		NativeFieldInfoPtr_Field35 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field35");
+		NativeFieldInfoPtr_Field36 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field36");
+		NativeFieldInfoPtr_Field37 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "Field37");
+		NativeMethodInfoPtr_add_ControllerStatusChanged_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "add_ControllerStatusChanged", "Void", "Action`1<ControllerStatusChangedEventArgs>");
+		NativeMethodInfoPtr_remove_ControllerStatusChanged_Public_rem_Void_Action_1_ControllerStatusChangedEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "remove_ControllerStatusChanged", "Void", "Action`1<ControllerStatusChangedEventArgs>");
+		NativeMethodInfoPtr_add_ControllerTypeIndexChanged_Public_add_Void_Action_2_ControllerType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "add_ControllerTypeIndexChanged", "Void", "Action`2<ControllerType,Int32>");
+		NativeMethodInfoPtr_remove_ControllerTypeIndexChanged_Public_rem_Void_Action_2_ControllerType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "remove_ControllerTypeIndexChanged", "Void", "Action`2<ControllerType,Int32>");
+		NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_PlatformInputManager_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, ".ctor", "Void", "ConfigVars", "PlatformInputManager");
+		NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "get_Joysticks", "IList`1<Joystick>");
+		NativeMethodInfoPtr_get_JoystickList_Public_get_List_1_Joystick_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "get_JoystickList", "List`1<Joystick>");
+		NativeMethodInfoPtr_get_JoystickCount_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "get_JoystickCount", "Int32");
+		NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "get_Mouse", "Mouse");
+		NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "get_Keyboard", "Keyboard");
+		NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "get_CustomControllers", "IList`1<CustomController>");
+		NativeMethodInfoPtr_get_CustomControllerList_Public_get_List_1_CustomController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "get_CustomControllerList", "List`1<CustomController>");
+		NativeMethodInfoPtr_get_CustomControllerCount_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "get_CustomControllerCount", "Int32");
+		NativeMethodInfoPtr_SetInputBehaviors_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "SetInputBehaviors", "Void", "Action`2<Int32,ControllerDataUpdater>", "List`1<InputBehavior>");
+		NativeMethodInfoPtr_Update_Public_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "Update", "Void", "UpdateLoopType");
+		NativeMethodInfoPtr_GetActionRecord_Public_ActionRecord_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetActionRecord", "ActionRecord", "Int32", "String", "Boolean");
+		NativeMethodInfoPtr_GetActionRecord_Public_ActionRecord_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetActionRecord", "ActionRecord", "Int32", "Int32", "Boolean");
+		NativeMethodInfoPtr_UpdateControllerInfo_Public_Void_UpdateControllerInfoEventArgs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "UpdateControllerInfo", "Void", "UpdateControllerInfoEventArgs");
+		NativeMethodInfoPtr_HasConnectionState_Public_Boolean_Int32_ConnectionState_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "HasConnectionState", "Boolean", "Int32", "ConnectionState");
+		NativeMethodInfoPtr_FindControllerId_Public_Int32_Int32_ConnectionState_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "FindControllerId", "Int32", "Int32", "ConnectionState");
+		NativeMethodInfoPtr_FindControllerId_Public_Int32_Guid_ConnectionState_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "FindControllerId", "Int32", "Guid", "ConnectionState");
+		NativeMethodInfoPtr_IsControllerConnected_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "IsControllerConnected", "Boolean", "Int32");
+		NativeMethodInfoPtr_GetControllerId_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetControllerId", "Int32", "Int32");
+		NativeMethodInfoPtr_GetControllerId_Public_Int32_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetControllerId", "Int32", "Guid");
+		NativeMethodInfoPtr_AddBridgedController_Public_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AddBridgedController", "Void", "BridgedController");
+		NativeMethodInfoPtr_RemoveController_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveController", "Void", "Int32");
+		NativeMethodInfoPtr_GetNextControllerId_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetNextControllerId", "Int32");
+		NativeMethodInfoPtr_GetInputBehaviors_Public_IList_1_InputBehavior_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetInputBehaviors", "IList`1<InputBehavior>", "Int32");
+		NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetInputBehavior", "InputBehavior", "Int32", "String");
+		NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetInputBehavior", "InputBehavior", "Int32", "Int32");
+		NativeMethodInfoPtr_GetJoystick_Public_Joystick_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetJoystick", "Joystick", "Int32", "Boolean");
+		NativeMethodInfoPtr_GetJoystick_Public_Joystick_Guid_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetJoystick", "Joystick", "Guid", "Boolean");
+		NativeMethodInfoPtr_GetJoysticks_Public_Il2CppReferenceArray_1_Joystick_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetJoysticks", "Il2CppReferenceArray`1<Joystick>");
+		NativeMethodInfoPtr_GetJoystickNames_Public_Il2CppStringArray_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetJoystickNames", "Il2CppStringArray");
+		NativeMethodInfoPtr_GetCustomController_Public_CustomController_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetCustomController", "CustomController", "Int32");
+		NativeMethodInfoPtr_GetCustomController_Public_CustomController_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetCustomController", "CustomController", "Guid");
+		NativeMethodInfoPtr_GetCustomControllers_Public_Il2CppReferenceArray_1_CustomController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetCustomControllers", "Il2CppReferenceArray`1<CustomController>");
+		NativeMethodInfoPtr_GetCustomControllerNames_Public_Il2CppStringArray_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetCustomControllerNames", "Il2CppStringArray");
+		NativeMethodInfoPtr_CreateCustomController_Public_CustomController_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "CreateCustomController", "CustomController", "Int32");
+		NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "DestroyCustomController", "Boolean", "CustomController");
+		NativeMethodInfoPtr_FindCustomControllerById_Public_CustomController_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "FindCustomControllerById", "CustomController", "Int32");
+		NativeMethodInfoPtr_FindCustomControllerByName_Public_CustomController_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "FindCustomControllerByName", "CustomController", "String");
+		NativeMethodInfoPtr_FindCustomControllersById_Public_IEnumerable_1_CustomController_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "FindCustomControllersById", "IEnumerable`1<CustomController>", "Int32");
+		NativeMethodInfoPtr_FindCustomControllersByName_Public_IEnumerable_1_CustomController_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "FindCustomControllersByName", "IEnumerable`1<CustomController>", "String");
+		NativeMethodInfoPtr_get_Controllers_Public_get_IList_1_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "get_Controllers", "IList`1<Controller>");
+		NativeMethodInfoPtr_get_ControllerCount_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "get_ControllerCount", "Int32");
+		NativeMethodInfoPtr_GetController_Public_Controller_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetController", "Controller", "ControllerType", "Int32", "Boolean");
+		NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetController", "Controller", "ControllerIdentifier", "Boolean");
+		NativeMethodInfoPtr_GetController_Public_Controller_Guid_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetController", "Controller", "Guid", "Boolean");
+		NativeMethodInfoPtr_GetControllersOfType_Public_Il2CppReferenceArray_1_Controller_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetControllersOfType", "Il2CppReferenceArray`1<Controller>", "ControllerType");
+		NativeMethodInfoPtr_GetControllerNames_Public_Il2CppStringArray_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetControllerNames", "Il2CppStringArray", "ControllerType");
+		NativeMethodInfoPtr_AddInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AddInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "UpdateLoopType");
+		NativeMethodInfoPtr_AddInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_UpdateLoopType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AddInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "UpdateLoopType", "Int32");
+		NativeMethodInfoPtr_AddInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_UpdateLoopType_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AddInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "UpdateLoopType", "String");
+		NativeMethodInfoPtr_AddInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_UpdateLoopType_InputActionEventType_Il2CppReferenceArray_1_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AddInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "UpdateLoopType", "InputActionEventType", "Il2CppReferenceArray`1<Object>");
+		NativeMethodInfoPtr_AddInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_UpdateLoopType_InputActionEventType_Int32_Il2CppReferenceArray_1_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AddInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "UpdateLoopType", "InputActionEventType", "Int32", "Il2CppReferenceArray`1<Object>");
+		NativeMethodInfoPtr_AddInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_UpdateLoopType_InputActionEventType_String_Il2CppReferenceArray_1_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AddInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "UpdateLoopType", "InputActionEventType", "String", "Il2CppReferenceArray`1<Object>");
+		NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>");
+		NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "Int32");
+		NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "String");
+		NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "UpdateLoopType");
+		NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_InputActionEventType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "InputActionEventType");
+		NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_UpdateLoopType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "UpdateLoopType", "Int32");
+		NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_UpdateLoopType_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "UpdateLoopType", "String");
+		NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_InputActionEventType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "InputActionEventType", "Int32");
+		NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_InputActionEventType_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "InputActionEventType", "String");
+		NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_UpdateLoopType_InputActionEventType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "UpdateLoopType", "InputActionEventType");
+		NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_UpdateLoopType_InputActionEventType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "UpdateLoopType", "InputActionEventType", "Int32");
+		NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Int32_Action_1_InputActionEventData_UpdateLoopType_InputActionEventType_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveInputEventDelegate", "Void", "Int32", "Action`1<InputActionEventData>", "UpdateLoopType", "InputActionEventType", "String");
+		NativeMethodInfoPtr_RemoveAllInputEventDelegates_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveAllInputEventDelegates", "Void", "Int32");
+		NativeMethodInfoPtr_PlayerCheck0_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "PlayerCheck0", "Boolean", "Int32");
+		NativeMethodInfoPtr_PlayerCheck1_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "PlayerCheck1", "Boolean", "Int32");
+		NativeMethodInfoPtr_PlayerCheck2_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "PlayerCheck2", "Boolean", "Int32");
+		NativeMethodInfoPtr_PlayerCheck3_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "PlayerCheck3", "Boolean", "Int32");
+		NativeMethodInfoPtr_PlayerCheck4_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "PlayerCheck4", "Boolean", "Int32");
+		NativeMethodInfoPtr_PlayerCheck5_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "PlayerCheck5", "Boolean", "Int32");
+		NativeMethodInfoPtr_PlayerCheck6_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "PlayerCheck6", "Boolean", "Int32");
+		NativeMethodInfoPtr_PlayerCheck7_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "PlayerCheck7", "Boolean", "Int32");
+		NativeMethodInfoPtr_AnyInput1_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput1", "Boolean");
+		NativeMethodInfoPtr_AnyInput1_Public_Boolean_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput1", "Boolean", "ControllerType");
+		NativeMethodInfoPtr_AnyInput2_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput2", "Boolean");
+		NativeMethodInfoPtr_AnyInput2_Public_Boolean_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput2", "Boolean", "ControllerType");
+		NativeMethodInfoPtr_AnyInput3_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput3", "Boolean");
+		NativeMethodInfoPtr_AnyInput3_Public_Boolean_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput3", "Boolean", "ControllerType");
+		NativeMethodInfoPtr_AnyInput4_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput4", "Boolean");
+		NativeMethodInfoPtr_AnyInput4_Public_Boolean_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput4", "Boolean", "ControllerType");
+		NativeMethodInfoPtr_AnyInput5_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput5", "Boolean");
+		NativeMethodInfoPtr_AnyInput5_Public_Boolean_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput5", "Boolean", "ControllerType");
+		AuxPtr1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "AuxPtr1");
+		NativeMethodInfoPtr_AnyInput1_Private_Boolean_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput1", "Boolean", "Controller");
+		AuxPtr2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "AuxPtr2");
+		NativeMethodInfoPtr_AnyInput2_Private_Boolean_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput2", "Boolean", "Controller");
+		AuxPtr3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "AuxPtr3");
+		NativeMethodInfoPtr_AnyInput3_Private_Boolean_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput3", "Boolean", "Controller");
+		AuxPtr4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "AuxPtr4");
+		NativeMethodInfoPtr_AnyInput4_Private_Boolean_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput4", "Boolean", "Controller");
+		AuxPtr5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "AuxPtr5");
+		NativeMethodInfoPtr_AnyInput5_Private_Boolean_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AnyInput5", "Boolean", "Controller");
+		NativeMethodInfoPtr_GetActiveController_Public_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetActiveController", "Controller");
+		NativeMethodInfoPtr_GetActiveController_Public_Controller_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetActiveController", "Controller", "ControllerType");
+		AuxPtr6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "AuxPtr6");
+		NativeMethodInfoPtr_GetActiveControllerType_Public_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetActiveControllerType", "ControllerType");
+		NativeMethodInfoPtr_AddActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AddActiveControllerChangedDelegate", "Void", "ActiveControllerChangedDelegate");
+		NativeMethodInfoPtr_AddActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AddActiveControllerChangedDelegate", "Void", "ActiveControllerChangedDelegate", "ControllerType");
+		NativeMethodInfoPtr_RemoveActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveActiveControllerChangedDelegate", "Void", "ActiveControllerChangedDelegate");
+		NativeMethodInfoPtr_RemoveActiveControllerChangedDelegateOfType_Public_Void_ActiveControllerChangedDelegate_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveActiveControllerChangedDelegateOfType", "Void", "ActiveControllerChangedDelegate", "ControllerType");
+		NativeMethodInfoPtr_wnAQgwkRCVAJAtDKIcXcUMuBbKNV_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "wnAQgwkRCVAJAtDKIcXcUMuBbKNV", "Void");
+		NativeMethodInfoPtr_AddActiveControllerChangedDelegate_Public_Void_Int32_PlayerActiveControllerChangedDelegate_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AddActiveControllerChangedDelegate", "Void", "Int32", "PlayerActiveControllerChangedDelegate");
+		NativeMethodInfoPtr_AddActiveControllerChangedDelegate_Public_Void_Int32_PlayerActiveControllerChangedDelegate_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AddActiveControllerChangedDelegate", "Void", "Int32", "PlayerActiveControllerChangedDelegate", "ControllerType");
+		NativeMethodInfoPtr_RemoveActiveControllerChangedDelegate_Public_Void_Int32_PlayerActiveControllerChangedDelegate_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveActiveControllerChangedDelegate", "Void", "Int32", "PlayerActiveControllerChangedDelegate");
+		NativeMethodInfoPtr_RemoveActiveControllerChangedDelegate_Public_Void_Int32_PlayerActiveControllerChangedDelegate_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveActiveControllerChangedDelegate", "Void", "Int32", "PlayerActiveControllerChangedDelegate", "ControllerType");
+		NativeMethodInfoPtr_ClearActiveControllerChangedDelegates_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "ClearActiveControllerChangedDelegates", "Void", "Int32");
+		NativeMethodInfoPtr_RefreshActiveController_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RefreshActiveController", "Void");
+		NativeMethodInfoPtr_SetThrottleCalibrationMode_Public_Void_ThrottleCalibrationMode_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "SetThrottleCalibrationMode", "Void", "ThrottleCalibrationMode");
+		NativeMethodInfoPtr_SetThrottleCalibrationMode_Private_Void_ControllerWithAxes_ThrottleCalibrationMode_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "SetThrottleCalibrationMode", "Void", "ControllerWithAxes", "ThrottleCalibrationMode");
+		AuxPtr7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "AuxPtr7");
+		NativeMethodInfoPtr_get_InternalCount_Private_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "get_InternalCount", "Int32");
+		NativeMethodInfoPtr_SetInputBehaviors_Private_Void_List_1_InputBehavior_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "SetInputBehaviors", "Void", "List`1<InputBehavior>");
+		NativeMethodInfoPtr_UpdateControllers_Private_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "UpdateControllers", "Void", "UpdateLoopType");
+		NativeMethodInfoPtr_UpdateBehaviors_Private_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "UpdateBehaviors", "Void", "UpdateLoopType");
+		NativeMethodInfoPtr_OnControllerConnectionChanged_Private_Void_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "OnControllerConnectionChanged", "Void", "Boolean", "Int32", "Int32");
+		NativeMethodInfoPtr_ConnectBridgedController_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "ConnectBridgedController", "Void", "BridgedController");
+		NativeMethodInfoPtr_DisconnectController_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "DisconnectController", "Void", "Int32");
+		NativeMethodInfoPtr_RefreshControllers_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RefreshControllers", "Void");
+		NativeMethodInfoPtr_AddCustomController_Private_Boolean_CustomController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "AddCustomController", "Boolean", "CustomController");
+		NativeMethodInfoPtr_RemoveCustomController_Private_Boolean_CustomController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "RemoveCustomController", "Boolean", "CustomController");
+		NativeMethodInfoPtr_GetControllerRecord_Private_ControllerRecord_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "GetControllerRecord", "ControllerRecord", "Int32");
+		NativeMethodInfoPtr_ApplySettingA_Private_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "ApplySettingA", "Void", "Boolean");
+		NativeMethodInfoPtr_ApplySettingB_Private_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "ApplySettingB", "Void", "Boolean");
+		NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "Dispose", "Void");
+		NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "OnDispose", "Void");
+		NativeMethodInfoPtr_DisposeInternal_Private_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, false, "DisposeInternal", "Void", "Boolean");
+		NativeFieldInfoPtr_eMsHvEtLiddWZYGnyalftifXdbZeA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "eMsHvEtLiddWZYGnyalftifXdbZeA");
+		NativeFieldInfoPtr_HOKtodhjXZMbCwDXZSMmiCjEsgKm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "HOKtodhjXZMbCwDXZSMmiCjEsgKm");
+		NativeFieldInfoPtr_VbwbNVbUEjuPmGyDrrAhRsgQQAkj = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "VbwbNVbUEjuPmGyDrrAhRsgQQAkj");
+		NativeFieldInfoPtr_qZgrmcpPeoabLCnpRvxLGlSiELHVA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "qZgrmcpPeoabLCnpRvxLGlSiELHVA");
+		NativeFieldInfoPtr_LHioKmtFkdHWeyZEPNNFplYQDMhe = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "LHioKmtFkdHWeyZEPNNFplYQDMhe");
+		NativeFieldInfoPtr_ZxkkIiawGsBWNEjJJAIQzBlQuZaE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "ZxkkIiawGsBWNEjJJAIQzBlQuZaE");
+		NativeFieldInfoPtr_XuLOmRgMKBENLEKlUxQracLuYOKG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "XuLOmRgMKBENLEKlUxQracLuYOKG");
+		NativeFieldInfoPtr_mqEqIETSNLLCGdvLpLoKXfqalqPr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "mqEqIETSNLLCGdvLpLoKXfqalqPr");
+		NativeFieldInfoPtr_HHSgmfPkeVIkjdvApzmdCdSLhAPYA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "HHSgmfPkeVIkjdvApzmdCdSLhAPYA");
+		NativeFieldInfoPtr_weUdJggWsaxACfVTePyiGcQRQWjUA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "weUdJggWsaxACfVTePyiGcQRQWjUA");
+		NativeFieldInfoPtr_jgYrDhyhNbYXIwqaEKcMsmEXYOmL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "jgYrDhyhNbYXIwqaEKcMsmEXYOmL");
+		NativeFieldInfoPtr_TDDBDwlgtjobaAMHybKuKHltJuEBA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "TDDBDwlgtjobaAMHybKuKHltJuEBA");
+		NativeFieldInfoPtr_BOcDodAaKzLhIYKckmfdrevEZmoy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "BOcDodAaKzLhIYKckmfdrevEZmoy");
+		NativeFieldInfoPtr_FGAvmHebuiMgmFlowvCQFLSFiFmx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "FGAvmHebuiMgmFlowvCQFLSFiFmx");
+		NativeFieldInfoPtr_VPmCoDPotMOnNWBPaUnAhBPyTqfj = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "VPmCoDPotMOnNWBPaUnAhBPyTqfj");
+		NativeFieldInfoPtr_QmaaWyfzOYYCmTNuTembfvwXozcgb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "QmaaWyfzOYYCmTNuTembfvwXozcgb");
+		NativeFieldInfoPtr_qPyGrNbarhivPUFROqpDydqVUnWeA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "qPyGrNbarhivPUFROqpDydqVUnWeA");
+		NativeFieldInfoPtr_yuoskVmoifVJVJiHhlIoRfiMDFeY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "yuoskVmoifVJVJiHhlIoRfiMDFeY");
+		NativeFieldInfoPtr_JfChbvAAyFcGFWREeoJXXpiyXtnV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "JfChbvAAyFcGFWREeoJXXpiyXtnV");
+		NativeFieldInfoPtr_UmBzFAAyvjqLTqomLdIguNQCgLaB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "UmBzFAAyvjqLTqomLdIguNQCgLaB");
+		NativeFieldInfoPtr_BBrcJCbNpTlmYejfeFOXdPaQZPVyb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "BBrcJCbNpTlmYejfeFOXdPaQZPVyb");
+		NativeFieldInfoPtr_LktnTlJLMdiYOPZBlDGLSMtheLcaA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "LktnTlJLMdiYOPZBlDGLSMtheLcaA");
+		NativeFieldInfoPtr_FjnYeIHdcqclnhFSNkzFSIoNxYau = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "FjnYeIHdcqclnhFSNkzFSIoNxYau");
+		NativeFieldInfoPtr_oJUoUcGBFcaBtUTpKLNwAIvfBWIy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "oJUoUcGBFcaBtUTpKLNwAIvfBWIy");
+		NativeFieldInfoPtr_oBmCKOgnPQPsEoypfdMCXnSNJFky = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "oBmCKOgnPQPsEoypfdMCXnSNJFky");
+		NativeFieldInfoPtr_gLoRxuArZhEOgddwNNAqvyzKsbcP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "gLoRxuArZhEOgddwNNAqvyzKsbcP");
+		NativeFieldInfoPtr_PzKBhTEUHhTGGHtNowOmSwuEpION = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "PzKBhTEUHhTGGHtNowOmSwuEpION");
+		NativeFieldInfoPtr_gKEuHSQqCqAdwaJNPlEeGyMffmpJb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "gKEuHSQqCqAdwaJNPlEeGyMffmpJb");
+		NativeFieldInfoPtr_QYJmkcvVsdNQOBFvRsKEqNpvvHaT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "QYJmkcvVsdNQOBFvRsKEqNpvvHaT");
+		NativeFieldInfoPtr_BUIDRLKFeCGjYijdHbaMfuCprVlE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "BUIDRLKFeCGjYijdHbaMfuCprVlE");
+		NativeFieldInfoPtr_XrIqmJvUjVVmADgHXdtkjFOEWDOY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "XrIqmJvUjVVmADgHXdtkjFOEWDOY");
+		NativeFieldInfoPtr_WQXGDrtZKRWXyilfUUIfLjHdVvSr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "WQXGDrtZKRWXyilfUUIfLjHdVvSr");
+		NativeFieldInfoPtr_VrtpmbUmJAsKDUkWmJcQMtMcrptA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "VrtpmbUmJAsKDUkWmJcQMtMcrptA");
+		NativeFieldInfoPtr_qlWbbXXJkXhrJOhRVlcxNUPVUYEt = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "qlWbbXXJkXhrJOhRVlcxNUPVUYEt");
+	}
+
     /// <summary>
     /// Each of these holds the native field handle for one member of the manager, filled once
     /// during type initialisation. None of them is read by the methods in this file.
@@ -183,7 +460,7 @@ public sealed partial class ControllerManagerInterop : Object
     private static readonly nint NativeMethodInfoPtr_AddActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_ControllerType_0;
     private static readonly nint NativeMethodInfoPtr_RemoveActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0;
     private static readonly nint NativeMethodInfoPtr_RemoveActiveControllerChangedDelegateOfType_Public_Void_ActiveControllerChangedDelegate_ControllerType_0;
-    private static readonly nint NativeMethodInfoPtr_ClearActiveControllerChangedDelegates_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_wnAQgwkRCVAJAtDKIcXcUMuBbKNV_Public_Void_0;
     private static readonly nint NativeMethodInfoPtr_AddActiveControllerChangedDelegate_Public_Void_Int32_PlayerActiveControllerChangedDelegate_0;
     private static readonly nint NativeMethodInfoPtr_AddActiveControllerChangedDelegate_Public_Void_Int32_PlayerActiveControllerChangedDelegate_ControllerType_0;
     private static readonly nint NativeMethodInfoPtr_RemoveActiveControllerChangedDelegate_Public_Void_Int32_PlayerActiveControllerChangedDelegate_0;

@@ -13,6 +13,65 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
     {
         public partial class Entry2 : Il2CppSystem.Object
         {
+            static Entry2()
+            {
+            	Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor>.NativeClassPtr, "Entry2");
+            	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr);
+            	nativeFieldInfoPointerOne = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerOne");
+            	nativeFieldInfoPointerTwo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerTwo");
+            	nativeFieldInfoPointerThree = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerThree");
+            	nativeFieldInfoPointerFour = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerFour");
+            	nativeFieldInfoPointerFive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerFive");
+            	nativeFieldInfoPointerSix = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerSix");
+            	nativeFieldInfoPointerSeven = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerSeven");
+            	nativeFieldInfoPointerEight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerEight");
+            	nativeFieldInfoPointerNine = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerNine");
+            	nativeFieldInfoPointerTen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerTen");
+            	nativeFieldInfoPointerEleven = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerEleven");
+            	nativeFieldInfoPointerTwelve = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerTwelve");
+            	nativeFieldInfoPointerThirteen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerThirteen");
+            	nativeFieldInfoPointerFourteen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerFourteen");
+            	nativeFieldInfoPointerFifteen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerFifteen");
+            	nativeFieldInfoPointerSixteen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerSixteen");
+            	nativeFieldInfoPointerSeventeen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerSeventeen");
+            	nativeFieldInfoPointerEighteen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerEighteen");
+            	nativeFieldInfoPointerNineteen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerNineteen");
+            	nativeFieldInfoPointerTwenty = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerTwenty");
+            	nativeFieldInfoPointerTwentyOne = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerTwentyOne");
+            	nativeFieldInfoPointerTwentyTwo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerTwentyTwo");
+            	nativeFieldInfoPointerTwentyThree = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerTwentyThree");
+            	NativeFieldInfoPtr_RightStateStore = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "RightStateStore");
+            	nativeFieldInfoPointerTwentyFive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerTwentyFive");
+            	nativeFieldInfoPointerTwentySix = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerTwentySix");
+            	nativeFieldInfoPointerTwentySeven = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, "nativeFieldInfoPointerTwentySeven");
+            	NativeMethodInfoPtr_GetGain_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "GetGain", "Double");
+            	NativeMethodInfoPtr_GetOffset_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "GetOffset", "Double");
+            	NativeMethodInfoPtr_GetScale_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "GetScale", "Double");
+            	NativeMethodInfoPtr_GetThreshold_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "GetThreshold", "Double");
+            	NativeMethodInfoPtr_GetSensitivity_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "GetSensitivity", "Double");
+            	NativeMethodInfoPtr_GetDeadzone_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "GetDeadzone", "Double");
+            	NativeMethodInfoPtr_GetSmoothing_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "GetSmoothing", "Double");
+            	NativeMethodInfoPtr_GetPressure_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "GetPressure", "Double");
+            	NativeMethodInfoPtr_GetVelocity_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "GetVelocity", "Double");
+            	NativeMethodInfoPtr_GetAcceleration_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "GetAcceleration", "Double");
+            	NativeMethodInfoPtr_GetTilt_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "GetTilt", "Double");
+            	NativeMethodInfoPtr_GetRotation_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "GetRotation", "Double");
+            	NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, ".ctor", "Void", "InputBehavior");
+            	NativeMethodInfoPtr_SetValue_Internal_Void_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "SetValue", "Void", "Double");
+            	NativeMethodInfoPtr_Reset_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "Reset", "Void");
+            	NativeMethodInfoPtr_Update_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "Update", "Void");
+            	NativeMethodInfoPtr_SetFlags_Internal_Void_Boolean_Boolean_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "SetFlags", "Void", "Boolean", "Boolean", "Boolean", "Boolean");
+            	NativeMethodInfoPtr_IsEnabled_Internal_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "IsEnabled", "Boolean");
+            	NativeMethodInfoPtr_Stop_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "Stop", "Void");
+            	NativeMethodInfoPtr_Start_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "Start", "Void");
+            	NativeMethodInfoPtr_Apply_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor.Entry2>.NativeClassPtr, false, "Apply", "Void");
+            }
+
+            public Entry2(System.IntPtr pointer)
+            	: base(pointer)
+            {
+            }
+
             /// <summary>
             /// Field and method handles are IntPtrs into the IL2CPP runtime metadata. They must be
             /// resolved before any member below is used, since every call goes through them.

@@ -166,6 +166,8 @@ public class GlyphFilter : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Payload_Public_Virtual_New_Object_0;
+
 	static GlyphFilter()
 	{
 		// The class pointer must be stored before anything below, since every field and method
@@ -200,6 +202,18 @@ public class GlyphFilter : Il2CppSystem.Object
 		GlyphFilter.NativeMethodInfoPtr_OnEntryAdded_Protected_Virtual_New_Void_Int32_GlyphEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GlyphFilter>.NativeClassPtr, 100674709);
 		GlyphFilter.NativeMethodInfoPtr_OnEntryRemoved_Protected_Virtual_New_Void_Int32_GlyphEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GlyphFilter>.NativeClassPtr, 100674710);
 		GlyphFilter.NativeMethodInfoPtr_OnGroupRemoved_Protected_Virtual_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GlyphFilter>.NativeClassPtr, 100674711);
+		NativeMethodInfoPtr_get_Payload_Public_Virtual_New_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GlyphFilter>.NativeClassPtr, false, "get_Payload", "Il2CppSystem.Object");
+	}
+
+	public virtual unsafe Il2CppSystem.Object Payload
+	{
+		get
+		{
+			System.IntPtr exc = default(System.IntPtr);
+			System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Payload_Public_Virtual_New_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
+		}
 	}
 
 	/// <summary>

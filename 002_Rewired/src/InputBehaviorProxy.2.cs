@@ -17,7 +17,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 		// The argument array is null because the native method takes no parameters.
 		// Il2CppObjectBaseToPtrNotNull throws if this proxy no longer has a native object behind
 		// it, so a stale proxy fails here, before any native call is made.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadSingleValue_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method05_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		// This check must come before the unbox. When the native method throws, the result pointer
 		// is not a usable boxed value. Reading it first would dereference invalid memory instead
 		// of raising the managed exception.

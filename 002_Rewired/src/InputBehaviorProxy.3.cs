@@ -34,9 +34,6 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
     public unsafe bool IsMouseEnabled() {
         return this.InvokeBool(NativeMethodInfoPtr_NXgwkkgfxRQnnenrlsLBwoQIdXAEA_Public_Boolean_0);
     }
-    public unsafe bool IsActive() {
-        return this.InvokeBool(NativeMethodInfoPtr_bnzKAaAeOBESjaWoqCHHgdbKatiLA_Public_Boolean_0);
-    }
     public unsafe bool HasPendingInput() {
         return this.InvokeBool(NativeMethodInfoPtr_WxpZxRSmawqmFiXacxXvXqkcbgMk_Public_Boolean_0);
     }
@@ -71,10 +68,10 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
         return this.InvokeBool(NativeMethodInfoPtr_yxIIYaPbMHtJQfMoQFcZoVhyCdHh_Private_Boolean_0);
     }
     public unsafe void ResetState() {
-        this.InvokeVoid(NativeMethodInfoPtr_mTRrcRGEzggiXIFqFdvZakYBgCPEc_Public_Void_0);
+        this.InvokeVoid(NativeMethodInfoPtr_Method56_Public_Void_0);
     }
     public unsafe Il2CppSystem.Collections.Generic.IList<Rewired.InputActionSourceData> GetActionSources() {
-        nint result = this.InvokeNative(NativeMethodInfoPtr_LLAbTeOkxqWRoOyYBuCqMloTxHsj_Public_IList_1_InputActionSourceData_0, null);
+        nint result = this.InvokeNative(NativeMethodInfoPtr_Method58_Public_IList_1_InputActionSourceData_0, null);
         // A null native list comes back as null instead of a wrapper around address zero.
         if (result == 0) {
             return null;
@@ -86,11 +83,11 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
         // This conversion has no NotNull check, so a null controller reaches the native method as
         // a null pointer.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        nint result = this.InvokeNative(NativeMethodInfoPtr_vmrnXFjpWfQUhdWFCPHUbRXUCrgN_Public_Boolean_Controller_0, (void**)args);
+        nint result = this.InvokeNative(NativeMethodInfoPtr_Method59_Public_Boolean_Controller_0, (void**)args);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
     public unsafe void NotifyControllersChanged() {
-        this.InvokeVoid(NativeMethodInfoPtr_PKwtxaXvImPLSHYDPPVYFvKIgugQ_Internal_Void_0);
+        this.InvokeVoid(NativeMethodInfoPtr_Method60_Internal_Void_0);
     }
     public unsafe void OnUpdateInput() {
         this.InvokeVoid(NativeMethodInfoPtr_SYbWtLAsgGyXQDhKFCaYlNJccEjB_Private_Void_0);
@@ -108,7 +105,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(map);
         args[2] = IL2CPP.Il2CppObjectBaseToPtr(elementMap);
-        this.InvokeNative(NativeMethodInfoPtr_KVLfBUyTCPFZIblZvKVluyPPALeGA_Private_Void_Controller_ControllerMap_ActionElementMap_0, (void**)args);
+        this.InvokeNative(NativeMethodInfoPtr_Method65_Private_Void_Controller_ControllerMap_ActionElementMap_0, (void**)args);
     }
     public unsafe void ProcessPendingEvents() {
         this.InvokeVoid(NativeMethodInfoPtr_TBBzFWUgsTcUnKyQZNKujRGKkbJm_Private_Void_0);

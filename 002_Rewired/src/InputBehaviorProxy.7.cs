@@ -196,6 +196,23 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 	{
 		public partial class TransformState : Il2CppSystem.Object
 		{
+			static TransformState()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.Bindings.TransformState>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.Bindings>.NativeClassPtr, "TransformState");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.Bindings.TransformState>.NativeClassPtr);
+				positionFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.Bindings.TransformState>.NativeClassPtr, "position");
+				velocityFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.Bindings.TransformState>.NativeClassPtr, "velocity");
+				stateFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.Bindings.TransformState>.NativeClassPtr, "state");
+				NativeMethodInfoPtr_Apply_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.Bindings.TransformState>.NativeClassPtr, false, "Apply", "Void");
+				NativeMethodInfoPtr_Apply2_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.Bindings.TransformState>.NativeClassPtr, false, "Apply2", "Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.Bindings.TransformState>.NativeClassPtr, false, ".ctor", "Void");
+			}
+
+			public TransformState(System.IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
 			private static readonly IntPtr positionFieldInfo;
 
 			private static readonly IntPtr velocityFieldInfo;

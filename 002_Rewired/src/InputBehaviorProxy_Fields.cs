@@ -7,6 +7,102 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
     {
         public partial class Entry2 : Il2CppSystem.Object
         {
+            private static readonly nint nativeFieldInfoPointerOne;
+
+            private static readonly nint NativeFieldInfoPtr_ODVMwqzTwnRNglkLxlmFevsGoGWA;
+
+            private static readonly nint NativeFieldInfoPtr_JQMEfqFYjksHowSYJKJCATPhpTwPb;
+
+            private static readonly nint NativeFieldInfoPtr_gZJoGaggcCZZAXkxIhvlibBayJvu;
+
+            private static readonly nint NativeFieldInfoPtr_uFyItZhxHEkAIRyxWgVjNMFrppxgA;
+
+            private static readonly nint nativeFieldInfoPointerSix;
+
+            private static readonly nint NativeFieldInfoPtr_mdNAtANHwiAoYIoKusyAaLpVUIyoA;
+
+            private static readonly nint NativeFieldInfoPtr_VtouOUNuYhbOrjOkcdtjFhbcWRlh;
+
+            private static readonly nint nativeFieldInfoPointerNine;
+
+            private static readonly nint NativeFieldInfoPtr_TdBdKQYsyoVAyaPFiZDlOrnxlTKy;
+
+            private static readonly nint nativeFieldInfoPointerEleven;
+
+            private static readonly nint NativeFieldInfoPtr_PNHbOygapmiNqBHxBkDbxVeyRomyA;
+
+            private static readonly nint NativeFieldInfoPtr_xPoQMsQQglcntSHTuCprBeNbZReqA;
+
+            private static readonly nint NativeFieldInfoPtr_ixrizTWohRWIorSHLtbcXhBAvLXh;
+
+            private static readonly nint nativeFieldInfoPointerFifteen;
+
+            private static readonly nint nativeFieldInfoPointerSixteen;
+
+            private static readonly nint NativeFieldInfoPtr_yvbitGShlKaZKlSmxAuoXUKfqoTL;
+
+            private static readonly nint NativeFieldInfoPtr_PhjsOYGDcWWNFAiJshStWTDJHECN;
+
+            private static readonly nint NativeFieldInfoPtr_NTmKmExMukNyOtMqSaOnQxGYrbNf;
+
+            private static readonly nint NativeFieldInfoPtr_VGDRccUiYmdQCeFzIPCFDSPIKpLFA;
+
+            private static readonly nint NativeFieldInfoPtr_hIsLbVEkrHOLSanoSfgnYFDCxRGQ;
+
+            private static readonly nint NativeFieldInfoPtr_yNjhlTPybvgFLtSQEFleTLDPjlyP;
+
+            private static readonly nint NativeFieldInfoPtr_HEIzjjUPsQWhftVuSgqtIFYJEMZp;
+
+            private static readonly nint NativeFieldInfoPtr_RightStateStore;
+
+            private static readonly nint NativeFieldInfoPtr_tPPUZzQaCMHAXjKeVlEzdEYChlUkB;
+
+            private static readonly nint NativeFieldInfoPtr_MjcPZgtOthkipafAkoFTtlBJmnyo;
+
+            private static readonly nint NativeFieldInfoPtr_whnLDKxbBrLcyTWqkmjdDHehzNaL;
+
+            private static readonly nint NativeMethodInfoPtr_ValueOne_Internal_get_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr_ValueTwo_Internal_get_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr_ValueThree_Internal_get_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr_ValueFour_Internal_get_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr_ValueFive_Internal_get_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr_ValueSix_Internal_get_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr_ValueSeven_Internal_get_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr_ValueEight_Internal_get_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr_ValueNine_Internal_get_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr_ValueTen_Internal_get_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr_ValueEleven_Internal_get_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr_ValueTwelve_Internal_get_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0;
+
+            private static readonly nint NativeMethodInfoPtr_Update_Internal_Void_Double_0;
+
+            private static readonly nint NativeMethodInfoPtr_ActionOne_Internal_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_ActionTwo_Internal_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_SetStates_Internal_Void_Boolean_Boolean_Boolean_Boolean_0;
+
+            private static readonly nint NativeMethodInfoPtr_Check_Internal_Boolean_0;
+
+            private static readonly nint NativeMethodInfoPtr_ActionThree_Internal_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_ActionFour_Internal_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_ActionFive_Internal_Void_0;
+
             /// <summary>
             /// Runs once, on first use of Entry2, and resolves every native class, field and method
             /// handle the binding needs; the other members read these cached pointers and depend on
@@ -28,34 +124,34 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
                 // metadata exactly; a rename on the native side leaves the handle unresolved
                 // without any error at this point.
                 InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerOne = IL2CPP.GetIl2CppField(entryClassPtr, "ZUABmzIhzdwJfhCEmGulrnBjYhvGA");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerTwo = IL2CPP.GetIl2CppField(entryClassPtr, "ODVMwqzTwnRNglkLxlmFevsGoGWA");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerThree = IL2CPP.GetIl2CppField(entryClassPtr, "JQMEfqFYjksHowSYJKJCATPhpTwPb");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerFour = IL2CPP.GetIl2CppField(entryClassPtr, "gZJoGaggcCZZAXkxIhvlibBayJvu");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerFive = IL2CPP.GetIl2CppField(entryClassPtr, "uFyItZhxHEkAIRyxWgVjNMFrppxgA");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_ODVMwqzTwnRNglkLxlmFevsGoGWA = IL2CPP.GetIl2CppField(entryClassPtr, "ODVMwqzTwnRNglkLxlmFevsGoGWA");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_JQMEfqFYjksHowSYJKJCATPhpTwPb = IL2CPP.GetIl2CppField(entryClassPtr, "JQMEfqFYjksHowSYJKJCATPhpTwPb");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_gZJoGaggcCZZAXkxIhvlibBayJvu = IL2CPP.GetIl2CppField(entryClassPtr, "gZJoGaggcCZZAXkxIhvlibBayJvu");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_uFyItZhxHEkAIRyxWgVjNMFrppxgA = IL2CPP.GetIl2CppField(entryClassPtr, "uFyItZhxHEkAIRyxWgVjNMFrppxgA");
                 InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerSix = IL2CPP.GetIl2CppField(entryClassPtr, "dqzcdWcQEprZSMbotkcDdRWJBajsA");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerSeven = IL2CPP.GetIl2CppField(entryClassPtr, "mdNAtANHwiAoYIoKusyAaLpVUIyoA");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerEight = IL2CPP.GetIl2CppField(entryClassPtr, "VtouOUNuYhbOrjOkcdtjFhbcWRlh");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_mdNAtANHwiAoYIoKusyAaLpVUIyoA = IL2CPP.GetIl2CppField(entryClassPtr, "mdNAtANHwiAoYIoKusyAaLpVUIyoA");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_VtouOUNuYhbOrjOkcdtjFhbcWRlh = IL2CPP.GetIl2CppField(entryClassPtr, "VtouOUNuYhbOrjOkcdtjFhbcWRlh");
                 InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerNine = IL2CPP.GetIl2CppField(entryClassPtr, "OFStcMlLlvLkXAqsCwzpGBpmFDuDA");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerTen = IL2CPP.GetIl2CppField(entryClassPtr, "TdBdKQYsyoVAyaPFiZDlOrnxlTKy");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_TdBdKQYsyoVAyaPFiZDlOrnxlTKy = IL2CPP.GetIl2CppField(entryClassPtr, "TdBdKQYsyoVAyaPFiZDlOrnxlTKy");
                 InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerEleven = IL2CPP.GetIl2CppField(entryClassPtr, "LhgbAFqJBEEtnAPVzTWNlwZzdxUCA");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerTwelve = IL2CPP.GetIl2CppField(entryClassPtr, "PNHbOygapmiNqBHxBkDbxVeyRomyA");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerThirteen = IL2CPP.GetIl2CppField(entryClassPtr, "xPoQMsQQglcntSHTuCprBeNbZReqA");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerFourteen = IL2CPP.GetIl2CppField(entryClassPtr, "ixrizTWohRWIorSHLtbcXhBAvLXh");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_PNHbOygapmiNqBHxBkDbxVeyRomyA = IL2CPP.GetIl2CppField(entryClassPtr, "PNHbOygapmiNqBHxBkDbxVeyRomyA");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_xPoQMsQQglcntSHTuCprBeNbZReqA = IL2CPP.GetIl2CppField(entryClassPtr, "xPoQMsQQglcntSHTuCprBeNbZReqA");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_ixrizTWohRWIorSHLtbcXhBAvLXh = IL2CPP.GetIl2CppField(entryClassPtr, "ixrizTWohRWIorSHLtbcXhBAvLXh");
                 InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerFifteen = IL2CPP.GetIl2CppField(entryClassPtr, "PnFxZrLJnxDVnRyfeiaCuoESSfZD");
                 InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerSixteen = IL2CPP.GetIl2CppField(entryClassPtr, "BigYjXDaJnxXdFsJhVcMiIdmziiw");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerSeventeen = IL2CPP.GetIl2CppField(entryClassPtr, "yvbitGShlKaZKlSmxAuoXUKfqoTL");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerEighteen = IL2CPP.GetIl2CppField(entryClassPtr, "PhjsOYGDcWWNFAiJshStWTDJHECN");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerNineteen = IL2CPP.GetIl2CppField(entryClassPtr, "NTmKmExMukNyOtMqSaOnQxGYrbNf");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerTwenty = IL2CPP.GetIl2CppField(entryClassPtr, "VGDRccUiYmdQCeFzIPCFDSPIKpLFA");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_yvbitGShlKaZKlSmxAuoXUKfqoTL = IL2CPP.GetIl2CppField(entryClassPtr, "yvbitGShlKaZKlSmxAuoXUKfqoTL");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_PhjsOYGDcWWNFAiJshStWTDJHECN = IL2CPP.GetIl2CppField(entryClassPtr, "PhjsOYGDcWWNFAiJshStWTDJHECN");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_NTmKmExMukNyOtMqSaOnQxGYrbNf = IL2CPP.GetIl2CppField(entryClassPtr, "NTmKmExMukNyOtMqSaOnQxGYrbNf");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_VGDRccUiYmdQCeFzIPCFDSPIKpLFA = IL2CPP.GetIl2CppField(entryClassPtr, "VGDRccUiYmdQCeFzIPCFDSPIKpLFA");
                 // The named recorder, state-store, timer and extra-state handles are resolved the
                 // same way as the numbered ones; only the managed names differ.
-                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_PrimaryRecorder = IL2CPP.GetIl2CppField(entryClassPtr, "hIsLbVEkrHOLSanoSfgnYFDCxRGQ");
-                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_SecondaryRecorder = IL2CPP.GetIl2CppField(entryClassPtr, "yNjhlTPybvgFLtSQEFleTLDPjlyP");
-                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_LeftStateStore = IL2CPP.GetIl2CppField(entryClassPtr, "HEIzjjUPsQWhftVuSgqtIFYJEMZp");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_hIsLbVEkrHOLSanoSfgnYFDCxRGQ = IL2CPP.GetIl2CppField(entryClassPtr, "hIsLbVEkrHOLSanoSfgnYFDCxRGQ");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_yNjhlTPybvgFLtSQEFleTLDPjlyP = IL2CPP.GetIl2CppField(entryClassPtr, "yNjhlTPybvgFLtSQEFleTLDPjlyP");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_HEIzjjUPsQWhftVuSgqtIFYJEMZp = IL2CPP.GetIl2CppField(entryClassPtr, "HEIzjjUPsQWhftVuSgqtIFYJEMZp");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_RightStateStore = IL2CPP.GetIl2CppField(entryClassPtr, "LHbgMGKQzBEhVfPFggUhAqzfcBWCB");
-                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_PrimaryTimer = IL2CPP.GetIl2CppField(entryClassPtr, "tPPUZzQaCMHAXjKeVlEzdEYChlUkB");
-                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_SecondaryTimer = IL2CPP.GetIl2CppField(entryClassPtr, "MjcPZgtOthkipafAkoFTtlBJmnyo");
-                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_ExtraState = IL2CPP.GetIl2CppField(entryClassPtr, "whnLDKxbBrLcyTWqkmjdDHehzNaL");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_tPPUZzQaCMHAXjKeVlEzdEYChlUkB = IL2CPP.GetIl2CppField(entryClassPtr, "tPPUZzQaCMHAXjKeVlEzdEYChlUkB");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_MjcPZgtOthkipafAkoFTtlBJmnyo = IL2CPP.GetIl2CppField(entryClassPtr, "MjcPZgtOthkipafAkoFTtlBJmnyo");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_whnLDKxbBrLcyTWqkmjdDHehzNaL = IL2CPP.GetIl2CppField(entryClassPtr, "whnLDKxbBrLcyTWqkmjdDHehzNaL");
                 // Methods are resolved by metadata token rather than by name, so these numbers are
                 // tied to one build of the native assembly. The tokens run in unbroken sequence
                 // from 100665454 to 100665474, one per method, in the order the methods are

@@ -155,6 +155,14 @@ public class KeyedGlyphSet : GlyphBase
         }
     }
 
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Parent_Public_Virtual_New_Object_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_DisplayName3_Public_Virtual_New_string_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Target_Public_Virtual_New_Object_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_DisplayName2_Public_Virtual_New_string_0;
+
     static KeyedGlyphSet()
     {
         // The class is looked up by its native name in the library's core assembly; every field
@@ -189,6 +197,54 @@ public class KeyedGlyphSet : GlyphBase
         NativeMethodInfoPtr_IsPoleAvailable = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedGlyphSet>.NativeClassPtr, 100674759);
         NativeMethodInfoPtr_OnValidate = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedGlyphSet>.NativeClassPtr, 100674760);
         NativeMethodInfoPtr_OnStarted = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedGlyphSet>.NativeClassPtr, 100674761);
+    	NativeMethodInfoPtr_get_Parent_Public_Virtual_New_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<KeyedGlyphSet>.NativeClassPtr, false, "get_Parent", "Il2CppSystem.Object");
+    	NativeMethodInfoPtr_get_DisplayName3_Public_Virtual_New_string_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<KeyedGlyphSet>.NativeClassPtr, false, "get_DisplayName3", "System.String");
+    	NativeMethodInfoPtr_get_Target_Public_Virtual_New_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<KeyedGlyphSet>.NativeClassPtr, false, "get_Target", "Il2CppSystem.Object");
+    	NativeMethodInfoPtr_get_DisplayName2_Public_Virtual_New_string_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<KeyedGlyphSet>.NativeClassPtr, false, "get_DisplayName2", "System.String");
+    }
+
+    public virtual unsafe Il2CppSystem.Object Parent
+    {
+    	get
+    	{
+    		System.IntPtr exc = default(System.IntPtr);
+    		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Parent_Public_Virtual_New_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+    		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    		return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
+    	}
+    }
+
+    public virtual unsafe string DisplayName3
+    {
+    	get
+    	{
+    		System.IntPtr exc = default(System.IntPtr);
+    		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_DisplayName3_Public_Virtual_New_string_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+    		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
+    	}
+    }
+
+    public virtual unsafe Il2CppSystem.Object Target
+    {
+    	get
+    	{
+    		System.IntPtr exc = default(System.IntPtr);
+    		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Target_Public_Virtual_New_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+    		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    		return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
+    	}
+    }
+
+    public virtual unsafe string DisplayName2
+    {
+    	get
+    	{
+    		System.IntPtr exc = default(System.IntPtr);
+    		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_DisplayName2_Public_Virtual_New_string_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+    		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
+    	}
     }
 
     /// <summary>

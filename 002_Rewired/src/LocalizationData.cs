@@ -162,6 +162,8 @@ public class LocalizationData : InputEntityBase
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 307082, RefRangeEnd = 307086, XrefRangeStart = 307082, XrefRangeEnd = 307083, MetadataUsageId = 97369)]
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_DisplayName_Public_Virtual_New_string_0;
+
 	static LocalizationData()
 	{
 		// The class pointer must be resolved and its static constructor run before any field or
@@ -189,6 +191,18 @@ public class LocalizationData : InputEntityBase
 		LocalizationData.NativeMethodInfoPtr_GetHost = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalizationData>.NativeClassPtr, 100674547);
 		LocalizationData.NativeMethodInfoPtr_OnRelease = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalizationData>.NativeClassPtr, 100674548);
 		LocalizationData.NativeMethodInfoPtr_OnDestroy = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalizationData>.NativeClassPtr, 100674549);
+		NativeMethodInfoPtr_get_DisplayName_Public_Virtual_New_string_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizationData>.NativeClassPtr, false, "get_DisplayName", "System.String");
+	}
+
+	public virtual unsafe string DisplayName
+	{
+		get
+		{
+			System.IntPtr exc = default(System.IntPtr);
+			System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_DisplayName_Public_Virtual_New_string_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
+		}
 	}
 
 	/// <summary>

@@ -219,6 +219,8 @@ public class LocalizedTextNode : InputEntityBase
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_New_string_0;
+
 	static LocalizedTextNode()
 	{
 		// The native class is found by its name in Rewired_Core.dll; if that name no longer
@@ -254,6 +256,18 @@ public class LocalizedTextNode : InputEntityBase
 		NativeMethodInfoPtr_CheckPoleSecondary_Protected_Virtual_New_Boolean_Pole_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedTextNode>.NativeClassPtr, 100674530);
 		NativeMethodInfoPtr_OnDeactivate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedTextNode>.NativeClassPtr, 100674531);
 		NativeMethodInfoPtr_OnDestroyed_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedTextNode>.NativeClassPtr, 100674532);
+		NativeMethodInfoPtr_get_Title_Public_Virtual_New_string_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedTextNode>.NativeClassPtr, false, "get_Title", "System.String");
+	}
+
+	public virtual unsafe string Title
+	{
+		get
+		{
+			System.IntPtr exc = default(System.IntPtr);
+			System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Title_Public_Virtual_New_string_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
+		}
 	}
 
 	/// <summary>

@@ -149,6 +149,10 @@ public class NativeObjectBase2 : GlyphBase
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BoxedValue_Public_Virtual_New_Object_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_DisplayName_Public_Virtual_New_string_0;
+
     static NativeObjectBase2()
     {
         // The native class is resolved by assembly, empty namespace and its stored name, and must
@@ -178,6 +182,30 @@ public class NativeObjectBase2 : GlyphBase
         NativeObjectBase2.NativeMethodInfoPtr_GetHost = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeObjectBase2>.NativeClassPtr, 100674776);
         NativeObjectBase2.NativeMethodInfoPtr_OnEnabled = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeObjectBase2>.NativeClassPtr, 100674777);
         NativeObjectBase2.NativeMethodInfoPtr_OnDisabled = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeObjectBase2>.NativeClassPtr, 100674778);
+    	NativeMethodInfoPtr_get_BoxedValue_Public_Virtual_New_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeObjectBase2>.NativeClassPtr, false, "get_BoxedValue", "Il2CppSystem.Object");
+    	NativeMethodInfoPtr_get_DisplayName_Public_Virtual_New_string_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeObjectBase2>.NativeClassPtr, false, "get_DisplayName", "System.String");
+    }
+
+    public virtual unsafe Il2CppSystem.Object BoxedValue
+    {
+    	get
+    	{
+    		System.IntPtr exc = default(System.IntPtr);
+    		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_BoxedValue_Public_Virtual_New_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+    		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    		return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
+    	}
+    }
+
+    public virtual unsafe string DisplayName
+    {
+    	get
+    	{
+    		System.IntPtr exc = default(System.IntPtr);
+    		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_DisplayName_Public_Virtual_New_string_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+    		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
+    	}
     }
 
     /// <summary>

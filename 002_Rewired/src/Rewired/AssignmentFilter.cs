@@ -18,7 +18,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kZDktLiyyqwSOYZfshWCUchCCFch);
+					int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo);
 					IntPtr value = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num);
 					return new ControllerPollingInfo(value);
 				}

@@ -6,6 +6,182 @@ namespace Rewired;
 
 public abstract unsafe partial class Consts : Il2CppSystem.Object
 {
+	private static readonly nint NativeFieldInfoPtr_gameCorePluginEditorRuntimeAssembly;
+
+	private static readonly nint NativeFieldInfoPtr_gameCorePluginInputManagerFullClassPath;
+
+	private static readonly nint NativeFieldInfoPtr_ps4PluginEditorRuntimeAssembly;
+
+	private static readonly nint NativeFieldInfoPtr_ps5PluginEditorRuntimeAssembly;
+
+	private static readonly nint NativeFieldInfoPtr_joystickGuid_unknownController;
+
+	private static readonly nint NativeFieldInfoPtr_joystickGuid_appleMFiController;
+
+	private static readonly nint NativeFieldInfoPtr_joystickGuid_standardizedGamepad;
+
+	private static readonly nint NativeFieldInfoPtr_joystickGuid_steamController;
+
+	private static readonly nint NativeFieldInfoPtr_joystickGuid_SonyDualShock4;
+
+	private static readonly nint NativeFieldInfoPtr_joystickGuid_SonyPS4AimController;
+
+	private static readonly nint NativeFieldInfoPtr_joystickGuid_SonyPS4Drums;
+
+	private static readonly nint NativeFieldInfoPtr_joystickGuid_SonyPS4FlightStick;
+
+	private static readonly nint NativeFieldInfoPtr_joystickGuid_SonyPS4Guitar;
+
+	private static readonly nint NativeFieldInfoPtr_joystickGuid_SonyPS4SteeringWheel;
+
+	private static readonly nint NativeFieldInfoPtr_joystickGuid_SonyDualSense;
+
+	private static readonly nint NativeFieldInfoPtr_hardwareTypeGuid_universalKeyboard;
+
+	private static readonly nint NativeFieldInfoPtr_hardwareTypeGuid_universalMouse;
+
+	private static readonly nint NativeFieldInfoPtr_nVfPdADplnJcQtPCgfeHocJHQCZw;
+
+	private static readonly nint NativeFieldInfoPtr_reservedHardwareTypeGuids;
+
+	private static readonly nint NativeFieldInfoPtr_wgKveWTBXdBszjVOCSTvpcYggKdX;
+
+	private static readonly nint NativeFieldInfoPtr_vGgsKeakdpgjMaJaHYDJLRbUJUyyA;
+
+	private static readonly nint NativeFieldInfoPtr_iZtMIuKfFjxFKSsmYlaIlprWGLnf;
+
+	private static readonly nint NativeFieldInfoPtr_mouseAxisUnityNames;
+
+	private static readonly nint NativeFieldInfoPtr_gMmRjSCDWPcHCDKzFMxgjRKkjayz;
+
+	private static readonly nint NativeFieldInfoPtr_mouseButtonUnityNames;
+
+	private static readonly nint NativeFieldInfoPtr_FvPYsEFEVkqtocPFTuByVmyQhPqb;
+
+	private static readonly nint NativeFieldInfoPtr_keyboardKeyNames;
+
+	private static readonly nint NativeFieldInfoPtr_SItqpOsqFygwhEDkZBIIvAhxheFp;
+
+	private static readonly nint NativeFieldInfoPtr_keyboardKeyValues;
+
+	private static readonly nint NativeFieldInfoPtr__keyboardKeyValues;
+
+	private static readonly nint NativeFieldInfoPtr_GZrdntEPDxmrVHVflPNPbQcIsUCz;
+
+	private static readonly nint NativeFieldInfoPtr_sxzwzIXPNIjCHeNhboZuuGiQHpHV;
+
+	private static readonly nint NativeFieldInfoPtr_mbPOCFMFtHEYQcsfBoTHMPlkMRQIA;
+
+	private static readonly nint NativeFieldInfoPtr_PfiiwEKHeLVggGrrqUbODyLzgSSo;
+
+	private static readonly nint NativeFieldInfoPtr_modifierKeyInfo;
+
+	private static readonly nint NativeFieldInfoPtr_vendorId_sony;
+
+	private static readonly nint NativeFieldInfoPtr_pidVids_sony_dualShock4;
+
+	private static readonly nint NativeFieldInfoPtr_ncHHHLTHIJEXUhHmUtiBdyBytnWC;
+
+	private static readonly nint NativeFieldInfoPtr_productNames_sony_dualShock4;
+
+	private static readonly nint NativeFieldInfoPtr_pidVids_sony_dualSense;
+
+	private static readonly nint NativeFieldInfoPtr_yTtMWrOckHGzwJiTEhntdpUuhasw;
+
+	private static readonly nint NativeFieldInfoPtr_productNames_sony_dualSense;
+
+	private static readonly nint NativeFieldInfoPtr_NIjIUAmtUGcKhcECTawAgAZapfdc;
+
+	private static readonly nint NativeFieldInfoPtr_updateLoopTypeCount;
+
+	private static readonly nint NativeMethodInfoPtr_get_nintendoSwitchPlugin_minPluginVersion_Internal_Static_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_gameCorePlugin_minPluginVersion_Internal_Static_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ps4Plugin_minPluginVersion_Internal_Static_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ps5Plugin_minPluginVersion_Internal_Static_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_commonMouseElementIdentifierInitOptions_Internal_Static_get_Il2CppReferenceArray_1_vrCPviWPNzNACqMBjKpVQfDwMNSs_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_unityUnifiedMouseElementIdentifiers_Internal_Static_get_IList_1_ControllerElementIdentifier_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_rawInputUnifiedMouseElementIdentifiers_Internal_Static_get_IList_1_ControllerElementIdentifier_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_keyboardKeyKeys_Public_Static_get_IList_1_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_keyboardModifierKeyKeys_Public_Static_get_IList_1_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_unknownJoystickElementIdentifiers_orig_Internal_Static_get_Il2CppReferenceArray_1_ControllerElementIdentifier_0;
+
+	private static readonly nint NativeMethodInfoPtr_EwKVGHIBeaHviaChhqulwLmONdOf_Private_Static_Il2CppReferenceArray_1_ControllerElementIdentifier_0;
+
+	static Consts()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "Consts");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr);
+		NativeFieldInfoPtr_gameCorePluginEditorRuntimeAssembly = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "gameCorePluginEditorRuntimeAssembly");
+		NativeFieldInfoPtr_gameCorePluginInputManagerFullClassPath = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "gameCorePluginInputManagerFullClassPath");
+		NativeFieldInfoPtr_ps4PluginEditorRuntimeAssembly = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "ps4PluginEditorRuntimeAssembly");
+		NativeFieldInfoPtr_ps5PluginEditorRuntimeAssembly = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "ps5PluginEditorRuntimeAssembly");
+		NativeFieldInfoPtr_joystickGuid_unknownController = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "joystickGuid_unknownController");
+		NativeFieldInfoPtr_joystickGuid_appleMFiController = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "joystickGuid_appleMFiController");
+		NativeFieldInfoPtr_joystickGuid_standardizedGamepad = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "joystickGuid_standardizedGamepad");
+		NativeFieldInfoPtr_joystickGuid_steamController = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "joystickGuid_steamController");
+		NativeFieldInfoPtr_joystickGuid_SonyDualShock4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "joystickGuid_SonyDualShock4");
+		NativeFieldInfoPtr_joystickGuid_SonyPS4AimController = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "joystickGuid_SonyPS4AimController");
+		NativeFieldInfoPtr_joystickGuid_SonyPS4Drums = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "joystickGuid_SonyPS4Drums");
+		NativeFieldInfoPtr_joystickGuid_SonyPS4FlightStick = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "joystickGuid_SonyPS4FlightStick");
+		NativeFieldInfoPtr_joystickGuid_SonyPS4Guitar = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "joystickGuid_SonyPS4Guitar");
+		NativeFieldInfoPtr_joystickGuid_SonyPS4SteeringWheel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "joystickGuid_SonyPS4SteeringWheel");
+		NativeFieldInfoPtr_joystickGuid_SonyDualSense = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "joystickGuid_SonyDualSense");
+		NativeFieldInfoPtr_hardwareTypeGuid_universalKeyboard = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "hardwareTypeGuid_universalKeyboard");
+		NativeFieldInfoPtr_hardwareTypeGuid_universalMouse = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "hardwareTypeGuid_universalMouse");
+		NativeFieldInfoPtr_nVfPdADplnJcQtPCgfeHocJHQCZw = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "nVfPdADplnJcQtPCgfeHocJHQCZw");
+		NativeFieldInfoPtr_reservedHardwareTypeGuids = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "reservedHardwareTypeGuids");
+		NativeFieldInfoPtr_wgKveWTBXdBszjVOCSTvpcYggKdX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "wgKveWTBXdBszjVOCSTvpcYggKdX");
+		NativeFieldInfoPtr_vGgsKeakdpgjMaJaHYDJLRbUJUyyA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "vGgsKeakdpgjMaJaHYDJLRbUJUyyA");
+		NativeFieldInfoPtr_iZtMIuKfFjxFKSsmYlaIlprWGLnf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "iZtMIuKfFjxFKSsmYlaIlprWGLnf");
+		NativeFieldInfoPtr_mouseAxisUnityNames = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "mouseAxisUnityNames");
+		NativeFieldInfoPtr_gMmRjSCDWPcHCDKzFMxgjRKkjayz = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "gMmRjSCDWPcHCDKzFMxgjRKkjayz");
+		NativeFieldInfoPtr_mouseButtonUnityNames = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "mouseButtonUnityNames");
+		NativeFieldInfoPtr_FvPYsEFEVkqtocPFTuByVmyQhPqb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "FvPYsEFEVkqtocPFTuByVmyQhPqb");
+		NativeFieldInfoPtr_keyboardKeyNames = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "keyboardKeyNames");
+		NativeFieldInfoPtr_SItqpOsqFygwhEDkZBIIvAhxheFp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "SItqpOsqFygwhEDkZBIIvAhxheFp");
+		NativeFieldInfoPtr_keyboardKeyValues = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "keyboardKeyValues");
+		NativeFieldInfoPtr__keyboardKeyValues = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "_keyboardKeyValues");
+		NativeFieldInfoPtr_GZrdntEPDxmrVHVflPNPbQcIsUCz = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "GZrdntEPDxmrVHVflPNPbQcIsUCz");
+		NativeFieldInfoPtr_sxzwzIXPNIjCHeNhboZuuGiQHpHV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "sxzwzIXPNIjCHeNhboZuuGiQHpHV");
+		NativeFieldInfoPtr_mbPOCFMFtHEYQcsfBoTHMPlkMRQIA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "mbPOCFMFtHEYQcsfBoTHMPlkMRQIA");
+		NativeFieldInfoPtr_PfiiwEKHeLVggGrrqUbODyLzgSSo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "PfiiwEKHeLVggGrrqUbODyLzgSSo");
+		NativeFieldInfoPtr_modifierKeyInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "modifierKeyInfo");
+		NativeFieldInfoPtr_vendorId_sony = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "vendorId_sony");
+		NativeFieldInfoPtr_pidVids_sony_dualShock4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "pidVids_sony_dualShock4");
+		NativeFieldInfoPtr_ncHHHLTHIJEXUhHmUtiBdyBytnWC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "ncHHHLTHIJEXUhHmUtiBdyBytnWC");
+		NativeFieldInfoPtr_productNames_sony_dualShock4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "productNames_sony_dualShock4");
+		NativeFieldInfoPtr_pidVids_sony_dualSense = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "pidVids_sony_dualSense");
+		NativeFieldInfoPtr_yTtMWrOckHGzwJiTEhntdpUuhasw = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "yTtMWrOckHGzwJiTEhntdpUuhasw");
+		NativeFieldInfoPtr_productNames_sony_dualSense = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "productNames_sony_dualSense");
+		NativeFieldInfoPtr_NIjIUAmtUGcKhcECTawAgAZapfdc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "NIjIUAmtUGcKhcECTawAgAZapfdc");
+		NativeFieldInfoPtr_updateLoopTypeCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "updateLoopTypeCount");
+		NativeMethodInfoPtr_get_nintendoSwitchPlugin_minPluginVersion_Internal_Static_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "get_nintendoSwitchPlugin_minPluginVersion", "Int32");
+		NativeMethodInfoPtr_get_gameCorePlugin_minPluginVersion_Internal_Static_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "get_gameCorePlugin_minPluginVersion", "Int32");
+		NativeMethodInfoPtr_get_ps4Plugin_minPluginVersion_Internal_Static_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "get_ps4Plugin_minPluginVersion", "Int32");
+		NativeMethodInfoPtr_get_ps5Plugin_minPluginVersion_Internal_Static_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "get_ps5Plugin_minPluginVersion", "Int32");
+		NativeMethodInfoPtr_get_commonMouseElementIdentifierInitOptions_Internal_Static_get_Il2CppReferenceArray_1_vrCPviWPNzNACqMBjKpVQfDwMNSs_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "get_commonMouseElementIdentifierInitOptions", "Il2CppReferenceArray`1<vrCPviWPNzNACqMBjKpVQfDwMNSs>");
+		NativeMethodInfoPtr_get_unityUnifiedMouseElementIdentifiers_Internal_Static_get_IList_1_ControllerElementIdentifier_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "get_unityUnifiedMouseElementIdentifiers", "IList`1<ControllerElementIdentifier>");
+		NativeMethodInfoPtr_get_rawInputUnifiedMouseElementIdentifiers_Internal_Static_get_IList_1_ControllerElementIdentifier_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "get_rawInputUnifiedMouseElementIdentifiers", "IList`1<ControllerElementIdentifier>");
+		NativeMethodInfoPtr_get_keyboardKeyKeys_Public_Static_get_IList_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "get_keyboardKeyKeys", "IList`1<String>");
+		NativeMethodInfoPtr_get_keyboardModifierKeyKeys_Public_Static_get_IList_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "get_keyboardModifierKeyKeys", "IList`1<String>");
+		NativeMethodInfoPtr_get_unknownJoystickElementIdentifiers_orig_Internal_Static_get_Il2CppReferenceArray_1_ControllerElementIdentifier_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "get_unknownJoystickElementIdentifiers_orig", "Il2CppReferenceArray`1<ControllerElementIdentifier>");
+		NativeMethodInfoPtr_EwKVGHIBeaHviaChhqulwLmONdOf_Private_Static_Il2CppReferenceArray_1_ControllerElementIdentifier_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "EwKVGHIBeaHviaChhqulwLmONdOf", "Il2CppReferenceArray`1<ControllerElementIdentifier>");
+	}
+
+	public Consts(System.IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
     /// <summary>
     /// Class-level rule: each property reads or writes a static field of the native runtime through
     /// its field handle, so every get goes back to native memory and sees any write made from

@@ -290,6 +290,12 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 		{
 		}
 
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_IsActive_Public_Virtual_New_Bool_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Source_Public_Virtual_New_IControllerTemplateElementSource_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Index3_Public_Virtual_New_Int_0;
+
 		static ControllerElement()
 		{
 			// Binds this wrapper to the native nested class by its runtime name; every field and
@@ -317,16 +323,52 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			NativeMethodInfoPtr_get_source_Public_Abstract_Virtual_New_get_IControllerTemplateElementSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElement>.NativeClassPtr, 100664541);
 			NativeMethodInfoPtr_get_exists_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElement>.NativeClassPtr, 100664542);
 			NativeMethodInfoPtr_CreateNameSource_Protected_Static_NameLocalizerSource_IControllerTemplate_Internal_Int32_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElement>.NativeClassPtr, 100664543);
+			NativeMethodInfoPtr_get_IsActive_Public_Virtual_New_Bool_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerElement>.NativeClassPtr, false, "get_IsActive", "System.Boolean");
+			NativeMethodInfoPtr_get_Source_Public_Virtual_New_IControllerTemplateElementSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerElement>.NativeClassPtr, false, "get_Source", "IControllerTemplateElementSource");
+			NativeMethodInfoPtr_get_Index3_Public_Virtual_New_Int_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerElement>.NativeClassPtr, false, "get_Index3", "System.Int32");
+		}
+
+		public virtual unsafe bool IsActive
+		{
+			get
+			{
+				System.IntPtr exc = default(System.IntPtr);
+				System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_IsActive_Public_Virtual_New_Bool_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+			}
+		}
+
+		public virtual unsafe IControllerTemplateElementSource Source
+		{
+			get
+			{
+				System.IntPtr exc = default(System.IntPtr);
+				System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Source_Public_Virtual_New_IControllerTemplateElementSource_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+				return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IControllerTemplateElementSource>(result);
+			}
+		}
+
+		public virtual unsafe int Index3
+		{
+			get
+			{
+				System.IntPtr exc = default(System.IntPtr);
+				System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Index3_Public_Virtual_New_Int_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+			}
 		}
 	}
 
 	public partial class ElementGroup : ControllerElement
 	{
-		private static readonly nint NativeFieldInfoPtr_FieldA;
+		private static readonly nint NativeFieldInfoPtr_CUnbAPAswMptMfVqyHLVspaYUyduA;
 
-		private static readonly nint NativeFieldInfoPtr_FieldB;
+		private static readonly nint NativeFieldInfoPtr_IBuBPUPTJkiywifkyqZNMCzUnPed;
 
-		private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_IList_1_ControllerTemplateElementTarget2_NameLocalizerSource_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_IList_1_wXoZiEQFXLVogjaisIyhDRYDQixz_FaVFYcDpCyvshrEyVMRMxCjPlineb_0;
 
 		private static readonly nint NativeMethodInfoPtr_get_IsEnabled_Public_Virtual_get_Boolean_0;
 

@@ -84,7 +84,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             // Methods are bound by metadata token, so these numbers must match the loaded native
             // image exactly.
             ElementGroup.NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_IList_1_wXoZiEQFXLVogjaisIyhDRYDQixz_FaVFYcDpCyvshrEyVMRMxCjPlineb_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ElementGroup>.NativeClassPtr, 100664544);
-            ElementGroup.NativeMethodInfoPtr_yUuHkSjoEYCzhjJAnCMyfImOwkwJA_Public_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ElementGroup>.NativeClassPtr, 100664545);
+            ElementGroup.NativeMethodInfoPtr_get_IsEnabled_Public_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ElementGroup>.NativeClassPtr, 100664545);
         }
     }
 
@@ -351,7 +351,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 
     public sealed partial class ControllerTemplateHandleA : ControllerTemplate.ControllerTemplateHandle
     {
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Internal_Int32_String_String_String_String_String_String_ElementData_IList_1_ControllerTemplateElementTarget2_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Create_Internal_Static_ControllerTemplateHandleA_IControllerTemplate_Internal_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Internal_Int32_String_String_String_String_String_String_jDCySwCSAVHKuUnPmaQCBczTSqylA_IList_1_wXoZiEQFXLVogjaisIyhDRYDQixz_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FwIIDWKNCUcsDcEkbYKpcPYzjmUjb_Internal_Static_oUlBdELDIWgriVMGRlQDerAeuBKn_IControllerTemplate_Internal_0;
     }
 }

@@ -193,6 +193,25 @@ public partial class ControllerTemplate {
 	}
 
 	public partial class ControllerTemplateButtonElement : ControllerElement2 {
+		static ControllerTemplateButtonElement()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "ControllerTemplateButtonElement");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr);
+			nativeFieldCurrentCache = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, "nativeFieldCurrentCache");
+			nativeFieldPreviousCache = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, "nativeFieldPreviousCache");
+			nativeFieldSubElements = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, "nativeFieldSubElements");
+			NativeMethodInfoPtr_Ctor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, false, "Ctor", "Void");
+			NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, false, "get_value", "Vector2");
+			NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, false, "get_valuePrev", "Vector2");
+			NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, false, "get_horizontal", "IControllerTemplateAxis");
+			NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, false, "get_vertical", "IControllerTemplateAxis");
+		}
+
+		public ControllerTemplateButtonElement(System.IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		// Fields
 
 		private static readonly nint nativeFieldCurrentCache;

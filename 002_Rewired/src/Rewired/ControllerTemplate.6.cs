@@ -12,6 +12,42 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 {
     public partial class PoseElement : ControllerElement2
     {
+        private static readonly nint staticIntFieldPtrA;
+
+        private static readonly nint staticIntFieldPtrB;
+
+        private static readonly nint staticIntFieldPtrC;
+
+        private static readonly nint staticIntFieldPtrD;
+
+        private static readonly nint staticIntFieldPtrE;
+
+        private static readonly nint staticIntFieldPtrF;
+
+        private static readonly nint staticIntFieldPtrIndex;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_ControllerElement_ElementInfo_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_Vector3_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_rotationPrev_Public_Virtual_Final_New_get_Vector3_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_positionX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_positionY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_positionZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_rotationY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_rotationZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0;
+
         /// <summary>
         /// Resolves the native nested class by its runtime name under ControllerTemplate and runs
         /// its class initializer before any field or method handle is looked up, so the static
@@ -296,19 +332,19 @@ public partial class ControllerTemplate : Il2CppSystem.Object
         /// Field and method handles for the directional pad; nothing in this part assigns them, so
         /// they stay zero until a static constructor elsewhere in the partial class fills them.
         /// </summary>
-        private static readonly IntPtr nativeFieldA;
-        private static readonly IntPtr nativeFieldB;
+        private static readonly IntPtr NativeFieldInfoPtr_rMlEufAVkcUnObyUyRnVSmstNDWs;
+        private static readonly IntPtr NativeFieldInfoPtr_qThHDvyaGNIqAfGrQhyVPfiFEBrj;
         private static readonly IntPtr nativeStateField;
-        private static readonly IntPtr nativeFieldC;
-        private static readonly IntPtr nativeFieldD;
-        private static readonly IntPtr nativeElementIndexField;
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Internal_Int32_String_String_Il2CppReferenceArray_1_ControllerElement_0;
+        private static readonly IntPtr NativeFieldInfoPtr_gUTQpqJkWAfBJCfUUNFjIkKEwbaoB;
+        private static readonly IntPtr NativeFieldInfoPtr_UCiNDjZJmSVyDdllPCgMJpGwavuaA;
+        private static readonly IntPtr NativeFieldInfoPtr_rbaZHPFwxVTIbRKTVJEQoGICaYfE;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Internal_Int32_String_String_Il2CppReferenceArray_1_ZqsDUgdrcRNuemHLMuNHMrKDOgyxA_0;
         /// <summary>
         /// The internal constructor takes five handle arguments, one more pair than the
         /// three-handle constructors above, matching the up, right, down, left and press getters
         /// below.
         /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Internal_Int32_String_String_ControllerTemplateHandle_ControllerTemplateHandle_ControllerTemplateHandle_ControllerTemplateHandle_ControllerTemplateHandle_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Internal_Int32_String_String_RLttDhslzcUpqjBOeEVUcBadRfRib_RLttDhslzcUpqjBOeEVUcBadRfRib_RLttDhslzcUpqjBOeEVUcBadRfRib_RLttDhslzcUpqjBOeEVUcBadRfRib_RLttDhslzcUpqjBOeEVUcBadRfRib_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_up_Public_Virtual_Final_New_get_IControllerTemplateButton_0;

@@ -26,7 +26,7 @@ namespace Rewired
 					int result;
 					// Reads the native static int by copying it into this local. The field pointer
 					// must already be resolved when this runs.
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_rbaZHPFwxVTIbRKTVJEQoGICaYfE, &result);
+					IL2CPP.il2cpp_field_static_get_value(nativeFieldInfoPtrSharedStateCode, &result);
 					return result;
 				}
 			}

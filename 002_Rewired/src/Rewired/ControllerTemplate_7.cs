@@ -100,6 +100,21 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 		[Serializable]
 		public sealed partial class EntryComparer : Il2CppSystem.Object
 		{
+			static EntryComparer()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateRegistry.EntryComparer>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateRegistry>.NativeClassPtr, "EntryComparer");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateRegistry.EntryComparer>.NativeClassPtr);
+				NativeFieldInfoPtr_SharedInstance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateRegistry.EntryComparer>.NativeClassPtr, "SharedInstance");
+				NativeFieldInfoPtr_CachedPredicate = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateRegistry.EntryComparer>.NativeClassPtr, "CachedPredicate");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateRegistry.EntryComparer>.NativeClassPtr, false, ".ctor", "Void");
+				NativeMethodInfoPtr_IsSameEntry = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateRegistry.EntryComparer>.NativeClassPtr, false, "IsSameEntry", "Void");
+			}
+
+			public EntryComparer(System.IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_SharedInstance;
 
 			private static readonly IntPtr NativeFieldInfoPtr_CachedPredicate;

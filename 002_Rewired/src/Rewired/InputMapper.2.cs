@@ -83,6 +83,26 @@ namespace Rewired
 			return *(bool*) IL2CPP.il2cpp_object_unbox(ptr2);
 		}
 
+		private static readonly nint NativeFieldInfoPtrTwo;
+
+		private static readonly nint NativeFieldInfoPtrThree;
+
+		private static readonly nint NativeFieldInfoPtrFive;
+
+		private static readonly nint NativeFieldInfoPtrSix;
+
+		private static readonly nint NativeFieldInfoPtrSeven;
+
+		private static readonly nint NativeMethodInfoPtr_GetStaticValue_Private_Static_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_InternalInt_Internal_get_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_HandleObject_Internal_Void_Object_0;
+
+		private static readonly nint NativeMethodInfoPtr_InternalUpdate_Internal_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_ValidateStart_Private_Boolean_Context_Options_0;
+
 		/// <summary>
 		/// Runs once, before any member of this type is used, and resolves every native handle the
 		/// members below rely on.
@@ -138,6 +158,45 @@ namespace Rewired
 			InputMapper.NativeMethodInfoPtr_Stop_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100667014);
 			InputMapper.NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100667015);
 			InputMapper.NativeMethodInfoPtr_ValidateMapping_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100667016);
+			NativeFieldInfoPtrOne = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "NativeFieldInfoPtrOne");
+			NativeFieldInfoPtrFour = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "NativeFieldInfoPtrFour");
+			NativeMethodInfoPtr_get_Default_Public_Static_get_InputMapper_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "get_Default", "InputMapper");
+			NativeMethodInfoPtr_get_options_Public_get_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "get_options", "Options");
+			NativeMethodInfoPtr_set_options_Public_set_Void_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "set_options", "Void", "Options");
+			NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "get_mappingContext", "Context");
+			NativeMethodInfoPtr_get_status_Public_get_Status_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "get_status", "Status");
+			NativeMethodInfoPtr_get_timeRemaining_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "get_timeRemaining", "Single");
+			NativeMethodInfoPtr_add_InputMappedEvent_Public_add_Void_Action_1_InputMappedEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_InputMappedEvent", "Void", "Action`1<InputMappedEventData>");
+			NativeMethodInfoPtr_remove_InputMappedEvent_Public_rem_Void_Action_1_InputMappedEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_InputMappedEvent", "Void", "Action`1<InputMappedEventData>");
+			NativeMethodInfoPtr_add_ErrorEvent_Public_add_Void_Action_1_ErrorEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_ErrorEvent", "Void", "Action`1<ErrorEventData>");
+			NativeMethodInfoPtr_remove_ErrorEvent_Public_rem_Void_Action_1_ErrorEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_ErrorEvent", "Void", "Action`1<ErrorEventData>");
+			NativeMethodInfoPtr_add_CanceledEvent_Public_add_Void_Action_1_CanceledEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_CanceledEvent", "Void", "Action`1<CanceledEventData>");
+			NativeMethodInfoPtr_remove_CanceledEvent_Public_rem_Void_Action_1_CanceledEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_CanceledEvent", "Void", "Action`1<CanceledEventData>");
+			NativeMethodInfoPtr_add_TimedOutEvent_Public_add_Void_Action_1_TimedOutEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_TimedOutEvent", "Void", "Action`1<TimedOutEventData>");
+			NativeMethodInfoPtr_remove_TimedOutEvent_Public_rem_Void_Action_1_TimedOutEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_TimedOutEvent", "Void", "Action`1<TimedOutEventData>");
+			NativeMethodInfoPtr_add_StartedEvent_Public_add_Void_Action_1_StartedEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_StartedEvent", "Void", "Action`1<StartedEventData>");
+			NativeMethodInfoPtr_remove_StartedEvent_Public_rem_Void_Action_1_StartedEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_StartedEvent", "Void", "Action`1<StartedEventData>");
+			NativeMethodInfoPtr_add_StoppedEvent_Public_add_Void_Action_1_StoppedEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_StoppedEvent", "Void", "Action`1<StoppedEventData>");
+			NativeMethodInfoPtr_remove_StoppedEvent_Public_rem_Void_Action_1_StoppedEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_StoppedEvent", "Void", "Action`1<StoppedEventData>");
+			NativeMethodInfoPtr_add_ConflictFoundEvent_Public_add_Void_Action_1_ConflictFoundEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_ConflictFoundEvent", "Void", "Action`1<ConflictFoundEventData>");
+			NativeMethodInfoPtr_remove_ConflictFoundEvent_Public_rem_Void_Action_1_ConflictFoundEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_ConflictFoundEvent", "Void", "Action`1<ConflictFoundEventData>");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, ".ctor", "Void");
+			NativeMethodInfoPtr__ctor_Private_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, ".ctor", "Void", "Boolean");
+			NativeMethodInfoPtr_RemoveEventListeners_Public_Void_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "RemoveEventListeners", "Void", "Object");
+			NativeMethodInfoPtr_RemoveAllEventListeners_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "RemoveAllEventListeners", "Void");
+			NativeMethodInfoPtr_Start_Public_Boolean_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "Start", "Boolean", "Context");
+			NativeMethodInfoPtr_Stop_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "Stop", "Void");
+			NativeMethodInfoPtr_Clear_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "Clear", "Void");
+			NativeFieldInfoPtrTwo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "NativeFieldInfoPtrTwo");
+			NativeFieldInfoPtrThree = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "NativeFieldInfoPtrThree");
+			NativeFieldInfoPtrFive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "NativeFieldInfoPtrFive");
+			NativeFieldInfoPtrSix = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "NativeFieldInfoPtrSix");
+			NativeFieldInfoPtrSeven = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "NativeFieldInfoPtrSeven");
+			NativeMethodInfoPtr_GetStaticValue_Private_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "GetStaticValue", "Int32");
+			NativeMethodInfoPtr_get_InternalInt_Internal_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "get_InternalInt", "Int32");
+			NativeMethodInfoPtr_HandleObject_Internal_Void_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "HandleObject", "Void", "Object");
+			NativeMethodInfoPtr_InternalUpdate_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "InternalUpdate", "Void");
+			NativeMethodInfoPtr_ValidateStart_Private_Boolean_Context_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "ValidateStart", "Boolean", "Context", "Options");
 		}
 
 		/// <summary>
@@ -422,15 +481,15 @@ namespace Rewired
 				}
 			}
 
-			private static readonly nint NativeFieldInfoPtr_FieldOne;
+			private static readonly nint NativeFieldInfoPtr_pFIFvsDSemlQRdLPLVmAuFVFNKGkA;
 
-			private static readonly nint NativeFieldInfoPtr_FieldTwo;
+			private static readonly nint NativeFieldInfoPtr_SUGdqeYxYDFvxpaJyaCWAtSXvzHpA;
 
-			private static readonly nint NativeFieldInfoPtr_FieldThree;
+			private static readonly nint NativeFieldInfoPtr_fiEUWwTdlaigUMjVxcAfmMqBOwso;
 
-			private static readonly nint NativeFieldInfoPtr_FieldFour;
+			private static readonly nint NativeFieldInfoPtr_NqvDbOAqPDjpyCztaHpcTZaPjHxZ;
 
-			private static readonly nint NativeFieldInfoPtr_FieldFive;
+			private static readonly nint NativeFieldInfoPtr_zOKzuYXFLGIRkSsulGEskMlxDTlI;
 
 			private static readonly nint NativeMethodInfoPtr_get_actionId_Public_get_Int32_0;
 
@@ -458,9 +517,9 @@ namespace Rewired
 
 			private static readonly nint NativeMethodInfoPtr_Clone_Public_Context_0;
 
-			private static readonly nint NativeMethodInfoPtr_ResetInternal_Internal_Void_0;
+			private static readonly nint NativeMethodInfoPtr_uvqOfYFhliACaCzzCVOkjuLCksadb_Internal_Void_0;
 
-			private static readonly nint NativeMethodInfoPtr_IsValid_Private_Boolean_0;
+			private static readonly nint NativeMethodInfoPtr_piPVcBxbWuSSOsUTFAQteAZLoKjh_Private_Boolean_0;
 
 			private static readonly nint NativeMethodInfoPtr_Copy_Public_Static_Void_Context_Context_0;
 		}

@@ -83,7 +83,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(elementMap);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_fHNIFgxqBijsaCOOqbPZTxjrISspA_Private_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_AddElementMap_Private_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -221,11 +221,11 @@ namespace Rewired
 				/// Native field handles for this class's fields. They are declared here for field
 				/// access, while the getters below go through the method handles instead.
 				/// </summary>
-				static readonly IntPtr NativeFieldInfoPtr_Player;
-				static readonly IntPtr NativeFieldInfoPtr_RequestId;
-				static readonly IntPtr NativeFieldInfoPtr_Context;
-				static readonly IntPtr NativeFieldInfoPtr_ControllerType;
-				static readonly IntPtr NativeFieldInfoPtr_SourceIndex;
+				static readonly IntPtr NativeFieldInfoPtr_CurrentPlayer;
+				static readonly IntPtr NativeFieldInfoPtr_SelectedIndex;
+				static readonly IntPtr NativeFieldInfoPtr_CurrentContext;
+				static readonly IntPtr NativeFieldInfoPtr_ActiveControllerType;
+				static readonly IntPtr NativeFieldInfoPtr_ElementId;
 				static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
 				static readonly IntPtr NativeFieldInfoPtr_ModifierKeys;
 
@@ -240,14 +240,14 @@ namespace Rewired
 				static readonly IntPtr NativeMethodInfoPtr_get_SourceIndex_Public_get_Int32_0;
 				static readonly IntPtr NativeMethodInfoPtr_get_SelectedPollingInfo_Public_get_ControllerPollingInfo_0;
 				static readonly IntPtr NativeMethodInfoPtr_get_Modifiers_Public_get_ModifierKeyFlags_0;
-				static readonly IntPtr NativeMethodInfoPtr_get_AxisRange_Public_get_AxisRange_0;
-				static readonly IntPtr NativeMethodInfoPtr_get_Label_Public_get_String_0;
+				static readonly IntPtr NativeMethodInfoPtr_get_AxisRange_0;
+				static readonly IntPtr NativeMethodInfoPtr_get_DisplayName_0;
 				static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-				static readonly IntPtr NativeMethodInfoPtr_Start_Public_Void_Player_Context_0;
-				static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
-				static readonly IntPtr NativeMethodInfoPtr_CreateAssignment_Public_ElementAssignment_ControllerPollingInfo_0;
-				static readonly IntPtr NativeMethodInfoPtr_CreateAssignment_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0;
-				static readonly IntPtr NativeMethodInfoPtr_CreateAssignment_Public_ElementAssignment_0;
+				static readonly IntPtr NativeMethodInfoPtr_ApplyMapping_Public_Void_Player_Context_0;
+				static readonly IntPtr NativeMethodInfoPtr_ClearMapping_Public_Void_0;
+				static readonly IntPtr NativeMethodInfoPtr_FindAssignment_Public_ElementAssignment_ControllerPollingInfo_0;
+				static readonly IntPtr NativeMethodInfoPtr_FindAssignment_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0;
+				static readonly IntPtr NativeMethodInfoPtr_GetAssignment_Public_ElementAssignment_0;
 
                 /// <summary>
                 /// Calls the native getter rather than reading a field, so any logic inside that

@@ -29,13 +29,13 @@ namespace Rewired
 
 					// Methods are resolved by metadata token, so these values are tied to one
 					// build of the native assembly.
-					NativeMethodInfoPtr_get_Player_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667094);
-					NativeMethodInfoPtr_get_SelectedIndex_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667095);
-					NativeMethodInfoPtr_get_Context_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667096);
-					NativeMethodInfoPtr_get_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667097);
-					NativeMethodInfoPtr_get_ElementId_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667098);
-					NativeMethodInfoPtr_get_PollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667099);
-					NativeMethodInfoPtr_get_ModifierKeys_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667100);
+					NativeMethodInfoPtr_get_RequestPlayer_Public_get_Player_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667094);
+					NativeMethodInfoPtr_get_RequestId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667095);
+					NativeMethodInfoPtr_get_RequestContext_Public_get_Context_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667096);
+					NativeMethodInfoPtr_get_ControllerKind_Public_get_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667097);
+					NativeMethodInfoPtr_get_SourceIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667098);
+					NativeMethodInfoPtr_get_SelectedPollingInfo_Public_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667099);
+					NativeMethodInfoPtr_get_Modifiers_Public_get_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667100);
 					NativeMethodInfoPtr_get_AxisRange_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667101);
 					NativeMethodInfoPtr_get_DisplayName_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667102);
 					NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667103);

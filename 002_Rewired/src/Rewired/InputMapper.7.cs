@@ -70,6 +70,12 @@ namespace Rewired
             private static readonly IntPtr NativeMethodInfoPtr_InternalMethod_Internal_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0;
 
+            private static readonly nint NativeFieldInfoPtr_Setting15;
+
+            private static readonly nint NativeFieldInfoPtr_Setting17;
+
+            private static readonly nint NativeMethodInfoPtr_Initialize_Internal_Void_0;
+
             static Options()
             {
                 // Options is a nested type, so its native class is found through InputMapper's
@@ -142,6 +148,67 @@ namespace Rewired
                 NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667149);
                 NativeMethodInfoPtr_InternalMethod_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667150);
                 NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667151);
+            	NativeFieldInfoPtr_AllowAxes = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "AllowAxes");
+            	NativeFieldInfoPtr_AllowButtons = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "AllowButtons");
+            	NativeFieldInfoPtr_AllowButtonsOnFullAxisAssignment = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "AllowButtonsOnFullAxisAssignment");
+            	NativeFieldInfoPtr_Timeout = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "Timeout");
+            	NativeFieldInfoPtr_CheckForConflicts = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "CheckForConflicts");
+            	NativeFieldInfoPtr_CheckForConflictsWithAllPlayers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "CheckForConflictsWithAllPlayers");
+            	NativeFieldInfoPtr_CheckForConflictsWithSelf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "CheckForConflictsWithSelf");
+            	NativeFieldInfoPtr_CheckForConflictsWithSystemPlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "CheckForConflictsWithSystemPlayer");
+            	NativeFieldInfoPtr_CheckForConflictsWithPlayerIds = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "CheckForConflictsWithPlayerIds");
+            	NativeFieldInfoPtr_DefaultActionWhenConflictFound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "DefaultActionWhenConflictFound");
+            	nativeFieldInfoPtrIsKeyboardAllowed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrIsKeyboardAllowed");
+            	nativeFieldInfoPtrIsMouseAllowed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrIsMouseAllowed");
+            	nativeFieldInfoPtrIsJoystickAllowed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrIsJoystickAllowed");
+            	nativeFieldInfoPtrIsAutoProceed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrIsAutoProceed");
+            	nativeFieldInfoPtrDefaultLabel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrDefaultLabel");
+            	NativeMethodInfoPtr_get_allowAxes_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_allowAxes", "Boolean");
+            	NativeMethodInfoPtr_set_allowAxes_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_allowAxes", "Void", "Boolean");
+            	NativeMethodInfoPtr_get_allowButtons_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_allowButtons", "Boolean");
+            	NativeMethodInfoPtr_set_allowButtons_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_allowButtons", "Void", "Boolean");
+            	NativeMethodInfoPtr_get_allowButtonsOnFullAxisAssignment_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_allowButtonsOnFullAxisAssignment", "Boolean");
+            	NativeMethodInfoPtr_set_allowButtonsOnFullAxisAssignment_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_allowButtonsOnFullAxisAssignment", "Void", "Boolean");
+            	NativeMethodInfoPtr_get_timeout_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_timeout", "Single");
+            	NativeMethodInfoPtr_set_timeout_Public_set_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_timeout", "Void", "Single");
+            	NativeMethodInfoPtr_get_checkForConflicts_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_checkForConflicts", "Boolean");
+            	NativeMethodInfoPtr_set_checkForConflicts_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_checkForConflicts", "Void", "Boolean");
+            	NativeMethodInfoPtr_get_checkForConflictsWithAllPlayers_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_checkForConflictsWithAllPlayers", "Boolean");
+            	NativeMethodInfoPtr_set_checkForConflictsWithAllPlayers_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_checkForConflictsWithAllPlayers", "Void", "Boolean");
+            	NativeMethodInfoPtr_get_checkForConflictsWithSelf_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_checkForConflictsWithSelf", "Boolean");
+            	NativeMethodInfoPtr_set_checkForConflictsWithSelf_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_checkForConflictsWithSelf", "Void", "Boolean");
+            	NativeMethodInfoPtr_get_checkForConflictsWithSystemPlayer_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_checkForConflictsWithSystemPlayer", "Boolean");
+            	NativeMethodInfoPtr_set_checkForConflictsWithSystemPlayer_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_checkForConflictsWithSystemPlayer", "Void", "Boolean");
+            	NativeMethodInfoPtr_get_checkForConflictsWithPlayerIds_Public_get_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_checkForConflictsWithPlayerIds", "Il2CppStructArray`1<Int32>");
+            	NativeMethodInfoPtr_set_checkForConflictsWithPlayerIds_Public_set_Void_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_checkForConflictsWithPlayerIds", "Void", "Il2CppStructArray`1<Int32>");
+            	NativeMethodInfoPtr_get_defaultActionWhenConflictFound_Public_get_ConflictResponse_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_defaultActionWhenConflictFound", "ConflictResponse");
+            	NativeMethodInfoPtr_set_defaultActionWhenConflictFound_Public_set_Void_ConflictResponse_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_defaultActionWhenConflictFound", "Void", "ConflictResponse");
+            	NativeMethodInfoPtr_get_ignoreMouseXAxis_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_ignoreMouseXAxis", "Boolean");
+            	NativeMethodInfoPtr_set_ignoreMouseXAxis_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_ignoreMouseXAxis", "Void", "Boolean");
+            	NativeMethodInfoPtr_get_ignoreMouseYAxis_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_ignoreMouseYAxis", "Boolean");
+            	NativeMethodInfoPtr_set_ignoreMouseYAxis_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_ignoreMouseYAxis", "Void", "Boolean");
+            	NativeMethodInfoPtr_get_allowKeyboardKeysWithModifiers_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_allowKeyboardKeysWithModifiers", "Boolean");
+            	NativeMethodInfoPtr_set_allowKeyboardKeysWithModifiers_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_allowKeyboardKeysWithModifiers", "Void", "Boolean");
+            	NativeMethodInfoPtr_get_allowKeyboardModifierKeyAsPrimary_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_allowKeyboardModifierKeyAsPrimary", "Boolean");
+            	NativeMethodInfoPtr_set_allowKeyboardModifierKeyAsPrimary_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_allowKeyboardModifierKeyAsPrimary", "Void", "Boolean");
+            	NativeMethodInfoPtr_get_holdDurationToMapKeyboardModifierKeyAsPrimary_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_holdDurationToMapKeyboardModifierKeyAsPrimary", "Single");
+            	NativeMethodInfoPtr_set_holdDurationToMapKeyboardModifierKeyAsPrimary_Public_set_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_holdDurationToMapKeyboardModifierKeyAsPrimary", "Void", "Single");
+            	NativeMethodInfoPtr_get_isElementAllowedCallback_Public_get_Predicate_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "get_isElementAllowedCallback", "Predicate`1<ControllerPollingInfo>");
+            	NativeMethodInfoPtr_set_isElementAllowedCallback_Public_set_Void_Predicate_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "set_isElementAllowedCallback", "Void", "Predicate`1<ControllerPollingInfo>");
+            	NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "NativeClass");
+            	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, ".ctor", "Void");
+            	NativeMethodInfoPtr__ctor_Private_Void_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, ".ctor", "Void", "Options");
+            	NativeMethodInfoPtr_Clone_Public_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "Clone", "Options");
+            	NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "ToString", "String");
+            	NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "Copy", "Void", "Options", "Options");
+            	NativeFieldInfoPtr_Setting15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "Setting15");
+            	NativeFieldInfoPtr_Setting17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "Setting17");
+            	NativeMethodInfoPtr_Initialize_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "Initialize", "Void");
+            	nativeFieldInfoPtrIsAutoProceed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrIsAutoProceed");
+            	nativeFieldInfoPtrIsMouseAllowed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrIsMouseAllowed");
+            	nativeFieldInfoPtrIsKeyboardAllowed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrIsKeyboardAllowed");
+            	nativeFieldInfoPtrIsJoystickAllowed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrIsJoystickAllowed");
+            	nativeFieldInfoPtrDefaultLabel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrDefaultLabel");
             }
 
             /// <summary>

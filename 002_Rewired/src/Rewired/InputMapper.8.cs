@@ -122,7 +122,7 @@ namespace Rewired
                 {
                     // The field offset is asked of the runtime on every access instead of being
                     // cached, so the wrapper follows whatever layout the loaded class has.
-                    var ptr = (IntPtr) (((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aMPrrBoljoUbdCNPuePeDWWjWIgX));
+                    var ptr = (IntPtr) (((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuxiliaryField));
                     var ptr0 = *(IntPtr*) ptr;
                     // A zero pointer means the native field is unset and maps to null; otherwise
                     // the pool returns a managed wrapper for the same native dictionary.
@@ -134,7 +134,7 @@ namespace Rewired
                     // The write goes through the write-barrier stub rather than a raw store so the
                     // runtime's garbage collector sees the new reference; a plain pointer store
                     // could let the dictionary be collected while still referenced.
-                    var pointer = IntPtr.Add((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aMPrrBoljoUbdCNPuePeDWWjWIgX));
+                    var pointer = IntPtr.Add((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuxiliaryField));
                     // Passing null stores a zero pointer, which the getter then reports as null.
                     IL2CPP.FieldWriteWbarrierStub((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this), pointer, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
@@ -259,21 +259,21 @@ namespace Rewired
         [global::System.Serializable]
         public sealed partial class DelegateCache : Il2CppSystem.Object
         {
-            private static readonly IntPtr NativeFieldInfoPtr_CachedInstance;
+            private static readonly IntPtr NativeFieldInfoPtr___9;
 
-            private static readonly IntPtr NativeFieldInfoPtr_CachedHandler0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__54_0;
 
-            private static readonly IntPtr NativeFieldInfoPtr_CachedHandler1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__54_1;
 
-            private static readonly IntPtr NativeFieldInfoPtr_CachedHandler2;
+            private static readonly IntPtr NativeFieldInfoPtr___9__54_2;
 
-            private static readonly IntPtr NativeFieldInfoPtr_CachedHandler3;
+            private static readonly IntPtr NativeFieldInfoPtr___9__54_3;
 
-            private static readonly IntPtr NativeFieldInfoPtr_CachedHandler4;
+            private static readonly IntPtr NativeFieldInfoPtr___9__54_4;
 
-            private static readonly IntPtr NativeFieldInfoPtr_CachedHandler5;
+            private static readonly IntPtr NativeFieldInfoPtr___9__54_5;
 
-            private static readonly IntPtr NativeFieldInfoPtr_CachedHandler6;
+            private static readonly IntPtr NativeFieldInfoPtr___9__54_6;
 
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

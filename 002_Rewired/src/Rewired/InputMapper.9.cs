@@ -159,13 +159,13 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667156);
 			// The seven exception handlers take consecutive tokens following the constructor's
 			// token, one per callback field.
-			NativeMethodInfoPtr_vNpRZGZNqAmmoVSvCEFXjjIhmEXt_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667157);
-			NativeMethodInfoPtr_StAeNHhrwCAzKUnCHLunDHqEEjWDc_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667158);
-			NativeMethodInfoPtr_oayhWjCgNifdLqCUinuHvDOJMVkT_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667159);
-			NativeMethodInfoPtr_hQnWuQrHOZlFQyEKyqriQHKkmUIN_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667160);
-			NativeMethodInfoPtr_glSudkOSyASVFzLgXsDeLVrrfSbM_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667161);
-			NativeMethodInfoPtr_pgtAtDkjPydptjOjPWxwCSqMywOSA_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667162);
-			NativeMethodInfoPtr_uweBtOanGKxmDBhKDXPDrOvcwOhrA_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667163);
+			NativeMethodInfoPtr_OnException0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667157);
+			NativeMethodInfoPtr_OnException1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667158);
+			NativeMethodInfoPtr_OnException2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667159);
+			NativeMethodInfoPtr_OnException3 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667160);
+			NativeMethodInfoPtr_OnException4 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667161);
+			NativeMethodInfoPtr_OnException5 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667162);
+			NativeMethodInfoPtr_OnException6 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, 100667163);
 		}
 
 		/// <summary>

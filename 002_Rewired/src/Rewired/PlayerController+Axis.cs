@@ -15,6 +15,77 @@ public partial class PlayerController : Il2CppSystem.Object
     {
         public partial class Definition : PlayerController.ElementWithSource.Definition
         {
+            static Definition()
+            {
+            	Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "Definition");
+            	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr);
+            	NativeFieldInfoPtr_xAxisDefinition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, "xAxisDefinition");
+            	NativeFieldInfoPtr_yAxisDefinition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, "yAxisDefinition");
+            	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, ".ctor", "Void");
+            	NativeMethodInfoPtr_get_xAxis_Public_get_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "get_xAxis", "Definition");
+            	NativeMethodInfoPtr_set_xAxis_Public_set_Void_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "set_xAxis", "Void", "Definition");
+            	NativeMethodInfoPtr_get_yAxis_Public_get_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "get_yAxis", "Definition");
+            	NativeMethodInfoPtr_set_yAxis_Public_set_Void_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "set_yAxis", "Void", "Definition");
+            	NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "CreateElement", "Element", "PlayerController");
+            }
+
+            public Definition(System.IntPtr pointer)
+            	: base(pointer)
+            {
+            }
+
+            private static readonly nint NativeFieldInfoPtr_xAxisDefinition;
+
+            private static readonly nint NativeFieldInfoPtr_yAxisDefinition;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_xAxis_Public_get_Definition_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_xAxis_Public_set_Void_Definition_0;
+
+            private static readonly nint NativeMethodInfoPtr_get_yAxis_Public_get_Definition_0;
+
+            private static readonly nint NativeMethodInfoPtr_set_yAxis_Public_set_Void_Definition_0;
+
+            private static readonly nint NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0;
+
+            static Definition()
+            {
+            	Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "Definition");
+            	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr);
+            	NativeFieldInfoPtr_xAxisDefinition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, "xAxisDefinition");
+            	NativeFieldInfoPtr_yAxisDefinition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, "yAxisDefinition");
+            	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, ".ctor", "Void");
+            	NativeMethodInfoPtr_get_xAxis_Public_get_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "get_xAxis", "Definition");
+            	NativeMethodInfoPtr_set_xAxis_Public_set_Void_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "set_xAxis", "Void", "Definition");
+            	NativeMethodInfoPtr_get_yAxis_Public_get_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "get_yAxis", "Definition");
+            	NativeMethodInfoPtr_set_yAxis_Public_set_Void_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "set_yAxis", "Void", "Definition");
+            	NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "CreateElement", "Element", "PlayerController");
+            }
+
+            public Definition(System.IntPtr pointer)
+            	: base(pointer)
+            {
+            }
+
+            private static readonly nint NativeFieldInfoPtr_coordinateMode;
+
+            private static readonly nint NativeFieldInfoPtr_absoluteToRelativeSensitivity;
+
+            static Definition()
+            {
+            	Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis.Definition>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis>.NativeClassPtr, "Definition");
+            	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis.Definition>.NativeClassPtr);
+            	NativeFieldInfoPtr_coordinateMode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis.Definition>.NativeClassPtr, "coordinateMode");
+            	NativeFieldInfoPtr_absoluteToRelativeSensitivity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis.Definition>.NativeClassPtr, "absoluteToRelativeSensitivity");
+            }
+
+            public Definition(System.IntPtr pointer)
+            	: base(pointer)
+            {
+            }
+
             public unsafe AxisCoordinateMode coordinateMode
             {
                 get

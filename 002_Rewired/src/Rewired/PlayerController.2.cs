@@ -359,6 +359,24 @@ namespace Rewired
 
         public partial class ElementWithSource : Rewired.PlayerController.Element
         {
+            static ElementWithSource()
+            {
+            	Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "ElementWithSource");
+            	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr);
+            	NativeFieldInfoPtr_defaultActionId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, "defaultActionId");
+            	NativeFieldInfoPtr_ActionIdValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, "ActionIdValue");
+            	NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, false, ".ctor", "Void", "PlayerController", "Definition");
+            	NativeMethodInfoPtr_get_actionId_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, false, "get_actionId", "Int32");
+            	NativeMethodInfoPtr_set_actionId_Public_set_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, false, "set_actionId", "Void", "Int32");
+            	NativeMethodInfoPtr_get_actionName_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, false, "get_actionName", "String");
+            	NativeMethodInfoPtr_set_actionName_Public_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, false, "set_actionName", "Void", "String");
+            }
+
+            public ElementWithSource(System.IntPtr pointer)
+            	: base(pointer)
+            {
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr_defaultActionId;
 
             private static readonly IntPtr NativeFieldInfoPtr_ActionIdValue;

@@ -285,6 +285,10 @@ namespace Rewired
         /// Resolves the native class once per process and caches the field and method handles that
         /// every accessor in this class depends on.
         /// </summary>
+        private static readonly System.IntPtr NativeMethodInfoPtr_UpdateFinished_Public_Virtual_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ClearVars_Public_Virtual_New_Void_0;
+
         static PlayerController()
         {
 			// The class pointer must be stored before anything below runs, because the runtime
@@ -345,6 +349,22 @@ namespace Rewired
             PlayerController.NativeMethodInfoPtr_lAgTkkmrmCYHzLIplmpAFCsdJbIF_Internal_Void_Element_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100664943);
             PlayerController.NativeMethodInfoPtr_lAgTkkmrmCYHzLIplmpAFCsdJbIF_Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100664944);
             PlayerController.NativeExtraMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100664945);
+        	NativeMethodInfoPtr_UpdateFinished_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, false, "UpdateFinished", "System.Void");
+        	NativeMethodInfoPtr_ClearVars_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, false, "ClearVars", "System.Void");
+        }
+
+        public virtual unsafe void UpdateFinished()
+        {
+        	System.IntPtr exc = default(System.IntPtr);
+        	System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_UpdateFinished_Public_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public virtual unsafe void ClearVars()
+        {
+        	System.IntPtr exc = default(System.IntPtr);
+        	System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ClearVars_Public_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

@@ -19,6 +19,7 @@ namespace Il2CppInterop.Common.Attributes
         public long XrefRangeStart;
         public long XrefRangeEnd;
         public long MetadataUsageId;
+        public bool MetadataOnly;
     }
 
     [AttributeUsage(AttributeTargets.All, Inherited = false)]

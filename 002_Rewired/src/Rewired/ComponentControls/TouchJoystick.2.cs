@@ -14,6 +14,56 @@ namespace Rewired.ComponentControls;
 
 public sealed partial class TouchJoystick : TouchInteractable
 {
+	private static readonly nint NativeFieldInfoPtr__onValueChanged;
+
+	private static readonly nint NativeFieldInfoPtr__onStickPositionChanged;
+
+	private static readonly nint NativeFieldInfoPtr__onTouchStarted;
+
+	private static readonly nint NativeFieldInfoPtr__onTouchEnded;
+
+	private static readonly nint NativeFieldInfoPtr__onTap;
+
+	private static readonly nint NativeFieldInfoPtr___fakePointerEventData;
+
+	private static readonly nint NativeFieldInfoPtr___valueChangedHandlerDelegate;
+
+	private static readonly nint NativeFieldInfoPtr___stickPositionChangedHandlerDelegate;
+
+	private static readonly nint NativeMethodInfoPtr_adTaOQDobstjYvITBaSNqMUWoYbEb_Private_Void_PointerEventData_0;
+
+	private static readonly nint NativeMethodInfoPtr_UOtFVFkxxjWgqNKrremlkFOUzmgK_Private_Void_PointerEventData_0;
+
+	private static readonly nint NativeMethodInfoPtr_XXdjAULdNgrQembwbvgnlhobHtHw_Private_Void_PointerEventData_0;
+
+	private static readonly nint NativeMethodInfoPtr_VGTbJNCWfmhsxTBvlpyzxOVIJSzF_Internal_Static_get_EventFunction_2_IValueChangedHandler_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_igUcmqmOTwAePesFrrwqALcEuGYxb_Internal_Static_get_EventFunction_2_IStickPositionChangedHandler_Vector2_0;
+
+	static TouchJoystick()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.ComponentControls", "TouchJoystick");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr);
+		NativeFieldInfoPtr__onValueChanged = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, "_onValueChanged");
+		NativeFieldInfoPtr__onStickPositionChanged = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, "_onStickPositionChanged");
+		NativeFieldInfoPtr__onTouchStarted = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, "_onTouchStarted");
+		NativeFieldInfoPtr__onTouchEnded = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, "_onTouchEnded");
+		NativeFieldInfoPtr__onTap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, "_onTap");
+		NativeFieldInfoPtr___fakePointerEventData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, "__fakePointerEventData");
+		NativeFieldInfoPtr___valueChangedHandlerDelegate = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, "__valueChangedHandlerDelegate");
+		NativeFieldInfoPtr___stickPositionChangedHandlerDelegate = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, "__stickPositionChangedHandlerDelegate");
+		NativeMethodInfoPtr_adTaOQDobstjYvITBaSNqMUWoYbEb_Private_Void_PointerEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, false, "adTaOQDobstjYvITBaSNqMUWoYbEb", "Void", "PointerEventData");
+		NativeMethodInfoPtr_UOtFVFkxxjWgqNKrremlkFOUzmgK_Private_Void_PointerEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, false, "UOtFVFkxxjWgqNKrremlkFOUzmgK", "Void", "PointerEventData");
+		NativeMethodInfoPtr_XXdjAULdNgrQembwbvgnlhobHtHw_Private_Void_PointerEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, false, "XXdjAULdNgrQembwbvgnlhobHtHw", "Void", "PointerEventData");
+		NativeMethodInfoPtr_VGTbJNCWfmhsxTBvlpyzxOVIJSzF_Internal_Static_get_EventFunction_2_IValueChangedHandler_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, false, "VGTbJNCWfmhsxTBvlpyzxOVIJSzF", "EventFunction`2<IValueChangedHandler,Vector2>");
+		NativeMethodInfoPtr_igUcmqmOTwAePesFrrwqALcEuGYxb_Internal_Static_get_EventFunction_2_IStickPositionChangedHandler_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr, false, "igUcmqmOTwAePesFrrwqALcEuGYxb", "EventFunction`2<IStickPositionChangedHandler,Vector2>");
+	}
+
+	public TouchJoystick(System.IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	public unsafe TouchJoystick.ValueChangedEventHandler _onValueChanged
 	{
 		get
@@ -323,6 +373,10 @@ public sealed partial class TouchJoystick : TouchInteractable
 	[Serializable]
 	public sealed partial class CallbackCache : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___9__277_0;
+
+		private static readonly nint NativeFieldInfoPtr___9__280_0;
+
 		private static readonly IntPtr NativeFieldInfoPtr_Instance;
 
 		private static readonly IntPtr NativeFieldInfoPtr_ValueChangedCallback;
@@ -362,6 +416,8 @@ public sealed partial class TouchJoystick : TouchInteractable
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchJoystick.CallbackCache>.NativeClassPtr, 100673944);
 			NativeMethodInfoPtr_InvokeValueChanged = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchJoystick.CallbackCache>.NativeClassPtr, 100673945);
 			NativeMethodInfoPtr_InvokeStickPositionChanged = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchJoystick.CallbackCache>.NativeClassPtr, 100673946);
+			NativeFieldInfoPtr___9__277_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick.CallbackCache>.NativeClassPtr, "__9__277_0");
+			NativeFieldInfoPtr___9__280_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick.CallbackCache>.NativeClassPtr, "__9__280_0");
 		}
 
 		/// <summary>

@@ -79,6 +79,34 @@ namespace Rewired.InputManagers {
         /// replacing it changes where later ids come from.
         /// </summary>
         public unsafe global::Il2CppSystem.Func<int> NextIdProvider { get { var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); var objPtr = *(IntPtr*)((long)__this + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextIdProvider)); return objPtr == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<int>>(objPtr); } set { var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(__this, (IntPtr)((long)__this + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextIdProvider)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        private static readonly nint NativeMethodInfoPtr_RIuriNqVjKsBByFxgrAQeNPpJrfO_Private_Void_Il2CppReferenceArray_1_Joystick_0;
+
+        private static readonly nint NativeMethodInfoPtr_amDwyChgubkalmVvfMfKySzVAnky_Private_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_BvfegPqXokMTUSkDADCUMTQniMRG_Private_Void_Int32_Int32_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_0;
+
+        private static readonly nint NativeMethodInfoPtr_uBIEYkNJYlXRMsSQgwVaxKfQNOZL_Private_Void_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_Int32_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_omlZnYtqWrKdyKeYZyQNgPdPrPNr_Private_Boolean_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_qXLoiFwvuZjhpGMtAmXVLCOCeLPHA_Private_Int32_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_0;
+
+        private static readonly nint NativeMethodInfoPtr_yyaMMqceOEJJroObWbCPqleBdAqQ_Private_Boolean_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_FtxjXWTwBwqvypdANfhcfvtrAvnr_Private_Void_Int32_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_Int32_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_bWTTbkQtgCadsMJXVPdtykjjxVTq_0;
+
+        private static readonly nint NativeMethodInfoPtr_TSdhtqxuBTyddRcZaoueBxqaksmd_Private_Void_Int32_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_bWTTbkQtgCadsMJXVPdtykjjxVTq_0;
+
+        private static readonly nint NativeMethodInfoPtr_PBNysDZIhuKVqGFJCPknVwIwKmaA_Private_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_kQvSgtGmiXJjYJHkRVspEEZRbgqM_Private_Boolean_Il2CppReferenceArray_1_Joystick_0;
+
+        private static readonly nint NativeMethodInfoPtr_SlqRDGZYcIIsgahhkBJmTdNrBBwbA_Private_Void_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_qfEGHcVCQYAhmLABLobjtRoUkdgC_Private_Void_ynGfcgDSBjHTSlxjgsUUNkrNpBab_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_ZRjctFejkTkveGBoEMIEaiyUaxFKB_Private_Void_ynGfcgDSBjHTSlxjgsUUNkrNpBab_Boolean_0;
+
         /// <summary>
         /// Runs once, before the first use of any member; every field and method handle the
         /// accessors read is filled in here, so an accessor called earlier would see a zero handle.
@@ -136,6 +164,35 @@ namespace Rewired.InputManagers {
             NativeMethodInfoPtr_SlqRDGZYcIIsgahhkBJmTdNrBBwbA_Private_Void_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_List_1_ynGfcgDSBjHTSlxjgsUUNkrNpBab_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100669447);
             NativeMethodInfoPtr_qfEGHcVCQYAhmLABLobjtRoUkdgC_Private_Void_ynGfcgDSBjHTSlxjgsUUNkrNpBab_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100669448);
             NativeMethodInfoPtr_ZRjctFejkTkveGBoEMIEaiyUaxFKB_Private_Void_ynGfcgDSBjHTSlxjgsUUNkrNpBab_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100669449);
+        	MouseSourceFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "MouseSource");
+        	InputSourceFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "InputSource");
+        	UpdateLoopSettingFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "UpdateLoopSetting");
+        	HardwareMapFactoryFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "HardwareMapFactory");
+        	JoystickIdFactoryFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "JoystickIdFactory");
+        	KeyboardSourceFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "KeyboardSource");
+        	JoystickRecordsFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "JoystickRecords");
+        	EntryListFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "EntryList");
+        	ConnectionStateFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "ConnectionState");
+        	PendingChangesFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "PendingChanges");
+        	SetJoystickArrayMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "SetJoystickArrayMethod");
+        	NotifyEntryChangedMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "NotifyEntryChangedMethod");
+        	MergeEntryListsMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "MergeEntryListsMethod");
+        	MatchEntriesInRangeMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "MatchEntriesInRangeMethod");
+        	ApplyPendingChangesMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "ApplyPendingChangesMethod");
+        	SyncEntryListsMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "SyncEntryListsMethod");
+        	AssignEntriesInRangeMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "AssignEntriesInRangeMethod");
+        	ProcessPendingUpdatesMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "ProcessPendingUpdatesMethod");
+        	AreJoysticksAvailableMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "AreJoysticksAvailableMethod");
+        	ContainsEntryMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "ContainsEntryMethod");
+        	CountMatchingEntriesMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "CountMatchingEntriesMethod");
+        	UpdateEntryStateMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "UpdateEntryStateMethod");
+        	MoveEntryMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "MoveEntryMethod");
+        	HasEntryMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "HasEntryMethod");
+        	SetJoystickArrayMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "SetJoystickArrayMethod");
+        	ProcessPendingUpdatesMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "ProcessPendingUpdatesMethod");
+        	ApplyPendingChangesMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "ApplyPendingChangesMethod");
+        	CountMatchingEntriesMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "CountMatchingEntriesMethod");
+        	AreJoysticksAvailableMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "AreJoysticksAvailableMethod");
         }
     }
 }

@@ -11,6 +11,94 @@ namespace Rewired.InputManagers
         /// </summary>
         public partial class ControllerEntry : Il2CppSystem.Object
         {
+            private static readonly nint NativeMethodInfoPtr_NDdejHAFqRppvegAAPLfRXIrUvbfA_Private_Single_Axis_0;
+
+            private static readonly nint NativeMethodInfoPtr_CinMQxkMzclfOIqMTzYTvutvGGVu_Private_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_uRagaBxqBRdQvDBHroJhMyUVfQqG_Private_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_GDasauLghpjLJWblRztAFulKfQFB_Private_String_0;
+
+            private static readonly nint NativeMethodInfoPtr_ryNEDHYgtaGnQAxQJtkRQPmLNjpaA_Public_Static_Int32_ynGfcgDSBjHTSlxjgsUUNkrNpBab_ynGfcgDSBjHTSlxjgsUUNkrNpBab_0;
+
+            private static readonly nint NativeMethodInfoPtr_QELrkTYgCSDCXBELTlmIbbbtSXXqA_Public_Static_Int32_ynGfcgDSBjHTSlxjgsUUNkrNpBab_ynGfcgDSBjHTSlxjgsUUNkrNpBab_0;
+
+            static ControllerEntry()
+            {
+            	Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "ControllerEntry");
+            	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr);
+            	NativeFieldInfoPtr_Field01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field01");
+            	NativeFieldInfoPtr_Field02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field02");
+            	NativeFieldInfoPtr_Field03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field03");
+            	NativeFieldInfoPtr_Field04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field04");
+            	NativeFieldInfoPtr_Field05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field05");
+            	NativeFieldInfoPtr_Field06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field06");
+            	NativeFieldInfoPtr_Field07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field07");
+            	NativeFieldInfoPtr_Field08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field08");
+            	NativeFieldInfoPtr_Field09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field09");
+            	NativeFieldInfoPtr_Field10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field10");
+            	NativeFieldInfoPtr_Field11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field11");
+            	NativeFieldInfoPtr_Field12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field12");
+            	NativeFieldInfoPtr_Field13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field13");
+            	NativeFieldInfoPtr_Field14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field14");
+            	NativeFieldInfoPtr_Field15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field15");
+            	NativeFieldInfoPtr_Field16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field16");
+            	NativeFieldInfoPtr_Field17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field17");
+            	NativeFieldInfoPtr_Field18 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field18");
+            	NativeFieldInfoPtr_Field19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field19");
+            	NativeFieldInfoPtr_Field20 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field20");
+            	NativeFieldInfoPtr_Field21 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field21");
+            	NativeFieldInfoPtr_Field22 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, "Field22");
+            	NativeMethodInfoPtr_get_PrimaryIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "get_PrimaryIndex", "Void");
+            	NativeMethodInfoPtr_get_SecondaryIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "get_SecondaryIndex", "Void");
+            	NativeMethodInfoPtr_get_rewiredId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "get_rewiredId", "Void");
+            	NativeMethodInfoPtr_set_rewiredId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "set_rewiredId", "Void");
+            	NativeMethodInfoPtr_get_inputManagerId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "get_inputManagerId", "Void");
+            	NativeMethodInfoPtr_set_inputManagerId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "set_inputManagerId", "Void");
+            	NativeMethodInfoPtr_get_name = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "get_name", "Void");
+            	NativeMethodInfoPtr_get_systemId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "get_systemId", "Void");
+            	NativeMethodInfoPtr_get_unityId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "get_unityId", "Void");
+            	NativeMethodInfoPtr_get_instanceGuid = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "get_instanceGuid", "Void");
+            	NativeMethodInfoPtr_get_persistentGuid = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "get_persistentGuid", "Void");
+            	NativeMethodInfoPtr_get_extension = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "get_extension", "Void");
+            	NativeMethodInfoPtr_SetVibration = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "SetVibration", "Void");
+            	NativeMethodInfoPtr_StopVibration = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "StopVibration", "Void");
+            	NativeMethodInfoPtr_Constructor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "Constructor", "Void");
+            	NativeMethodInfoPtr_Refresh = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "Refresh", "Void");
+            	NativeMethodInfoPtr_Update = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "Update", "Void");
+            	NativeMethodInfoPtr_CompareTo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "CompareTo", "Void");
+            	NativeMethodInfoPtr_OnHardwareInfoChanged = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "OnHardwareInfoChanged", "Void");
+            	NativeMethodInfoPtr_OnControllerChanged = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "OnControllerChanged", "Void");
+            	NativeMethodInfoPtr_FillData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "FillData", "Void");
+            	NativeMethodInfoPtr_GetHardwareInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "GetHardwareInfo", "Void");
+            	NativeMethodInfoPtr_ToBridgedController = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "ToBridgedController", "Void");
+            	NativeMethodInfoPtr_ToControllerDisconnectedEventArgs = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "Void");
+            	NativeMethodInfoPtr_ClearCache = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "ClearCache", "Void");
+            	NativeMethodInfoPtr_ReleaseResources = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "ReleaseResources", "Void");
+            	NativeMethodInfoPtr_TryGetButtonValue_Button = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "TryGetButtonValue_Button", "Void");
+            	NativeMethodInfoPtr_ValuesDiffer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "ValuesDiffer", "Void");
+            	NativeMethodInfoPtr_GetAxisValue_Axis = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "GetAxisValue_Axis", "Void");
+            	NativeMethodInfoPtr_GetAxisValue_Int32 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "GetAxisValue_Int32", "Void");
+            	NativeMethodInfoPtr_TryGetButtonValue_Int32 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "TryGetButtonValue_Int32", "Void");
+            	NativeMethodInfoPtr_ResetState = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "ResetState", "Void");
+            	NativeMethodInfoPtr_UpdateState = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "UpdateState", "Void");
+            	NativeMethodInfoPtr_BuildName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "BuildName", "Void");
+            	NativeMethodInfoPtr_TryGetDisplayName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "TryGetDisplayName", "Void");
+            	NativeMethodInfoPtr_CompareByPrimaryIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "CompareByPrimaryIndex", "Void");
+            	NativeMethodInfoPtr_CompareBySecondaryIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "CompareBySecondaryIndex", "Void");
+            	NativeMethodInfoPtr_NDdejHAFqRppvegAAPLfRXIrUvbfA_Private_Single_Axis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "NDdejHAFqRppvegAAPLfRXIrUvbfA", "Single", "Axis");
+            	NativeMethodInfoPtr_CinMQxkMzclfOIqMTzYTvutvGGVu_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "CinMQxkMzclfOIqMTzYTvutvGGVu", "Void");
+            	NativeMethodInfoPtr_uRagaBxqBRdQvDBHroJhMyUVfQqG_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "uRagaBxqBRdQvDBHroJhMyUVfQqG", "Void");
+            	NativeMethodInfoPtr_GDasauLghpjLJWblRztAFulKfQFB_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "GDasauLghpjLJWblRztAFulKfQFB", "String");
+            	NativeMethodInfoPtr_ryNEDHYgtaGnQAxQJtkRQPmLNjpaA_Public_Static_Int32_ynGfcgDSBjHTSlxjgsUUNkrNpBab_ynGfcgDSBjHTSlxjgsUUNkrNpBab_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "ryNEDHYgtaGnQAxQJtkRQPmLNjpaA", "Int32", "ynGfcgDSBjHTSlxjgsUUNkrNpBab", "ynGfcgDSBjHTSlxjgsUUNkrNpBab");
+            	NativeMethodInfoPtr_QELrkTYgCSDCXBELTlmIbbbtSXXqA_Public_Static_Int32_ynGfcgDSBjHTSlxjgsUUNkrNpBab_ynGfcgDSBjHTSlxjgsUUNkrNpBab_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager.ControllerEntry>.NativeClassPtr, false, "QELrkTYgCSDCXBELTlmIbbbtSXXqA", "Int32", "ynGfcgDSBjHTSlxjgsUUNkrNpBab", "ynGfcgDSBjHTSlxjgsUUNkrNpBab");
+            }
+
+            public ControllerEntry(System.IntPtr pointer)
+            	: base(pointer)
+            {
+            }
+
             /// <summary>
             /// Native field handles, one per field of the runtime class.
             /// </summary>

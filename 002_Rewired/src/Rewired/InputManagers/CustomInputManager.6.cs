@@ -5,7 +5,7 @@ namespace Rewired.InputManagers;
 
 public partial class CustomInputManager : PlatformInputManager
 {
-    public class JoystickRecords : Il2CppSystem.Object
+    public partial class JoystickRecords : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_Records;
         private static readonly nint NativeMethodInfoPtr_Ctor;
@@ -265,22 +265,22 @@ public partial class CustomInputManager : PlatformInputManager
         /// Wrapper for the native enumerator type; it only declares handles for the native fields
         /// and methods, and nothing here initialises or uses them.
         /// </summary>
-        public sealed class RecordEnumerator : Il2CppSystem.Object
+        public sealed partial class RecordEnumerator : Il2CppSystem.Object
         {
-            private static readonly nint nativeStateFieldInfo;
-            private static readonly nint nativeCurrentFieldInfo;
-            private static readonly nint nativeThreadIdFieldInfo;
-            private static readonly nint nativeOwnerFieldInfo;
-            private static readonly nint nativeEntryFieldInfo;
-            private static readonly nint nativeEntryCopyFieldInfo;
+            private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
+            private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+            private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+            private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
+            private static readonly nint NativeFieldInfoPtr_RfmZkitaWRkEPIuHPhgHOpnAdtjx;
+            private static readonly nint NativeFieldInfoPtr_pGetVvZBIWUgEAEwsRUzWFCOFkweA;
             private static readonly nint nativeLowerFieldInfo;
-            private static readonly nint nativeUpperFieldInfo;
+            private static readonly nint NativeFieldInfoPtr_KrgeKHrEtkzqBpiYNozZkeLJwXnb;
             private static readonly nint nativeFlagsFieldInfo;
-            private static readonly nint nativeIndexFieldInfo;
-            private static readonly nint nativeCtorMethodInfo;
-            private static readonly nint nativeMoveNextMethodInfo;
-            private static readonly nint nativeCurrentMethodInfo;
-            private static readonly nint nativeGetEnumeratorMethodInfo;
+            private static readonly nint NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputManagers_CustomInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ehoVObnrJOhWWhLGbumsdBhhjhCIb_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputManagers_CustomInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ehoVObnrJOhWWhLGbumsdBhhjhCIb_0;
         }
     }
 }

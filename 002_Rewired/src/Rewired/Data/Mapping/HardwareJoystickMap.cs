@@ -20,7 +20,45 @@ public class HardwareJoystickMap : Il2CppSystem.Object
 	{
 	}
 
-	public enum Platform
+	public class Platform : Il2CppSystem.Object
 	{
+		static Platform()
+		{
+			Il2CppClassPointerStore<HardwareJoystickMap.Platform>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform>.NativeClassPtr);
+		}
+
+		public Platform(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public class Platform_Fallback_Base : Platform
+	{
+		static Platform_Fallback_Base()
+		{
+			Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_Fallback_Base");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base>.NativeClassPtr);
+		}
+
+		public Platform_Fallback_Base(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public class Platform_Custom : Platform
+	{
+		static Platform_Custom()
+		{
+			Il2CppClassPointerStore<HardwareJoystickMap.Platform_Custom>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_Custom");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Custom>.NativeClassPtr);
+		}
+
+		public Platform_Custom(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }
