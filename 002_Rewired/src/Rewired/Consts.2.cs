@@ -6,6 +6,10 @@ namespace Rewired;
 
 public abstract unsafe partial class Consts : Il2CppSystem.Object
 {
+	private static readonly nint StringEntriesFieldInfoPtr;
+
+	private static readonly nint NameEntriesFieldInfoPtr;
+
 	private static readonly nint NativeFieldInfoPtr_gameCorePluginEditorRuntimeAssembly;
 
 	private static readonly nint NativeFieldInfoPtr_gameCorePluginInputManagerFullClassPath;
@@ -175,6 +179,8 @@ public abstract unsafe partial class Consts : Il2CppSystem.Object
 		NativeMethodInfoPtr_get_keyboardModifierKeyKeys_Public_Static_get_IList_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "get_keyboardModifierKeyKeys", "IList`1<String>");
 		NativeMethodInfoPtr_get_unknownJoystickElementIdentifiers_orig_Internal_Static_get_Il2CppReferenceArray_1_ControllerElementIdentifier_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "get_unknownJoystickElementIdentifiers_orig", "Il2CppReferenceArray`1<ControllerElementIdentifier>");
 		NativeMethodInfoPtr_EwKVGHIBeaHviaChhqulwLmONdOf_Private_Static_Il2CppReferenceArray_1_ControllerElementIdentifier_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, false, "EwKVGHIBeaHviaChhqulwLmONdOf", "Il2CppReferenceArray`1<ControllerElementIdentifier>");
+		StringEntriesFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "StringEntriesFieldInfo");
+		NameEntriesFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Consts>.NativeClassPtr, "NameEntriesFieldInfo");
 	}
 
 	public Consts(System.IntPtr pointer)

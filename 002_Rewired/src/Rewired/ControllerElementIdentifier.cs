@@ -19,4 +19,18 @@ public class ControllerElementIdentifier : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+
+	public class CommonMouseElementInitOption : Il2CppSystem.Object
+	{
+		static CommonMouseElementInitOption()
+		{
+			Il2CppClassPointerStore<ControllerElementIdentifier.CommonMouseElementInitOption>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerElementIdentifier>.NativeClassPtr, "CommonMouseElementInitOption");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerElementIdentifier.CommonMouseElementInitOption>.NativeClassPtr);
+		}
+
+		public CommonMouseElementInitOption(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
 }

@@ -29,7 +29,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(label);
 			// The return value is ignored because the native method returns void.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_ELdwOOvfhcyrNqKvumAMLJQNaBpZ_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_NotifyString1_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// Must follow the invoke: without it a native exception would be silently dropped and
 			// the caller would assume the call succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -41,7 +41,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// Parameterless methods pass a null argument array instead of an empty stackalloc.
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_fbPapHFgqculOLWESyOObzFVApVkA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_Helper1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -51,7 +51,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(tag);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_EpFOYrXvcYuHBViWWECdbRoCGqnv_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_NotifyString2_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -60,7 +60,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_JTGaqTDYrzJtuYFvfIVFNfgetdjH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_Helper2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -69,7 +69,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_AkuMjNKtellrggFdxGbfkaOXfojj_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_Helper3_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -92,7 +92,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_nIaBzRHXMPBcVVPKxQALaTLuZKbK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_Helper4_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -102,7 +102,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(category);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_QQaJNrrfKZOwVvDciDJtUWhnJFqb_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_NotifyString3_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -112,7 +112,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_mESlMyQClPNqhxOfnjLlAuuvyLPB_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_NotifyString4_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -121,7 +121,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_AbsyGSMpUtpsvDFacYcQLKEYdcHd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_Helper5_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -130,7 +130,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_BqyOMTdQgJHDcncBKHuxiKfqjESt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InteropBindings.NativeMethodInfoPtr_Helper6_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}

@@ -12,6 +12,8 @@ namespace Rewired
     {
         public partial class Options : Il2CppSystem.Object
         {
+            private static readonly nint nativeFieldInfoPtrTimeout2;
+
             // Fields
             private static readonly IntPtr NativeFieldInfoPtr_AllowAxes;
             private static readonly IntPtr NativeFieldInfoPtr_AllowButtons;
@@ -73,8 +75,6 @@ namespace Rewired
             private static readonly nint NativeFieldInfoPtr_Setting15;
 
             private static readonly nint NativeFieldInfoPtr_Setting17;
-
-            private static readonly nint NativeMethodInfoPtr_Initialize_Internal_Void_0;
 
             static Options()
             {
@@ -203,12 +203,12 @@ namespace Rewired
             	NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "Copy", "Void", "Options", "Options");
             	NativeFieldInfoPtr_Setting15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "Setting15");
             	NativeFieldInfoPtr_Setting17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "Setting17");
-            	NativeMethodInfoPtr_Initialize_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, false, "Initialize", "Void");
             	nativeFieldInfoPtrIsAutoProceed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrIsAutoProceed");
             	nativeFieldInfoPtrIsMouseAllowed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrIsMouseAllowed");
             	nativeFieldInfoPtrIsKeyboardAllowed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrIsKeyboardAllowed");
             	nativeFieldInfoPtrIsJoystickAllowed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrIsJoystickAllowed");
             	nativeFieldInfoPtrDefaultLabel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrDefaultLabel");
+            	nativeFieldInfoPtrTimeout2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr, "nativeFieldInfoPtrTimeout2");
             }
 
             /// <summary>

@@ -294,7 +294,7 @@ namespace Rewired
                 IntPtr exc = IntPtr.Zero;
                 // This is an instance call with no arguments; any native exception is rethrown on
                 // the next line.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.Options.NativeMethodInfoPtr_emOgGAIJPwqUQQPmEukEIzmDcQhcb_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.Options.NativeMethodInfoPtr_InternalMethod_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
