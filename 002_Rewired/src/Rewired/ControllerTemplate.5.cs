@@ -142,12 +142,12 @@ public partial class ControllerTemplate {
 			get {
 				// The field offset is fetched from the native runtime on every access and added to
 				// the object pointer, so the native class layout is not fixed on the managed side.
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPriority);
-				return *(int*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPriority);
+				return *(int*)@field;
 			}
 			set {
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPriority);
-				*(int*)field = value;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPriority);
+				*(int*)@field = value;
 			}
 		}
 
@@ -155,8 +155,8 @@ public partial class ControllerTemplate {
 			// The pointer is read straight from the native field; zero maps to null, otherwise the
 			// pooled wrapper for that array is returned.
 			get {
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldElements);
-				nint pointer = *(nint*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldElements);
+				nint pointer = *(nint*)@field;
 				return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ControllerElement>>(pointer);
 			}
 			set {

@@ -20,7 +20,7 @@ public partial class CustomInputManager : PlatformInputManager
         {
             get
             {
-                nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.NativeFieldInfoPtr_Records);
+                nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.NativeFieldInfoPtr_Records);
                 // The field holds a raw pointer to a native object; reading it directly skips the
                 // runtime, so the offset must come from the field handle resolved in the static
                 // constructor.
@@ -154,14 +154,14 @@ public partial class CustomInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_Id);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_Id);
                     // Value-type fields are read in place at the offset; no write barrier is
                     // needed because no reference is stored.
                     return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num);
                 }
                 set
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_Id);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_Id);
                     *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) = value;
                 }
             }
@@ -175,7 +175,7 @@ public partial class CustomInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint intPtr = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_SystemId);
+                    nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_SystemId);
                     return new Il2CppSystem.Nullable<long>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<long>>.NativeClassPtr, (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + intPtr)));
                 }
             }
@@ -184,7 +184,7 @@ public partial class CustomInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_Name);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_Name);
                     // The field holds a native string pointer, which is converted to a managed
                     // string on every read.
                     return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num));
@@ -202,12 +202,12 @@ public partial class CustomInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueA);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueA);
                     return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num);
                 }
                 set
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueA);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueA);
                     *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) = value;
                 }
             }
@@ -216,12 +216,12 @@ public partial class CustomInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueB);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueB);
                     return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num);
                 }
                 set
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueB);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueB);
                     *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) = value;
                 }
             }
@@ -230,12 +230,12 @@ public partial class CustomInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueC);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueC);
                     return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num);
                 }
                 set
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueC);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueC);
                     *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) = value;
                 }
             }

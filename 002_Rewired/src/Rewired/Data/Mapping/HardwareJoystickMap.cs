@@ -36,6 +36,34 @@ public class HardwareJoystickMap : Il2CppSystem.Object
 
 	public class Platform_Fallback_Base : Platform
 	{
+		public class Axis : Il2CppSystem.Object
+		{
+			static Axis()
+			{
+				Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base>.NativeClassPtr, "Axis");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.Axis>.NativeClassPtr);
+			}
+
+			public Axis(IntPtr pointer)
+				: base(pointer)
+			{
+			}
+		}
+
+		public class Button : Il2CppSystem.Object
+		{
+			static Button()
+			{
+				Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.Button>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base>.NativeClassPtr, "Button");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.Button>.NativeClassPtr);
+			}
+
+			public Button(IntPtr pointer)
+				: base(pointer)
+			{
+			}
+		}
+
 		static Platform_Fallback_Base()
 		{
 			Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_Fallback_Base");
@@ -50,6 +78,34 @@ public class HardwareJoystickMap : Il2CppSystem.Object
 
 	public class Platform_Custom : Platform
 	{
+		public class Axis : Il2CppSystem.Object
+		{
+			static Axis()
+			{
+				Il2CppClassPointerStore<HardwareJoystickMap.Platform_Custom.Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Custom>.NativeClassPtr, "Axis");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Custom.Axis>.NativeClassPtr);
+			}
+
+			public Axis(IntPtr pointer)
+				: base(pointer)
+			{
+			}
+		}
+
+		public class Button : Il2CppSystem.Object
+		{
+			static Button()
+			{
+				Il2CppClassPointerStore<HardwareJoystickMap.Platform_Custom.Button>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Custom>.NativeClassPtr, "Button");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Custom.Button>.NativeClassPtr);
+			}
+
+			public Button(IntPtr pointer)
+				: base(pointer)
+			{
+			}
+		}
+
 		static Platform_Custom()
 		{
 			Il2CppClassPointerStore<HardwareJoystickMap.Platform_Custom>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_Custom");
