@@ -36,13 +36,13 @@ namespace Rewired
                 NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664994);
                 NativeMethodInfoPtr_get_player_Protected_get_Player_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664995);
                 NativeMethodInfoPtr_get_selfAndParentEnabled_Protected_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664996);
-                NativeMethodInfoPtr_gWebgJDWXFqdmniZVPfojokcUnRdB_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664997);
+                NativeMethodInfoPtr_get_IsActive_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664997);
                 NativeMethodInfoPtr_qjmJRkWdmDCRkkgNpoEIwznnryMIA_Internal_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664998);
                 NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100664999);
                 NativeMethodInfoPtr_set_enabled_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665000);
                 NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665001);
                 NativeMethodInfoPtr_set_name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665002);
-                NativeMethodInfoPtr_NXsdcUmvlchkKwnLJYZgvWkOUNSV_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665003);
+                NativeMethodInfoPtr_Refresh_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665003);
                 NativeMethodInfoPtr_EnabledStateChanged_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665004);
                 NativeMethodInfoPtr_IsTypeWithSource_Internal_Static_Boolean_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665005);
                 NativeMethodInfoPtr_IsCompoundType_Internal_Static_Boolean_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.PlayerController.Element>.NativeClassPtr, 100665006);
@@ -359,6 +359,24 @@ namespace Rewired
 
         public partial class ElementWithSource : Rewired.PlayerController.Element
         {
+            static ElementWithSource()
+            {
+            	Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "ElementWithSource");
+            	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr);
+            	NativeFieldInfoPtr_defaultActionId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, "defaultActionId");
+            	NativeFieldInfoPtr_ActionIdValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, "ActionIdValue");
+            	NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, false, ".ctor", "Void", "PlayerController", "Definition");
+            	NativeMethodInfoPtr_get_actionId_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, false, "get_actionId", "Int32");
+            	NativeMethodInfoPtr_set_actionId_Public_set_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, false, "set_actionId", "Void", "Int32");
+            	NativeMethodInfoPtr_get_actionName_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, false, "get_actionName", "String");
+            	NativeMethodInfoPtr_set_actionName_Public_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.ElementWithSource>.NativeClassPtr, false, "set_actionName", "Void", "String");
+            }
+
+            public ElementWithSource(System.IntPtr pointer)
+            	: base(pointer)
+            {
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr_defaultActionId;
 
             private static readonly IntPtr NativeFieldInfoPtr_ActionIdValue;
