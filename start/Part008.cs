@@ -12,7 +12,10 @@ using Hazel;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using AmongUs.Data.Settings;
 using NativeHost;
+using Rewired;
+using Rewired.UI.ControlMapper;
 using UnityEngine;
 
 public static unsafe class Part008
@@ -58,6 +61,7 @@ public static unsafe class Part008
         RegisterHud();
         RegisterMenus();
         RegisterButtons();
+        RegisterInputData();
         // The range's point at fraction t, measured from offset.
         NativeRuntime.Register(typeof(FloatRange), "Lerp", (self, a) =>
         {
@@ -986,6 +990,178 @@ public static unsafe class Part008
             *Field<PlayerParticles, float>(self, "distance") += (velocity.min + velocity.max) / 2;
             return Done;
         });
+    }
+
+    // ---- controller maps saved and loaded, the control mapper and glyphs ----
+
+    /// <summary>The player preferences the game saves to, by key.</summary>
+    public static readonly Dictionary<string, string> Prefs = new();
+
+    private const string AssignmentsKey = "ControllerAssignments";
+
+    private static IntPtr currentControlMapper;
+
+    /// <summary>A player of the input library with its id, its controller maps (by map id) and its joysticks.</summary>
+    public static Player NewInputPlayer(int id, int[] mapIds, params Joystick[] joysticks)
+    {
+        var player = New<Player>();
+        *Field<Player, int>(player.Pointer, "_id") = id;
+        var maps = new Il2CppReferenceArray<Rewired.ControllerMap>((long)mapIds.Length);
+        for (int i = 0; i < mapIds.Length; i++)
+        {
+            maps[i] = New<Rewired.ControllerMap>();
+            *Field<Rewired.ControllerMap, int>(maps[i].Pointer, "id") = mapIds[i];
+        }
+        *Field<Player, IntPtr>(player.Pointer, "maps") = maps.Pointer;
+        *Field<Player, IntPtr>(player.Pointer, "joysticks") = new Il2CppReferenceArray<Joystick>(joysticks).Pointer;
+        return player;
+    }
+
+    public static Joystick NewJoystick(int id, string hardware)
+    {
+        var joystick = New<Joystick>();
+        joystick.id = id;
+        joystick._hardwareIdentifier = hardware;
+        return joystick;
+    }
+
+    /// <summary>A data store that keeps these players' data.</summary>
+    public static RewiredUserDataStore_PlayerData NewDataStore(params Player[] players)
+    {
+        var store = new RewiredUserDataStore_PlayerData();
+        *Field<RewiredUserDataStore_PlayerData, IntPtr>(store.Pointer, "players") = new Il2CppReferenceArray<Player>(players).Pointer;
+        return store;
+    }
+
+    private static Il2CppReferenceArray<T> Items<T, TOwner>(IntPtr owner, string field) where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    {
+        IntPtr array = *Field<TOwner, IntPtr>(owner, field);
+        return array == IntPtr.Zero ? new Il2CppReferenceArray<T>(0L) : new Il2CppReferenceArray<T>(array);
+    }
+
+    private static string MapKey(IntPtr player, IntPtr map) => $"player{*Field<Player, int>(player, "_id")}|ControllerMap|{*Field<Rewired.ControllerMap, int>(map, "id")}";
+
+    private static void RegisterInputData()
+    {
+        var store = typeof(RewiredUserDataStore_PlayerData);
+        foreach (var type in new[] { store, typeof(RewiredUserDataStore_PlayerData.ControllerAssignmentSaveInfo), typeof(RewiredUserDataStore_PlayerData.ControllerAssignmentSaveInfo.PlayerInfo),
+            typeof(RewiredUserDataStore_PlayerData.ControllerAssignmentSaveInfo.JoystickInfo), typeof(RewiredUserDataStore_PlayerData.__c__DisplayClass60_0),
+            typeof(RewiredUserDataStore_PlayerData.__c__DisplayClass60_1), typeof(RewiredUserDataStore_PlayerData.__c__DisplayClass60_2), typeof(Rewired.Glyphs.UnityUI.UnityUIControllerElementGlyph) })
+            NativeRuntime.Register(type, "_ctor", (self, a) => Done);
+
+        // A map is saved as its XML under the player's key for it.
+        NativeRuntime.Register(store, "SaveControllerMap", (self, a) =>
+        {
+            if (a[0] == IntPtr.Zero || a[1] == IntPtr.Zero) throw new NullReferenceException(a[0] == IntPtr.Zero ? "player" : "controllerMap");
+            Prefs[MapKey(a[0], a[1])] = $"<ControllerMap id=\"{*Field<Rewired.ControllerMap, int>(a[1], "id")}\" />";
+            return Done;
+        });
+        // Saving saves every player's maps and which joysticks each player has.
+        NativeRuntime.Register(store, "Save", (self, a) =>
+        {
+            var dataStore = new RewiredUserDataStore_PlayerData(self);
+            var assignments = new List<string>();
+            foreach (var player in Items<Player, RewiredUserDataStore_PlayerData>(self, "players"))
+            {
+                foreach (var map in Items<Rewired.ControllerMap, Player>(player.Pointer, "maps")) dataStore.SaveControllerMap(player, map);
+                var joysticks = new List<string>();
+                foreach (var joystick in Items<Joystick, Player>(player.Pointer, "joysticks")) joysticks.Add($"{joystick.id}={joystick._hardwareIdentifier}");
+                assignments.Add($"{*Field<Player, int>(player.Pointer, "_id")}:{string.Join(",", joysticks)}");
+            }
+            Prefs[AssignmentsKey] = string.Join(";", assignments);
+            return Done;
+        });
+        NativeRuntime.Register(store, "Load", (self, a) =>
+        {
+            new RewiredUserDataStore_PlayerData(self).LoadAll();
+            return Done;
+        });
+        // Loading gives each map its saved XML; it counts the maps it found.
+        NativeRuntime.Register(store, "LoadAll", (self, a) =>
+        {
+            int loaded = 0;
+            foreach (var player in Items<Player, RewiredUserDataStore_PlayerData>(self, "players"))
+                foreach (var map in Items<Rewired.ControllerMap, Player>(player.Pointer, "maps"))
+                    if (Prefs.TryGetValue(MapKey(player.Pointer, map.Pointer), out var xml))
+                    {
+                        *Field<Rewired.ControllerMap, IntPtr>(map.Pointer, "loadedXml") = IL2CPP.ManagedStringToIl2Cpp(xml);
+                        loaded++;
+                    }
+            return NativeRuntime.Box(loaded);
+        });
+        // The saved assignments come back as one save info: a player info a player, a joystick info a joystick.
+        NativeRuntime.Register(store, "LoadControllerAssignmentData", (self, a) =>
+        {
+            if (!Prefs.TryGetValue(AssignmentsKey, out var saved)) return IntPtr.Zero;
+            var players = new List<RewiredUserDataStore_PlayerData.ControllerAssignmentSaveInfo.PlayerInfo>();
+            foreach (var entry in saved.Split(';', StringSplitOptions.RemoveEmptyEntries))
+            {
+                var parts = entry.Split(':');
+                var joysticks = new List<RewiredUserDataStore_PlayerData.ControllerAssignmentSaveInfo.JoystickInfo>();
+                foreach (var joystick in parts[1].Split(',', StringSplitOptions.RemoveEmptyEntries))
+                {
+                    var idAndHardware = joystick.Split('=', 2);
+                    joysticks.Add(new() { id = int.Parse(idAndHardware[0]), hardwareIdentifier = idAndHardware[1] });
+                }
+                players.Add(new() { id = int.Parse(parts[0]), joysticks = joysticks.ToArray() });
+            }
+            return new RewiredUserDataStore_PlayerData.ControllerAssignmentSaveInfo { players = players.ToArray() }.Pointer;
+        });
+        NativeRuntime.Register(typeof(RewiredUserDataStore_PlayerData.ControllerAssignmentSaveInfo), "get_playerCount", (self, a) =>
+            NativeRuntime.Box(new RewiredUserDataStore_PlayerData.ControllerAssignmentSaveInfo(self).players?.Length ?? 0));
+        NativeRuntime.Register(typeof(RewiredUserDataStore_PlayerData.ControllerAssignmentSaveInfo.PlayerInfo), "get_joystickCount", (self, a) =>
+            NativeRuntime.Box(new RewiredUserDataStore_PlayerData.ControllerAssignmentSaveInfo.PlayerInfo(self).joysticks?.Length ?? 0));
+        NativeRuntime.Register(store, "GetJoystickCalibrationMapXml", (self, a) =>
+        {
+            var joystick = Il2CppObjectPool.Get<Joystick>(a[0]) ?? throw new NullReferenceException("joystick");
+            return IL2CPP.ManagedStringToIl2Cpp($"<JoystickCalibrationMap joystickId=\"{joystick.id}\" hardwareIdentifier=\"{joystick._hardwareIdentifier}\" />");
+        });
+        // The predicates that match a joystick's assignment history: by the joystick, by its old id, by the match found.
+        NativeRuntime.Register(typeof(RewiredUserDataStore_PlayerData.__c__DisplayClass60_0), "_LoadJoystickAssignmentsNow_b__0", (self, a) =>
+            NativeRuntime.Box(new RewiredUserDataStore_PlayerData.JoystickAssignmentHistoryInfo(a[0]).joystick?.Pointer == new RewiredUserDataStore_PlayerData.__c__DisplayClass60_0(self).joystick?.Pointer));
+        NativeRuntime.Register(typeof(RewiredUserDataStore_PlayerData.__c__DisplayClass60_1), "_LoadJoystickAssignmentsNow_b__1", (self, a) =>
+            NativeRuntime.Box(new RewiredUserDataStore_PlayerData.JoystickAssignmentHistoryInfo(a[0]).oldJoystickId == new RewiredUserDataStore_PlayerData.__c__DisplayClass60_1(self).joystickInfo.id));
+        NativeRuntime.Register(typeof(RewiredUserDataStore_PlayerData.__c__DisplayClass60_2), "_LoadJoystickAssignmentsNow_b__2", (self, a) =>
+            NativeRuntime.Box(new RewiredUserDataStore_PlayerData.JoystickAssignmentHistoryInfo(a[0]).joystick?.Pointer == new RewiredUserDataStore_PlayerData.__c__DisplayClass60_2(self).match?.Pointer));
+
+        // The control mapper that woke last is the current one; it themes the elements registered
+        // with it, speaks its language, and lets a polled element be assigned where its controller's
+        // type is the one the pending mapping waits for.
+        var mapper = typeof(ControlMapper);
+        NativeRuntime.Register(mapper, "_ctor", (self, a) =>
+        {
+            currentControlMapper = self;
+            return Done;
+        });
+        NativeRuntime.Register(mapper, "get_current", (self, a) => currentControlMapper);
+        NativeRuntime.Register(mapper, "GetLanguage", (self, a) => *Field<ControlMapper, IntPtr>(currentControlMapper, "language"));
+        NativeRuntime.Register(mapper, "Register", (self, a) =>
+        {
+            if (a[0] == IntPtr.Zero) throw new NullReferenceException("themedElement");
+            (*Field<ControlMapper, int>(currentControlMapper, "themedElements"))++;
+            return Done;
+        });
+        NativeRuntime.Register(mapper, "IsAllowedAssignment", (self, a) =>
+        {
+            if (a[0] == IntPtr.Zero) throw new NullReferenceException("pendingInputMapping");
+            return NativeRuntime.Box(*Field<InputMapping, int>(a[0], "controllerType") == *(int*)(a[1] - NativeRuntimeHeader + (int)IL2CPP.il2cpp_field_get_offset(PollingField)));
+        });
+        NativeRuntime.Register(typeof(Rewired.Glyphs.UnityUI.UnityUIControllerElementGlyph), "GetDefaultGlyphOrTextPrefab", (self, a) =>
+            *Field<Rewired.Glyphs.UnityUI.UnityUIControllerElementGlyph, IntPtr>(self, "glyphOrTextPrefab"));
+    }
+
+    /// <summary>The object header before a value type's data: its fields' offsets count from the box.</summary>
+    private static readonly int NativeRuntimeHeader = (int)(IL2CPP.il2cpp_object_unbox(IntPtr.Zero) - IntPtr.Zero);
+
+    private static IntPtr PollingField => IL2CPP.GetIl2CppField(Class<ControllerPollingInfo>(), "controllerType");
+
+    /// <summary>What the controller poll found: a controller of this type.</summary>
+    public static ControllerPollingInfo NewPollingInfo(int controllerType)
+    {
+        IntPtr field = PollingField;
+        var info = New<ControllerPollingInfo>();
+        *(int*)(info.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field)) = controllerType;
+        return info;
     }
 
     public static void Run()
