@@ -3,16 +3,16 @@
 // what it sends over the network goes to Sent here and nowhere else.
 using System;
 using System.Collections.Generic;
+using AmongUs.Data.Settings;
 using AmongUs.GameOptions;
 using AmongUs.InnerNet.GameDataMessages;
 using AmongUs.Matchmaking;
 using GameCore;
-using InnerNet;
 using Hazel;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using AmongUs.Data.Settings;
+using InnerNet;
 using NativeHost;
 using Rewired;
 using Rewired.UI.ControlMapper;
@@ -23,7 +23,7 @@ public static unsafe class Part008
     /// <summary>The protocol version this host speaks: year, month, day, revision.</summary>
     public static readonly int[] ProtocolVersion = { 2025, 3, 25, 0 };
 
-    /// <summary>Player counts that a game needs for 1, 2 and 3 impostors, and the most impostors a game of 4 to 15 players may have.</summary>
+    /// <summary>The players a game needs for 1, 2 and 3 impostors; the most impostors a game may have follow from them.</summary>
     public static readonly int[] MinPlayers = { 4, 7, 9 };
 
     private static IntPtr Class<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
@@ -1183,14 +1183,13 @@ public static unsafe class Part008
         var meeting = OpenMeeting(7, human, bots[0].Player, bots[1].Player);
         var areas = meeting.playerStates;
         areas[0].DidVote = true;
-        float start = Time.time;
         Sent.Clear();
         Frames(VoteTime.Max + 1, 0.1f, bots[0].Update, bots[1].Update);
         foreach (var rpc in Sent)
             Console.WriteLine($"008 bot vote: RPC {rpc.Call} to net id {rpc.NetId}, values {BitConverter.ToString(rpc.Values)}");
         Console.WriteLine($"008 bot vote: player 1 voted for {VotedFor(areas[1])}, player 2 for {VotedFor(areas[2])}; meeting {(MeetingHud.Instance == null ? "closed" : "open")}");
 
-        // Hover animation: a hover of 0.5 above its start height, one cycle a second.
+        // Hover animation: up to 0.5 above its start height and back, every two seconds.
         var hover = new HoverAnimBehaviour { YMovement = Range(0f, 0.5f), Speed = 1f, Shift = 0.25f };
         hover.gameObject.transform.localPosition = new Vector3(3f, 2f, 0f);
         hover.Start();
@@ -1198,7 +1197,7 @@ public static unsafe class Part008
         Frames(1f, 0.25f, () => { hover.Update(); heights.Add(hover.gameObject.transform.localPosition.y.ToString("0.000")); });
         Console.WriteLine($"008 hover: start height {hover.offset}, heights {string.Join(" ", heights)}");
 
-        // Task-type query: the local player's first timed task is done, a normal task of the same type is not.
+        // Task-type query: of type 1 a timed task is done and a normal one is open; of type 2 a timed task is open.
         var local = NewPlayer(3);
         SetLocalPlayer(local, NewTask<TimedTask>((TaskTypes)1, stepsDone: 2), NewTask<NormalPlayerTask>((TaskTypes)1, stepsDone: 0), NewTask<TimedTask>((TaskTypes)2, stepsDone: 1));
         var ship = New<ShipStatus>();
