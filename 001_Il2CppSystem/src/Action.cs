@@ -128,37 +128,3 @@ public sealed class Action<T1, T2, T3> : MulticastDelegate
 		return DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(d);
 	}
 }
-
-public sealed class Action<T1, T2, T3, T4> : MulticastDelegate
-{
-	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
-
-	public Action(System.IntPtr pointer)
-		: base(pointer)
-	{
-	}
-
-	static Action()
-	{
-		Il2CppClassPointerStore<Action<T1, T2, T3, T4>>.NativeClassPtr = NativeArgument.GenericClass("System", "Action`4", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr);
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Action<T1, T2, T3, T4>>.NativeClassPtr);
-		NativeMethodInfoPtr_Invoke_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T1, T2, T3, T4>>.NativeClassPtr, false, "Invoke", "System.Void", "T1", "T2", "T3", "T4");
-	}
-
-	public unsafe void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4)
-	{
-		System.IntPtr* args = stackalloc System.IntPtr[4];
-		args[0] = NativeArgument.Of(ref arg1);
-		args[1] = NativeArgument.Of(ref arg2);
-		args[2] = NativeArgument.Of(ref arg3);
-		args[3] = NativeArgument.Of(ref arg4);
-		System.IntPtr exc = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static implicit operator Action<T1, T2, T3, T4>(System.Action<T1, T2, T3, T4> d)
-	{
-		return DelegateSupport.ConvertDelegate<Action<T1, T2, T3, T4>>(d);
-	}
-}

@@ -4,38 +4,6 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem;
 
-public sealed class EventHandler : MulticastDelegate
-{
-	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
-
-	public EventHandler(System.IntPtr pointer)
-		: base(pointer)
-	{
-	}
-
-	static EventHandler()
-	{
-		Il2CppClassPointerStore<EventHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "EventHandler");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EventHandler>.NativeClassPtr);
-		NativeMethodInfoPtr_Invoke_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventHandler>.NativeClassPtr, false, "Invoke", "System.Void", "System.Object", "System.EventArgs");
-	}
-
-	public unsafe void Invoke(Object sender, EventArgs e)
-	{
-		System.IntPtr* args = stackalloc System.IntPtr[2];
-		args[0] = NativeArgument.Of(ref sender);
-		args[1] = NativeArgument.Of(ref e);
-		System.IntPtr exc = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static implicit operator EventHandler(System.Action<Object, EventArgs> d)
-	{
-		return DelegateSupport.ConvertDelegate<EventHandler>(d);
-	}
-}
-
 public sealed class EventHandler<TEventArgs> : MulticastDelegate
 {
 	private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_0;
