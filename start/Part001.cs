@@ -159,8 +159,8 @@ public static unsafe class Part001
         var entries = new List<(IntPtr, IntPtr)>();
         for (int i = 0; i < *TableCount(table); i++)
         {
-            IntPtr* slots = (IntPtr*)(*TableBuckets(table) + 32);
-            entries.Add((slots[2 * i], slots[2 * i + 1]));
+            var slots = new Il2CppReferenceArray<Il2CppSystem.Object>(*TableBuckets(table));
+            entries.Add((IL2CPP.Il2CppObjectBaseToPtr(slots[2 * i]), IL2CPP.Il2CppObjectBaseToPtr(slots[2 * i + 1])));
         }
         return entries;
     }
