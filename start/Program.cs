@@ -1,5 +1,6 @@
 // The program's start: each part in the build runs one of its jobs in turn.
 Part001.Run();
+Part002.Run();
 Part003.Run();
 Part004.Run();
 Part006.Run();
