@@ -3,6 +3,33 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class FlagGroup : Il2CppSystem.Object
 {
+	private static readonly nint NativeMethodInfoPtr_wEcmzQPJUYCLCFdBbFbFFCVohcBTA_Private_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_naWfaxJBFyAVwLmAmoraJOQgQCepA_Private_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_usuFBliwLtyqEMAYaoNGhfgHUyRcb_Private_Static_Int32_HQXUOjGBtcCBEbCXgDocfmauonxdA_HQXUOjGBtcCBEbCXgDocfmauonxdA_0;
+	private static readonly nint NativeMethodInfoPtr_jkFqHAUEEJtaFqZKkRgDZFOsbihp_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_pRWnIPNmMhhUvifCBHAgujCcAWQCb_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_wZPbKudPkcvydpimPEMsOBHNebVsA_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_MHnNndIFoAHAjFQFzvgtrrVrgZaDb_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_blIklksJNiBFyvvWTgRTfURDPHRt_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_vBMyNPSoLasEpPixJuxKmwDNAGPP_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_mhYPkYcdqSdJFhFCtrwBxPOKwLhJA_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_lLxnxfBfDlhovhVFYkCbFmRgeIJg_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_BjqQOShVgdoznIijvGZiCoSsmKcP_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_CfbbExaNNfwVnvLeBtqkafwXKtkR_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_PoqsJqtdJgDKmBhDcSffwFzceFeT_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SramoksoIpejCLrfhBYiDjImUCnB_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_KvphLndDgxWWHmNHNkPmDxQSISwr_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_tKveJQReCdhHHEpPiPRBufKmFPgHb_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_BHUiHkNtqDzUFHGRngrFKgQcwGdv_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_syxnBinWMeSsNSCZVQwZFnbmnPFq_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_QQGfeofYUEFBlTIhepYTchGoTqQc_Private_Void_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0;
+	private static readonly nint NativeMethodInfoPtr_HjccpHFkbKotGSlAuqXBGyMfIwWrA_Private_Static_hlVzimnqOojRtdGwoockICfaDvTg_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0;
+	private static readonly nint NativeMethodInfoPtr_sNXlYltOiybBKwMjzvqGAekZuYKO_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ZLPXqfOBhZlvpBmeEaKfDNjWGWOg_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_HdfwFniisebmZDERQPcTAGpgqjJlA_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_StYuAADfnLnoGtPqaqFLreAmSkaT_Private_Boolean_0;
+
 	public unsafe int GetPrimaryValue()
 	{
 		// Throws before the native call if this wrapper no longer points at a native object, so no
@@ -248,7 +275,7 @@ public partial class FlagGroup : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public unsafe bool IsReady()
+	public unsafe bool IsReady2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;

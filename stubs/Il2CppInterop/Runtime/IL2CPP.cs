@@ -49,17 +49,15 @@ public static unsafe partial class IL2CPP
         Buffer.MemoryCopy((void*)NativeRuntime.StaticStorage(f), value, size, size);
     }
 
-    /// <summary>
-    /// Sets a static field from the value that <paramref name="value"/> points at. A reference field
-    /// also takes the object pointer itself (or zero), as the proxies' setters pass it: an object starts with
-    /// its class, a slot holding a pointer does not.
-    /// </summary>
+    /// <summary>Sets a static field: a reference field takes the object pointer itself, a value field the value that <paramref name="value"/> points at.</summary>
     public static void il2cpp_field_static_set_value(IntPtr field, void* value)
     {
         var f = NativeRuntime.Field(field);
         int size = NativeRuntime.FieldSize(f);
-        if (f.Reference && (value == null || NativeRuntime.IsClass(*(IntPtr*)value))) *(IntPtr*)NativeRuntime.StaticStorage(f) = (IntPtr)value;
-        else Buffer.MemoryCopy(value, (void*)NativeRuntime.StaticStorage(f), size, size);
+        if (f.IsReference)
+            *(IntPtr*)NativeRuntime.StaticStorage(f) = (IntPtr)value;
+        else
+            Buffer.MemoryCopy(value, (void*)NativeRuntime.StaticStorage(f), size, size);
     }
 
     public static void FieldWriteWbarrierStub(IntPtr obj, IntPtr targetAddress, IntPtr value) => *(IntPtr*)targetAddress = value;
@@ -69,6 +67,8 @@ public static unsafe partial class IL2CPP
     public static IntPtr il2cpp_object_new(IntPtr klass) => NativeRuntime.NewObject(NativeRuntime.Class(klass));
 
     public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data) => NativeRuntime.Box(NativeRuntime.Class(klass), data);
+
+    public static int il2cpp_class_value_size(IntPtr klass, ref uint align) => NativeRuntime.ValueSize(NativeRuntime.Class(klass));
 
     public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj + NativeRuntime.HeaderSize;
 
