@@ -1,8 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 
-namespace Il2CppAmongUs;
-
 public class DetectiveNotesMinigame : UnityEngine.MonoBehaviour
 {
     static DetectiveNotesMinigame()
