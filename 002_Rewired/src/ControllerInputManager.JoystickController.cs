@@ -110,7 +110,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
         public unsafe void OnShutdown() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VFyJeLbUwqdCubDgXEzfGHYdXVoy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshButtons_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -142,7 +142,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
         public unsafe void RefreshDevices() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CinMQxkMzclfOIqMTzYTvutvGGVu_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshAxes_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -162,7 +162,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
         public unsafe void ClearMappings() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uRagaBxqBRdQvDBHroJhMyUVfQqG_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshCustomElements_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -208,14 +208,14 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
         public unsafe void OnInitialize() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hVTFHtOoileFsVYuBqRfFQwiFkuT_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateElements_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
         public unsafe void PollDevices() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iGODeOjYMoHUVsoqpUdUjBagWPjWA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearElements_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 

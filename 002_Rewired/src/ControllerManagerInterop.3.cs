@@ -10,7 +10,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr exc = default;
 		// Native exceptions come back through exc instead of unwinding. The check must run before
 		// the unbox below, because after a failed call returnValue is not a valid boxed bool.
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UCClsNFKrwIPOrFbYHbuTpGoWzWo_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyInput4_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A value-type result arrives boxed, so it is unboxed and read as a bool. Every
 		// bool-returning method here follows the same order: invoke, raise, unbox.
@@ -20,7 +20,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 	public unsafe bool IsConnected()
 	{
 		IntPtr exc = default;
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BtEnOXHvdFEBaEeiBbvNBxunJcLeA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyInput5_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
@@ -46,7 +46,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr exc = default;
 		// This overload binds a different native method from the generic overload above, even
 		// though the C# name is the same.
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xtAOAhEqvPcwmBBumhlgwYpguSdMA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyInput1_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
@@ -68,7 +68,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr exc = default;
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xtXPwUuyUqhfBClEQejgiPbJGWSfA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyInput2_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
@@ -88,7 +88,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr exc = default;
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VHSyTAIyrFTSIMIZAJnFVeQuuMOO_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyInput3_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
@@ -110,7 +110,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr exc = default;
 		// This is the Controller overload of the native method behind HasAnyController; the two
 		// differ only in signature.
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UCClsNFKrwIPOrFbYHbuTpGoWzWo_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyInput4_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
@@ -131,7 +131,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr exc = default;
 		// This is the Controller overload of the native method behind IsConnected.
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BtEnOXHvdFEBaEeiBbvNBxunJcLeA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyInput5_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
@@ -171,7 +171,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TWdahcSuruGJQLZrMkjJcAFDizThA_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -180,7 +180,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NHGAHfmnnuHYzGggYSjWMwhuQpcUA_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -194,7 +194,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 	public unsafe void ResetState()
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kuuiQLfRgxKcfjwdJznTNtBFueik_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshActiveController_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -242,7 +242,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 	public unsafe void ReleaseResources()
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FszafbVDSbLOpunQAdvsxdzedQMw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshControllers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -251,7 +251,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr exc = default;
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OLeSSpOBSiNWzygFEpEFWgWNBvQm_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCustomController_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
@@ -261,7 +261,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr exc = default;
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CGuFpThyPusLHhKQEkNerBvTncmhb_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCustomController_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
@@ -275,7 +275,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public override unsafe void Finalize()
+	public unsafe void Finalize()
 	{
 		IntPtr exc = default;
 		// This runs the native finalizer through the wrapper, so the wrapper must still hold a

@@ -8,6 +8,26 @@ using Il2CppSystem.Runtime.CompilerServices;
 
 public sealed partial class ControllerManagerInterop : Object
 {
+	private static readonly nint customControllersFieldInfoPtr;
+
+	private static readonly nint readOnlyControllersFieldInfoPtr;
+
+	private static readonly nint controllerSlotsFieldInfoPtr;
+
+	private static readonly nint cm;
+
+	private static readonly nint cn;
+
+	private static readonly nint co;
+
+	private static readonly nint cp;
+
+	private static readonly nint cq;
+
+	private static readonly nint cr;
+
+	private static readonly nint cs;
+
 	private static readonly nint NativeFieldInfoPtr_eMsHvEtLiddWZYGnyalftifXdbZeA;
 
 	private static readonly nint NativeFieldInfoPtr_HOKtodhjXZMbCwDXZSMmiCjEsgKm;
@@ -283,6 +303,16 @@ public sealed partial class ControllerManagerInterop : Object
 		NativeFieldInfoPtr_WQXGDrtZKRWXyilfUUIfLjHdVvSr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "WQXGDrtZKRWXyilfUUIfLjHdVvSr");
 		NativeFieldInfoPtr_VrtpmbUmJAsKDUkWmJcQMtMcrptA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "VrtpmbUmJAsKDUkWmJcQMtMcrptA");
 		NativeFieldInfoPtr_qlWbbXXJkXhrJOhRVlcxNUPVUYEt = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "qlWbbXXJkXhrJOhRVlcxNUPVUYEt");
+		customControllersFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "customControllersFieldInfo");
+		readOnlyControllersFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "readOnlyControllersFieldInfo");
+		controllerSlotsFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "controllerSlotsFieldInfo");
+		cm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "cm");
+		cn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "cn");
+		co = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "co");
+		cp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "cp");
+		cq = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "cq");
+		cr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "cr");
+		cs = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerManagerInterop>.NativeClassPtr, "cs");
 	}
 
     /// <summary>

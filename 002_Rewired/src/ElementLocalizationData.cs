@@ -55,14 +55,14 @@ public sealed class ElementLocalizationData : LocalizationData
 		}
 	}
 
-	public unsafe Localization.DeviceLocalizationInfo DeviceInfo
+	public unsafe Rewired.Internal.Localization.DeviceLocalizationInfo DeviceInfo
 	{
 		get
 		{
 			// A zero pointer means the native field holds null, and it maps to a managed null
 			// rather than a wrapper.
 			IntPtr intPtr = *(IntPtr*)((byte*)(ulong)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ElementLocalizationData.NativeFieldInfoPtr_DeviceInfo));
-			Localization.DeviceLocalizationInfo result;
+			Rewired.Internal.Localization.DeviceLocalizationInfo result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
@@ -71,7 +71,7 @@ public sealed class ElementLocalizationData : LocalizationData
 			{
 				// The object pool returns the wrapper for this native object, so repeated reads
 				// can yield the same managed instance.
-				result = Il2CppObjectPool.Get<Localization.DeviceLocalizationInfo>(intPtr);
+				result = Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(intPtr);
 			}
 			return result;
 		}
@@ -102,7 +102,7 @@ public sealed class ElementLocalizationData : LocalizationData
 		}
 	}
 
-	public unsafe Localization.DeviceLocalizationInfo LocalizationInfo
+	public unsafe Rewired.Internal.Localization.DeviceLocalizationInfo LocalizationInfo
 	{
 		get
 		{
@@ -113,14 +113,14 @@ public sealed class ElementLocalizationData : LocalizationData
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The getter is evaluated natively each time and may differ from the DeviceInfo field.
 			IntPtr intPtr2 = intPtr;
-			Localization.DeviceLocalizationInfo result;
+			Rewired.Internal.Localization.DeviceLocalizationInfo result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Localization.DeviceLocalizationInfo>(intPtr2);
+				result = Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(intPtr2);
 			}
 			return result;
 		}

@@ -11,6 +11,17 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 {
     public partial class AxisProcessor : Il2CppSystem.Object
     {
+        static AxisProcessor()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "AxisProcessor");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.AxisProcessor>.NativeClassPtr);
+        }
+
+        public AxisProcessor(System.IntPtr pointer)
+        	: base(pointer)
+        {
+        }
+
         public partial class Entry2 : Il2CppSystem.Object
         {
             static Entry2()

@@ -33,7 +33,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The native method returns an 8-byte double, so the payload is read at double width.
 		// Reading it as float would take only half of its bytes.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadDoubleValue_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method06_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(double*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -41,7 +41,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 	public unsafe double ReadDoubleSetting()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadDoubleSetting_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method07_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(double*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -51,7 +51,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The enum payload is read at the width of Rewired.AxisCoordinateMode's underlying type.
 		// If the native enum's size changes, this read changes with it.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method08_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(Rewired.AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -61,7 +61,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// This calls a different native method from GetAxisMode, even though both return the same
 		// enum type. The two results are not interchangeable.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisCoordinate_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method09_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(Rewired.AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -210,7 +210,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The threshold comes back at double width, unlike ReadSingleValue. Callers comparing it
 		// against float input should convert explicitly.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadDoubleThreshold_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method30_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(double*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -220,7 +220,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The offset is returned exactly as the native side stores it. This proxy applies no
 		// clamping or range check.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadDoubleOffset_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method31_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(double*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -230,7 +230,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The method pointer names a private native method. The wrapper is still public, so
 		// callers can reach state that the native type does not expose itself.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInternalFlagSet_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method32_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}

@@ -59,13 +59,13 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
         return this.InvokeBool(NativeMethodInfoPtr_EsIKGAkSWRgyxBGBDqblgWbKqekwA_Public_Boolean_0);
     }
     public unsafe double DeadZone() {
-        return this.InvokeDouble(NativeMethodInfoPtr_ocTGxBDQyPsoYKCgKCkWhSxLIduC_Public_Double_0);
+        return this.InvokeDouble(NativeMethodInfoPtr_Method53_Public_Double_0);
     }
     public unsafe double Sensitivity2() {
-        return this.InvokeDouble(NativeMethodInfoPtr_mwHUCTaXcrxYvDJZsIrsfxqJtle_Public_Double_0);
+        return this.InvokeDouble(NativeMethodInfoPtr_Method54_Public_Double_0);
     }
     public unsafe bool ShouldIgnoreInput() {
-        return this.InvokeBool(NativeMethodInfoPtr_yxIIYaPbMHtJQfMoQFcZoVhyCdHh_Private_Boolean_0);
+        return this.InvokeBool(NativeMethodInfoPtr_Method55_Private_Boolean_0);
     }
     public unsafe void ResetState() {
         this.InvokeVoid(NativeMethodInfoPtr_Method56_Public_Void_0);
@@ -90,13 +90,13 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
         this.InvokeVoid(NativeMethodInfoPtr_Method60_Internal_Void_0);
     }
     public unsafe void OnUpdateInput() {
-        this.InvokeVoid(NativeMethodInfoPtr_SYbWtLAsgGyXQDhKFCaYlNJccEjB_Private_Void_0);
+        this.InvokeVoid(NativeMethodInfoPtr_Method61_Private_Void_0);
     }
     public unsafe void RefreshMappings() {
-        this.InvokeVoid(NativeMethodInfoPtr_iyiDzFeoOKORvabfkbLVtGmDlyYVA_Private_Void_0);
+        this.InvokeVoid(NativeMethodInfoPtr_Method63_Private_Void_0);
     }
     public unsafe void ClearPendingInput() {
-        this.InvokeVoid(NativeMethodInfoPtr_TOWIWIadPScMYbTkMZJbcJGZxZBHA_Private_Void_0);
+        this.InvokeVoid(NativeMethodInfoPtr_Method64_Private_Void_0);
     }
     public unsafe void ApplyElementMap(Rewired.Controller controller, Rewired.ControllerMap map, Rewired.ActionElementMap elementMap) {
         // The slot order must match the native parameter order of controller, map and element map.
@@ -108,9 +108,9 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
         this.InvokeNative(NativeMethodInfoPtr_Method65_Private_Void_Controller_ControllerMap_ActionElementMap_0, (void**)args);
     }
     public unsafe void ProcessPendingEvents() {
-        this.InvokeVoid(NativeMethodInfoPtr_TBBzFWUgsTcUnKyQZNKujRGKkbJm_Private_Void_0);
+        this.InvokeVoid(NativeMethodInfoPtr_Method66_Private_Void_0);
     }
     public unsafe void ReleaseResources() {
-        this.InvokeVoid(NativeMethodInfoPtr_eBhDMRdUrBEYpGmUAePnfVaavNhfC_Private_Void_0);
+        this.InvokeVoid(NativeMethodInfoPtr_Method67_Private_Void_0);
     }
 }

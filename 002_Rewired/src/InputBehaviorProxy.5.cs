@@ -187,12 +187,12 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
         {
         }
 
-        public unsafe Il2CppReferenceArray<Entry2> Entries
+        public unsafe Il2CppReferenceArray<EntryGroup.Entry2> Entries
         {
             get
             {
                 nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries));
-                var result = ((num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Entry2>>(num) : null);
+                var result = ((num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<EntryGroup.Entry2>>(num) : null);
                 return result;
             }
             set
@@ -233,12 +233,12 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             }
         }
 
-        public unsafe Entry2 Default
+        public unsafe EntryGroup.Entry2 Default
         {
             get
             {
                 nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Default));
-                var result = ((num != IntPtr.Zero) ? Il2CppObjectPool.Get<Entry2>(num) : null);
+                var result = ((num != IntPtr.Zero) ? Il2CppObjectPool.Get<EntryGroup.Entry2>(num) : null);
                 return result;
             }
             set

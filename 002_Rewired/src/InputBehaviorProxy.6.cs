@@ -1,10 +1,22 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Rewired;
 
 public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
 
 	public partial class EntryGroup : Il2CppSystem.Object {
+		static EntryGroup()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.EntryGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "EntryGroup");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy.EntryGroup>.NativeClassPtr);
+		}
+
+		public EntryGroup(System.IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 
 		public partial class Entry2 : Il2CppSystem.Object {
 

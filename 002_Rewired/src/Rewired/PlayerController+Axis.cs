@@ -13,65 +13,38 @@ public partial class PlayerController : Il2CppSystem.Object
 {
     public partial class Axis : PlayerController.ElementWithSource
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_value_Public_Virtual_New_Float_0;
+
+        static Axis()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "Axis");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis>.NativeClassPtr);
+        	NativeMethodInfoPtr_get_value_Public_Virtual_New_Float_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis>.NativeClassPtr, false, "get_value", "System.Single");
+        }
+
+        public virtual unsafe float value
+        {
+        	get
+        	{
+        		System.IntPtr exc = default(System.IntPtr);
+        		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_value_Public_Virtual_New_Float_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        		return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+        	}
+        }
+
+        public Axis(System.IntPtr pointer)
+        	: base(pointer)
+        {
+        }
+
         public partial class Definition : PlayerController.ElementWithSource.Definition
         {
-            static Definition()
-            {
-            	Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "Definition");
-            	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr);
-            	NativeFieldInfoPtr_xAxisDefinition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, "xAxisDefinition");
-            	NativeFieldInfoPtr_yAxisDefinition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, "yAxisDefinition");
-            	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, ".ctor", "Void");
-            	NativeMethodInfoPtr_get_xAxis_Public_get_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "get_xAxis", "Definition");
-            	NativeMethodInfoPtr_set_xAxis_Public_set_Void_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "set_xAxis", "Void", "Definition");
-            	NativeMethodInfoPtr_get_yAxis_Public_get_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "get_yAxis", "Definition");
-            	NativeMethodInfoPtr_set_yAxis_Public_set_Void_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "set_yAxis", "Void", "Definition");
-            	NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "CreateElement", "Element", "PlayerController");
-            }
-
-            public Definition(System.IntPtr pointer)
-            	: base(pointer)
-            {
-            }
-
-            private static readonly nint NativeFieldInfoPtr_xAxisDefinition;
-
-            private static readonly nint NativeFieldInfoPtr_yAxisDefinition;
-
-            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
-            private static readonly nint NativeMethodInfoPtr_get_xAxis_Public_get_Definition_0;
-
-            private static readonly nint NativeMethodInfoPtr_set_xAxis_Public_set_Void_Definition_0;
-
-            private static readonly nint NativeMethodInfoPtr_get_yAxis_Public_get_Definition_0;
-
-            private static readonly nint NativeMethodInfoPtr_set_yAxis_Public_set_Void_Definition_0;
-
-            private static readonly nint NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0;
-
-            static Definition()
-            {
-            	Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "Definition");
-            	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr);
-            	NativeFieldInfoPtr_xAxisDefinition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, "xAxisDefinition");
-            	NativeFieldInfoPtr_yAxisDefinition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, "yAxisDefinition");
-            	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, ".ctor", "Void");
-            	NativeMethodInfoPtr_get_xAxis_Public_get_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "get_xAxis", "Definition");
-            	NativeMethodInfoPtr_set_xAxis_Public_set_Void_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "set_xAxis", "Void", "Definition");
-            	NativeMethodInfoPtr_get_yAxis_Public_get_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "get_yAxis", "Definition");
-            	NativeMethodInfoPtr_set_yAxis_Public_set_Void_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "set_yAxis", "Void", "Definition");
-            	NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "CreateElement", "Element", "PlayerController");
-            }
-
-            public Definition(System.IntPtr pointer)
-            	: base(pointer)
-            {
-            }
-
             private static readonly nint NativeFieldInfoPtr_coordinateMode;
 
             private static readonly nint NativeFieldInfoPtr_absoluteToRelativeSensitivity;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetElement_Public_Virtual_New_Element_PlayerController_0;
 
             static Definition()
             {
@@ -79,6 +52,17 @@ public partial class PlayerController : Il2CppSystem.Object
             	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis.Definition>.NativeClassPtr);
             	NativeFieldInfoPtr_coordinateMode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis.Definition>.NativeClassPtr, "coordinateMode");
             	NativeFieldInfoPtr_absoluteToRelativeSensitivity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis.Definition>.NativeClassPtr, "absoluteToRelativeSensitivity");
+            	NativeMethodInfoPtr_GetElement_Public_Virtual_New_Element_PlayerController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis.Definition>.NativeClassPtr, false, "GetElement", "PlayerController.Element", "PlayerController");
+            }
+
+            public virtual unsafe PlayerController.Element GetElement(PlayerController controller)
+            {
+            	System.IntPtr exc = default(System.IntPtr);
+            	System.IntPtr* args = stackalloc System.IntPtr[1];
+            	args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
+            	System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetElement_Public_Virtual_New_Element_PlayerController_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            	return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PlayerController.Element>(result);
             }
 
             public Definition(System.IntPtr pointer)
@@ -427,6 +411,25 @@ public partial class PlayerController : Il2CppSystem.Object
 
         public partial class Definition : PlayerController.CompoundElement.Definition
         {
+            static Definition()
+            {
+            	Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "Definition");
+            	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr);
+            	NativeFieldInfoPtr_xAxisDefinition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, "xAxisDefinition");
+            	NativeFieldInfoPtr_yAxisDefinition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, "yAxisDefinition");
+            	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, ".ctor", "Void");
+            	NativeMethodInfoPtr_get_xAxis_Public_get_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "get_xAxis", "Definition");
+            	NativeMethodInfoPtr_set_xAxis_Public_set_Void_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "set_xAxis", "Void", "Definition");
+            	NativeMethodInfoPtr_get_yAxis_Public_get_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "get_yAxis", "Definition");
+            	NativeMethodInfoPtr_set_yAxis_Public_set_Void_Definition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "set_yAxis", "Void", "Definition");
+            	NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController.Axis2D.Definition>.NativeClassPtr, false, "CreateElement", "Element", "PlayerController");
+            }
+
+            public Definition(System.IntPtr pointer)
+            	: base(pointer)
+            {
+            }
+
             private static readonly nint NativeFieldInfoPtr_xAxisDefinition;
 
             private static readonly nint NativeFieldInfoPtr_yAxisDefinition;
