@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// wrapper holds no state of its own beyond the object pointer. Any access after the native object
 /// is gone fails in Il2CppObjectBaseToPtrNotNull instead of reading freed memory.
 /// </summary>
-public sealed class HidDeviceStream : Il2CppSystem.Object
+public sealed partial class HidDeviceStream : Il2CppSystem.Object
 {
 	/// <summary>
 	/// The underlying type is int so that a value unboxed from a native call matches the native
