@@ -57,6 +57,15 @@ public static unsafe class Part002
         return new ReInput.PlayerHelper(helper);
     }
 
+    private static readonly Dictionary<Type, IntPtr> singletons = new();
+
+    /// <summary>The one native object of a helper class, which the input manager creates when it starts.</summary>
+    public static IntPtr Singleton<T>()
+    {
+        if (!singletons.TryGetValue(typeof(T), out var obj)) singletons[typeof(T)] = obj = IL2CPP.il2cpp_object_new(ClassOf<T>());
+        return obj;
+    }
+
     /// <summary>The index of an action among a player's actions; an unknown action is an error, as in the library.</summary>
     private static int Action(IntPtr player, string action)
     {
@@ -90,6 +99,10 @@ public static unsafe class Part002
                 if (Name(player.Pointer) == name) return player.Pointer;
             return IntPtr.Zero;
         });
+        NativeRuntime.Register(typeof(ReInput.TimeHelper), "NativeMethodInfoPtr_get_Instance_0", (self, a) => Singleton<ReInput.TimeHelper>());
+        NativeRuntime.Register(typeof(ReInput.ConfigHelper), "get_Instance", (self, a) => Singleton<ReInput.ConfigHelper>());
+        NativeRuntime.Register(typeof(ReInput.UnityTouch), "get_Instance", (self, a) => Singleton<ReInput.UnityTouch>());
+        NativeRuntime.Register(typeof(ReInput.ControllerHelper), "VVXeCKIxYsdqpsQBhcKFeXVpnNTJ", (self, a) => Singleton<ReInput.ControllerHelper>());
         var player = typeof(Player);
         NativeRuntime.Register(player, "get_id", (self, a) => NativeRuntime.Box(*Field<Player, int>(self, "_id")));
         NativeRuntime.Register(player, "get_name", (self, a) => *Field<Player, IntPtr>(self, "_name"));
