@@ -103,6 +103,7 @@ public static unsafe class Part002
         NativeRuntime.Register(typeof(ReInput.ConfigHelper), "get_Instance", (self, a) => Singleton<ReInput.ConfigHelper>());
         NativeRuntime.Register(typeof(ReInput.UnityTouch), "get_Instance", (self, a) => Singleton<ReInput.UnityTouch>());
         NativeRuntime.Register(typeof(ReInput.ControllerHelper), "VVXeCKIxYsdqpsQBhcKFeXVpnNTJ", (self, a) => Singleton<ReInput.ControllerHelper>());
+        NativeRuntime.Register(typeof(ReInput.MappingHelper), "VVXeCKIxYsdqpsQBhcKFeXVpnNTJ", (self, a) => Singleton<ReInput.MappingHelper>());
         var player = typeof(Player);
         NativeRuntime.Register(player, "get_id", (self, a) => NativeRuntime.Box(*Field<Player, int>(self, "_id")));
         NativeRuntime.Register(player, "get_name", (self, a) => *Field<Player, IntPtr>(self, "_name"));
