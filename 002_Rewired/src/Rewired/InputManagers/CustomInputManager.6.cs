@@ -5,7 +5,7 @@ namespace Rewired.InputManagers;
 
 public partial class CustomInputManager : PlatformInputManager
 {
-    public class JoystickRecords : Il2CppSystem.Object
+    public partial class JoystickRecords : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_Records;
         private static readonly nint NativeMethodInfoPtr_Ctor;
@@ -20,7 +20,7 @@ public partial class CustomInputManager : PlatformInputManager
         {
             get
             {
-                nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.NativeFieldInfoPtr_Records);
+                nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.NativeFieldInfoPtr_Records);
                 // The field holds a raw pointer to a native object; reading it directly skips the
                 // runtime, so the offset must come from the field handle resolved in the static
                 // constructor.
@@ -154,14 +154,14 @@ public partial class CustomInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_Id);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_Id);
                     // Value-type fields are read in place at the offset; no write barrier is
                     // needed because no reference is stored.
                     return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num);
                 }
                 set
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_Id);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_Id);
                     *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) = value;
                 }
             }
@@ -175,7 +175,7 @@ public partial class CustomInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint intPtr = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_SystemId);
+                    nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_SystemId);
                     return new Il2CppSystem.Nullable<long>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<long>>.NativeClassPtr, (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + intPtr)));
                 }
             }
@@ -184,7 +184,7 @@ public partial class CustomInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_Name);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_Name);
                     // The field holds a native string pointer, which is converted to a managed
                     // string on every read.
                     return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num));
@@ -202,12 +202,12 @@ public partial class CustomInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueA);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueA);
                     return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num);
                 }
                 set
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueA);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueA);
                     *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) = value;
                 }
             }
@@ -216,12 +216,12 @@ public partial class CustomInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueB);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueB);
                     return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num);
                 }
                 set
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueB);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueB);
                     *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) = value;
                 }
             }
@@ -230,12 +230,12 @@ public partial class CustomInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueC);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueC);
                     return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num);
                 }
                 set
                 {
-                    nint num = IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueC);
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(JoystickRecords.Record.NativeFieldInfoPtr_ValueC);
                     *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) = value;
                 }
             }
@@ -265,22 +265,22 @@ public partial class CustomInputManager : PlatformInputManager
         /// Wrapper for the native enumerator type; it only declares handles for the native fields
         /// and methods, and nothing here initialises or uses them.
         /// </summary>
-        public sealed class RecordEnumerator : Il2CppSystem.Object
+        public sealed partial class RecordEnumerator : Il2CppSystem.Object
         {
-            private static readonly nint nativeStateFieldInfo;
-            private static readonly nint nativeCurrentFieldInfo;
-            private static readonly nint nativeThreadIdFieldInfo;
-            private static readonly nint nativeOwnerFieldInfo;
-            private static readonly nint nativeEntryFieldInfo;
-            private static readonly nint nativeEntryCopyFieldInfo;
+            private static readonly nint NativeFieldInfoPtr_dBQbAarBkNnOcBpmWbAkhghffUTd;
+            private static readonly nint NativeFieldInfoPtr_lHIUNFnhYhrwMMruxlcJbScYJFEf;
+            private static readonly nint NativeFieldInfoPtr_GCVviyKittArLKGWfFwZVxoRtlgUA;
+            private static readonly nint NativeFieldInfoPtr_nRuIinfLvwzjrSCAtBNSGkCORxujA;
+            private static readonly nint NativeFieldInfoPtr_RfmZkitaWRkEPIuHPhgHOpnAdtjx;
+            private static readonly nint NativeFieldInfoPtr_pGetVvZBIWUgEAEwsRUzWFCOFkweA;
             private static readonly nint nativeLowerFieldInfo;
-            private static readonly nint nativeUpperFieldInfo;
+            private static readonly nint NativeFieldInfoPtr_KrgeKHrEtkzqBpiYNozZkeLJwXnb;
             private static readonly nint nativeFlagsFieldInfo;
-            private static readonly nint nativeIndexFieldInfo;
-            private static readonly nint nativeCtorMethodInfo;
-            private static readonly nint nativeMoveNextMethodInfo;
-            private static readonly nint nativeCurrentMethodInfo;
-            private static readonly nint nativeGetEnumeratorMethodInfo;
+            private static readonly nint NativeFieldInfoPtr_REMdryAbxahtDKXMbnzqFmRNCvew;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputManagers_CustomInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ehoVObnrJOhWWhLGbumsdBhhjhCIb_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputManagers_CustomInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ehoVObnrJOhWWhLGbumsdBhhjhCIb_0;
         }
     }
 }
