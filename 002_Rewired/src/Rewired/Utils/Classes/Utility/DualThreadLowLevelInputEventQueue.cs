@@ -1,0 +1,20 @@
+// Proxy of a native type of Rewired_Core.dll that the files of 005 use and that stood in none of them;
+// written from its callers, with only the members that they call.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired.Utils.Classes.Utility;
+
+public class DualThreadLowLevelInputEventQueue : Il2CppSystem.Object
+{
+	static DualThreadLowLevelInputEventQueue()
+	{
+		Il2CppClassPointerStore<DualThreadLowLevelInputEventQueue>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils.Classes.Utility", "DualThreadLowLevelInputEventQueue");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DualThreadLowLevelInputEventQueue>.NativeClassPtr);
+	}
+
+	public DualThreadLowLevelInputEventQueue(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}
