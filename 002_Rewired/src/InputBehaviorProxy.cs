@@ -8,6 +8,72 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 {
+	private static readonly nint NativeMethodInfoPtr_IsEnabledState_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_HasActiveInput_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_CanProcessInput_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsConnected_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsCalibrated_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsAvailable_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsSuspended_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_ShouldRepeat_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsLocked_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsActive_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsRecording_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_HasFocus_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsInteractive_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsPaused_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsMuted_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsReversed_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsAutoRepeat_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsDirty_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsEmpty_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsPendingUpdate_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsDeadZoneEnabled_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsSmoothingEnabled_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_gcFsncOLxDXEzOdqKdhfeMJduKYfA_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_LDLeDZABAMFMonfwEGYMusEYUOlCA_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_NXgwkkgfxRQnnenrlsLBwoQIdXAEA_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_WxpZxRSmawqmFiXacxXvXqkcbgMk_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_hPlYVBRaVSUBYrFLUZckiguwUssl_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_yTUXVgKxlyHFsbNIgbLRYBHlDoVQ_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_rqJASUvEasCfwfRIDlLzZyBqSiwjA_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_mblIhvjIhGdMovApefyNKsYYHngo_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_yWeFrosjDGpmKhsvtFtvNEHLPnqH_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_CCWRrhAacjvcOBfBCCICGqwBUHYaA_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_EsIKGAkSWRgyxBGBDqblgWbKqekwA_Public_Boolean_0;
+
 	private static readonly nint NativeFieldInfoPtr_TLOkogKJWKFWDseaZalMEFEtnbhq;
 
 	private static readonly nint NativeFieldInfoPtr_oCfAcXYxvCszaywcTdttxXrnSIMS;
@@ -193,6 +259,39 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 		FieldHandle11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "FieldHandle11");
 		FieldHandle02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "FieldHandle02");
 		FieldHandle19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "FieldHandle19");
+		NativeMethodInfoPtr_IsEnabledState_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsEnabledState", "Boolean");
+		NativeMethodInfoPtr_HasActiveInput_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "HasActiveInput", "Boolean");
+		NativeMethodInfoPtr_CanProcessInput_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "CanProcessInput", "Boolean");
+		NativeMethodInfoPtr_IsConnected_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsConnected", "Boolean");
+		NativeMethodInfoPtr_IsCalibrated_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsCalibrated", "Boolean");
+		NativeMethodInfoPtr_IsAvailable_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsAvailable", "Boolean");
+		NativeMethodInfoPtr_IsSuspended_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsSuspended", "Boolean");
+		NativeMethodInfoPtr_ShouldRepeat_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "ShouldRepeat", "Boolean");
+		NativeMethodInfoPtr_IsLocked_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsLocked", "Boolean");
+		NativeMethodInfoPtr_IsActive_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsActive", "Boolean");
+		NativeMethodInfoPtr_IsRecording_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsRecording", "Boolean");
+		NativeMethodInfoPtr_HasFocus_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "HasFocus", "Boolean");
+		NativeMethodInfoPtr_IsInteractive_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsInteractive", "Boolean");
+		NativeMethodInfoPtr_IsPaused_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsPaused", "Boolean");
+		NativeMethodInfoPtr_IsMuted_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsMuted", "Boolean");
+		NativeMethodInfoPtr_IsReversed_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsReversed", "Boolean");
+		NativeMethodInfoPtr_IsAutoRepeat_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsAutoRepeat", "Boolean");
+		NativeMethodInfoPtr_IsDirty_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsDirty", "Boolean");
+		NativeMethodInfoPtr_IsEmpty_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsEmpty", "Boolean");
+		NativeMethodInfoPtr_IsPendingUpdate_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsPendingUpdate", "Boolean");
+		NativeMethodInfoPtr_IsDeadZoneEnabled_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsDeadZoneEnabled", "Boolean");
+		NativeMethodInfoPtr_IsSmoothingEnabled_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IsSmoothingEnabled", "Boolean");
+		NativeMethodInfoPtr_gcFsncOLxDXEzOdqKdhfeMJduKYfA_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "gcFsncOLxDXEzOdqKdhfeMJduKYfA", "Boolean");
+		NativeMethodInfoPtr_LDLeDZABAMFMonfwEGYMusEYUOlCA_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "LDLeDZABAMFMonfwEGYMusEYUOlCA", "Boolean");
+		NativeMethodInfoPtr_NXgwkkgfxRQnnenrlsLBwoQIdXAEA_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "NXgwkkgfxRQnnenrlsLBwoQIdXAEA", "Boolean");
+		NativeMethodInfoPtr_WxpZxRSmawqmFiXacxXvXqkcbgMk_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "WxpZxRSmawqmFiXacxXvXqkcbgMk", "Boolean");
+		NativeMethodInfoPtr_hPlYVBRaVSUBYrFLUZckiguwUssl_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "hPlYVBRaVSUBYrFLUZckiguwUssl", "Boolean");
+		NativeMethodInfoPtr_yTUXVgKxlyHFsbNIgbLRYBHlDoVQ_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "yTUXVgKxlyHFsbNIgbLRYBHlDoVQ", "Boolean");
+		NativeMethodInfoPtr_rqJASUvEasCfwfRIDlLzZyBqSiwjA_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "rqJASUvEasCfwfRIDlLzZyBqSiwjA", "Boolean");
+		NativeMethodInfoPtr_mblIhvjIhGdMovApefyNKsYYHngo_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "mblIhvjIhGdMovApefyNKsYYHngo", "Boolean");
+		NativeMethodInfoPtr_yWeFrosjDGpmKhsvtFtvNEHLPnqH_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "yWeFrosjDGpmKhsvtFtvNEHLPnqH", "Boolean");
+		NativeMethodInfoPtr_CCWRrhAacjvcOBfBCCICGqwBUHYaA_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "CCWRrhAacjvcOBfBCCICGqwBUHYaA", "Boolean");
+		NativeMethodInfoPtr_EsIKGAkSWRgyxBGBDqblgWbKqekwA_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "EsIKGAkSWRgyxBGBDqblgWbKqekwA", "Boolean");
 	}
 
     /// <summary>
