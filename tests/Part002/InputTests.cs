@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using NativeHost;
 using Rewired;
 using Xunit;
@@ -77,5 +78,29 @@ public sealed unsafe class InputTests
     {
         var e = Assert.Throws<Il2CppException>(() => ReInput.players.GetPlayer("Player0").GetAxis("Crouch"));
         Assert.Contains("no action named Crouch", e.Message);
+    }
+
+    [Fact]
+    public void ControllerConnectedHandlersRunWhenTheNativeSideRaisesTheEvent()
+    {
+        IntPtr helper = global::Part002.Singleton<ReInput.ControllerHelper>();
+        IntPtr* handlers = (IntPtr*)(helper + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, "connectedHandlers")));
+        *handlers = IntPtr.Zero;
+        NativeRuntime.Register(typeof(ReInput), "add_ControllerConnectedEvent", (self, a) =>
+        {
+            var added = Il2CppSystem.Delegate.Combine(Il2CppObjectPool.Get<Il2CppSystem.Delegate>(*handlers), a.Object<Il2CppSystem.Delegate>(0));
+            *handlers = IL2CPP.Il2CppObjectBaseToPtr(added);
+            return IntPtr.Zero;
+        });
+        var seen = new List<IntPtr>();
+        ReInput.add_ControllerConnectedEvent(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<ControllerStatusChangedEventArgs>>(
+            new Action<ControllerStatusChangedEventArgs>(e => seen.Add(e.Pointer))));
+        ReInput.add_ControllerConnectedEvent(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<ControllerStatusChangedEventArgs>>(
+            new Action<ControllerStatusChangedEventArgs>(e => seen.Add(e.Pointer))));
+
+        // A joystick is plugged in: the input manager raises the event with its arguments.
+        var args = new ControllerStatusChangedEventArgs(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerStatusChangedEventArgs>.NativeClassPtr));
+        new Il2CppSystem.Action<ControllerStatusChangedEventArgs>(*handlers).Invoke(args);
+        Assert.Equal(new[] { args.Pointer, args.Pointer }, seen);
     }
 }
