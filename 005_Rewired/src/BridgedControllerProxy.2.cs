@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
+using Rewired;
 
 public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManager
 {

@@ -179,6 +179,10 @@ public partial class ControllerInputManager : global::Rewired.PlatformInputManag
                 NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__get_Current", "ControllerInputManager.ButtonMap.JoystickRecord");
                 NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator", "System.Collections.Generic.IEnumerator<ControllerInputManager.ButtonMap.JoystickRecord>");
             }
+
+            public JoystickRecordEnumerator(IntPtr pointer) : base(pointer)
+            {
+            }
             /// <summary>
             /// Advances the native enumerator. A false result means there is no further record, and
             /// Current2 should not be read after that.

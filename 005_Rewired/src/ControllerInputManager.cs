@@ -140,6 +140,10 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_DeviceEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "CountControllers", "System.Int32", "System.Collections.Generic.List<ControllerInputManager.DeviceEntry>");
     }
 
+    public ControllerInputManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// The chained constructor allocates the native object for this class first. The body then only
     /// runs the native constructor on that object. If it fails, the allocation has already

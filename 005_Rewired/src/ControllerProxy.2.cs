@@ -153,7 +153,7 @@ public class ControllerProxy : Il2CppObjectBase
 		}
 	}
 
-	public virtual unsafe global::ControllerType ControllerTypeValue
+	public virtual unsafe global::Rewired.ControllerType ControllerTypeValue
 	{
 		get
 		{
@@ -164,7 +164,7 @@ public class ControllerProxy : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum is read straight from the boxed payload, so the managed enum's underlying
 			// type must match the native size.
-			return *(global::ControllerType*)(void*)IL2CPP.il2cpp_object_unbox(value);
+			return *(global::Rewired.ControllerType*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 

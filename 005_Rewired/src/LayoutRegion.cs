@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Rewired;
 
 /// <summary>
 /// Reads and writes go straight to the native object's memory, so there is no managed copy to keep

@@ -44,7 +44,7 @@ public abstract class NativeHelper : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** parameters = stackalloc void*[1];
-		*parameters = IL2CPP.Il2CppObjectBaseToPtr(u);
+		*parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr(u);
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeHelper.NativeMethodInfoPtr_GetGuid_Public_Static_Guid_Type_0, IntPtr.Zero, (void**)parameters, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The Guid comes back boxed as well and is copied out of the unboxed data.
@@ -55,8 +55,8 @@ public abstract class NativeHelper : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** parameters = stackalloc void*[2];
-		*parameters = IL2CPP.ManagedStringToIl2Cpp(u);
-		parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(v);
+		*parameters = (void*)IL2CPP.ManagedStringToIl2Cpp(u);
+		parameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
 		// Uses the handle instantiated over T0, so the native method sees the element type of the
 		// array.
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeHelper.JoinMethodCache<T0>.Pointer, IntPtr.Zero, (void**)parameters, ref intPtr);

@@ -21,6 +21,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         NativeFieldInfoPtr_SaZrnieiYjBrNKXOAlowHNhQkpuiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputAction>.NativeClassPtr, "SaZrnieiYjBrNKXOAlowHNhQkpuiA");
     }
 
+    public InputAction(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public InputProcessor PrimaryHandle
     {
       get

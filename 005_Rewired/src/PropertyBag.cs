@@ -17,7 +17,7 @@ public class PropertyBag<T0, T1, T2> : ControllerDescriptor where T0 : class, ne
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = null;
         // No arguments are passed, so a null argument array is enough.
-        IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PropertyBag<T0, T1, T2>.NativeMethodInfoPtr_GetValue, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PropertyBag<T0, T1, T2>.NativeMethodInfoPtr_GetValue, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
         // A native exception is raised here as a managed one, before the return pointer is read.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         // The result is converted according to T0. A null native result is passed through
@@ -30,7 +30,7 @@ public class PropertyBag<T0, T1, T2> : ControllerDescriptor where T0 : class, ne
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = null;
-        IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PropertyBag<T0, T1, T2>.NativeMethodInfoPtr_GetDeviceData_Private, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PropertyBag<T0, T1, T2>.NativeMethodInfoPtr_GetDeviceData_Private, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         IntPtr intPtr3 = ptr2;
         InputDeviceData result;

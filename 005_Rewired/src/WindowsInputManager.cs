@@ -177,6 +177,10 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : PlatformInputManager {
         NativeMethodInfoPtr_jXTSomFmFNJHxQAgymksrlynxenm_Private_Void_szkyollSPEkdFqXuVKiOZunVJHqx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "jXTSomFmFNJHxQAgymksrlynxenm", "System.Void", "uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy");
     }
 
+    public uLLiqTFrtaGNXKwJrafiOKIcEGkgA(nint pointer) : base(pointer)
+    {
+    }
+
     public virtual unsafe DeviceDescriptor2 Configuration
     {
         get

@@ -26,7 +26,7 @@ public class WrappedException : Il2CppSystem.Exception
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** parameters = stackalloc void*[1];
-		*parameters = IL2CPP.Il2CppObjectBaseToPtr(u);
+		*parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr(u);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WrappedException.NativeMethodInfoPtr__ctor_Public_Void_InputDeviceDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
