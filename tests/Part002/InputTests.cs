@@ -60,6 +60,15 @@ public sealed unsafe class InputTests
     }
 
     [Fact]
+    public void TheSystemPlayerStandsApartFromTheCountedPlayers()
+    {
+        Player system = ReInput.players.GetSystemPlayer();
+        Assert.Equal(global::Part002.SystemPlayerId, system.id);
+        Assert.Equal("SystemPlayer", system.name);
+        Assert.Equal(2, ReInput.players.playerCount);
+    }
+
+    [Fact]
     public void ActionValuesComeFromTheNativePlayer()
     {
         Player player = ReInput.players.GetPlayer("Player0");

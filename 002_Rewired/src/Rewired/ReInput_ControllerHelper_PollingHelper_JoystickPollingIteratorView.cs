@@ -446,6 +446,17 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 // unboxed payload.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
+
+            public unsafe IEnumerable<ElementAssignmentConflictInfo> ElementAssignmentConflicts(ElementAssignmentConflictCheck conflictCheck)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint exception = default;
+                nint* args = stackalloc nint[1];
+                args[0] = (nint)(&conflictCheck);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return result == 0 ? null : Il2CppObjectPool.Get<IEnumerable<ElementAssignmentConflictInfo>>(result);
+            }
         }
     }
 }
