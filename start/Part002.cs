@@ -346,6 +346,180 @@ public static unsafe class Part002
     private static bool Button(IntPtr player, string field, string action)
         => new Il2CppStructArray<bool>(*Field<Player, IntPtr>(player, field))[Action(player, action)];
 
+    /// <summary>The items of a native list the library keeps (its own list type, whose contents only native code reads).</summary>
+    public static Il2CppReferenceArray<T> Items<T>(Il2CppSystem.Object list) where T : Il2CppSystem.Object
+    {
+        IntPtr items = *Field<Il2CppSystem.Object, IntPtr>(list.Pointer, "items");
+        return items == IntPtr.Zero ? new Il2CppReferenceArray<T>(0L) : new Il2CppReferenceArray<T>(items);
+    }
+
+    private static void AddItem<T>(IntPtr list, T item) where T : Il2CppSystem.Object
+    {
+        var all = new List<T>(Items<T>(new Il2CppSystem.Object(list))) { item };
+        *Field<Il2CppSystem.Object, IntPtr>(list, "items") = new Il2CppReferenceArray<T>(all.ToArray()).Pointer;
+    }
+
+    /// <summary>
+    /// A player's mouse: its pointer moves by the frame's delta and stays inside its movement area (x, y, width, height);
+    /// a move raises the screen-position event with the new position.
+    /// </summary>
+    public static PlayerMouse NewPlayerMouse(float x, float y, float width, float height)
+    {
+        var mouse = new PlayerMouse(New<PlayerMouse>());
+        *Field<PlayerMouse, IntPtr>(mouse.Pointer, "area") = new Il2CppStructArray<float>(new[] { x, y, width, height }).Pointer;
+        mouse.Elements = new Rewired.Utils.Classes.Data.AList<PlayerController.Element>(New<Rewired.Utils.Classes.Data.AList<PlayerController.Element>>());
+        return mouse;
+    }
+
+    public static void MoveMouse(PlayerMouse mouse, UnityEngine.Vector2 delta) => *Field<PlayerMouse, UnityEngine.Vector2>(mouse.Pointer, "delta") = delta;
+
+    private static void RegisterPlayerControllerBodies()
+    {
+        var mouse = typeof(PlayerMouse);
+        NativeRuntime.Register(mouse, "get_screenPosition", (self, a) => NativeRuntime.Box(*Field<PlayerMouse, UnityEngine.Vector2>(self, "position")));
+        NativeRuntime.Register(mouse, "add_ScreenPositionChangedEvent", (self, a) =>
+        {
+            IntPtr* handlers = Field<PlayerMouse, IntPtr>(self, "screenPositionChanged");
+            *handlers = IL2CPP.Il2CppObjectBaseToPtr(Il2CppSystem.Delegate.Combine(Il2CppObjectPool.Get<Il2CppSystem.Delegate>(*handlers), a.Object<Il2CppSystem.Delegate>(0)));
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(mouse, "RefreshPointerState", (self, a) =>
+        {
+            var area = new Il2CppStructArray<float>(*Field<PlayerMouse, IntPtr>(self, "area"));
+            UnityEngine.Vector2 old = *Field<PlayerMouse, UnityEngine.Vector2>(self, "position"), delta = *Field<PlayerMouse, UnityEngine.Vector2>(self, "delta");
+            var moved = new UnityEngine.Vector2(Math.Clamp(old.x + delta.x, area[0], area[0] + area[2]), Math.Clamp(old.y + delta.y, area[1], area[1] + area[3]));
+            *Field<PlayerMouse, UnityEngine.Vector2>(self, "position") = moved;
+            IntPtr handlers = *Field<PlayerMouse, IntPtr>(self, "screenPositionChanged");
+            if ((moved.x != old.x || moved.y != old.y) && handlers != IntPtr.Zero) new Il2CppSystem.Action<UnityEngine.Vector2>(handlers).Invoke(moved);
+            return IntPtr.Zero;
+        });
+        // An element definition creates its element on a player controller, which lists it among its elements.
+        NativeRuntime.Register(typeof(PlayerController.Element.Definition), "CreateElement", (self, a) =>
+        {
+            var element = new PlayerController.Element(New<PlayerController.Element>())
+                { Owner = a.Object<PlayerController>(0), Label = IL2CPP.Il2CppStringToManaged(*Field<PlayerController.Element.Definition, IntPtr>(self, "name")) };
+            AddItem(a.Object<PlayerController>(0).Elements.Pointer, element);
+            return element.Pointer;
+        });
+    }
+
+    /// <summary>Templates: a pad's direction from its pressed buttons, a template's targets of an element, an element map saved and restored.</summary>
+    private static void RegisterTemplateBodies()
+    {
+        NativeRuntime.Register(typeof(ControllerTemplate.DirectionalPad), "get_value", (self, a) =>
+        {
+            var pressed = new Il2CppStructArray<bool>(*Field<ControllerTemplate.DirectionalPad, IntPtr>(self, "pressed"));   // up, right, down, left
+            return NativeRuntime.Box(new UnityEngine.Vector2((pressed[1] ? 1 : 0) - (pressed[3] ? 1 : 0), (pressed[0] ? 1 : 0) - (pressed[2] ? 1 : 0)));
+        });
+        NativeRuntime.Register(typeof(ControllerTemplate), "GetElementTargetTargets", (self, a) =>
+        {
+            var found = new List<ControllerTemplate.ControllerTemplateElementTarget2>();
+            foreach (var target in new Il2CppReferenceArray<ControllerTemplate.ControllerTemplateElementTarget2>(*Field<Controller, IntPtr>(a[0], "templateTargets")))
+                if (target.Target?.Pointer == a[1]) found.Add(target);
+            return new Il2CppReferenceArray<ControllerTemplate.ControllerTemplateElementTarget2>(found.ToArray()).Pointer;
+        });
+        var map = typeof(ControllerTemplateActionElementMap);
+        NativeRuntime.Register(map, "NativeMethodInfoPtr_GetActionId", (self, a) => NativeRuntime.Box(*Field<ControllerTemplateActionElementMap, int>(self, "actionId")));
+        NativeRuntime.Register(map, "NativeMethodInfoPtr_GetElementIdentifierId", (self, a) => NativeRuntime.Box(*Field<ControllerTemplateActionElementMap, int>(self, "elementIdentifierId")));
+        NativeRuntime.Register(map, "NativeMethodInfoPtr_ToSerializedObject", (self, a) =>
+        {
+            IntPtr saved = New<Rewired.SerializedObject>();
+            *Field<Rewired.SerializedObject, int>(saved, "actionId") = *Field<ControllerTemplateActionElementMap, int>(self, "actionId");
+            *Field<Rewired.SerializedObject, int>(saved, "elementIdentifierId") = *Field<ControllerTemplateActionElementMap, int>(self, "elementIdentifierId");
+            return saved;
+        });
+        NativeRuntime.Register(map, "NativeMethodInfoPtr_ApplySerializedObject", (self, a) =>
+        {
+            *Field<ControllerTemplateActionElementMap, int>(self, "actionId") = *Field<Rewired.SerializedObject, int>(a[0], "actionId");
+            *Field<ControllerTemplateActionElementMap, int>(self, "elementIdentifierId") = *Field<Rewired.SerializedObject, int>(a[0], "elementIdentifierId");
+            return IntPtr.Zero;
+        });
+    }
+
+    /// <summary>Map containers: a collection of maps, the registry's reload, a selection and a keyboard's action maps.</summary>
+    private static void RegisterMapContainerBodies()
+    {
+        var collection = typeof(ControllerMapCollection<Rewired.ControllerMap>);
+        NativeRuntime.Register(collection, "NativeMethodInfoPtr_Add_ControllerMap", (self, a) =>
+        {
+            if (a[0] == IntPtr.Zero) throw new ArgumentNullException("map");
+            AddItem(self, a.Object<Rewired.ControllerMap>(0));
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(collection, "NativeMethodInfoPtr_ToArray",
+            (self, a) => new Il2CppReferenceArray<Rewired.ControllerMap>((Rewired.ControllerMap[])Items<Rewired.ControllerMap>(new Il2CppSystem.Object(self))).Pointer);
+        NativeRuntime.Register(collection, "NativeMethodInfoPtr_GetEnumerator",
+            (self, a) => new ControllerMapCollection<Rewired.ControllerMap>.ItemEnumerator(New<ControllerMapCollection<Rewired.ControllerMap>.ItemEnumerator>())
+                { Owner = new ControllerMapCollection<Rewired.ControllerMap>(self), Index = -1 }.Pointer);
+        var enumerator = typeof(ControllerMapCollection<Rewired.ControllerMap>.ItemEnumerator);
+        NativeRuntime.Register(enumerator, "MoveNext", (self, a) =>
+        {
+            var e = new ControllerMapCollection<Rewired.ControllerMap>.ItemEnumerator(self);
+            e.Index = Math.Min(e.Index + 1, Items<Rewired.ControllerMap>(e.Owner).Length);
+            return NativeRuntime.Box(e.Index < Items<Rewired.ControllerMap>(e.Owner).Length);
+        });
+        NativeRuntime.Register(enumerator, "NativeMethodInfoPtr_get_CurrentItem", (self, a) =>
+        {
+            var e = new ControllerMapCollection<Rewired.ControllerMap>.ItemEnumerator(self);
+            return Items<Rewired.ControllerMap>(e.Owner)[e.Index].Pointer;
+        });
+        // Reloading the registry starts a new revision of its entries.
+        NativeRuntime.Register(typeof(ControllerMapRegistry<Rewired.ControllerMap>), "Reload", (self, a) =>
+        {
+            new ControllerMapRegistry<Rewired.ControllerMap>(self).Revision++;
+            return IntPtr.Zero;
+        });
+        // A selection is active while it selects a map of a controller; assigning copies another selection.
+        var selection = typeof(ControllerMapSelection);
+        NativeRuntime.Register(selection, "Refresh", (self, a) =>
+        {
+            var s = new ControllerMapSelection(self);
+            s.IsActive = s.Controller != null && s.ControllerMap != null;
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(selection, "NativeMethodInfoPtr_Assign_Public_Void_ControllerMapSelection_0", (self, a) =>
+        {
+            ControllerMapSelection s = new(self), other = a.Object<ControllerMapSelection>(0);
+            (s.Controller, s.ControllerMap, s.ActionElementMap, s.IsActive) = (other.Controller, other.ControllerMap, other.ActionElementMap, other.IsActive);
+            return IntPtr.Zero;
+        });
+        // Each keyboard map added becomes an action map of the target keyboard; the first one added is the active one.
+        NativeRuntime.Register(typeof(KeyboardInputSettings), "NativeMethodInfoPtr_AddKeyboardMap", (self, a) =>
+        {
+            var settings = new KeyboardInputSettings(self);
+            var actionMap = new KeyboardInputSettings.KeyboardActionMap(New<KeyboardInputSettings.KeyboardActionMap>()) { KeyboardSource = settings.TargetKeyboard };
+            *Field<KeyboardInputSettings.KeyboardActionMap, IntPtr>(actionMap.Pointer, "map") = a[0];
+            var maps = new List<KeyboardInputSettings.KeyboardActionMap>(settings.ActionMaps ?? new Il2CppReferenceArray<KeyboardInputSettings.KeyboardActionMap>(0L)) { actionMap };
+            settings.ActionMaps = new Il2CppReferenceArray<KeyboardInputSettings.KeyboardActionMap>(maps.ToArray());
+            settings.ActiveKeyboardMap ??= actionMap;
+            return IntPtr.Zero;
+        });
+    }
+
+    /// <summary>The designer's data: an action map set picks its action from a map list; the editor names actions and layouts.</summary>
+    private static void RegisterUserDataBodies()
+    {
+        NativeRuntime.Register(typeof(Rewired.Data.UserData.InteropWrappers.ActionMapSet), "NativeMethodInfoPtr_GetInputAction", (self, a) =>
+        {
+            int id = *Field<Rewired.Data.UserData.InteropWrappers.ActionMapSet, int>(self, "actionId");
+            foreach (var action in new Il2CppReferenceArray<InputAction>(*Field<Il2CppSystem.Object, IntPtr>(a[0], "items")))
+                if (*Field<InputAction, int>(action.Pointer, "id") == id) return action.Pointer;
+            return IntPtr.Zero;
+        });
+        var editor = typeof(Rewired.Data.UserData.InteropWrappers.ControllerMapEditorInterop);
+        NativeRuntime.Register(editor, "BNoGfQMWhzMWhOOBOFSLEizrIthr", (self, a) => *Field<InputAction, IntPtr>(a[0], "name"));
+        NativeRuntime.Register(editor, "rEQyxsKLxrCnEpHpiwzgpKiRkxBT", (self, a) => *Field<InputLayout, IntPtr>(a[0], "name"));
+    }
+
+    /// <summary>A designer's action or layout: its id and name.</summary>
+    public static T NewNamed<T>(int id, string name) where T : Il2CppSystem.Object
+    {
+        IntPtr obj = New<T>();
+        *Field<T, int>(obj, "id") = id;
+        *Field<T, IntPtr>(obj, "name") = IL2CPP.ManagedStringToIl2Cpp(name);
+        return Il2CppObjectPool.Get<T>(obj);
+    }
+
     public static void RegisterBodies()
     {
         var helper = typeof(ReInput.PlayerHelper);
@@ -370,6 +544,10 @@ public static unsafe class Part002
         RegisterMapBodies();
         RegisterPollingBodies();
         RegisterConflictBodies();
+        RegisterPlayerControllerBodies();
+        RegisterTemplateBodies();
+        RegisterMapContainerBodies();
+        RegisterUserDataBodies();
         var player = typeof(Player);
         NativeRuntime.Register(player, "get_id", (self, a) => NativeRuntime.Box(*Field<Player, int>(self, "_id")));
         NativeRuntime.Register(player, "get_name", (self, a) => *Field<Player, IntPtr>(self, "_name"));
