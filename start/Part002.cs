@@ -520,6 +520,187 @@ public static unsafe class Part002
         return Il2CppObjectPool.Get<T>(obj);
     }
 
+    /// <summary>
+    /// Action events: a handler registered with the registry becomes an entry of the update loop it runs in; each
+    /// update of that loop calls the enabled entries' handlers with the event data.
+    /// </summary>
+    private static void RegisterActionEventBodies()
+    {
+        NativeRuntime.Register(typeof(ActionHandlerRegistry), "NativeMethodInfoPtr_RegisterHandler_Public_Void_Action_1_InputActionEventData_0", (self, a) =>
+        {
+            var entry = new ActionHandlerRegistry.ActionEntry(New<ActionHandlerRegistry.ActionEntry>())
+                { Handler = a.Object<Il2CppSystem.Action<InputActionEventData>>(0), UpdateLoop = (UpdateLoopType)0, IsEnabled = true };
+            var entries = new List<ActionHandlerRegistry.ActionEntry>(ActionHandlerRegistry.AllEntries ?? new Il2CppReferenceArray<ActionHandlerRegistry.ActionEntry>(0L)) { entry };
+            ActionHandlerRegistry.AllEntries = new Il2CppReferenceArray<ActionHandlerRegistry.ActionEntry>(entries.ToArray());
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(typeof(ActionHandlerRegistry.UpdateLoopEventTypeFilter), "Matches", (self, a) =>
+        {
+            ActionHandlerRegistry.UpdateLoopEventTypeFilter filter = new(self);
+            var entry = a.Object<ActionHandlerRegistry.ActionEntry>(0);
+            return NativeRuntime.Box(entry.UpdateLoop == filter.UpdateLoop && entry.EventType == filter.EventType);
+        });
+        NativeRuntime.Register(typeof(ActionHandlerRegistry.UpdateLoopHandlerFilter), "Matches", (self, a) =>
+        {
+            ActionHandlerRegistry.UpdateLoopHandlerFilter filter = new(self);
+            var entry = a.Object<ActionHandlerRegistry.ActionEntry>(0);
+            return NativeRuntime.Box(entry.UpdateLoop == filter.UpdateLoop && entry.Handler?.Pointer == filter.Handler?.Pointer);
+        });
+        NativeRuntime.Register(typeof(UpdateLoopManager), "NativeMethodInfoPtr_Update_Public_Void_0", (self, a) =>
+        {
+            var loop = new UpdateLoopManager(self).LoopType;
+            foreach (var entry in ActionHandlerRegistry.AllEntries ?? new Il2CppReferenceArray<ActionHandlerRegistry.ActionEntry>(0L))
+            {
+                if (!entry.IsEnabled || entry.UpdateLoop != loop) continue;
+                foreach (var name in new[] { "updateLoop", "eventType" }) IL2CPP.GetIl2CppField(ClassOf<InputActionEventData>(), name);
+                IntPtr data = New<InputActionEventData>();
+                *Field<InputActionEventData, UpdateLoopType>(data, "updateLoop") = entry.UpdateLoop;
+                *Field<InputActionEventData, InputActionEventType>(data, "eventType") = entry.EventType;
+                entry.Handler.Invoke(new InputActionEventData(data));
+            }
+            return IntPtr.Zero;
+        });
+    }
+
+    /// <summary>A provider of localized strings or glyphs: the value it holds for each key.</summary>
+    public static T NewProvider<T>(string[] keys, Il2CppSystem.Object[] values) where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    {
+        IntPtr provider = New<T>();
+        *Field<Il2CppSystem.Object, IntPtr>(provider, "keys") = new Il2CppStringArray(keys).Pointer;
+        *Field<Il2CppSystem.Object, IntPtr>(provider, "values") = new Il2CppReferenceArray<Il2CppSystem.Object>(values).Pointer;
+        return Il2CppObjectPool.Get<T>(provider);
+    }
+
+    public static Il2CppSystem.Object NativeString(string s) => new(IL2CPP.ManagedStringToIl2Cpp(s));
+
+    /// <summary>The provider's value for a key, or zero where there is no provider or it has no such key.</summary>
+    private static IntPtr Lookup(IntPtr provider, string key)
+    {
+        if (provider == IntPtr.Zero) return IntPtr.Zero;
+        int i = Array.IndexOf((string[])new Il2CppStringArray(*Field<Il2CppSystem.Object, IntPtr>(provider, "keys")), key);
+        return i < 0 ? IntPtr.Zero : new Il2CppReferenceArray<Il2CppSystem.Object>(*Field<Il2CppSystem.Object, IntPtr>(provider, "values"))[i].Pointer;
+    }
+
+    private static IntPtr Localized(string key) => Lookup(*Field<ReInput.LocalizationHelper, IntPtr>(Singleton<ReInput.LocalizationHelper>(), "provider"), key);
+
+    private static uint ProviderVersion => *Field<ReInput.LocalizationHelper, uint>(Singleton<ReInput.LocalizationHelper>(), "providerVersion");
+
+    /// <summary>
+    /// Localization: names are looked up by key in the provider the helper holds, falling back to their own text; a
+    /// cached localized string holds while the provider it came from is the current one.
+    /// </summary>
+    private static void RegisterLocalizationBodies()
+    {
+        var helper = typeof(ReInput.LocalizationHelper);
+        NativeRuntime.Register(helper, "get_Instance", (self, a) => Singleton<ReInput.LocalizationHelper>());
+        NativeRuntime.Register(helper, "get_localizedStringProvider", (self, a) => *Field<ReInput.LocalizationHelper, IntPtr>(self, "provider"));
+        NativeRuntime.Register(helper, "set_localizedStringProvider", (self, a) =>
+        {
+            *Field<ReInput.LocalizationHelper, IntPtr>(self, "provider") = a[0];
+            (*Field<ReInput.LocalizationHelper, uint>(self, "providerVersion"))++;
+            return IntPtr.Zero;
+        });
+        var source = typeof(NameLocalizerSource);
+        NativeRuntime.Register(source, "NativeMethodInfoPtr__ctor_Public_Void_InputEntityBase_String_String_String_String_0", (self, a) =>
+        {
+            var s = new NameLocalizerSource(self) { Source = a.Object<InputEntityBase>(0), LabelText = a.String(1), PrefixText = a.String(2), SuffixText = a.String(3), FallbackText = a.String(4) };
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(source, "get_DisplayText", (self, a) =>
+        {
+            var s = new NameLocalizerSource(self);
+            IntPtr localized = Localized(s.LabelText);
+            return IL2CPP.ManagedStringToIl2Cpp(s.PrefixText + (localized != IntPtr.Zero ? IL2CPP.Il2CppStringToManaged(localized) : s.FallbackText) + s.SuffixText);
+        });
+        // An axis names its positive and negative sides: localized by their keys, else the names it was given.
+        var axis = typeof(AxisNameLocalizerProxy);
+        NativeRuntime.Register(axis, "NativeMethodInfoPtr__ctor_Public_Void_LocalizedTextNode_String_String_String_String_String_String_String_String_0", (self, a) =>
+        {
+            var p = new AxisNameLocalizerProxy(self) { ValueStringOne = a.String(1), ValueStringTwo = a.String(2), ValueStringThree = a.String(3), ValueStringFour = a.String(4) };
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(axis, "NativeMethodInfoPtr_Rewired_Internal_Localization_IAxisNameLocalizerSource_get_nonLocalizedPositiveDescriptiveName_Private_Virtual_Final_New_get_String_0", (self, a) =>
+        {
+            var p = new AxisNameLocalizerProxy(self);
+            IntPtr localized = Localized(p.ValueStringThree);
+            return localized != IntPtr.Zero ? localized : IL2CPP.ManagedStringToIl2Cpp(p.ValueStringOne);
+        });
+        NativeRuntime.Register(typeof(DeviceLocalizer), "NativeMethodInfoPtr_get_DisplayName_0", (self, a) =>
+        {
+            string key = IL2CPP.Il2CppStringToManaged(*Field<DeviceLocalizer, IntPtr>(self, "key"));
+            IntPtr localized = Localized(key);
+            return localized != IntPtr.Zero ? localized : IL2CPP.ManagedStringToIl2Cpp(key);
+        });
+        var cached = typeof(Rewired.Internal.Localization.LocalizedString);
+        NativeRuntime.Register(cached, "get_cachedValue", (self, a) => *Field<Rewired.Internal.Localization.LocalizedString, IntPtr>(self, "value"));
+        NativeRuntime.Register(cached, "set_cachedValue", (self, a) =>
+        {
+            *Field<Rewired.Internal.Localization.LocalizedString, IntPtr>(self, "value") = a[0];
+            new Rewired.Internal.Localization.LocalizedString(self).CachedVersion = ProviderVersion;
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(cached, "get_hasCachedValue", (self, a) => NativeRuntime.Box(
+            *Field<Rewired.Internal.Localization.LocalizedString, IntPtr>(self, "value") != IntPtr.Zero && new Rewired.Internal.Localization.LocalizedString(self).CachedVersion == ProviderVersion));
+        NativeRuntime.Register(cached, "Clear", (self, a) =>
+        {
+            *Field<Rewired.Internal.Localization.LocalizedString, IntPtr>(self, "value") = IntPtr.Zero;
+            return IntPtr.Zero;
+        });
+    }
+
+    /// <summary>
+    /// Glyphs: the manager keeps the glyphs created since it was initialized; prefetching gives each the provider's
+    /// glyph for its label. A glyph set accepts a filter whose label is its primary glyph's key.
+    /// </summary>
+    private static void RegisterGlyphBodies()
+    {
+        IntPtr manager = Singleton<Rewired.Internal.Glyphs.GlyphManager>();
+        var glyphs = typeof(Rewired.Internal.Glyphs.GlyphManager);
+        NativeRuntime.Register(glyphs, "Initialize", (self, a) =>
+        {
+            *Field<Rewired.Internal.Glyphs.GlyphManager, bool>(manager, "enabled") = true;
+            *Field<Il2CppSystem.Object, IntPtr>(manager, "items") = IntPtr.Zero;
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(glyphs, "get_isEnabled", (self, a) => NativeRuntime.Box(*Field<Rewired.Internal.Glyphs.GlyphManager, bool>(manager, "enabled")));
+        NativeRuntime.Register(glyphs, "get_glyphProvider", (self, a) => *Field<Rewired.Internal.Glyphs.GlyphManager, IntPtr>(manager, "provider"));
+        NativeRuntime.Register(glyphs, "set_glyphProvider", (self, a) =>
+        {
+            *Field<Rewired.Internal.Glyphs.GlyphManager, IntPtr>(manager, "provider") = a[0];
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(glyphs, "Prefetch", (self, a) =>
+        {
+            IntPtr provider = *Field<Rewired.Internal.Glyphs.GlyphManager, IntPtr>(manager, "provider");
+            foreach (var glyph in Items<Rewired.Internal.Glyphs.KeyedGlyph>(new Il2CppSystem.Object(manager)))
+            {
+                *Field<Rewired.Internal.Glyphs.KeyedGlyph, IntPtr>(glyph.Pointer, "value") = Lookup(provider, glyph.Label);
+                *Field<Rewired.Internal.Glyphs.KeyedGlyph, IntPtr>(glyph.Pointer, "key") = IL2CPP.ManagedStringToIl2Cpp(glyph.Label);
+            }
+            return IntPtr.Zero;
+        });
+        // The glyph helper's provider is the manager's.
+        NativeRuntime.Register(typeof(ReInput.GlyphHelper), "get_Instance", (self, a) => Singleton<ReInput.GlyphHelper>());
+        NativeRuntime.Register(typeof(ReInput.GlyphHelper), "get_glyphProvider", (self, a) => IL2CPP.Il2CppObjectBaseToPtr(Rewired.Internal.Glyphs.GlyphManager.glyphProvider));
+        NativeRuntime.Register(typeof(ReInput.GlyphHelper), "set_glyphProvider", (self, a) =>
+        {
+            Rewired.Internal.Glyphs.GlyphManager.glyphProvider = a.Object<Rewired.Interfaces.IGlyphProvider>(0);
+            return IntPtr.Zero;
+        });
+        var keyed = typeof(Rewired.Internal.Glyphs.KeyedGlyph);
+        NativeRuntime.Register(keyed, "NativeMethodInfoPtr__ctor_Public_Void_0", (self, a) =>
+        {
+            if (*Field<Rewired.Internal.Glyphs.GlyphManager, bool>(manager, "enabled")) AddItem(manager, new Rewired.Internal.Glyphs.KeyedGlyph(self));
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(keyed, "get_hasCachedValue", (self, a) => NativeRuntime.Box(*Field<Rewired.Internal.Glyphs.KeyedGlyph, IntPtr>(self, "value") != IntPtr.Zero));
+        NativeRuntime.Register(keyed, "get_cachedValue", (self, a) => *Field<Rewired.Internal.Glyphs.KeyedGlyph, IntPtr>(self, "value"));
+        NativeRuntime.Register(keyed, "get_cachedKey", (self, a) => *Field<Rewired.Internal.Glyphs.KeyedGlyph, IntPtr>(self, "key"));
+        NativeRuntime.Register(typeof(GlyphFilter), "Label", (self, a) => *Field<GlyphFilter, IntPtr>(self, "label"));
+        NativeRuntime.Register(typeof(KeyedGlyphSet), "NativeMethodInfoPtr_Accepts",
+            (self, a) => NativeRuntime.Box(a.Object<GlyphFilter>(0).Label == new KeyedGlyphSet(self).PrimaryGlyph?.cachedKey));
+    }
+
     public static void RegisterBodies()
     {
         var helper = typeof(ReInput.PlayerHelper);
@@ -548,6 +729,9 @@ public static unsafe class Part002
         RegisterTemplateBodies();
         RegisterMapContainerBodies();
         RegisterUserDataBodies();
+        RegisterActionEventBodies();
+        RegisterLocalizationBodies();
+        RegisterGlyphBodies();
         var player = typeof(Player);
         NativeRuntime.Register(player, "get_id", (self, a) => NativeRuntime.Box(*Field<Player, int>(self, "_id")));
         NativeRuntime.Register(player, "get_name", (self, a) => *Field<Player, IntPtr>(self, "_name"));
