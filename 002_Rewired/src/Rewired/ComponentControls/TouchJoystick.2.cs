@@ -416,8 +416,8 @@ public sealed partial class TouchJoystick : TouchInteractable
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchJoystick.CallbackCache>.NativeClassPtr, 100673944);
 			NativeMethodInfoPtr_InvokeValueChanged = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchJoystick.CallbackCache>.NativeClassPtr, 100673945);
 			NativeMethodInfoPtr_InvokeStickPositionChanged = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchJoystick.CallbackCache>.NativeClassPtr, 100673946);
-			NativeFieldInfoPtr___9__277_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick.CallbackCache>.NativeClassPtr, "__9__277_0");
-			NativeFieldInfoPtr___9__280_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick.CallbackCache>.NativeClassPtr, "__9__280_0");
+			NativeFieldInfoPtr___9__277_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick.CallbackCache>.NativeClassPtr, "<>9__277_0");
+			NativeFieldInfoPtr___9__280_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TouchJoystick.CallbackCache>.NativeClassPtr, "<>9__280_0");
 		}
 
 		/// <summary>
