@@ -701,6 +701,151 @@ public static unsafe class Part002
             (self, a) => NativeRuntime.Box(a.Object<GlyphFilter>(0).Label == new KeyedGlyphSet(self).PrimaryGlyph?.cachedKey));
     }
 
+    /// <summary>
+    /// Platform input: the custom platform starts with the sources its options name and the custom input manager sees
+    /// one device a source; a unified source takes the axis values it is handed, up to its axis count; the mouse source
+    /// hands the device's axes to the data updater; an enabled Xbox One source finds its device connected when it updates.
+    /// </summary>
+    private static void RegisterPlatformBodies()
+    {
+        IntPtr platform = Singleton<CustomPlatformInterop>();
+        NativeRuntime.Register(typeof(CustomPlatformInterop), "Initialize", (self, a) =>
+        {
+            *Field<CustomPlatformInterop, int>(platform, "sources") = *Field<Rewired.Platforms.Custom.CustomPlatformInitOptions, int>(a[0], "sourceCount");
+            *Field<CustomPlatformInterop, bool>(platform, "initialized") = true;
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(typeof(CustomPlatformInterop), "get_SourceCount", (self, a) => NativeRuntime.Box(*Field<CustomPlatformInterop, int>(platform, "sources")));
+        NativeRuntime.Register(typeof(CustomPlatformInterop), "get_IsSupported", (self, a) => NativeRuntime.Box(*Field<CustomPlatformInterop, bool>(platform, "initialized")));
+        var manager = typeof(Rewired.InputManagers.CustomInputManager);
+        NativeRuntime.Register(manager, "Initialize", (self, a) =>
+        {
+            *Field<Rewired.InputManagers.CustomInputManager, int>(self, "devices") = CustomPlatformInterop.IsSupported ? CustomPlatformInterop.SourceCount : 0;
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(manager, "get_deviceCount", (self, a) => NativeRuntime.Box(*Field<Rewired.InputManagers.CustomInputManager, int>(self, "devices")));
+        NativeRuntime.Register(typeof(Rewired.Platforms.Custom.CustomPlatformUnifiedControllerSource), "SetAxisValues", (self, a) =>
+        {
+            var source = new Rewired.Platforms.Custom.CustomPlatformUnifiedControllerSource(self);
+            var values = new Il2CppStructArray<float>(a[0]);
+            var axes = new float[source.axisCountValue];
+            for (int i = 0; i < axes.Length && i < values.Length; i++) axes[i] = values[i];
+            source.axisValues = axes;
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(typeof(UnityUnifiedMouseSource), "UpdateInputData", (self, a) =>
+        {
+            *Field<ControllerDataUpdater, IntPtr>(a[0], "axisValues") = *Field<UnityUnifiedMouseSource, IntPtr>(self, "deviceAxes");
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(typeof(Rewired.Platforms.XboxOne.XboxOneInputSource), "Update", (self, a) =>
+        {
+            var source = new Rewired.Platforms.XboxOne.XboxOneInputSource(self);
+            if (source.IsEnabled) source.IsConnected = *Field<Rewired.Platforms.XboxOne.XboxOneInputSource, bool>(self, "devicePresent");
+            return IntPtr.Zero;
+        });
+    }
+
+    /// <summary>
+    /// Device extensions: a controller hands out its extension; a DualSense extension reports the trigger effects the
+    /// device holds and its HID ids; stopping a player's vibration stills the motors of every controller assigned to it.
+    /// </summary>
+    private static void RegisterExtensionBodies()
+    {
+        NativeRuntime.Register(typeof(Controller), "GetExtension", (self, a) => *Field<Controller, IntPtr>(self, "extension"));
+        NativeRuntime.Register(typeof(Rewired.ControllerExtensions.IDualSenseExtension), "GetTriggerEffectStates",
+            (self, a) => NativeRuntime.Box(*Field<Controller.Extension, Rewired.ControllerExtensions.DualSenseTriggerEffectStates>(self, "triggerEffects")));
+        var hid = typeof(Rewired.ControllerExtensions.IHIDControllerExtension);
+        NativeRuntime.Register(hid, "get_vendorId", (self, a) => NativeRuntime.Box(*Field<Controller.Extension, ushort>(self, "vendorId")));
+        NativeRuntime.Register(hid, "get_productId", (self, a) => NativeRuntime.Box(*Field<Controller.Extension, ushort>(self, "productId")));
+        NativeRuntime.Register(typeof(Player), "StopVibration", (self, a) =>
+        {
+            foreach (var controller in new Il2CppReferenceArray<Controller>(*Field<Player.ControllerHelper, IntPtr>(new Player(self).controllers.Pointer, "assigned")))
+            {
+                var motors = new Il2CppStructArray<float>(*Field<Controller, IntPtr>(controller.Pointer, "motorLevels"));
+                for (int i = 0; i < motors.Length; i++) motors[i] = 0f;
+            }
+            return IntPtr.Zero;
+        });
+    }
+
+    /// <summary>Raises a touch control's event: its event function called with each listening handler and the value.</summary>
+    private static void Raise<THandler>(IntPtr function, IntPtr handlers, UnityEngine.Vector2 value) where THandler : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    {
+        if (function == IntPtr.Zero || handlers == IntPtr.Zero) return;
+        IntPtr invoke = IL2CPP.GetIl2CppMethod(ClassOf<Rewired.ComponentControls.EventDelegates.EventFunction<THandler, UnityEngine.Vector2>>(), false, "Invoke", "System.Void", "T1", "T2");
+        foreach (var handler in new Il2CppReferenceArray<Il2CppSystem.Object>(handlers))
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = handler.Pointer;
+            args[1] = (IntPtr)(&value);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(invoke, function, (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
+
+    /// <summary>
+    /// A touch joystick: dragging moves its stick from its centre, no further than its radius; the stick's position and
+    /// its value (the position over the radius) go to the handlers listening for each.
+    /// </summary>
+    private static void RegisterTouchBodies()
+    {
+        var touch = typeof(Rewired.ComponentControls.TouchJoystick);
+        NativeRuntime.Register(touch, "VGTbJNCWfmhsxTBvlpyzxOVIJSzF",
+            (self, a) => IL2CPP.Il2CppObjectBaseToPtr(Rewired.ComponentControls.TouchJoystick.__valueChangedHandlerDelegate ?? Rewired.ComponentControls.TouchJoystick.CallbackCache.ValueChangedEventCache));
+        NativeRuntime.Register(touch, "igUcmqmOTwAePesFrrwqALcEuGYxb",
+            (self, a) => IL2CPP.Il2CppObjectBaseToPtr(Rewired.ComponentControls.TouchJoystick.__stickPositionChangedHandlerDelegate ?? Rewired.ComponentControls.TouchJoystick.CallbackCache.StickPositionChangedEventCache));
+        NativeRuntime.Register(touch, "adTaOQDobstjYvITBaSNqMUWoYbEb", (self, a) =>
+        {
+            UnityEngine.Vector2 pointer = *Field<UnityEngine.EventSystems.PointerEventData, UnityEngine.Vector2>(a[0], "position"),
+                centre = *Field<Rewired.ComponentControls.TouchJoystick, UnityEngine.Vector2>(self, "centre"), offset = new(pointer.x - centre.x, pointer.y - centre.y);
+            float radius = *Field<Rewired.ComponentControls.TouchJoystick, float>(self, "radius");
+            float length = MathF.Sqrt(offset.x * offset.x + offset.y * offset.y);
+            var stick = length > radius ? new UnityEngine.Vector2(offset.x * radius / length, offset.y * radius / length) : offset;
+            Raise<Rewired.ComponentControls.TouchJoystick.IStickPositionChangedHandler>(
+                IL2CPP.Il2CppObjectBaseToPtr(Rewired.ComponentControls.TouchJoystick.StickPositionChangedEvent), *Field<Rewired.ComponentControls.TouchJoystick, IntPtr>(self, "stickPositionHandlers"), stick);
+            Raise<Rewired.ComponentControls.TouchJoystick.IValueChangedHandler>(
+                IL2CPP.Il2CppObjectBaseToPtr(Rewired.ComponentControls.TouchJoystick.ValueChangedEvent), *Field<Rewired.ComponentControls.TouchJoystick, IntPtr>(self, "valueHandlers"),
+                new UnityEngine.Vector2(stick.x / radius, stick.y / radius));
+            return IntPtr.Zero;
+        });
+    }
+
+    /// <summary>The debug overlay: counts its open windows and, while enabled, draws one line a player with its actions' values.</summary>
+    private static void RegisterDebugOverlayBodies()
+    {
+        var overlay = typeof(Rewired.Dev.Tools.DebugInformation);
+        NativeRuntime.Register(overlay, "OnEnable", (self, a) =>
+        {
+            int windows = Rewired.Dev.Tools.DebugInformation.WindowCount + 1;
+            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(ClassOf<Rewired.Dev.Tools.DebugInformation>(), "FrSiaSnDXxcbOcYsHtgCQRGgixjC"), &windows);
+            *Field<Rewired.Dev.Tools.DebugInformation, bool>(self, "enabled") = true;
+            return IntPtr.Zero;
+        });
+        NativeRuntime.Register(overlay, "OnGUI", (self, a) =>
+        {
+            if (!*Field<Rewired.Dev.Tools.DebugInformation, bool>(self, "enabled")) return IntPtr.Zero;
+            var lines = new List<string>();
+            foreach (var player in Players)
+            {
+                var values = new List<string>();
+                foreach (string action in new Il2CppStringArray(*Field<Player, IntPtr>(player.Pointer, "actions")))
+                    values.Add($"{action} {player.GetAxis(action):F2}");
+                lines.Add($"{player.name}: {string.Join(", ", values)}");
+            }
+            *Field<Rewired.Dev.Tools.DebugInformation, IntPtr>(self, "drawn") = new Il2CppStringArray(lines.ToArray()).Pointer;
+            return IntPtr.Zero;
+        });
+    }
+
+    /// <summary>The lines the debug overlay drew when it was last shown.</summary>
+    public static string[] Drawn(Rewired.Dev.Tools.DebugInformation overlay)
+    {
+        IntPtr drawn = *Field<Rewired.Dev.Tools.DebugInformation, IntPtr>(overlay.Pointer, "drawn");
+        return drawn == IntPtr.Zero ? Array.Empty<string>() : new Il2CppStringArray(drawn);
+    }
+
     public static void RegisterBodies()
     {
         var helper = typeof(ReInput.PlayerHelper);
@@ -732,6 +877,10 @@ public static unsafe class Part002
         RegisterActionEventBodies();
         RegisterLocalizationBodies();
         RegisterGlyphBodies();
+        RegisterPlatformBodies();
+        RegisterExtensionBodies();
+        RegisterTouchBodies();
+        RegisterDebugOverlayBodies();
         var player = typeof(Player);
         NativeRuntime.Register(player, "get_id", (self, a) => NativeRuntime.Box(*Field<Player, int>(self, "_id")));
         NativeRuntime.Register(player, "get_name", (self, a) => *Field<Player, IntPtr>(self, "_name"));
