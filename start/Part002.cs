@@ -1,6 +1,7 @@
 // The host's part for 002: the input library's native side as the game's runtime holds it (its players,
-// their actions and the raw input of their controllers in native fields; its methods as native bodies),
-// and one job run through the library's proxies: a player's action value.
+// their actions, controllers, maps and devices, the raw input of those devices in native fields; its methods
+// as native bodies that the jobs' calls reach), and one job run through the library's proxies: a player's
+// action value.
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
@@ -603,7 +604,7 @@ public static unsafe class Part002
         var source = typeof(NameLocalizerSource);
         NativeRuntime.Register(source, "NativeMethodInfoPtr__ctor_Public_Void_InputEntityBase_String_String_String_String_0", (self, a) =>
         {
-            var s = new NameLocalizerSource(self) { Source = a.Object<InputEntityBase>(0), LabelText = a.String(1), PrefixText = a.String(2), SuffixText = a.String(3), FallbackText = a.String(4) };
+            _ = new NameLocalizerSource(self) { Source = a.Object<InputEntityBase>(0), LabelText = a.String(1), PrefixText = a.String(2), SuffixText = a.String(3), FallbackText = a.String(4) };
             return IntPtr.Zero;
         });
         NativeRuntime.Register(source, "get_DisplayText", (self, a) =>
@@ -616,7 +617,7 @@ public static unsafe class Part002
         var axis = typeof(AxisNameLocalizerProxy);
         NativeRuntime.Register(axis, "NativeMethodInfoPtr__ctor_Public_Void_LocalizedTextNode_String_String_String_String_String_String_String_String_0", (self, a) =>
         {
-            var p = new AxisNameLocalizerProxy(self) { ValueStringOne = a.String(1), ValueStringTwo = a.String(2), ValueStringThree = a.String(3), ValueStringFour = a.String(4) };
+            _ = new AxisNameLocalizerProxy(self) { ValueStringOne = a.String(1), ValueStringTwo = a.String(2), ValueStringThree = a.String(3), ValueStringFour = a.String(4) };
             return IntPtr.Zero;
         });
         NativeRuntime.Register(axis, "NativeMethodInfoPtr_Rewired_Internal_Localization_IAxisNameLocalizerSource_get_nonLocalizedPositiveDescriptiveName_Private_Virtual_Final_New_get_String_0", (self, a) =>
