@@ -648,7 +648,7 @@ public static unsafe class Part008
     {
         // Each setter coroutine puts its value on the player, once the player it is for stands.
         PlayerSetter<PlayerControl._CoSetName_d__121, IntPtr>("playerName", "name");
-        PlayerSetter<PlayerControl._CoSetRole_d__116, RoleTypes>("role", "role");
+        PlayerSetter<PlayerControl._CoSetRole_d__116, RoleTypes>("role", "role", "<attempts>5__3");
         PlayerSetter<PlayerControl._CoSetColor_d__125, int>("bodyColor", "color");
         PlayerSetter<PlayerControl._CoSetCosmetic_d__188, IntPtr>("cosmeticId", "cosmetic");
         PlayerSetter<PlayerControl._CoSetLevel_d__129, uint>("level", "level");
@@ -689,13 +689,13 @@ public static unsafe class Part008
     /// <summary>A player's native state field that the setter coroutines write.</summary>
     public static TValue PlayerState<TValue>(PlayerControl player, string name) where TValue : unmanaged => *Field<PlayerControl, TValue>(player.Pointer, name);
 
-    private static void PlayerSetter<T, TValue>(string valueField, string playerField) where T : Il2CppSystem.Object where TValue : unmanaged
+    private static void PlayerSetter<T, TValue>(string valueField, string playerField, string attemptsField = "<attempts>5__2") where T : Il2CppSystem.Object where TValue : unmanaged
         => Machine<T>(self =>
         {
             IntPtr player = *Field<T, IntPtr>(self, "<>4__this");
             if (player == IntPtr.Zero)
             {
-                (*Field<T, int>(self, "<attempts>5__2"))++;
+                (*Field<T, int>(self, attemptsField))++;
                 return false;
             }
             *Field<PlayerControl, TValue>(player, playerField) = *Field<T, TValue>(self, valueField);

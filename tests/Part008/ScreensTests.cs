@@ -44,14 +44,15 @@ public unsafe class ScreensTests
         Assert.Equal("hat_1", Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(PlayerState<IntPtr>(player, "cosmetic")));
 
         // A setter whose player does not stand yet waits, counting its attempts.
-        var early = NewMachine<PlayerControl._CoSetColor_d__125>(null);
+        var early = NewMachine<PlayerControl._CoSetRole_d__116>(null);
         Assert.True(early.MoveNext());
         Assert.True(early.MoveNext());
-        Assert.Equal(2, early._attempts_5__2);
+        Assert.True(early.MoveNext());
+        Assert.Equal(3, early._attempts_5__3);
         early.__4__this = player;
-        early.bodyColor = 7;
+        early.role = AmongUs.GameOptions.RoleTypes.Scientist;
         Assert.False(early.MoveNext());
-        Assert.Equal(7, PlayerState<int>(player, "color"));
+        Assert.Equal(AmongUs.GameOptions.RoleTypes.Scientist, PlayerState<AmongUs.GameOptions.RoleTypes>(player, "role"));
 
         var tasks = NewMachine<PlayerControl._CoSetTasks_d__103>(player);
         *Field<PlayerControl._CoSetTasks_d__103, IntPtr>(tasks.Pointer, "tasks") = New<Il2CppSystem.Collections.Generic.List<PlayerTask>>().Pointer;
