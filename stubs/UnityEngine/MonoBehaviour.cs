@@ -23,14 +23,25 @@ public class MonoBehaviour : Behaviour
     {
     }
 
-    /// <summary>Runs <paramref name="routine"/> up to its first yield now, then on the frames that the engine steps, after each wait it yields.</summary>
+    /// <summary>
+    /// Runs <paramref name="routine"/> up to its first yield now, then on the frames that the engine steps, after each wait it yields.
+    /// An exception that the routine throws is logged and ends that routine alone, as the engine does.
+    /// </summary>
     public void StartCoroutine(IEnumerator routine)
     {
         float resumeAt = 0;
         bool Resume()
         {
             if (Time.time < resumeAt) return false;
-            if (!routine.MoveNext()) return true;
+            try
+            {
+                if (!routine.MoveNext()) return true;
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine(e);
+                return true;
+            }
             resumeAt = Time.time + (routine.Current is WaitForSeconds wait ? wait.seconds : 0);
             return false;
         }

@@ -62,15 +62,21 @@ public class ManagedJobsTests
     }
 
     [Fact]
-    public void NewMeetingGetsANewVote()
+    public void MeetingClosedWhileABotWaitsLeavesLaterFramesRunningAndANewMeetingGetsNewVotes()
     {
-        var bot = NewBot(NewPlayer(4), voteFor: 4);
-        OpenMeeting(43, bot.Player);
-        Frames(3f, 0.1f, bot.Update);
+        // Bot 1's area already shows a vote and it waits longest: its wait ends after the others' votes closed the meeting.
+        VoteTime = (3f, 3f);
+        var late = NewBot(NewPlayer(1), voteFor: 1);
+        VoteTime = (1f, 2f);
+        var bots = new[] { late, NewBot(NewPlayer(2), voteFor: 2), NewBot(NewPlayer(3), voteFor: 3), NewBot(NewPlayer(4), voteFor: 4) };
+        var players = bots.Select(b => b.Player).ToArray();
+        var updates = bots.Select(b => (Action)b.Update).ToArray();
+        OpenMeeting(43, players).playerStates[0].DidVote = true;
+        Frames(4f, 0.1f, updates);
         Assert.Null(MeetingHud.Instance);
-        OpenMeeting(44, bot.Player);
-        Frames(3f, 0.1f, bot.Update);
-        Assert.Equal(new[] { 43u, 44u }, Sent.Select(r => r.NetId));
+        OpenMeeting(44, players);
+        Frames(4f, 0.1f, updates);
+        Assert.Equal(new[] { "43:2", "43:3", "43:4", "44:1", "44:2", "44:3", "44:4" }, Sent.Select(r => $"{r.NetId}:{r.Values[0]}").Order());
     }
 
     [Fact]
