@@ -28,9 +28,9 @@ public static unsafe class Part008
 
     private static IntPtr Class<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
 
-    /// <summary>The native field of an object of class T (or of a class derived from it).</summary>
+    /// <summary>The native field of an object of class T (or of a class derived from it); a null object raises NullReferenceException, as the native field access does.</summary>
     public static TValue* Field<T, TValue>(IntPtr obj, string name) where TValue : unmanaged
-        => (TValue*)(obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Class<T>(), name)));
+        => obj == IntPtr.Zero ? throw new NullReferenceException() : (TValue*)(obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Class<T>(), name)));
 
     private static void SetStatic<T, TValue>(string name, TValue value) where TValue : unmanaged
         => IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Class<T>(), name), &value);
