@@ -193,23 +193,6 @@ public partial class JoystickController : Il2CppSystem.Object{
 		NativeMethodInfoPtr_BxThmMJFHsklBXkYNDKZEyouGtEiA_Public_Int32_zhQheEWHFcibFaGUdvbxDsLyvoQhA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "BxThmMJFHsklBXkYNDKZEyouGtEiA", "Int32", "zhQheEWHFcibFaGUdvbxDsLyvoQhA");
 		NativeMethodInfoPtr_jtNXmYzFErUZcvfvErcttOoEZQaE_Public_Static_Int32_zhQheEWHFcibFaGUdvbxDsLyvoQhA_zhQheEWHFcibFaGUdvbxDsLyvoQhA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "jtNXmYzFErUZcvfvErcttOoEZQaE", "Int32", "zhQheEWHFcibFaGUdvbxDsLyvoQhA", "zhQheEWHFcibFaGUdvbxDsLyvoQhA");
 		NativeMethodInfoPtr_ryNEDHYgtaGnQAxQJtkRQPmLNjpaA_Public_Static_Int32_zhQheEWHFcibFaGUdvbxDsLyvoQhA_zhQheEWHFcibFaGUdvbxDsLyvoQhA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "ryNEDHYgtaGnQAxQJtkRQPmLNjpaA", "Int32", "zhQheEWHFcibFaGUdvbxDsLyvoQhA", "zhQheEWHFcibFaGUdvbxDsLyvoQhA");
-		BridgedFieldInfo13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo13");
-		BridgedFieldInfo01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo01");
-		BridgedFieldInfo11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo11");
-		BridgedFieldInfo06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo06");
-		BridgedFieldInfo15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo15");
-		BridgedFieldInfo08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo08");
-		BridgedFieldInfo10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo10");
-		BridgedFieldInfo05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo05");
-		BridgedFieldInfo14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo14");
-		BridgedFieldInfo17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo17");
-		BridgedFieldInfo02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo02");
-		BridgedFieldInfo07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo07");
-		BridgedFieldInfo03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo03");
-		BridgedFieldInfo04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo04");
-		BridgedFieldInfo09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo09");
-		BridgedFieldInfo16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo16");
-		BridgedFieldInfo12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo12");
 	}
 
 private static readonly nint BridgedFieldInfo01;

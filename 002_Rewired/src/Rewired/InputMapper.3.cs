@@ -110,8 +110,6 @@ namespace Rewired
 				NativeFieldInfoPtr_KyflDCxjqtLScfAWnyPOhIdfiuKU = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, "KyflDCxjqtLScfAWnyPOhIdfiuKU");
 				NativeFieldInfoPtr_AGPAkHjIViTPUCYkMfJgpKmtXnlx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, "AGPAkHjIViTPUCYkMfJgpKmtXnlx");
 				NativeFieldInfoPtr_foOPRNzWiHaXwOrmNiGgXOUizCQe = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, "foOPRNzWiHaXwOrmNiGgXOUizCQe");
-				dispatchPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, "dispatch");
-				cachedFieldPtr12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, "cachedFieldPtr12");
 			}
 
 			public unsafe InputMapper.Status CurrentStatus
