@@ -378,6 +378,12 @@ public static unsafe class Part002
     {
         var mouse = typeof(PlayerMouse);
         NativeRuntime.Register(mouse, "get_screenPosition", (self, a) => NativeRuntime.Box(*Field<PlayerMouse, UnityEngine.Vector2>(self, "position")));
+        NativeRuntime.Register(mouse, "get_movementArea", (self, a) =>
+        {
+            var area = new Il2CppStructArray<float>(*Field<PlayerMouse, IntPtr>(self, "area"));
+            float* rect = stackalloc float[] { area[0], area[1], area[2], area[3] };
+            return IL2CPP.il2cpp_value_box(ClassOf<ScreenRect>(), (IntPtr)rect);
+        });
         NativeRuntime.Register(mouse, "add_ScreenPositionChangedEvent", (self, a) =>
         {
             IntPtr* handlers = Field<PlayerMouse, IntPtr>(self, "screenPositionChanged");

@@ -59,13 +59,15 @@ public sealed unsafe class DeviceTests
         var pad = global::Part002.NewController<Joystick>(2);
         var extension = New<Controller.Extension>();
         *Field<Controller, IntPtr>(pad, "extension") = extension.Pointer;
+        // Each trigger's state takes 4 bytes: the left trigger's first, then the right trigger's.
         byte* effects = (byte*)Field<Controller.Extension, DualSenseTriggerEffectStates>(extension, "triggerEffects");
-        effects[0] = 2;   // left trigger
-        effects[4] = 5;   // right trigger
+        for (int i = 0; i < 8; i++) effects[i] = (byte)(i + 1);
         (*Field<Controller.Extension, ushort>(extension, "vendorId"), *Field<Controller.Extension, ushort>(extension, "productId")) = (0x054C, 0x0CE6);
 
         DualSenseTriggerEffectStates states = pad.GetExtension<IDualSenseExtension>().GetTriggerEffectStates();
-        Assert.Equal((2, 5), (*(byte*)&states.leftTrigger, *(byte*)&states.rightTrigger));
+        DualSenseTriggerEffectState left = states.leftTrigger, right = states.rightTrigger;
+        Assert.Equal(new byte[] { 1, 2, 3, 4 }, new ReadOnlySpan<byte>(&left, sizeof(DualSenseTriggerEffectState)).ToArray());
+        Assert.Equal(new byte[] { 5, 6, 7, 8 }, new ReadOnlySpan<byte>(&right, sizeof(DualSenseTriggerEffectState)).ToArray());
         var hid = pad.GetExtension<IHIDControllerExtension>();
         Assert.Equal((0x054C, 0x0CE6), (hid.vendorId, hid.productId));
     }

@@ -19,19 +19,21 @@ public sealed unsafe class ElementTests
     [Fact]
     public void ThePlayerMousePointerMovesInsideItsAreaAndReportsEachMove()
     {
-        var mouse = global::Part002.NewPlayerMouse(0, 0, 100, 50);
+        var mouse = global::Part002.NewPlayerMouse(10, 20, 300, 200);
+        ScreenRect area = mouse.movementArea;
+        Assert.Equal((10f, 20f, 300f, 200f), (area.x, area.y, area.width, area.height));
         var seen = new List<Vector2>();
         mouse.add_ScreenPositionChangedEvent(new Action<Vector2>(seen.Add));
 
-        global::Part002.MoveMouse(mouse, new Vector2(30, 80));
+        global::Part002.MoveMouse(mouse, new Vector2(30, 250));
         mouse.RefreshPointerState();
-        Assert.Equal(new Vector2(30, 50), mouse.screenPosition);
+        Assert.Equal(new Vector2(30, 220), mouse.screenPosition);
         // Pushing further against the edge moves nothing and reports nothing.
         global::Part002.MoveMouse(mouse, new Vector2(0, 10));
         mouse.RefreshPointerState();
         global::Part002.MoveMouse(mouse, new Vector2(-40, -5));
         mouse.RefreshPointerState();
-        Assert.Equal(new[] { new Vector2(30, 50), new Vector2(0, 45) }, seen);
+        Assert.Equal(new[] { new Vector2(30, 220), new Vector2(10, 215) }, seen);
     }
 
     [Fact]

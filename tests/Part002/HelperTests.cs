@@ -55,6 +55,14 @@ public sealed unsafe class HelperTests
         Assert.True(ReInput.configuration.autoAssignJoysticks);
         *Field<bool>(config, Class<ReInput.ConfigHelper>(), "_autoAssignJoysticks") = false;
         Assert.False(ReInput.configuration.autoAssignJoysticks);
+
+        // The DualSense ids the native constants hold, four bytes each: the product id, then the vendor id.
+        IntPtr list = new Il2CppStructArray<uint>(new[] { 0x054C_0CE6u, 0x054C_0DF2u }).Pointer;
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Class<Consts>(), "pidVids_sony_dualSense"), (void*)list);
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Class<Consts>(), "yTtMWrOckHGzwJiTEhntdpUuhasw"), (void*)list);
+        PidVid[] expected = { new() { productId = 0x0CE6, vendorId = 0x054C }, new() { productId = 0x0DF2, vendorId = 0x054C } };
+        Assert.Equal(expected, (PidVid[])Consts.PidVidArray2);
+        Assert.Equal(expected, (PidVid[])new Il2CppStructArray<PidVid>(Consts.pidVids_sony_dualSense.Pointer));
     }
 
     [Fact]

@@ -62,5 +62,14 @@ public sealed unsafe class LibraryTests
             (self, a) => NativeRuntime.Box(new UnityTools.PlatformInitData(global::Part002.Singleton<UnityTools.PlatformInitData>()).PrimaryPlatform));
         init.PrimaryPlatform = (Platform)7;
         Assert.Equal((Platform)7, UnityTools.platform);
+
+        // The engine version as the native side holds it: major, minor, maintenance, type, build.
+        NativeRuntime.Register(typeof(UnityTools), "get_unityVersion", (self, a) =>
+        {
+            int* version = stackalloc int[] { 2021, 3, 15, 2, 1 };
+            return IL2CPP.il2cpp_value_box(Class<UnityVersion>(), (IntPtr)version);
+        });
+        UnityVersion engine = UnityTools.unityVersion;
+        Assert.Equal((2021, 3, 15, 2, 1), (engine.major, engine.minor, engine.maintenance, engine.type, engine.build));
     }
 }

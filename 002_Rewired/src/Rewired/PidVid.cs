@@ -11,4 +11,7 @@ namespace Rewired;
 [StructLayout(LayoutKind.Sequential)]
 public struct PidVid
 {
+    public ushort productId;
+
+    public ushort vendorId;
 }

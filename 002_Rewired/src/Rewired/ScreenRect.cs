@@ -11,4 +11,11 @@ namespace Rewired;
 [StructLayout(LayoutKind.Sequential)]
 public struct ScreenRect
 {
+    public float x;
+
+    public float y;
+
+    public float width;
+
+    public float height;
 }

@@ -11,4 +11,13 @@ namespace Rewired.Platforms;
 [StructLayout(LayoutKind.Sequential)]
 public struct UnityVersion
 {
+    public int major;
+
+    public int minor;
+
+    public int maintenance;
+
+    public int type;
+
+    public int build;
 }
