@@ -60,6 +60,14 @@ public sealed unsafe class BindingTests
         Assert.Equal(InputMapper.Status.Listening, mapper.status);
         mapper.Stop();
         Assert.Equal(InputMapper.Status.Idle, mapper.status);
+
+        // Options set through the proxy are the ones the native getters read.
+        NativeRuntime.Register(typeof(InputMapper.Options), "get_timeout",
+            (self, a) => NativeRuntime.Box(*Field<float>(self, Class<InputMapper.Options>(), "VvFbabbwIOatWbiarBZWJggVBEpL")));
+        NativeRuntime.Register(typeof(InputMapper.Options), "get_checkForConflicts",
+            (self, a) => NativeRuntime.Box(*Field<bool>(self, Class<InputMapper.Options>(), "gBmRQWiyUUwjCWQGjixnWkMZegsi")));
+        var options = new InputMapper.Options(IL2CPP.il2cpp_object_new(Class<InputMapper.Options>())) { Timeout = 4.5f, CheckForConflicts = true };
+        Assert.Equal((4.5f, true), (options.timeout, options.checkForConflicts));
     }
 
     [Fact]
