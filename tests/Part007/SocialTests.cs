@@ -79,5 +79,10 @@ public class SocialTests
         Assert.Equal((local.Pointer, 1000u, true), (member.UserId.Pointer, member.Platform, member.AllowsCrossplay));
         var promoted = new PromoteMemberCallbackInfo { _ResultCode_k__BackingField = (Result)9, _LobbyId_k__BackingField = connect.LobbyId };
         Assert.Equal((Result)9, Value(promoted.GetResultCode()));
+
+        var allowed = new Il2CppStructArray<uint>(new uint[] { 1000, 100 });
+        var platforms = new LobbyModificationSetAllowedPlatformIdsOptionsInternal { m_ApiVersion = 1, m_AllowedPlatformIds = allowed.Pointer, m_AllowedPlatformIdsCount = (uint)allowed.Length };
+        Assert.Equal((allowed.Pointer, 2u), (platforms.m_AllowedPlatformIds, platforms.m_AllowedPlatformIdsCount));
+        Assert.Equal(new uint[] { 1000, 100 }, (uint[])new Il2CppStructArray<uint>(platforms.m_AllowedPlatformIds));
     }
 }

@@ -45,10 +45,10 @@ public struct LobbyModificationSetAllowedPlatformIdsOptionsInternal
 	[FieldOffset(0)]
 	public int m_ApiVersion;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_AllowedPlatformIds;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public uint m_AllowedPlatformIdsCount;
 
 	/// <summary>
