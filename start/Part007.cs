@@ -78,20 +78,35 @@ public static unsafe class Part007
             NativeRuntime.Register(proxy, "GetResultCode", (self, a) => Nullable<Result>(hasResult ? *(Result*)FieldAddress(proxy, self, "<ResultCode>k__BackingField", true) : null));
     }
 
-    /// <summary>A native Nullable of a value of four bytes at most, as the host lays it out: has-value flag, then the value 4 bytes on.</summary>
+    /// <summary>A native Nullable as the runtime lays it out: its has-value flag, then the whole value.</summary>
     public static IntPtr Nullable<T>(T? value) where T : unmanaged
     {
-        byte* data = stackalloc byte[8];
-        *(bool*)data = value.HasValue;
-        *(T*)(data + 4) = value.GetValueOrDefault();
-        return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<T>>.NativeClassPtr, (IntPtr)data);
+        var type = typeof(Il2CppSystem.Nullable<T>);
+        IntPtr box = IL2CPP.il2cpp_object_new(ClassOf(type));
+        *(bool*)FieldAddress(type, box, "hasValue") = value.HasValue;
+        *(T*)FieldAddress(type, box, "value") = value.GetValueOrDefault();
+        return box;
+    }
+
+    /// <summary>A native Nullable that holds a copy of a value-type proxy's value.</summary>
+    public static IntPtr Nullable(Il2CppSystem.ValueType value)
+    {
+        var type = typeof(Il2CppSystem.Nullable<>).MakeGenericType(value.GetType());
+        IntPtr box = IL2CPP.il2cpp_object_new(ClassOf(type));
+        uint align = 0;
+        int size = IL2CPP.il2cpp_class_value_size(ClassOf(value.GetType()), ref align);
+        *(bool*)FieldAddress(type, box, "hasValue") = true;
+        Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(value.Pointer), (void*)FieldAddress(type, box, "value"), size, size);
+        return box;
     }
 
     public static T? Value<T>(Il2CppSystem.Nullable<T> nullable) where T : unmanaged
-    {
-        byte* data = (byte*)IL2CPP.il2cpp_object_unbox(nullable.Pointer);
-        return *(bool*)data ? *(T*)(data + 4) : null;
-    }
+        => *(bool*)FieldAddress(nullable.GetType(), nullable.Pointer, "hasValue") ? *(T*)FieldAddress(nullable.GetType(), nullable.Pointer, "value") : null;
+
+    /// <summary>The value-type proxy's value that a native Nullable holds, in a box of its own; null where it holds none.</summary>
+    public static T Held<T>(Il2CppSystem.Nullable<T> nullable) where T : Il2CppSystem.ValueType
+        => *(bool*)FieldAddress(nullable.GetType(), nullable.Pointer, "hasValue")
+            ? (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_value_box(ClassOf(typeof(T)), FieldAddress(nullable.GetType(), nullable.Pointer, "value"))) : null;
 
     /// <summary>A native byte segment as the host lays it out in the eight bytes of its box: the native array it spans.</summary>
     public static Il2CppSystem.ArraySegment<byte> Segment(byte[] bytes)

@@ -11,7 +11,7 @@ using static Part007;
 
 namespace Tests.Part007;
 
-public class SocialTests
+public unsafe class SocialTests
 {
     public SocialTests() => RegisterBodies();
 
@@ -54,11 +54,10 @@ public class SocialTests
         Assert.Equal("match-42", session);
 
         var value = New<AttributeDataValue>();
-        var attribute = new AttributeData { Key = Text("map"), Value = value };
-        Assert.Equal("map", Text(attribute.Key));
-        Assert.NotNull(attribute.Value);
-        var add = new SessionModificationAddAttributeOptions { AdvertisementType = (SessionAttributeAdvertisementType)1 };
-        Assert.Equal((SessionAttributeAdvertisementType)1, add.AdvertisementType);
+        *(long*)IL2CPP.il2cpp_object_unbox(value.Pointer) = 0x2A;
+        var add = new SessionModificationAddAttributeOptions { SessionAttribute = new(Nullable(new AttributeData { Key = Text("mode"), Value = value })), AdvertisementType = (SessionAttributeAdvertisementType)1 };
+        var attribute = Held(add.SessionAttribute);
+        Assert.Equal(("mode", 0x2AL, (SessionAttributeAdvertisementType)1), (Text(attribute.Key), *(long*)IL2CPP.il2cpp_object_unbox(attribute.Value.Pointer), add.AdvertisementType));
 
         var platforms = new SessionModificationSetAllowedPlatformIdsOptions { AllowedPlatformIds = new uint[] { 100, 1000 } };
         var native = new SessionModificationSetAllowedPlatformIdsOptionsInternal { m_ApiVersion = 1, m_AllowedPlatformIds = platforms.AllowedPlatformIds.Pointer, m_AllowedPlatformIdsCount = (uint)platforms.AllowedPlatformIds.Length };

@@ -55,11 +55,18 @@ public unsafe class UITests
         var info = new XSXSubmitGraphicsCommandsCallbackInfo { _Commands_k__BackingField = commands };
         ulong extra = 0;
         int count = 0;
-        DelegateSupport.ConvertDelegate<XSXSubmitGraphicsCommandsCallback>(new Action<XSXSubmitGraphicsCommandsCallbackInfo>(i => { count = i.Commands.Length; extra = i.Commands[0]._ExtraParameter_k__BackingField; })).Invoke(ref info);
+        var data = new XSXPrePresentOptionsPlatformSpecificData
+        {
+            _ScreenRenderTarget_k__BackingField = 0x7E0000,
+            SubmitGraphicsCommands = DelegateSupport.ConvertDelegate<XSXSubmitGraphicsCommandsCallback>(new Action<XSXSubmitGraphicsCommandsCallbackInfo>(i => { count = i.Commands.Length; extra = i.Commands[0]._ExtraParameter_k__BackingField; })),
+            ScreenRenderTargetSubRegion = new(Nullable<Rect>(new Rect { _X_k__BackingField = -8, _Y_k__BackingField = 16, _Width_k__BackingField = 1280, _Height_k__BackingField = 720 })),
+        };
+        var present = Held(new XSXPrePresentOptions { PlatformSpecificData = new(Nullable(data)) }.PlatformSpecificData);
+        present.SubmitGraphicsCommands.Invoke(ref info);
         Assert.Equal((2, 0x1_0000_0000UL), (count, extra));
         Assert.Null(Value(info.GetResultCode()));
-        var region = new Rect { _X_k__BackingField = -4, _Y_k__BackingField = 8, _Width_k__BackingField = 1920, _Height_k__BackingField = 1080 };
-        Assert.Equal((-4, 8, 1920u, 1080u), (region._X_k__BackingField, region._Y_k__BackingField, region._Width_k__BackingField, region._Height_k__BackingField));
+        var region = Value(present.ScreenRenderTargetSubRegion).Value;
+        Assert.Equal(((nint)0x7E0000, -8, 16, 1280u, 720u), (present.ScreenRenderTarget, region._X_k__BackingField, region._Y_k__BackingField, region._Width_k__BackingField, region._Height_k__BackingField));
     }
 
     [Fact]

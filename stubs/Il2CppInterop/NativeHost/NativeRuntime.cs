@@ -39,7 +39,7 @@ public static unsafe class NativeRuntime
 {
     internal const int HeaderSize = 16;
     internal const int FieldSpacing = 1024;      // between two fields of reference classes, wider than any value type a part stores
-    internal const int ValueFieldSpacing = 64;   // between two fields of one value type
+    internal const int HostFieldSize = 64;       // a value-type field that no proxy member types (one that only a host names): wider than what it holds
     internal const int ObjectSize = 16 << 20;    // every object reaches every field offset; pages are committed where written
     internal const int ArrayHeaderSize = 32;
 
@@ -195,7 +195,37 @@ public static unsafe class NativeRuntime
         if (c.PrimitiveSize > 0) return c.PrimitiveSize;
         var m = c.Managed;
         if (m != null && m.IsValueType && !m.ContainsGenericParameters) return SizeOf(m);
-        return Math.Max(8, c.ValueFieldCount * ValueFieldSpacing);
+        return Math.Max(8, c.IsValueType ? LayOut(c) - HeaderSize : 0);
+    }
+
+    /// <summary>
+    /// Lays out a value type as the native runtime does: its fields in the order they were looked up,
+    /// one after another, each at the size of its own type (a nested value type, Nullable included, at
+    /// its own laid-out size) and aligned to it, up to eight bytes; a Nullable is its has-value flag,
+    /// then the whole value. A field's size is read from the proxy member that uses its handle, so the
+    /// layout is made on first use, once the proxy holds its handles. Gives the offset of the end.
+    /// </summary>
+    private static int LayOut(NativeClass c)
+    {
+        if (c.End > 0) return c.End;
+        if (c.GenericDefinition is { Assembly: "mscorlib.dll", Namespace: "System", Name: "Nullable`1" })
+        {
+            GetField(c, "hasValue").Size = 1;
+            GetField(c, "value").Size = ValueSize(c.GenericArguments[0]);
+        }
+        NativeField[] all;
+        lock (Sync) all = c.Fields.Values.ToArray();
+        int end = HeaderSize;
+        foreach (var f in all)
+        {
+            int size = FieldSize(f, true) is > 0 and var typed ? typed : HostFieldSize, align = Math.Min(size, 8);
+            end = (end + align - 1) / align * align;
+            f.Offset = (uint)end;
+            end += size;
+        }
+        lock (Sync)
+            if (c.Fields.Count == all.Length) c.End = end;   // else a field came meanwhile: laid out again on next use
+        return end;
     }
 
     internal static int SizeOf(Type t)
@@ -214,10 +244,7 @@ public static unsafe class NativeRuntime
             {
                 f = new NativeField { Handle = NewHandle(), Owner = c, Name = name };
                 if (c.IsValueType)
-                {
-                    f.Offset = (uint)(HeaderSize + c.ValueFieldCount * ValueFieldSpacing);
-                    c.ValueFieldCount++;
-                }
+                    c.End = 0;   // laid out anew, this field included, on next use
                 else
                 {
                     if (nextOffset > ObjectSize - FieldSpacing) throw new InvalidOperationException("stand-in runtime: out of field offsets");
@@ -229,6 +256,13 @@ public static unsafe class NativeRuntime
             }
             return f;
         }
+    }
+
+    /// <summary>A field's offset; a value type is laid out on first use.</summary>
+    internal static uint Offset(NativeField f)
+    {
+        if (f.Owner.End == 0 && f.Owner.IsValueType) LayOut(f.Owner);
+        return f.Offset;
     }
 
     internal static NativeField Field(IntPtr handle)
@@ -252,9 +286,9 @@ public static unsafe class NativeRuntime
     /// <summary>
     /// The size of a field's value, which the native runtime reads from its metadata. Here it is
     /// read from the proxy that declares the field's handle: the type of the property or method
-    /// that uses that handle.
+    /// that uses that handle. Where none does, zero if <paramref name="orZero"/>.
     /// </summary>
-    internal static int FieldSize(NativeField f)
+    internal static int FieldSize(NativeField f, bool orZero = false)
     {
         if (f.Size > 0) return f.Size;
         var frames = new StackTrace(2, false).GetFrames().Select(fr => fr.GetMethod()).Where(m => m != null).ToList();
@@ -285,7 +319,7 @@ public static unsafe class NativeRuntime
                 }
             }
         }
-        throw new InvalidOperationException($"stand-in runtime: no proxy member tells the type of field {f.Owner.FullName}.{f.Name}");
+        return orZero ? 0 : throw new InvalidOperationException($"stand-in runtime: no proxy member tells the type of field {f.Owner.FullName}.{f.Name}");
     }
 
     /// <summary>A proxy of a native value type that is a class on the managed side (derives from Il2CppSystem.ValueType).</summary>
@@ -518,7 +552,7 @@ internal sealed class NativeClass
     public NativeClass[] GenericArguments;
     public Type Managed;
     public int PrimitiveSize;
-    public int ValueFieldCount;
+    public int End;   // a value type's laid-out end, header included; zero until laid out
     public readonly Dictionary<string, NativeField> Fields = new();
 
     public bool IsValueType

@@ -33,13 +33,13 @@ public static unsafe partial class IL2CPP
         => NativeRuntime.GetMethod(NativeRuntime.Class(clazz), $"name:{methodName}({string.Join(",", argTypes)}){returnTypeName}{(isGeneric ? "<>" : "")}",
             () => new NativeMethod { Name = methodName }).Handle;
 
-    public static uint il2cpp_field_get_offset(IntPtr field) => NativeRuntime.Field(field).Offset;
+    public static uint il2cpp_field_get_offset(IntPtr field) => NativeRuntime.Offset(NativeRuntime.Field(field));
 
     public static void il2cpp_field_get_value(IntPtr obj, IntPtr field, void* value)
     {
         var f = NativeRuntime.Field(field);
         int size = NativeRuntime.FieldSize(f);
-        Buffer.MemoryCopy((void*)(obj + (int)f.Offset), value, size, size);
+        Buffer.MemoryCopy((void*)(obj + (int)NativeRuntime.Offset(f)), value, size, size);
     }
 
     public static void il2cpp_field_static_get_value(IntPtr field, void* value)
