@@ -203,20 +203,20 @@ public static unsafe class NativeRuntime
     /// one after another, each at the size of its own type (a nested value type, Nullable included, at
     /// its own laid-out size) and aligned to it, up to eight bytes; a Nullable is its has-value flag,
     /// then the whole value. A field's size is read from the proxy member that uses its handle, so the
-    /// layout is made on first use, once the proxy holds its handles. Gives the offset of the end.
+    /// layout is made on first use, once the proxy holds its handles; a field looked up later goes
+    /// after the others, which keep their offsets. Gives the offset of the end.
     /// </summary>
     private static int LayOut(NativeClass c)
     {
-        if (c.End > 0) return c.End;
-        if (c.GenericDefinition is { Assembly: "mscorlib.dll", Namespace: "System", Name: "Nullable`1" })
+        if (c.End == 0 && c.GenericDefinition is { Assembly: "mscorlib.dll", Namespace: "System", Name: "Nullable`1" })
         {
             GetField(c, "hasValue").Size = 1;
             GetField(c, "value").Size = ValueSize(c.GenericArguments[0]);
         }
-        NativeField[] all;
-        lock (Sync) all = c.Fields.Values.ToArray();
-        int end = HeaderSize;
-        foreach (var f in all)
+        NativeField[] pending;
+        lock (Sync) pending = c.Fields.Values.Skip(c.Placed).ToArray();
+        int end = Math.Max(c.End, HeaderSize);
+        foreach (var f in pending)
         {
             int size = FieldSize(f, true) is > 0 and var typed ? typed : HostFieldSize, align = Math.Min(size, 8);
             end = (end + align - 1) / align * align;
@@ -224,8 +224,10 @@ public static unsafe class NativeRuntime
             end += size;
         }
         lock (Sync)
-            if (c.Fields.Count == all.Length) c.End = end;   // else a field came meanwhile: laid out again on next use
-        return end;
+        {
+            c.Placed += pending.Length;
+            return c.End = end;
+        }
     }
 
     internal static int SizeOf(Type t)
@@ -243,9 +245,7 @@ public static unsafe class NativeRuntime
             if (!c.Fields.TryGetValue(name, out var f))
             {
                 f = new NativeField { Handle = NewHandle(), Owner = c, Name = name };
-                if (c.IsValueType)
-                    c.End = 0;   // laid out anew, this field included, on next use
-                else
+                if (!c.IsValueType)   // a value type's fields are laid out on first use
                 {
                     if (nextOffset > ObjectSize - FieldSpacing) throw new InvalidOperationException("stand-in runtime: out of field offsets");
                     f.Offset = nextOffset;
@@ -261,7 +261,7 @@ public static unsafe class NativeRuntime
     /// <summary>A field's offset; a value type is laid out on first use.</summary>
     internal static uint Offset(NativeField f)
     {
-        if (f.Owner.End == 0 && f.Owner.IsValueType) LayOut(f.Owner);
+        if (f.Offset == 0 && f.Owner.IsValueType) LayOut(f.Owner);
         return f.Offset;
     }
 
@@ -552,7 +552,7 @@ internal sealed class NativeClass
     public NativeClass[] GenericArguments;
     public Type Managed;
     public int PrimitiveSize;
-    public int End;   // a value type's laid-out end, header included; zero until laid out
+    public int End, Placed;   // a value type's laid-out end, header included (zero until laid out), and how many of its fields lie before it
     public readonly Dictionary<string, NativeField> Fields = new();
 
     public bool IsValueType
