@@ -408,8 +408,6 @@ public static unsafe class Part003
         });
         NativeRuntime.Register(typeof(DeviceVolumeProvider), "GetDeviceVolume", (self, a) =>
         {
-            // The box holds the whole Nullable: its fields are laid out before it is made.
-            foreach (var name in new[] { "hasValue", "value" }) IL2CPP.GetIl2CppField(Class<Il2CppSystem.Nullable<float>>(), name);
             IntPtr volume = New<Il2CppSystem.Nullable<float>>();
             Field<bool, Il2CppSystem.Nullable<float>>(volume, "hasValue") = DeviceVolume.HasValue;
             Field<float, Il2CppSystem.Nullable<float>>(volume, "value") = DeviceVolume.GetValueOrDefault();
