@@ -376,7 +376,7 @@ public sealed class ControllerMapCollection<T0> : Il2CppSystem.Object where T0 :
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0_0>.ControllerMapMethodPointer.Pointer, base.Pointer, null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0>.ToArrayMethodPointer<T0_0>.Pointer, base.Pointer, null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         IList<T0_0> result;
@@ -808,6 +808,14 @@ public sealed class ControllerMapCollection<T0> : Il2CppSystem.Object where T0 :
         internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerMapCollection<T0>.NativeMethodInfoPtr_ToArrayGeneric, Il2CppClassPointerStore<ControllerMapCollection<T0>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 		{
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr))
+		}))));
+    }
+
+    private sealed class ToArrayMethodPointer<T0_0>
+    {
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerMapCollection<T0>.NativeMethodInfoPtr_ToArrayGeneric, Il2CppClassPointerStore<ControllerMapCollection<T0>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0_0>.NativeClassPtr))
 		}))));
     }
 
