@@ -187,6 +187,8 @@ public class InputPollingController : global::Il2CppSystem.Object
         // first. The class is found by assembly and type name. If the name does not match, the
         // pointer is zero and none of the lookups that follow can resolve.
         Il2CppClassPointerStore<InputPollingController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ExsWQUADpWcumnyrnYXiDOGqeUGG");
+        // Runs the native static initializer so that static data is ready before anything reads it.
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputPollingController>.NativeClassPtr);
         NativeFieldInfoPtr_InitialCapacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputPollingController>.NativeClassPtr, "ZqdJNMrgeuSVUgKKMaofafnBpGgd");
         NativeFieldInfoPtr_PendingCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputPollingController>.NativeClassPtr, "GDqdPRLOWrFbPphATQyXkBsmbGiR");
         NativeFieldInfoPtr_InstancePool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputPollingController>.NativeClassPtr, "rtAssAuqXVYwHODFCbEGVEOyfhvw");
