@@ -126,8 +126,8 @@ namespace Rewired.InputManagers
             private static readonly nint NativeFieldInfoPtr_Field22;
 
             /// <summary>
-            /// Each handle is passed straight to il2cpp_runtime_invoke with this instance, so it
-            /// must name an instance method of this class whose parameters match the argument slots
+            /// Each handle is resolved against this instance's class and invoked on it, so it must
+            /// name an instance method of this class whose parameters match the argument slots
             /// supplied.
             /// </summary>
             private static readonly nint NativeMethodInfoPtr_get_PrimaryIndex;
@@ -301,7 +301,7 @@ namespace Rewired.InputManagers
                 nint exception = default;
                 // Value-type results come back boxed, so callers unbox them; reference results
                 // come back as object pointers, 0 meaning null.
-                nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(instance, methodInfo), instance, (void**)args, ref exception);
                 // Rethrows a native exception as a managed one, so the result is only returned
                 // when the call completed.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
