@@ -14,7 +14,7 @@ namespace Rewired;
 /// Managed mirror of the native low-level input event record; its size and field placement must
 /// stay identical to the native value type.
 /// </summary>
-[StructLayout(LayoutKind.Explicit)]
+[StructLayout(LayoutKind.Sequential)]
 public struct LowLevelInputEvent
 {
 	/// <summary>
@@ -94,30 +94,23 @@ public struct LowLevelInputEvent
 	private static readonly nint NativeMethodInfoPtr_GetReportSize_Public_Static_Int32_Int32_Int32_Int32_0;
 
 	/// <summary>
-	/// The explicit offsets must match the native struct's field layout byte for byte, because
-	/// instances are exchanged with native code by value. _buffer is a pointer-sized nint at offset
-	/// 0, yet PayloadWord1 starts at offset 4, so on a 64-bit runtime the upper half of _buffer
-	/// overlaps PayloadWord1; move no offset without checking the native layout.
+	/// The field order must match the native struct's field layout byte for byte, because
+	/// instances are exchanged with native code by value. _buffer is a pointer-sized nint first,
+	/// and the sequential layout places PayloadWord1 after its full width on any runtime; reorder
+	/// no field without checking the native layout.
 	/// </summary>
-	[FieldOffset(0)]
 	public nint _buffer;
 
-	[FieldOffset(4)]
 	public int PayloadWord1;
 
-	[FieldOffset(8)]
 	public int PayloadWord2;
 
-	[FieldOffset(12)]
 	public int PayloadWord3;
 
-	[FieldOffset(16)]
 	public int PayloadWord4;
 
-	[FieldOffset(20)]
 	public int PayloadWord5;
 
-	[FieldOffset(24)]
 	public int PayloadWord6;
 
 	/// <summary>
