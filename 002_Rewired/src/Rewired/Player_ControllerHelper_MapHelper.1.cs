@@ -257,6 +257,10 @@ namespace Rewired
 
 				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0;
 
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_1;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_1;
+
 				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Boolean_0;
 
 				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_Boolean_0;
@@ -936,8 +940,8 @@ namespace Rewired
 					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667829);
 					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667830);
 					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667831);
-					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667832);
-					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667833);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667832);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667833);
 					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667834);
 					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667835);
 					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667836);
