@@ -319,6 +319,8 @@ public class HidDeviceManager : Il2CppSystem.Object
 	static HidDeviceManager()
 	{
 		Il2CppClassPointerStore<HidDeviceManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "FGmsSkeSnjpawgYuHoSaJQIhbMkIA");
+		// Runs the native static initializer before any field or method of this type is used.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HidDeviceManager>.NativeClassPtr);
 		// Field handles are looked up by their native names, which must match the native class
 		// exactly. A mismatch yields an invalid handle that only fails when the property is used.
 		NativeFieldInfoPtr_ClassGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceManager>.NativeClassPtr, "QFmYpfrVjXxdwWfkRNMXbhYGFTLj");
