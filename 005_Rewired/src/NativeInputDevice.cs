@@ -387,10 +387,10 @@ public class NativeInputDevice : Il2CppSystem.Object
 	public static unsafe ushort ReadDeviceCode(ref DeviceDescriptor descriptor)
 	{
 		IntPtr exception = IntPtr.Zero;
-		// The pointer array must hold one slot per native parameter; the descriptor's object
-		// pointer fills it, so a null descriptor throws before the native call is made.
+		// The pointer array must hold one slot per native parameter; the descriptor's unboxed
+		// value data fills it, so a null descriptor throws before the native call is made.
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(descriptor);
+		*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(descriptor));
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadDeviceCode, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed ushort, so the result is unboxed and read at exactly two
@@ -571,15 +571,15 @@ public class NativeInputDevice : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Calls the native method directly by its resolved pointer, so an override in a native
-	/// subclass is not dispatched here.
+	/// Looks up the virtual slot on the object's runtime class, so an override in a native
+	/// subclass is the one invoked.
 	/// </summary>
 	public virtual unsafe void Dispose()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -588,7 +588,7 @@ public class NativeInputDevice : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
 		void** args = null;
-		// Unlike Dispose, this looks up the virtual slot on the object's runtime class, so a
+		// Like Dispose, this looks up the virtual slot on the object's runtime class, so a
 		// native override of the finalizer is the one invoked.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
