@@ -403,16 +403,16 @@ public class NativeRequest : global::Il2CppSystem.Object {
     public virtual unsafe void Dispose() {
       System.IntPtr __exception = default;
       System.IntPtr* __args = (System.IntPtr*) (void*) IntPtr.Zero;
-      // Dispose invokes the stored method pointer directly, with no virtual lookup. Overriding
-      // Dispose in managed code does not change what the native side calls, and a native override
-      // is not picked up here.
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception);
+      // Dispose looks up the override on the object's actual native class, so a native override
+      // is picked up here. Overriding Dispose in managed code does not change what the native
+      // side calls.
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception);
       if ((long) __exception != 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
     }
     public virtual unsafe void ReleaseNative() {
       System.IntPtr __exception = default;
       System.IntPtr* __args = (System.IntPtr*) (void*) IntPtr.Zero;
-      // Unlike the other calls, this one looks up the override on the object's actual native class
+      // Like Dispose and unlike the other calls, this one looks up the override on the object's actual native class
       // first. A native subclass's version of ReleaseNative runs even when it is called through
       // this wrapper. Without the lookup, the base implementation would always run.
       IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReleaseNative), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception);
