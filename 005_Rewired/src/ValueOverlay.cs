@@ -74,6 +74,7 @@ public struct ValueOverlay {
 		// Class and field lookups go by exact native names. A renamed native member leaves that
 		// pointer unresolved.
 		Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "CkhlcIPlVvypBSVaFOCHkKzsiiww");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr);
 		ValueOverlay.NativeFieldInfoPtr_IntValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr, "AWTLYAArDivdpSXdwnsHpgMdOuNh");
 		ValueOverlay.NativeFieldInfoPtr_LongValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr, "XMvOcNPEZluluBmfaERQSWSsxetP");
 		ValueOverlay.NativeFieldInfoPtr_PointerValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr, "FblQLfgMscCizxIuRwaRMNuMLSrp");
