@@ -7,9 +7,9 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Epic.OnlineServices.Friends;
 
 /// <summary>
-/// Explicit layout must match the native record: version at 0, user id at 4.
+/// Sequential layout must match the native record: version first, then the naturally aligned user id.
 /// </summary>
-[StructLayout(LayoutKind.Explicit)]
+[StructLayout(LayoutKind.Sequential)]
 public struct GetBlockedUsersCountOptionsInternal
 {
 	/// <summary>
@@ -30,13 +30,11 @@ public struct GetBlockedUsersCountOptionsInternal
 	/// <summary>
 	/// Version field sits first, ahead of the user id.
 	/// </summary>
-	[FieldOffset(0)]
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// A pointer-sized field at offset 4, so the record spans 12 bytes on 64-bit and 8 on 32-bit.
+	/// A pointer-sized field aligned to pointer size, so it sits at offset 8 on 64-bit and 4 on 32-bit.
 	/// </summary>
-	[FieldOffset(4)]
 	public nint m_LocalUserId;
 
 	/// <summary>
