@@ -2,7 +2,7 @@ namespace Epic.OnlineServices.IntegratedPlatform
 {
     /// <summary>
     /// The layout must match the native struct exactly. The version field sits at offset 0 and the
-    /// options pointer at offset 4.
+    /// options pointer at offset 8.
     /// </summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
     public struct PS4IntegratedPlatformOptionsContainerAddOptionsInternal
@@ -26,7 +26,7 @@ namespace Epic.OnlineServices.IntegratedPlatform
         [System.Runtime.InteropServices.FieldOffset(0)]
         public int m_ApiVersion;
         
-        [System.Runtime.InteropServices.FieldOffset(4)]
+        [System.Runtime.InteropServices.FieldOffset(8)]
         public System.IntPtr m_Options;
         
         /// <summary>
