@@ -27,10 +27,10 @@ public struct PS5IntegratedPlatformOptionsContainerAddOptionsInternal
     public int m_ApiVersion;
 
     /// <summary>
-    /// Offset 4 places this pointer directly after the 4-byte version; no padding is assumed
-    /// between them.
+    /// Offset 8 places this pointer after the 4-byte version and 4 bytes of padding, matching
+    /// native pointer alignment.
     /// </summary>
-    [FieldOffset(4)]
+    [FieldOffset(8)]
     public IntPtr m_Options;
 
     /// <summary>
