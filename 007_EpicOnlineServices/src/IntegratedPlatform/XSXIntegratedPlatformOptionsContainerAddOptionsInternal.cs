@@ -7,7 +7,7 @@ namespace Epic.OnlineServices.IntegratedPlatform;
 
 /// <summary>
 /// The explicit offsets lay out the native struct, with a 4-byte int followed by a pointer at
-/// offset 4.
+/// offset 8.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct XSXIntegratedPlatformOptionsContainerAddOptionsInternal
@@ -28,10 +28,10 @@ public struct XSXIntegratedPlatformOptionsContainerAddOptionsInternal
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// Offset 4 places the pointer directly after the int with no padding. This layout only matches
-	/// where pointers are 4 bytes wide.
+	/// Offset 8 places the pointer after the int and 4 bytes of padding. This layout matches
+	/// where pointers are 8 bytes wide.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_Options;
 
 	/// <summary>
