@@ -15,10 +15,10 @@ namespace Epic.OnlineServices.IntegratedPlatform
 		public int m_ApiVersion;
 
 		/// <summary>
-		/// Pointer-sized, so in a 64-bit process it spans bytes 4 to 11, directly after the 4-byte
-		/// m_ApiVersion.
+		/// Pointer-sized, so in a 64-bit process it spans bytes 8 to 15, after the 4-byte
+		/// m_ApiVersion and its alignment padding.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_Options;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;
