@@ -6,10 +6,10 @@ using System.Runtime.InteropServices;
 namespace Epic.OnlineServices.Inventory
 {
 	/// <summary>
-	/// Mirrors the native option record field by field, so the explicit offsets must match the
+	/// Mirrors the native option record field by field, so the field order must match the
 	/// native layout.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Sequential)]
 	public struct OpenOptionsInternal
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;
@@ -36,20 +36,16 @@ namespace Epic.OnlineServices.Inventory
 		/// The API version comes first in the record; a wrong value may cause the native side to
 		/// reject or misread the remaining fields.
 		/// </summary>
-		[FieldOffset(0)]
 		public int m_ApiVersion;
 
 		/// <summary>
-		/// Offsets step by 4 bytes, which holds only where pointers are 4 bytes wide; with 8-byte
-		/// pointers these fields would overlap.
+		/// Offsets follow the platform's pointer width and alignment, so the fields never overlap
+		/// with either 4-byte or 8-byte pointers.
 		/// </summary>
-		[FieldOffset(4)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(8)]
 		public IntPtr m_TargetUserId;
 
-		[FieldOffset(12)]
 		public IntPtr m_InventoryName;
 
 		/// <summary>
