@@ -10,7 +10,7 @@ namespace Epic.OnlineServices.Lobby;
 
 /// <summary>
 /// Explicit layout mirrors the native struct, so these offsets must match it exactly. The version
-/// int sits at 0 and the pointer at 4, with no padding between them.
+/// int sits at 0 and the pointer at 8, after four bytes of padding.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct ParseConnectStringOptionsInternal
@@ -19,10 +19,10 @@ public struct ParseConnectStringOptionsInternal
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// Offset 4 leaves this pointer unaligned on 64-bit targets, and the offset must stay as it is
+	/// Offset 8 keeps this pointer aligned on 64-bit targets, and the offset must stay as it is
 	/// to match the native layout.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_ConnectString;
 
 	/// <summary>
