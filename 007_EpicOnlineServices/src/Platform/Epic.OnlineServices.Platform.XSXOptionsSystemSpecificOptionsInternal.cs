@@ -22,10 +22,10 @@ public struct XSXOptionsSystemSpecificOptionsInternal
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// The device pointer starts right after the 4-byte version, which again assumes 4-byte
-	/// pointers. With 8-byte pointers the native side expects it at offset 8.
+	/// The device pointer starts at offset 8, after the 4-byte version and its padding, where
+	/// the native side expects it with 8-byte pointers.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_OverlayGraphicsDevice;
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;
