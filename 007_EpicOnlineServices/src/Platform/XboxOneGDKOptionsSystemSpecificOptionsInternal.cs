@@ -38,10 +38,10 @@ public struct XboxOneGDKOptionsSystemSpecificOptionsInternal
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// The device pointer starts at offset 4, straight after the four-byte version number, with no
-	/// padding in this layout.
+	/// The device pointer starts at offset 8, after the four-byte version number and four bytes of
+	/// padding that align the pointer.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_OverlayGraphicsDevice;
 
 	/// <summary>
