@@ -47,10 +47,10 @@ public struct OnQueryInputDevicesInformationCallbackInfoInternal
 	public Result m_ResultCode;
 
 	/// <summary>
-	/// The client data pointer starts right after the four-byte result code, with no padding added
-	/// to align it.
+	/// The client data pointer follows the four-byte result code, padded to its eight-byte
+	/// alignment.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_ClientData;
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_ResultCode;
