@@ -153,7 +153,7 @@ public sealed class OnQueryOutputDevicesInformationCallbackInfo : Il2CppSystem.V
 }
 /// <summary>
 /// Explicit layout mirrors the native struct: the result code at offset 0 and the client data
-/// pointer at offset 4, so the field offsets must not change.
+/// pointer at offset 8, so the field offsets must not change.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct OnQueryOutputDevicesInformationCallbackInfoInternal
@@ -184,9 +184,9 @@ public struct OnQueryOutputDevicesInformationCallbackInfoInternal
 	public Result m_ResultCode;
 
 	/// <summary>
-	/// Offset 4 sits right after the 4-byte result code.
+	/// Offset 8 follows the 4-byte result code and its padding, keeping the pointer 8-byte aligned.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_ClientData;
 
 	static OnQueryOutputDevicesInformationCallbackInfoInternal()
