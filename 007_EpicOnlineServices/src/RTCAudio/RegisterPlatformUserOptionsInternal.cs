@@ -6,8 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Epic.OnlineServices.RTCAudio;
 
 /// <summary>
-/// Offsets mirror the native layout: a 4-byte version then a pointer at offset 4, so nothing is
-/// padded between them.
+/// Offsets mirror the native layout: a 4-byte version then a pointer at offset 8, aligned to the
+/// pointer size.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct RegisterPlatformUserOptionsInternal
@@ -30,7 +30,7 @@ public struct RegisterPlatformUserOptionsInternal
 	/// <summary>
 	/// Holds a native pointer, not a managed reference; zero means no user identifier.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_PlatformUserId;
 
 	static RegisterPlatformUserOptionsInternal()
