@@ -36,7 +36,7 @@ public struct UnregisterPlatformUserOptionsInternal
 	[FieldOffset(0)]
 	public int m_ApiVersion;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public nint m_PlatformUserId;
 
 	private static readonly nint NativeFieldInfoPtr_m_ApiVersion;
