@@ -6,10 +6,10 @@ using Il2CppInterop.Runtime;
 namespace Epic.OnlineServices.Sessions
 {
     /// <summary>
-    /// Explicit layout mirrors the native callback struct. Each field is a raw pointer-sized handle
+    /// Sequential layout mirrors the native callback struct. Each field is a raw pointer-sized handle
     /// that managed code does not own.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Sequential)]
     public struct LeaveSessionRequestedCallbackInfoInternal
     {
         /// <summary>
@@ -30,14 +30,11 @@ namespace Epic.OnlineServices.Sessions
         private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Void_byref_LeaveSessionRequestedCallbackInfo_0;
         /// <summary>
-        /// Offsets 0, 4 and 8 step in 4-byte increments, which matches IntPtr only when pointers
-        /// are 4 bytes wide.
+        /// Offsets follow the pointer width of the process, so they match IntPtr for 4-byte and
+        /// 8-byte pointers alike.
         /// </summary>
-        [FieldOffset(0)]
         public IntPtr m_ClientData;
-        [FieldOffset(4)]
         public IntPtr m_LocalUserId;
-        [FieldOffset(8)]
         public IntPtr m_SessionName;
         static LeaveSessionRequestedCallbackInfoInternal()
         {
