@@ -121,11 +121,10 @@ namespace Epic.OnlineServices.UI
                 var fieldAddress =
                     (IntPtr)(checked((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                     unchecked((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalUserId_k__BackingField))));
-                // The slot is read as a 64-bit value, which matches the pointer size only in a
-                // 64-bit process.
-                var objectPointer = *(long*)((void*)fieldAddress);
+                // The slot is read at native pointer width.
+                var objectPointer = *(IntPtr*)((void*)fieldAddress);
                 EpicAccountId result;
-                if (objectPointer == 0L)
+                if (objectPointer == IntPtr.Zero)
                 {
                     result = null;
                 }
