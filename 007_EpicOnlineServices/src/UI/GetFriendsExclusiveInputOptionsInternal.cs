@@ -17,7 +17,7 @@ namespace Epic.OnlineServices.UI
         /// <summary>
         /// Holds a raw native pointer for the account id, not a managed EpicAccountId wrapper.
         /// </summary>
-        [FieldOffset(4)] public IntPtr m_LocalUserId;
+        [FieldOffset(8)] public IntPtr m_LocalUserId;
         
         private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;
         private static readonly IntPtr NativeFieldInfoPtr_m_LocalUserId;
