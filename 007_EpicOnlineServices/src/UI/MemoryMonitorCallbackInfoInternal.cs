@@ -63,7 +63,7 @@ namespace Epic.OnlineServices.UI
         /// <summary>
         /// The report is kept as an opaque pointer and never dereferenced here.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public System.IntPtr m_SystemMemoryMonitorReport;
 
         private static readonly IntPtr NativeFieldInfoPtr_m_ClientData;
