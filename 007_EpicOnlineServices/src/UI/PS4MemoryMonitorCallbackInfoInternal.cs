@@ -40,7 +40,7 @@ namespace Epic.OnlineServices.UI
 		/// </summary>
 		[FieldOffset(0)]
 		public IntPtr m_ClientData;
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_SystemMemoryMonitorReport;
 
 		/// <summary>
