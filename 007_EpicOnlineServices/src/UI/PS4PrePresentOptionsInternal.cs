@@ -23,10 +23,10 @@ namespace Epic.OnlineServices.UI
 		public int m_ApiVersion;
 
 		/// <summary>
-		/// The pointer starts at byte 4, directly after the 4-byte int with no gap. Resizing
+		/// The pointer starts at byte 8, after the 4-byte int and 4 bytes of alignment padding. Resizing
 		/// m_ApiVersion would overlap it.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_PlatformSpecificData;
 
         static PS4PrePresentOptionsInternal()
