@@ -47,7 +47,7 @@ namespace Epic.OnlineServices.UI
         /// <summary>
         /// Raw pointer to the report rather than an inline copy of the 16-byte report struct.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_SystemMemoryMonitorReport;
 
         private static readonly IntPtr NativeFieldInfoPtr_m_ClientData;
