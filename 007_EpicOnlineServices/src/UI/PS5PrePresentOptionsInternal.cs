@@ -33,9 +33,9 @@ public struct PS5PrePresentOptionsInternal
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// Starts at byte 4, directly after the 4-byte int, with no gap between them.
+	/// Starts at byte 8, after the 4-byte int and 4 bytes of padding that align the pointer.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_PlatformSpecificData;
 
 	/// <summary>
