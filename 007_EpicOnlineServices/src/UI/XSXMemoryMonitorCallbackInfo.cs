@@ -245,7 +245,7 @@ namespace Epic.OnlineServices.UI
         [FieldOffset(0)]
         public IntPtr m_ClientData;
 
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_SystemMemoryMonitorReport;
     }
 
