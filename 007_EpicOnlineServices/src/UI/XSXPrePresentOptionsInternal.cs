@@ -9,8 +9,8 @@ using UnityEngine.Internal;
 namespace Epic.OnlineServices.UI;
 
 /// <summary>
-/// Native options layout. The pointer sits at offset 4 directly after the int, so the explicit
-/// offsets must match the native packing exactly.
+/// Native options layout. The pointer sits at offset 8, after the int and its padding, so the
+/// explicit offsets must match the native packing exactly.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct XSXPrePresentOptionsInternal
@@ -37,7 +37,7 @@ public struct XSXPrePresentOptionsInternal
 	/// Pointer to the platform-specific data in native memory. Zero means none was supplied.
 	/// Dispose is the method resolved to release it.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public nint m_PlatformSpecificData;
 
 	static XSXPrePresentOptionsInternal()
