@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Epic.OnlineServices.UI;
 
 /// <summary>
-/// Native layout: the version sits at offset 0 and the data pointer at offset 4. Field order and
+/// Native layout: the version sits at offset 0 and the data pointer at offset 8. Field order and
 /// offsets must match the native class.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
@@ -16,7 +16,7 @@ public struct XboxOneGDKPrePresentOptionsInternal
     [FieldOffset(0)]
     public int m_ApiVersion;
 
-    [FieldOffset(4)]
+    [FieldOffset(8)]
     public IntPtr m_PlatformSpecificData;
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;
