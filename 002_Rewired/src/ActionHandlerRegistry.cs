@@ -137,6 +137,7 @@ public partial class ActionHandlerRegistry : Il2CppSystem.Object
     static ActionHandlerRegistry()
     {
         Il2CppClassPointerStore<ActionHandlerRegistry>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "YukdbraIOdkMeQxcSbggwPKIgDZM");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionHandlerRegistry>.NativeClassPtr);
         NativeFieldInfoPtr_AllEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionHandlerRegistry>.NativeClassPtr, "eZVAvQnZHXGtKNjCCHlhkmRZdtlFb");
         NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionHandlerRegistry>.NativeClassPtr, "DzRdwaCjMKOeYXXRtYawwePnAsSb");
         NativeFieldInfoPtr_EntryLists = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionHandlerRegistry>.NativeClassPtr, "UmbDgBLsiLmJWygIpGslKRyJAuBCb");
