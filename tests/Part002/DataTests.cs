@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using NativeHost;
 using Rewired;
 using Rewired.Data;
 using Xunit;
@@ -30,6 +31,14 @@ public sealed unsafe class DataTests
         Assert.Equal(new[] { gameplay.Pointer, menu.Pointer }, enumerated);
         Assert.Equal(enumerated, Array.ConvertAll((Rewired.ControllerMap[])collection.ToArray(), m => m.Pointer));
         Assert.Throws<Il2CppException>(() => collection.Add(null));
+
+        // The maps of one type: the collection's own generic method, instantiated over that type.
+        NativeRuntime.Register(typeof(ControllerMapCollection<Rewired.ControllerMap>), "NativeMethodInfoPtr_ToArrayGeneric",
+            (self, a) => global::Part002.Items<Rewired.ControllerMap>(new Il2CppSystem.Object(self)).Pointer);
+        var keyboardMaps = New<ControllerMapCollection<Rewired.ControllerMap>>();
+        KeyboardMap keys = New<KeyboardMap>();
+        keyboardMaps.Add(keys);
+        Assert.Equal(keys.Pointer, new Il2CppReferenceArray<KeyboardMap>(keyboardMaps.ToArray<KeyboardMap>().Pointer)[0].Pointer);
     }
 
     [Fact]
