@@ -338,6 +338,7 @@ public class HardwareControllerProxy : Il2CppSystem.Object
 		// If the class cannot be found, every handle below is resolved against a missing class,
 		// and later accesses fail.
 		Il2CppClassPointerStore<HardwareControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "dkyczeXVOVhirbIvuJIrMMbpwQgb");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareControllerProxy>.NativeClassPtr);
 		HardwareControllerProxy.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareControllerProxy>.NativeClassPtr, "xerClufGPKOQeEXtfygnAfNcmfbsD");
 		HardwareControllerProxy.NativeFieldInfoPtr_UpdateLoopData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareControllerProxy>.NativeClassPtr, "HHXgdrDjgUUPWhWFlldDGVaCZKzSA");
 		HardwareControllerProxy.NativeFieldInfoPtr_GameHardwareMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareControllerProxy>.NativeClassPtr, "VXIlootorqtGikiVMwjvXkmwAAaAA");

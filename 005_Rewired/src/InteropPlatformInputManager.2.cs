@@ -13,6 +13,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager 
         // lookup takes it as its first argument; if the class is not found here, every later
         // lookup fails with it.
         Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "HhkGLvFNGKVTlcLMLhQOSBTsmioq");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr);
         // Fields are resolved once, here, by their native names; the accessors below only read the
         // offset from these handles at call time.
         NativeFieldInfoPtr_DataUpdaters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "CYQqnIOjenJvoitAOlWbXGrJqODP");

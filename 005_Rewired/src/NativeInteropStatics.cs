@@ -153,6 +153,7 @@ public abstract class NativeInteropStatics : Il2CppSystem.Object
 		// Class and field lookups are by the runtime's own member names, so these strings must
 		// match the loaded assembly exactly or the pointers come back unresolved.
 		Il2CppClassPointerStore<NativeInteropStatics>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "nDdbUVgIRIKQXuslBSFGKJmZvmWY");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeInteropStatics>.NativeClassPtr);
 		NativeInteropStatics.NativeFieldInfoPtr_HandleListMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInteropStatics>.NativeClassPtr, "ddNbjAAVAgMJXiEKbwGqtSJTvHfmb");
 		NativeInteropStatics.NativeFieldInfoPtr_HandleListMapCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInteropStatics>.NativeClassPtr, "GNUVqxRnezbpaWPaMsrQOkFmHDcB");
 		NativeInteropStatics.NativeFieldInfoPtr_ChangedHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInteropStatics>.NativeClassPtr, "mdmyFfUmVoVEGnyfOnWcbAHlOgUP");

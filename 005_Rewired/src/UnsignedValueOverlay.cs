@@ -75,6 +75,7 @@ public struct UnsignedValueOverlay {
 	static UnsignedValueOverlay() {
 		// The class pointer must be stored before the field and method lookups that depend on it.
 		Il2CppClassPointerStore<UnsignedValueOverlay>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "DRzFGNwLfBtrVDIrmmUwQRiiTbRh");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnsignedValueOverlay>.NativeClassPtr);
 		UnsignedValueOverlay.NativeFieldInfoPtr_UnsignedIntValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsignedValueOverlay>.NativeClassPtr, "AWTLYAArDivdpSXdwnsHpgMdOuNh");
 		UnsignedValueOverlay.NativeFieldInfoPtr_UnsignedLongValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsignedValueOverlay>.NativeClassPtr, "XMvOcNPEZluluBmfaERQSWSsxetP");
 		UnsignedValueOverlay.NativeFieldInfoPtr_PointerValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsignedValueOverlay>.NativeClassPtr, "FblQLfgMscCizxIuRwaRMNuMLSrp");

@@ -122,6 +122,7 @@ public class WindowsDeviceSource : NativeComponent
 			// The nested type is found inside the outer class, so the outer class pointer must
 			// already be set.
 			Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsDeviceSource.PlatformHelpers>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsDeviceSource>.NativeClassPtr, "EXOHFNermROImMMnrJrelqjzQJbt");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsDeviceSource.PlatformHelpers>.NativeClassPtr);
 			// Fields are resolved by native name, not by token.
 			WindowsDeviceSource.PlatformHelpers.NativeFieldInfoPtr_CurrentCallback = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsDeviceSource.PlatformHelpers>.NativeClassPtr, "JLslLHuSHMBhWDRZolpDVkWwEzICA");
 			WindowsDeviceSource.PlatformHelpers.NativeFieldInfoPtr_ActiveHandle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsDeviceSource.PlatformHelpers>.NativeClassPtr, "ADeDyAHLEzfGoUFhVDtiSNXTpHyM");

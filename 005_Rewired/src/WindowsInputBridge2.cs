@@ -179,6 +179,7 @@ public class WindowsInputBridge2 : Il2CppSystem.Object
 		// takes it as input. If it comes back zero, every later lookup and every member access is
 		// working from a zero pointer.
 		Il2CppClassPointerStore<WindowsInputBridge2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "ggAXgsWSxDPzKXwQYaVQHuxhHUjo");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WindowsInputBridge2>.NativeClassPtr);
 		WindowsInputBridge2.NativeFieldInfoPtr_ActiveSession = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsInputBridge2>.NativeClassPtr, "xGRMmXykpgpOpfyAQSBwaMmlGVTk");
 		WindowsInputBridge2.NativeFieldInfoPtr_Handle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsInputBridge2>.NativeClassPtr, "GGUwyWLYlDLplqKzcNZvLadvxoqb");
 		WindowsInputBridge2.NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsInputBridge2>.NativeClassPtr, "taRjoyjDCUEmLgOrbxDnJsqvuzITA");
