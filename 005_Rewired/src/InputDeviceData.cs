@@ -162,8 +162,8 @@ public class InputDeviceData : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr_ApplyRecord;
 
 	/// <summary>
-	/// Explicit offsets mirror the native value type; Handle at 20 sits after five 4-byte fields,
-	/// so its size follows the process pointer width.
+	/// Explicit offsets mirror the native value type; Handle at 24 follows five 4-byte fields and
+	/// four bytes of padding that align the pointer, so its size follows the process pointer width.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct DeviceStateRecord
@@ -220,7 +220,7 @@ public class InputDeviceData : Il2CppSystem.Object
 		[FieldOffset(16)]
 		public int Checksum;
 
-		[FieldOffset(20)]
+		[FieldOffset(24)]
 		public IntPtr Handle;
 	}
 }

@@ -124,16 +124,16 @@ public abstract partial class NativeBlockBase : Il2CppSystem.Object
         [FieldOffset(0)]
         public System.IntPtr FirstPointer;
         private static readonly System.IntPtr firstPointerFieldPtr;
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public System.IntPtr SecondPointer;
         private static readonly System.IntPtr secondPointerFieldPtr;
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public int FirstCount;
         private static readonly System.IntPtr firstCountFieldPtr;
-        [FieldOffset(12)]
+        [FieldOffset(20)]
         public int SecondCount;
         private static readonly System.IntPtr secondCountFieldPtr;
-        [FieldOffset(16)]
+        [FieldOffset(24)]
         public System.IntPtr ThirdPointer;
         private static readonly System.IntPtr thirdPointerFieldPtr;
     }

@@ -241,43 +241,43 @@ public class NativeInputDevice : Il2CppSystem.Object
 		private static readonly IntPtr NativeFieldInfoPtr_Mask;
 
 		/// <summary>
-		/// The fixed offsets step by four bytes, so they only match a layout where IntPtr is four
-		/// bytes wide; on a 64-bit process each handle would overlap the next field.
+		/// The fixed offsets give each IntPtr its eight bytes, aligned to eight, as the native layout
+		/// does on a 64-bit process, so no handle overlaps the next field.
 		/// </summary>
 		[FieldOffset(0)]
 		public IntPtr FirstHandle;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr SecondHandle;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr ThirdHandle;
 
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public IntPtr FourthHandle;
 
-		[FieldOffset(16)]
+		[FieldOffset(32)]
 		public int FirstCount;
 
-		[FieldOffset(20)]
+		[FieldOffset(36)]
 		public int SecondCount;
 
-		[FieldOffset(24)]
+		[FieldOffset(40)]
 		public int ThirdCount;
 
-		[FieldOffset(28)]
+		[FieldOffset(44)]
 		public int FourthCount;
 
-		[FieldOffset(32)]
+		[FieldOffset(48)]
 		public int FifthCount;
 
-		[FieldOffset(36)]
+		[FieldOffset(56)]
 		public IntPtr FirstPointer;
 
-		[FieldOffset(40)]
+		[FieldOffset(64)]
 		public IntPtr SecondPointer;
 
-		[FieldOffset(44)]
+		[FieldOffset(72)]
 		public uint Mask;
 
 		static DeviceStateBlock()

@@ -58,20 +58,20 @@ public struct NativeUnion
 	private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 
 	/// <summary>
-	/// The handle starts at byte zero.
+	/// The handle starts at byte zero and takes eight bytes on a 64-bit process.
 	/// </summary>
 	[FieldOffset(0)]
 	public IntPtr Handle;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public int Flags;
 
-	[FieldOffset(8)]
+	[FieldOffset(12)]
 	public int Length;
 
 	/// <summary>
-	/// The value kind sits at byte twelve, and IsValid reads it directly.
+	/// The value kind sits at byte sixteen, and IsValid reads it directly.
 	/// </summary>
-	[FieldOffset(12)]
+	[FieldOffset(16)]
 	public NativeValueKind Payload;
 }
