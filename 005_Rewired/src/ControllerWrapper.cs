@@ -348,8 +348,8 @@ public class ControllerWrapper : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// Calls the native method directly; the managed wrapper itself stays valid afterwards, and any
-    /// later use acts on whatever state the native side left.
+    /// Resolved virtually against the runtime class; the managed wrapper itself stays valid
+    /// afterwards, and any later use acts on whatever state the native side left.
     /// </summary>
     public virtual void Dispose()
     {
@@ -357,7 +357,7 @@ public class ControllerWrapper : Il2CppSystem.Object
         {
             var thisPtr = this.Pointer;
             nint exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)0), ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)0), ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
