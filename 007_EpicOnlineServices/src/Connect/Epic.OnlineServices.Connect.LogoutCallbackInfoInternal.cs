@@ -51,14 +51,14 @@ public struct LogoutCallbackInfoInternal
     /// <summary>
     /// Holds the native address of the caller's context object, not a managed reference.
     /// </summary>
-    [FieldOffset(4)]
+    [FieldOffset(8)]
     public nint m_ClientData;
 
     /// <summary>
     /// Raw handle of the local user id; it is converted to a ProductUserId only through the
     /// property wrappers.
     /// </summary>
-    [FieldOffset(8)]
+    [FieldOffset(16)]
     public nint m_LocalUserId;
 
     /// <summary>

@@ -6,7 +6,7 @@ namespace Epic.OnlineServices.CustomInvites
 {
 	/// <summary>
 	/// Explicit layout fixes each field at a byte offset so the struct can be read over native
-	/// memory; the offsets below assume 4-byte pointers.
+	/// memory; the offsets below give each pointer its own 8 bytes.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct AcceptRequestToJoinCallbackInfoInternal
@@ -81,26 +81,26 @@ namespace Epic.OnlineServices.CustomInvites
 		private static readonly IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Void_byref_AcceptRequestToJoinCallbackInfo_0;
 
 		/// <summary>
-		/// The result code occupies bytes 0 to 3. The fields after it must follow at 4-byte steps.
+		/// The result code occupies bytes 0 to 3. The fields after it follow at 8-byte steps.
 		/// </summary>
 		[FieldOffset(0)]
 		public Result m_ResultCode;
 
 		/// <summary>
-		/// The client data pointer sits at offset 4, which only fits a 4-byte Result. Changing the
-		/// size of Result moves every later field.
+		/// The client data pointer sits at offset 8, after the 4-byte Result and 4 bytes of padding
+		/// that align the pointer.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_ClientData;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_LocalUserId;
 
 		/// <summary>
-		/// The target user id is the last field, at offset 12, which gives a total size of 16 bytes
-		/// with 4-byte pointers.
+		/// The target user id is the last field, at offset 24, which gives a total size of 32 bytes
+		/// with 8-byte pointers.
 		/// </summary>
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public IntPtr m_TargetUserId;
 	}
 }

@@ -42,16 +42,16 @@ public struct RequestToJoinReceivedCallbackInfoInternal
 	private static readonly IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Void_byref_RequestToJoinReceivedCallbackInfo_0;
 
 	/// <summary>
-	/// The offsets 0, 4 and 8 step by four bytes, which fits only when a pointer is four bytes
-	/// wide; with eight-byte pointers these fields would overlap.
+	/// The offsets 0, 8 and 16 step by eight bytes, so each pointer has its own eight bytes and
+	/// none overlaps the next.
 	/// </summary>
 	[FieldOffset(0)]
 	public IntPtr m_ClientData;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_FromUserId;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr m_ToUserId;
 
 	/// <summary>

@@ -46,19 +46,19 @@ public struct RequestToJoinResponseReceivedCallbackInfoInternal
     public nint m_ClientData;
 
     /// <summary>
-    /// The offsets step by 4 bytes, so this layout lines up with the native struct only where nint
-    /// is 4 bytes wide.
+    /// The offsets step by 8 bytes, so each nint has its own eight bytes and none overlaps the
+    /// next.
     /// </summary>
-    [FieldOffset(4)]
+    [FieldOffset(8)]
     public nint m_FromUserId;
 
-    [FieldOffset(8)]
+    [FieldOffset(16)]
     public nint m_ToUserId;
 
     /// <summary>
-    /// The response value starts at byte 12, right after the three pointer-sized fields.
+    /// The response value starts at byte 24, right after the three pointer-sized fields.
     /// </summary>
-    [FieldOffset(12)]
+    [FieldOffset(24)]
     public RequestToJoinResponse m_Response;
 
     /// <summary>

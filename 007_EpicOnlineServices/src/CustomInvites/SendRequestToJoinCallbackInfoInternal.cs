@@ -46,23 +46,23 @@ namespace Epic.OnlineServices.CustomInvites
 		private unsafe static readonly IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Void_byref_SendRequestToJoinCallbackInfo_0;
 
 		/// <summary>
-		/// The result code sits first at offset 0 and is read directly from native memory, so its
-		/// enum must stay 4 bytes wide for m_ClientData to start at 4.
+		/// The result code sits first at offset 0 and is read directly from native memory; 4 bytes
+		/// of padding follow it, so m_ClientData starts at 8.
 		/// </summary>
 		[FieldOffset(0)]
 		public Result m_ResultCode;
 
 		/// <summary>
-		/// Offsets 4, 8 and 12 step by four bytes, which fits only where IntPtr is 4 bytes; with
-		/// 8-byte pointers the three handles would overlap each other.
+		/// Offsets 8, 16 and 24 step by eight bytes, so each of the three handles has its own eight
+		/// bytes.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_ClientData;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public IntPtr m_TargetUserId;
 
 		static unsafe SendRequestToJoinCallbackInfoInternal()

@@ -48,7 +48,7 @@ namespace Epic.OnlineServices.Ecom
 		private static readonly IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Void_byref_QueryOwnershipBySandboxIdsCallbackInfo_0;
 
 		/// <summary>
-		/// Result code sits first at offset 0; the four fields after it follow at 4-byte steps.
+		/// Result code sits first at offset 0; the four fields after it follow at 8-byte steps.
 		/// </summary>
 		[FieldOffset(0)]
 		public Result m_ResultCode;
@@ -87,26 +87,26 @@ namespace Epic.OnlineServices.Ecom
 		}
 
 		/// <summary>
-		/// Pointer-sized fields at 4-byte steps (4, 8, 12) assume 4-byte pointers; with 8-byte
-		/// pointers these would overlap.
+		/// Pointer-sized fields at 8-byte steps (8, 16, 24), so 8-byte pointers do not overlap each
+		/// other.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_ClientData;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_LocalUserId;
 
 		/// <summary>
-		/// Points to the first ownership record; the count at offset 16 says how many follow, and a
+		/// Points to the first ownership record; the count at offset 32 says how many follow, and a
 		/// count of zero means none are read.
 		/// </summary>
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public IntPtr m_SandboxIdItemOwnerships;
 
 		/// <summary>
 		/// Unsigned count paired with the array pointer above; the two must be read together.
 		/// </summary>
-		[FieldOffset(16)]
+		[FieldOffset(32)]
 		public uint m_SandboxIdItemOwnershipsCount;
 	}
 }

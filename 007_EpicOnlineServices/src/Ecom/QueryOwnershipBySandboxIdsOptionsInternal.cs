@@ -56,19 +56,19 @@ namespace Epic.OnlineServices.Ecom
 			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryOwnershipBySandboxIdsOptionsInternal>.NativeClassPtr, 100677204);
 		}
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
 		/// <summary>
-		/// Points to the first sandbox id; the count at offset 12 gives how many are read.
+		/// Points to the first sandbox id; the count at offset 24 gives how many are read.
 		/// </summary>
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_SandboxIds;
 
 		/// <summary>
 		/// Unsigned count of ids; it must equal the number behind the pointer above.
 		/// </summary>
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public uint m_SandboxIdsCount;
 	}
 }

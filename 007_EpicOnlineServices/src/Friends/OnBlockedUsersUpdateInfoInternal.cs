@@ -54,17 +54,17 @@ namespace Epic.OnlineServices.Friends
 		[FieldOffset(0)]
 		public IntPtr m_ClientData;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_TargetUserId;
 
 		/// <summary>
 		/// Blocked is stored as a 32-bit int rather than a bool, which keeps the field four bytes
-		/// wide at offset 12.
+		/// wide at offset 24.
 		/// </summary>
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public int m_Blocked;
 
 		static OnBlockedUsersUpdateInfoInternal()

@@ -32,12 +32,12 @@ public struct GetConnectStringOptionsInternal
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// Starts right after the 4-byte int at offset 0.
+	/// Starts at offset 8, after the 4-byte int and 4 bytes of padding.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_LocalUserId;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr m_LobbyId;
 
 	/// <summary>

@@ -17,13 +17,13 @@ public struct LobbyDetailsMemberInfoInternal
 	[FieldOffset(0)]
 	public int m_ApiVersion;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_UserId;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public uint m_Platform;
 
-	[FieldOffset(12)]
+	[FieldOffset(20)]
 	public int m_AllowsCrossplay;
 
 	/// <summary>

@@ -22,16 +22,16 @@ public struct CreatePlayerSanctionAppealOptionsInternal
     /// <summary>
     /// Holds a raw pointer-sized handle, not a managed wrapper.
     /// </summary>
-    [FieldOffset(4)]
+    [FieldOffset(8)]
     public nint m_LocalUserId;
 
-    [FieldOffset(8)]
+    [FieldOffset(16)]
     public SanctionAppealReason m_Reason;
 
     /// <summary>
     /// The reference is held as a raw pointer-sized value rather than a managed string.
     /// </summary>
-    [FieldOffset(12)]
+    [FieldOffset(24)]
     public nint m_ReferenceId;
 
     private static readonly nint NativeFieldInfoPtr_m_ApiVersion;

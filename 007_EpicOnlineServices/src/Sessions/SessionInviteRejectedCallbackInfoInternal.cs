@@ -74,25 +74,25 @@ namespace Epic.OnlineServices.Sessions
 		/// <summary>
 		/// Pointer to native string data for the invitation id.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_InviteId;
 
 		/// <summary>
 		/// Pointer to the native id of the local user.
 		/// </summary>
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_LocalUserId;
 
 		/// <summary>
 		/// Pointer to the native id of the user the invitation was sent to.
 		/// </summary>
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public IntPtr m_TargetUserId;
 
 		/// <summary>
 		/// Pointer to native string data for the session id.
 		/// </summary>
-		[FieldOffset(16)]
+		[FieldOffset(32)]
 		public IntPtr m_SessionId;
 
 		/// <summary>

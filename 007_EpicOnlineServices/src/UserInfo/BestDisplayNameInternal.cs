@@ -7,7 +7,7 @@ using Epic.OnlineServices;
 namespace Epic.OnlineServices.UserInfo
 {
     /// <summary>
-    /// Field offsets are fixed by hand and assume 4-byte pointers, so each IntPtr occupies four
+    /// Field offsets are fixed by hand for 8-byte pointers, so each IntPtr occupies eight
     /// bytes; reordering or resizing fields breaks the native layout.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
@@ -16,19 +16,19 @@ namespace Epic.OnlineServices.UserInfo
         [FieldOffset(0)]
         public Int32 m_ApiVersion;
 
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_UserId;
 
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public IntPtr m_DisplayName;
 
-        [FieldOffset(12)]
+        [FieldOffset(24)]
         public IntPtr m_DisplayNameSanitized;
 
-        [FieldOffset(16)]
+        [FieldOffset(32)]
         public IntPtr m_Nickname;
 
-        [FieldOffset(20)]
+        [FieldOffset(40)]
         public UInt32 m_PlatformType;
     }
 }

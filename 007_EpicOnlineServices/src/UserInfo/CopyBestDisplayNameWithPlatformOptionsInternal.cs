@@ -42,19 +42,19 @@ public struct CopyBestDisplayNameWithPlatformOptionsInternal
     public int m_ApiVersion;
 
     /// <summary>
-    /// Offsets 4, 8 and 12 assume 4-byte pointers: on a 64-bit process an IntPtr is 8 bytes, so
-    /// m_LocalUserId at 4 would overlap m_TargetUserId at 8.
+    /// Offsets 8, 16 and 24 fit 8-byte pointers: on a 64-bit process an IntPtr is 8 bytes, so
+    /// m_LocalUserId at 8 ends where m_TargetUserId at 16 starts.
     /// </summary>
-    [FieldOffset(4)]
+    [FieldOffset(8)]
     public IntPtr m_LocalUserId;
 
-    [FieldOffset(8)]
+    [FieldOffset(16)]
     public IntPtr m_TargetUserId;
 
     /// <summary>
     /// Platform type as a raw 32-bit value, copied straight from the managed options.
     /// </summary>
-    [FieldOffset(12)]
+    [FieldOffset(24)]
     public uint m_TargetPlatformType;
 
     static CopyBestDisplayNameWithPlatformOptionsInternal()
