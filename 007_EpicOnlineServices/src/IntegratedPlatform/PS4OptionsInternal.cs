@@ -19,19 +19,19 @@ public struct PS4OptionsInternal
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// Offset 4 directly after the int leaves room for only 4 bytes before m_Flags at 8, so this
-	/// layout fits 4-byte pointers.
+	/// Offset 8 after the int and 4 bytes of padding leaves 8 bytes before m_Flags at 16, so this
+	/// layout fits 8-byte pointers.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_Type;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntegratedPlatformManagementFlags m_Flags;
 
 	/// <summary>
 	/// Holds a pointer to the init options, or zero when there are none.
 	/// </summary>
-	[FieldOffset(12)]
+	[FieldOffset(24)]
 	public IntPtr m_InitOptions;
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

@@ -43,23 +43,23 @@ public struct PS5OptionsInternal
     public int m_ApiVersion;
 
     /// <summary>
-    /// Offsets 4 and 12 give each pointer only 4 bytes, which matches pointer size on a 32-bit
-    /// layout only.
+    /// Offsets 8 and 24 give each pointer 8 bytes on an 8-byte boundary, which matches pointer size
+    /// on a 64-bit layout.
     /// </summary>
-    [FieldOffset(4)]
+    [FieldOffset(8)]
     public IntPtr m_Type;
 
     /// <summary>
-    /// Flags sit at offset 8, so their enum must stay 4 bytes wide to keep the init-options pointer
-    /// at 12.
+    /// Flags sit at offset 16; the init-options pointer after them starts at the next 8-byte
+    /// boundary, 24.
     /// </summary>
-    [FieldOffset(8)]
+    [FieldOffset(16)]
     public IntegratedPlatformManagementFlags m_Flags;
 
     /// <summary>
     /// Points to separately allocated init options, or zero when none are set.
     /// </summary>
-    [FieldOffset(12)]
+    [FieldOffset(24)]
     public IntPtr m_InitOptions;
 
     /// <summary>

@@ -57,22 +57,22 @@ namespace Epic.OnlineServices.IntegratedPlatform
         private static readonly System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Void_byref_UserPreLogoutCallbackInfo_0;
         
         /// <summary>
-        /// The offsets step by four bytes: 0, 4, 8, 12 and 16. Each value must match the native
+        /// The offsets step by eight bytes: 0, 8, 16, 24 and 32. Each value must match the native
         /// field position exactly, and the struct has no code that checks this.
         /// </summary>
         [System.Runtime.InteropServices.FieldOffset(0)]
         public System.IntPtr m_ClientData;
         
-        [System.Runtime.InteropServices.FieldOffset(4)]
+        [System.Runtime.InteropServices.FieldOffset(8)]
         public System.IntPtr m_PlatformType;
         
-        [System.Runtime.InteropServices.FieldOffset(8)]
+        [System.Runtime.InteropServices.FieldOffset(16)]
         public System.IntPtr m_LocalPlatformUserId;
         
-        [System.Runtime.InteropServices.FieldOffset(12)]
+        [System.Runtime.InteropServices.FieldOffset(24)]
         public System.IntPtr m_AccountId;
         
-        [System.Runtime.InteropServices.FieldOffset(16)]
+        [System.Runtime.InteropServices.FieldOffset(32)]
         public System.IntPtr m_ProductUserId;
         
         /// <summary>

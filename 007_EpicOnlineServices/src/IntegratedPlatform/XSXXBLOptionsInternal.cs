@@ -6,8 +6,8 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Epic.OnlineServices.IntegratedPlatform;
 
 /// <summary>
-/// Native layout: int version at 0, Type pointer at 4, flags at 8, InitOptions pointer at 12. This
-/// suits 4-byte pointers and a 4-byte flags enum.
+/// Native layout: int version at 0, Type pointer at 8, flags at 16, InitOptions pointer at 24. This
+/// suits 8-byte pointers and a 4-byte flags enum.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct XSXXBLOptionsInternal
@@ -43,21 +43,21 @@ public struct XSXXBLOptionsInternal
 	[FieldOffset(0)]
 	public int m_ApiVersion;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_Type;
 
 	/// <summary>
-	/// Offset 8 assumes m_Type ends at 8, which holds only with 4-byte pointers. Wider pointers
-	/// would overlap m_Flags.
+	/// Offset 16 follows m_Type, which ends at 16 with 8-byte pointers, so the two do not
+	/// overlap.
 	/// </summary>
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntegratedPlatformManagementFlags m_Flags;
 
 	/// <summary>
-	/// Offset 12 follows a 4-byte flags value at 8. Changing the enum's underlying size would shift
-	/// this field.
+	/// Offset 24 is the next 8-byte boundary after a 4-byte flags value at 16, which keeps this
+	/// pointer aligned.
 	/// </summary>
-	[FieldOffset(12)]
+	[FieldOffset(24)]
 	public IntPtr m_InitOptions;
 
 	/// <summary>

@@ -42,13 +42,13 @@ namespace Epic.OnlineServices.IntegratedPlatform
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_Type;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntegratedPlatformManagementFlags m_Flags;
 
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public IntPtr m_InitOptions;
 
 		static XboxOneGDKXBLOptionsInternal()

@@ -26,73 +26,73 @@ public struct XSXOptionsInternal
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// IntPtr offsets step by 4 here, so this layout assumes 4-byte pointers. On a 64-bit process
-	/// an IntPtr takes 8 bytes and overlaps the field placed 4 bytes later.
+	/// IntPtr offsets step by 8 here, so each 8-byte pointer of a 64-bit process ends where the
+	/// next field starts.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_Reserved;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr m_ProductId;
 
-	[FieldOffset(12)]
+	[FieldOffset(24)]
 	public IntPtr m_SandboxId;
 
 	/// <summary>
-	/// ClientCredentials gets 8 bytes (16 to 24), room for two 4-byte pointers under the same
-	/// 4-byte pointer assumption.
+	/// ClientCredentials gets 16 bytes (32 to 48), room for two 8-byte pointers under the same
+	/// 8-byte pointer size.
 	/// </summary>
-	[FieldOffset(16)]
+	[FieldOffset(32)]
 	public ClientCredentialsInternal m_ClientCredentials;
 
-	[FieldOffset(24)]
+	[FieldOffset(48)]
 	public int m_IsServer;
 
-	[FieldOffset(28)]
+	[FieldOffset(56)]
 	public IntPtr m_EncryptionKey;
 
-	[FieldOffset(32)]
+	[FieldOffset(64)]
 	public IntPtr m_OverrideCountryCode;
 
-	[FieldOffset(36)]
+	[FieldOffset(72)]
 	public IntPtr m_OverrideLocaleCode;
 
 	/// <summary>
-	/// DeploymentId ends at 44, and the next field starts at 48. The four bytes from 44 to 48 hold
-	/// no field, so PlatformFlags sits on an 8-byte boundary.
+	/// DeploymentId ends at 88, where the next field starts, so PlatformFlags sits on an 8-byte
+	/// boundary.
 	/// </summary>
-	[FieldOffset(40)]
+	[FieldOffset(80)]
 	public IntPtr m_DeploymentId;
 
 	/// <summary>
-	/// PlatformFlags takes 8 bytes (48 to 56), which suggests a 64-bit flags enum. Narrowing it
+	/// PlatformFlags takes 8 bytes (88 to 96), which suggests a 64-bit flags enum. Narrowing it
 	/// would leave stale bytes under the cache directory pointer.
 	/// </summary>
-	[FieldOffset(48)]
+	[FieldOffset(88)]
 	public PlatformFlags m_Flags;
 
-	[FieldOffset(56)]
+	[FieldOffset(96)]
 	public IntPtr m_CacheDirectory;
 
 	/// <summary>
 	/// A uint budget in milliseconds, so it cannot be negative; 0 is passed through as is.
 	/// </summary>
-	[FieldOffset(60)]
+	[FieldOffset(104)]
 	public uint m_TickBudgetInMilliseconds;
 
-	[FieldOffset(64)]
+	[FieldOffset(112)]
 	public IntPtr m_RTCOptions;
 
-	[FieldOffset(68)]
+	[FieldOffset(120)]
 	public IntPtr m_IntegratedPlatformOptionsContainerHandle;
 
-	[FieldOffset(72)]
+	[FieldOffset(128)]
 	public IntPtr m_SystemSpecificOptions;
 
 	/// <summary>
 	/// Stored as a pointer, not a double, so a missing timeout can be passed as a null address.
 	/// </summary>
-	[FieldOffset(76)]
+	[FieldOffset(136)]
 	public IntPtr m_TaskNetworkTimeoutSeconds;
 
 	/// <summary>

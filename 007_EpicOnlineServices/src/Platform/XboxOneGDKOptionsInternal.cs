@@ -94,72 +94,72 @@ public struct XboxOneGDKOptionsInternal
 	[FieldOffset(0)]
 	public int m_ApiVersion;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_Reserved;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr m_ProductId;
 
-	[FieldOffset(12)]
+	[FieldOffset(24)]
 	public IntPtr m_SandboxId;
 
 	/// <summary>
-	/// The credentials block is embedded by value and occupies offsets 16 to 23, so the server flag
-	/// begins at 24.
+	/// The credentials block is embedded by value and occupies offsets 32 to 47, so the server flag
+	/// begins at 48.
 	/// </summary>
-	[FieldOffset(16)]
+	[FieldOffset(32)]
 	public ClientCredentialsInternal m_ClientCredentials;
 
 	/// <summary>
 	/// The server flag is stored as a four-byte int rather than a bool so its size matches the
 	/// native layout.
 	/// </summary>
-	[FieldOffset(24)]
+	[FieldOffset(48)]
 	public int m_IsServer;
 
-	[FieldOffset(28)]
+	[FieldOffset(56)]
 	public IntPtr m_EncryptionKey;
 
-	[FieldOffset(32)]
+	[FieldOffset(64)]
 	public IntPtr m_OverrideCountryCode;
 
-	[FieldOffset(36)]
+	[FieldOffset(72)]
 	public IntPtr m_OverrideLocaleCode;
 
-	[FieldOffset(40)]
+	[FieldOffset(80)]
 	public IntPtr m_DeploymentId;
 
 	/// <summary>
-	/// Flags start at 48, not 44, and the cache directory starts at 56. The gaps are part of the
-	/// native layout, so keep them when editing neighbouring fields.
+	/// Flags start at 88 and the cache directory at 96; each 8-byte field starts on an 8-byte
+	/// boundary, as in the native layout, so keep them there when editing neighbouring fields.
 	/// </summary>
-	[FieldOffset(48)]
+	[FieldOffset(88)]
 	public PlatformFlags m_Flags;
 
-	[FieldOffset(56)]
+	[FieldOffset(96)]
 	public IntPtr m_CacheDirectory;
 
-	[FieldOffset(60)]
+	[FieldOffset(104)]
 	public uint m_TickBudgetInMilliseconds;
 
 	/// <summary>
 	/// The voice chat options, the system-specific options and the timeout are held as pointers,
 	/// not inline values, so each can be left unset.
 	/// </summary>
-	[FieldOffset(64)]
+	[FieldOffset(112)]
 	public IntPtr m_RTCOptions;
 
-	[FieldOffset(68)]
+	[FieldOffset(120)]
 	public IntPtr m_IntegratedPlatformOptionsContainerHandle;
 
-	[FieldOffset(72)]
+	[FieldOffset(128)]
 	public IntPtr m_SystemSpecificOptions;
 
 	/// <summary>
-	/// The last field ends at 76 plus the pointer size. Anything appended must start past that
+	/// The last field ends at 136 plus the pointer size. Anything appended must start past that
 	/// point and must match the native struct.
 	/// </summary>
-	[FieldOffset(76)]
+	[FieldOffset(136)]
 	public IntPtr m_TaskNetworkTimeoutSeconds;
 
 	/// <summary>
