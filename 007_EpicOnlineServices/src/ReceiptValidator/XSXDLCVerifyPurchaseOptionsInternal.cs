@@ -27,20 +27,20 @@ namespace Epic.OnlineServices.ReceiptValidator
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose;
 
 		/// <summary>
-		/// The version number sits first at offset 0. The pointer and enum fields follow in 4-byte
-		/// steps.
+		/// The version number sits first at offset 0. The pointers follow on 8-byte boundaries, the
+		/// two enums in 4-byte steps.
 		/// </summary>
 		[FieldOffset(0)]
 		public int m_ApiVersion;
-		[FieldOffset(4)]
-		public IntPtr m_LocalUserId;
 		[FieldOffset(8)]
-		public IntPtr m_TargetUserId;
-		[FieldOffset(12)]
-		public ReceiptValidatorVendorType m_VendorType;
+		public IntPtr m_LocalUserId;
 		[FieldOffset(16)]
+		public IntPtr m_TargetUserId;
+		[FieldOffset(24)]
+		public ReceiptValidatorVendorType m_VendorType;
+		[FieldOffset(28)]
 		public ReceiptValidatorEntitlementType m_EntitlementType;
-		[FieldOffset(20)]
+		[FieldOffset(32)]
 		public IntPtr m_PlatformSpecificOptions;
 
 		/// <summary>

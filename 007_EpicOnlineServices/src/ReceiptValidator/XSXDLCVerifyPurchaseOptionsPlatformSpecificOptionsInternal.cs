@@ -25,13 +25,13 @@ namespace Epic.OnlineServices.ReceiptValidator
 
 		[FieldOffset(0)]
 		public int m_ApiVersion;
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_ItemId;
 		/// <summary>
-		/// The token pointer follows the item pointer at offset 8. Inserting a field between them
+		/// The token pointer follows the item pointer at offset 16. Inserting a field between them
 		/// would shift the token.
 		/// </summary>
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_XSTSToken;
 
 		/// <summary>

@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 namespace Epic.OnlineServices.ReceiptValidator
 {
 	/// <summary>
-	/// Offsets step by four bytes, so this layout matches native memory only where IntPtr is four
-	/// bytes wide; keep field order and offsets unchanged.
+	/// Each IntPtr gets eight bytes on an 8-byte boundary, so this layout matches native memory
+	/// where IntPtr is eight bytes wide; keep field order and offsets unchanged.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct XSXIAPVerifyPurchaseOptionsInternal
@@ -14,19 +14,19 @@ namespace Epic.OnlineServices.ReceiptValidator
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_TargetUserId;
 
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public ReceiptValidatorVendorType m_VendorType;
 
-		[FieldOffset(16)]
+		[FieldOffset(28)]
 		public ReceiptValidatorEntitlementType m_EntitlementType;
 
-		[FieldOffset(20)]
+		[FieldOffset(32)]
 		public IntPtr m_PlatformSpecificOptions;
 	}
 }

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Epic.OnlineServices.ReceiptValidator
 {
 	/// <summary>
-	/// Offsets also assume four-byte pointers; m_ItemId and m_XSTSToken hold native string
+	/// Offsets also give each pointer eight bytes; m_ItemId and m_XSTSToken hold native string
 	/// addresses.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
@@ -14,10 +14,10 @@ namespace Epic.OnlineServices.ReceiptValidator
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_ItemId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_XSTSToken;
 	}
 }

@@ -18,21 +18,21 @@ namespace Epic.OnlineServices.ReceiptValidator
         [FieldOffset(0)]
         public int m_ApiVersion;
         /// <summary>
-        /// Offsets step by 4 after m_ApiVersion, which fits 4-byte pointers; on a 64-bit process an
-        /// IntPtr is 8 bytes and would overlap the next field.
+        /// Offsets step by 8 after m_ApiVersion, so on a 64-bit process each 8-byte IntPtr ends
+        /// where the next field starts.
         /// </summary>
-        [FieldOffset(4)]
-        public IntPtr m_LocalUserId;
         [FieldOffset(8)]
-        public IntPtr m_TargetUserId;
-        [FieldOffset(12)]
-        public ReceiptValidatorVendorType m_VendorType;
+        public IntPtr m_LocalUserId;
         [FieldOffset(16)]
+        public IntPtr m_TargetUserId;
+        [FieldOffset(24)]
+        public ReceiptValidatorVendorType m_VendorType;
+        [FieldOffset(28)]
         public ReceiptValidatorEntitlementType m_EntitlementType;
         /// <summary>
-        /// Ends at offset 20, so with 4-byte pointers the struct spans 24 bytes.
+        /// Starts at offset 32, so with 8-byte pointers the struct spans 40 bytes.
         /// </summary>
-        [FieldOffset(20)]
+        [FieldOffset(32)]
         public IntPtr m_PlatformSpecificOptions;
         private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;
 

@@ -19,13 +19,13 @@ namespace Epic.OnlineServices.ReceiptValidator
         public int m_ApiVersion;
 
         /// <summary>
-        /// With 4-byte pointers, m_ItemId fills bytes 4 to 7 and m_XSTSToken bytes 8 to 11, making
-        /// 12 bytes in total; larger pointers would overlap.
+        /// With 8-byte pointers, m_ItemId fills bytes 8 to 15 and m_XSTSToken bytes 16 to 23, making
+        /// 24 bytes in total.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_ItemId;
 
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public IntPtr m_XSTSToken;
 
         private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;
