@@ -66,7 +66,7 @@ public struct PS5SubmitGraphicsCommandsCallbackInfoInternal
 	public uint m_BuffersCount;
 
 	/// <summary>
-	/// Starts at byte 8, and the next field starts at 12. This slot therefore spans only 4 bytes.
+	/// Starts at byte 8, and the next field starts at 16. This slot therefore spans 8 bytes.
 	/// </summary>
 	[FieldOffset(8)]
 	public IntPtr m_DispatchCommandBuffers;
@@ -74,14 +74,14 @@ public struct PS5SubmitGraphicsCommandsCallbackInfoInternal
 	/// <summary>
 	/// Holds a pointer to the sizes data, not the sizes themselves. Zero stands for no sizes.
 	/// </summary>
-	[FieldOffset(12)]
+	[FieldOffset(16)]
 	public IntPtr m_DispatchCommandBuffersSizes;
 
 	/// <summary>
-	/// The last field, at byte 16. The struct's total size follows from this offset plus the
+	/// The last field, at byte 24. The struct's total size follows from this offset plus the
 	/// pointer width.
 	/// </summary>
-	[FieldOffset(16)]
+	[FieldOffset(24)]
 	public IntPtr m_ClientData;
 
 	/// <summary>

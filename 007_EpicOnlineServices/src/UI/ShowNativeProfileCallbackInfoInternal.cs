@@ -14,25 +14,25 @@ namespace Epic.OnlineServices.UI;
 public struct ShowNativeProfileCallbackInfoInternal
 {
 	/// <summary>
-	/// The result code takes bytes 0 to 3, so the first pointer starts at offset 4.
+	/// The result code takes bytes 0 to 3, and the first pointer starts at offset 8.
 	/// </summary>
 	[FieldOffset(0)]
 	public Result m_ResultCode;
 
 	/// <summary>
-	/// Pointer fields are placed 4 bytes apart, so with 8-byte pointers on a 64-bit process the
-	/// fields would overlap.
+	/// Pointer fields are placed 8 bytes apart, so 8-byte pointers on a 64-bit process do not
+	/// overlap.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_ClientData;
 
 	/// <summary>
-	/// Offsets step by 4: result code at 0, then client data, local and target ids at 4, 8 and 12.
+	/// Offsets step by 8: result code at 0, then client data, local and target ids at 8, 16 and 24.
 	/// </summary>
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr m_LocalUserId;
 
-	[FieldOffset(12)]
+	[FieldOffset(24)]
 	public IntPtr m_TargetUserId;
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_ResultCode;

@@ -14,18 +14,18 @@ namespace Epic.OnlineServices.UI;
 public struct ShowNativeProfileOptionsInternal
 {
 	/// <summary>
-	/// The API version comes first, at offset 0, so the first pointer starts at offset 4.
+	/// The API version comes first, at offset 0, and the first pointer starts at offset 8.
 	/// </summary>
 	[FieldOffset(0)]
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// The two id pointers are 4 bytes apart, which leaves room for only 32-bit pointers.
+	/// The two id pointers are 8 bytes apart, which leaves room for 64-bit pointers.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_LocalUserId;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr m_TargetUserId;
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

@@ -30,7 +30,7 @@ public struct XboxOneGDKMemoryMonitorCallbackInfoInternal
 	[FieldOffset(0)]
 	public IntPtr m_ClientData;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_SystemMemoryMonitorReport;
 
 	/// <summary>
