@@ -88,6 +88,9 @@ public unsafe class RTCTests
         var packet = Segment(new byte[] { 1, 2, 3 });
         var send = new SendDataOptions { LocalUserId = local, RoomName = joined.RoomName, Data = packet };
         Assert.Equal(new byte[] { 1, 2, 3 }, Segment(send.Data));
+        IntPtr data = *(IntPtr*)IL2CPP.il2cpp_object_unbox(send.Data.Pointer);
+        var sendNative = new SendDataOptionsInternal { m_ApiVersion = 1, m_LocalUserId = send.LocalUserId.Pointer, m_RoomName = send.RoomName.Pointer, m_DataLengthBytes = 3, m_Data = data };
+        Assert.Equal((local.Pointer, joined.RoomName.Pointer, 3u, data), (sendNative.m_LocalUserId, sendNative.m_RoomName, sendNative.m_DataLengthBytes, sendNative.m_Data));
         var sending = new UpdateSendingOptions { LocalUserId = local, RoomName = joined.RoomName, _DataEnabled_k__BackingField = true };
         Assert.True(sending.DataEnabled);
 

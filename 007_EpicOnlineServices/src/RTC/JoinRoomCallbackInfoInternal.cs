@@ -33,26 +33,26 @@ namespace Epic.OnlineServices.RTC
 		[global::System.Runtime.InteropServices.FieldOffset(0)]
 		public Result m_ResultCode;
 		/// <summary>
-		/// Offsets step by 4, so each pointer-sized field is assumed to take 4 bytes; on a target
-		/// where nint is 8 bytes, m_ClientData would overlap m_LocalUserId.
+		/// Offsets step by 8, so each pointer-sized field takes 8 bytes on an 8-byte boundary and
+		/// m_ClientData does not overlap m_LocalUserId.
 		/// </summary>
-		[global::System.Runtime.InteropServices.FieldOffset(4)]
-		public nint m_ClientData;
 		[global::System.Runtime.InteropServices.FieldOffset(8)]
+		public nint m_ClientData;
+		[global::System.Runtime.InteropServices.FieldOffset(16)]
 		public nint m_LocalUserId;
-		[global::System.Runtime.InteropServices.FieldOffset(12)]
+		[global::System.Runtime.InteropServices.FieldOffset(24)]
 		public nint m_RoomName;
 		/// <summary>
 		/// m_RoomOptionsCount gives the number of entries at m_RoomOptions; the two must be kept in
 		/// step, and a count of zero pairs with an empty option list.
 		/// </summary>
-		[global::System.Runtime.InteropServices.FieldOffset(16)]
+		[global::System.Runtime.InteropServices.FieldOffset(32)]
 		public uint m_RoomOptionsCount;
 		/// <summary>
-		/// At offset 20 this is the last field, so the record spans 24 bytes under the 4-byte
-		/// pointer assumption above.
+		/// At offset 40 this is the last field, so the record spans 48 bytes with the 8-byte
+		/// pointers above.
 		/// </summary>
-		[global::System.Runtime.InteropServices.FieldOffset(20)]
+		[global::System.Runtime.InteropServices.FieldOffset(40)]
 		public nint m_RoomOptions;
 
 		/// <summary>

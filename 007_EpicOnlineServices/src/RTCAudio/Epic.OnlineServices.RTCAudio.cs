@@ -282,18 +282,18 @@ public struct OnRegisterPlatformUserCallbackInfoInternal
 
 	/// <summary>
 	/// The native struct stores m_ResultCode in the four bytes at offset 0, so the client-data
-	/// handle starts at 4 and the user-id handle at 8; changing any offset misreads every field
+	/// handle starts at 8 and the user-id handle at 16; changing any offset misreads every field
 	/// after it.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public nint m_ClientData;
 
 	/// <summary>
-	/// Reading this field at 8 assumes the client-data handle before it occupies exactly four
-	/// bytes; with 8-byte handles the two fields would overlap, so the offsets must match the
-	/// native layout of the target build.
+	/// Reading this field at 16 leaves the client-data handle before it its full eight bytes, so
+	/// the two fields do not overlap; the offsets must match the native layout of the target
+	/// build.
 	/// </summary>
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public nint m_PlatformUserId;
 
 	/// <summary>

@@ -13,10 +13,10 @@ namespace Epic.OnlineServices.RTCAudio
 		[FieldOffset(0)]
 		public Result m_ResultCode;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_ClientData;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_PlatformUserId;
 	}
 }

@@ -46,7 +46,7 @@ namespace Epic.OnlineServices.RTCAudio
 		[FieldOffset(8)]
 		public nint m_DeviceId;
 
-		[FieldOffset(12)]
+		[FieldOffset(16)]
 		public nint m_DeviceName;
 
 		static OutputDeviceInformationInternal()

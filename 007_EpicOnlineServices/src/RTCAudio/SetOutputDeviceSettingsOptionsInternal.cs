@@ -16,10 +16,10 @@ public struct SetOutputDeviceSettingsOptionsInternal
 	[FieldOffset(0)]
 	public int m_ApiVersion;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public nint m_LocalUserId;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public nint m_RealDeviceId;
 
 	/// <summary>

@@ -12,7 +12,7 @@ namespace Epic.OnlineServices.RTCData
 {
 	/// <summary>
 	/// Explicit layout pins each field to a fixed byte offset so the struct overlays the native
-	/// callback data directly. The offsets step by 4, so they match a layout with 4-byte pointers;
+	/// callback data directly. The offsets step by 8, so they match a layout with 8-byte pointers;
 	/// moving or resizing any field shifts every field after it.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
@@ -75,27 +75,27 @@ namespace Epic.OnlineServices.RTCData
         [FieldOffset(0)]
         public IntPtr m_ClientData;
 
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_LocalUserId;
 
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public IntPtr m_RoomName;
 
         /// <summary>
         /// Number of bytes readable at m_Data. Zero means an empty payload, and then m_Data should
         /// not be read.
         /// </summary>
-        [FieldOffset(12)]
+        [FieldOffset(24)]
         public uint m_DataLengthBytes;
 
         /// <summary>
         /// Start of the received bytes, valid for m_DataLengthBytes bytes. The buffer belongs to
         /// the native side, so copy it out before keeping it.
         /// </summary>
-        [FieldOffset(16)]
+        [FieldOffset(32)]
         public IntPtr m_Data;
 
-        [FieldOffset(20)]
+        [FieldOffset(40)]
         public IntPtr m_ParticipantId;
 
         /// <summary>

@@ -5,9 +5,9 @@ using Epic.OnlineServices;
 namespace Epic.OnlineServices.RTCData
 {
 	/// <summary>
-	/// Native layout passed to the SDK. The explicit offsets put each pointer in 4 bytes:
-	/// LocalUserId at 4, RoomName at 8, length at 12 and Data at 16. This is 20 bytes in all and
-	/// matches 32-bit pointers only.
+	/// Native layout passed to the SDK. The explicit offsets put each pointer in 8 bytes:
+	/// LocalUserId at 8, RoomName at 16, length at 24 and Data at 32. This is 40 bytes in all and
+	/// matches 64-bit pointers.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct SendDataOptionsInternal
@@ -39,24 +39,24 @@ namespace Epic.OnlineServices.RTCData
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_RoomName;
 
 		/// <summary>
 		/// Byte count of the block at m_Data. For a segment of 64 bytes starting at offset 10, this
 		/// is 64, and m_Data points at element 10.
 		/// </summary>
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public uint m_DataLengthBytes;
 
 		/// <summary>
 		/// Points into memory for the payload. It must stay valid until the SDK call that reads it
 		/// returns.
 		/// </summary>
-		[FieldOffset(16)]
+		[FieldOffset(32)]
 		public IntPtr m_Data;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

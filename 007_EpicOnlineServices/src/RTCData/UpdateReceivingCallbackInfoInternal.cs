@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Epic.OnlineServices.RTCData
 {
 	/// <summary>
-	/// Offsets step by four bytes, which matches a native layout with 4-byte pointers.
+	/// Offsets step by eight bytes, which matches a native layout with 8-byte pointers.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct UpdateReceivingCallbackInfoInternal
@@ -13,22 +13,22 @@ namespace Epic.OnlineServices.RTCData
 		[FieldOffset(0)]
 		public Result m_ResultCode;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_ClientData;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public IntPtr m_RoomName;
 
-		[FieldOffset(16)]
+		[FieldOffset(32)]
 		public IntPtr m_ParticipantId;
 
 		/// <summary>
 		/// An int rather than bool keeps this field a fixed four bytes.
 		/// </summary>
-		[FieldOffset(20)]
+		[FieldOffset(40)]
 		public int m_DataEnabled;
 	}
 }

@@ -9,8 +9,8 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Epic.OnlineServices.RTCData;
 
 /// <summary>
-/// Explicit offsets must match the native callback layout byte for byte; the 4-byte steps between
-/// pointer fields assume 32-bit pointers.
+/// Explicit offsets must match the native callback layout byte for byte; the 8-byte steps between
+/// pointer fields fit 64-bit pointers.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct UpdateSendingCallbackInfoInternal
@@ -65,26 +65,26 @@ public struct UpdateSendingCallbackInfoInternal
 	/// <summary>
 	/// Opaque client-supplied pointer handed back unchanged in the callback.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_ClientData;
 
 	/// <summary>
 	/// Native handle rather than a managed object; a wrapper must be built from it before use.
 	/// </summary>
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr m_LocalUserId;
 
 	/// <summary>
 	/// Pointer to the native room name text, owned by the native side for the duration of the
 	/// callback.
 	/// </summary>
-	[FieldOffset(12)]
+	[FieldOffset(24)]
 	public IntPtr m_RoomName;
 
 	/// <summary>
 	/// Held as an int, not a bool, so the native boolean keeps its 4-byte width; zero means false.
 	/// </summary>
-	[FieldOffset(16)]
+	[FieldOffset(32)]
 	public int m_DataEnabled;
 
 	/// <summary>

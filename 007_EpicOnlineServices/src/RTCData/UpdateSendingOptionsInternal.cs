@@ -41,16 +41,16 @@ public struct UpdateSendingOptionsInternal
 	[FieldOffset(0)]
 	public int m_ApiVersion;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_LocalUserId;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr m_RoomName;
 
 	/// <summary>
 	/// Stored as a 4-byte int, not a bool, to match the native boolean width; zero means false.
 	/// </summary>
-	[FieldOffset(12)]
+	[FieldOffset(24)]
 	public int m_DataEnabled;
 
 	/// <summary>
