@@ -22,6 +22,8 @@ public unsafe class RTCTests
     {
         var device = new InputDeviceInformation { DeviceId = Text("mic-2"), DeviceName = Text("USB microphone"), _DefaultDevice_k__BackingField = true };
         Assert.Equal(("mic-2", "USB microphone", true), (Text(device.DeviceId), Text(device.DeviceName), device.DefaultDevice));
+        var native = new InputDeviceInformationInternal { m_ApiVersion = 1, m_DefaultDevice = 1, m_DeviceId = device.DeviceId.Pointer, m_DeviceName = device.DeviceName.Pointer };
+        Assert.Equal((device.DeviceId.Pointer, device.DeviceName.Pointer), (native.m_DeviceId, native.m_DeviceName));
 
         var info = new OnQueryInputDevicesInformationCallbackInfo { _ResultCode_k__BackingField = (Result)0 };
         Result? received = null;
