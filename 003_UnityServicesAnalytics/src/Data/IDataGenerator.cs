@@ -30,11 +30,11 @@ namespace Unity.Services.Analytics.Data
             // Throws before any native call if this wrapper has no native object; a null buffer is
             // not rejected and passes as a zero pointer.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
-            System.IntPtr objPtr1_ = IntPtr.Zero;  System.IntPtr* __args = stackalloc System.IntPtr[1]; *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)buffer); System.IntPtr ___ret =
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), NativeMethodInfoPtr_SetBuffer_Public_Abstract_Virtual_New_Void_IBuffer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)__args, ref objPtr1_);
-            // A native exception comes back through objPtr1_ and is rethrown here as a managed
+            System.IntPtr exception = IntPtr.Zero;  System.IntPtr* __args = stackalloc System.IntPtr[1]; *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)buffer);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), NativeMethodInfoPtr_SetBuffer_Public_Abstract_Virtual_New_Void_IBuffer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)__args, ref exception);
+            // A native exception comes back through that slot and is rethrown here as a managed
             // one.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(objPtr1_);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

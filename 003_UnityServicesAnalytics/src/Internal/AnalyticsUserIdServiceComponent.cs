@@ -29,9 +29,9 @@ namespace Unity.Services.Analytics.Internal
         /// </summary>
         public unsafe AnalyticsUserIdServiceComponent(Unity.Services.Analytics.IAnalyticsService analyticsService) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnalyticsUserIdServiceComponent>.NativeClassPtr))
         {
-            System.IntPtr objPtr1_ = IntPtr.Zero;  System.IntPtr* __args = stackalloc System.IntPtr[1]; *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)analyticsService); System.IntPtr ___ret =
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAnalyticsService_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)__args, ref objPtr1_);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(objPtr1_);
+            System.IntPtr exception = IntPtr.Zero;  System.IntPtr* __args = stackalloc System.IntPtr[1]; *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)analyticsService);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAnalyticsService_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)__args, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly System.IntPtr NativeFieldInfoPtr_m_AnalyticsService;

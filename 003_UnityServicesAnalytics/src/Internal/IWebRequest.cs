@@ -19,22 +19,21 @@ namespace Unity.Services.Analytics.Internal
             // This throws at once if the wrapper has no native pointer, before any method lookup
             // is attempted.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ReturnVal1 = System.IntPtr.Zero;
+            nint exception = System.IntPtr.Zero;
             // The interface method info is abstract, so the implementing class's method is
             // resolved on the actual object. Invoking the interface method info directly would not
             // reach the implementation.
-            var ret1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendWebRequest_Public_Abstract_Virtual_New_UnityWebRequestAsyncOperation_0)
             , Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
             , null
-            , ref ReturnVal1);
-            // This must run before ret1 is read. When the native call threw, ret1 carries no
-            // usable result, and the native exception is rethrown here as a managed one.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
-            var valueType1 = ret1;
+            , ref exception);
+            // This must run before result is read. When the native call threw, result holds no
+            // usable value, and the native exception is rethrown here as a managed one.
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer means the native method returned null. Any other pointer is wrapped
             // through the object pool.
-            return valueType1 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Networking.UnityWebRequestAsyncOperation>(valueType1);
+            return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Networking.UnityWebRequestAsyncOperation>(result);
         }
 
         public virtual unsafe void SetRequestHeader(string key, string value)
@@ -46,9 +45,9 @@ namespace Unity.Services.Analytics.Internal
             ;
             VirtualInvokeArgs[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value)
             ;
-            nint ReturnVal1 = System.IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetRequestHeader_Public_Abstract_Virtual_New_Void_String_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, ref ReturnVal1);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
+            nint exception = System.IntPtr.Zero;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetRequestHeader_Public_Abstract_Virtual_New_Void_String_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public virtual unsafe bool IsNetworkError
@@ -56,21 +55,21 @@ namespace Unity.Services.Analytics.Internal
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint ReturnVal1 = System.IntPtr.Zero;
-                var ret1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsNetworkError_Public_Abstract_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ReturnVal1);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
+                nint exception = System.IntPtr.Zero;
+                var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsNetworkError_Public_Abstract_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A value-type result comes back boxed, so the pointer is unboxed and read as a
                 // bool.
-                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret1);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
         public virtual unsafe void Dispose()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ReturnVal1 = System.IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ReturnVal1);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
+            nint exception = System.IntPtr.Zero;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static IWebRequest()
@@ -110,11 +109,10 @@ namespace Unity.Services.Analytics.Internal
             // zero pointer instead of throwing.
             VirtualInvokeArgs[2] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(postBytes)
             ;
-            nint ReturnVal1 = System.IntPtr.Zero;
-            var ret1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateWebRequest_Public_Abstract_Virtual_New_IWebRequest_String_String_Il2CppStructArray_1_Byte_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, ref ReturnVal1);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
-            var valueType1 = ret1;
-            return valueType1 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IWebRequest>(valueType1);
+            nint exception = System.IntPtr.Zero;
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateWebRequest_Public_Abstract_Virtual_New_IWebRequest_String_String_Il2CppStructArray_1_Byte_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IWebRequest>(result);
         }
 
         /// <summary>
@@ -128,9 +126,9 @@ namespace Unity.Services.Analytics.Internal
             // A null request or callback is passed on as a zero pointer rather than rejected here.
             VirtualInvokeArgs[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
             VirtualInvokeArgs[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(onCompleted);
-            nint ReturnVal1 = System.IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendWebRequest_Public_Abstract_Virtual_New_Void_IWebRequest_Action_1_Int64_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, ref ReturnVal1);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
+            nint exception = System.IntPtr.Zero;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendWebRequest_Public_Abstract_Virtual_New_Void_IWebRequest_Action_1_Int64_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static IWebRequestHelper()
@@ -163,11 +161,11 @@ namespace Unity.Services.Analytics.Internal
             ;
             VirtualInvokeArgs[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(method)
             ;
-            nint ReturnVal1 = System.IntPtr.Zero;
+            nint exception = System.IntPtr.Zero;
             // Constructors are not virtual, so the method info is invoked directly without a
             // virtual lookup.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, ref ReturnVal1);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), VirtualInvokeArgs, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public virtual unsafe bool IsNetworkError
@@ -175,12 +173,12 @@ namespace Unity.Services.Analytics.Internal
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint ReturnVal1 = System.IntPtr.Zero;
+                nint exception = System.IntPtr.Zero;
                 // This getter is final, so it is invoked directly, with no per-object virtual
                 // lookup as in the interface wrapper.
-                var ret1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNetworkError_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ReturnVal1);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ReturnVal1);
-                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret1);
+                var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNetworkError_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

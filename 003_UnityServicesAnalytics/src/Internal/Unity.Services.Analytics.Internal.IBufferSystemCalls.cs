@@ -18,13 +18,12 @@ public class IBufferSystemCalls : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-        nint ret_obj = IntPtr.Zero;
-        void** __args = null;
+        nint exception = IntPtr.Zero;
         // Resolves the override on this object's own native class, because the stored method is
         // abstract. The method takes no parameters, so the argument array stays null.
-        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenerateGuid_Public_Abstract_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ret_obj);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenerateGuid_Public_Abstract_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         // Throws any native exception as a managed one before the result is converted.
-        Il2CppException.RaiseExceptionIfNecessary(ret_obj);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
     
