@@ -34,15 +34,15 @@ namespace Epic.OnlineServices.Friends
                 // This call only checks that the wrapper holds a native pointer and throws if it
                 // does not. Its result is discarded, so it fails before any native call.
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr eXCEPTION = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** args = null;
                 // Instance methods of a value type expect a pointer to the struct data, not to the
                 // box. Unboxing skips the object header; passing the boxed pointer would shift
                 // every field the getter reads.
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref eXCEPTION);
+                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
                 // A native exception comes back through the out pointer and is rethrown here as a
                 // managed exception, so the return value is only used when the call succeeded.
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(eXCEPTION);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr = num;
                 // A zero pointer maps to null. Any other pointer goes through the pool, so it
                 // comes back as a wrapper object rather than a raw pointer.
@@ -51,7 +51,7 @@ namespace Epic.OnlineServices.Friends
             set
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr eXCEPTION = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // One argument slot for the setter. The plain (not NotNull) conversion is used so
                 // that the id can be cleared to null.
                 void** obj = stackalloc void*[1]
@@ -60,8 +60,8 @@ namespace Epic.OnlineServices.Friends
                 };
                 // The setter also needs the unboxed pointer, as the getter does, so that it writes
                 // into this instance's data.
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref eXCEPTION);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(eXCEPTION);
+                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -70,23 +70,23 @@ namespace Epic.OnlineServices.Friends
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr eXCEPTION = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** args = null;
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_EpicAccountId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref eXCEPTION);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(eXCEPTION);
+                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetUserId_Public_get_EpicAccountId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr = num;
                 return (intPtr == IntPtr.Zero) ? ((EpicAccountId)null) : Il2CppObjectPool.Get<EpicAccountId>(intPtr);
             }
             set
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr eXCEPTION = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** obj = stackalloc void*[1]
                 {
             (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)
                 };
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_EpicAccountId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref eXCEPTION);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(eXCEPTION);
+                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetUserId_Public_set_Void_EpicAccountId_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 

@@ -15,13 +15,12 @@ namespace Epic.OnlineServices.UI
         {
             get {
                 // Called only for its null check; the result is discarded.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this!);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
                 // A value type's native instance methods take the unboxed data address as this,
                 // hence the unbox.
-                IntPtr ptr5 = IL2CPP.il2cpp_runtime_invoke(GetFriendsExclusiveInputOptions.NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this!)), (void**) null, ref exc);
+                IntPtr ptr5 = IL2CPP.il2cpp_runtime_invoke(GetFriendsExclusiveInputOptions.NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr ptr6 = ptr5;
                 EpicAccountId id2;
                 // A zero pointer maps to null. Otherwise the pool supplies the managed wrapper for
                 // that native object.
@@ -31,17 +30,17 @@ namespace Epic.OnlineServices.UI
                 }
                 else
                 {
-                    id2 = Il2CppObjectPool.Get<EpicAccountId>(ptr6);
+                    id2 = Il2CppObjectPool.Get<EpicAccountId>(ptr5);
                 }
                 return id2;
             }
             set {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this!);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
                 // A one-slot argument array holding the native pointer of the new value.
                 IntPtr* voidPtr2 = stackalloc IntPtr[1];
                 *voidPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
-                IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(GetFriendsExclusiveInputOptions.NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this!)), (void**) voidPtr2, ref exc);
+                IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(GetFriendsExclusiveInputOptions.NativeMethodInfoPtr_set_LocalUserId_Public_set_Void_EpicAccountId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) voidPtr2, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -52,7 +51,7 @@ namespace Epic.OnlineServices.UI
                 EpicAccountId id2;
                 // The field offset is added to the boxed pointer, not the unboxed one, because
                 // IL2CPP field offsets count the object header.
-                IntPtr ptr1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this!) + (((long) IL2CPP.il2cpp_field_get_offset(GetFriendsExclusiveInputOptions.NativeFieldInfoPtr__LocalUserId_k__BackingField)) << 0));
+                IntPtr ptr1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(GetFriendsExclusiveInputOptions.NativeFieldInfoPtr__LocalUserId_k__BackingField));
                 IntPtr ptr3 = *((IntPtr*) ptr1);
                 if (ptr3 == IntPtr.Zero)
                 {
@@ -65,10 +64,10 @@ namespace Epic.OnlineServices.UI
                 return id2;
             }
             set {
-                IntPtr ptr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this!);
+                IntPtr ptr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the write barrier so the collector sees the new
                 // reference.
-                IL2CPP.FieldWriteWbarrierStub(ptr1, (IntPtr) ((byte*) ptr1 + (((long) IL2CPP.il2cpp_field_get_offset(GetFriendsExclusiveInputOptions.NativeFieldInfoPtr__LocalUserId_k__BackingField)) << 0)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(ptr1, (IntPtr) ((byte*) ptr1 + (long) IL2CPP.il2cpp_field_get_offset(GetFriendsExclusiveInputOptions.NativeFieldInfoPtr__LocalUserId_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         

@@ -30,11 +30,11 @@ public sealed class XboxOneGDKPrePresentOptions : Il2CppSystem.ValueType
 			IntPtr exc = IntPtr.Zero;
 			// The accessor is called on the unboxed data, because the native method expects a
 			// value-type receiver, not the box.
-			IntPtr il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlatformSpecificData_Public_get_Nullable_1_XboxOneGDKPrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlatformSpecificData_Public_get_Nullable_1_XboxOneGDKPrePresentOptionsPlatformSpecificData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 			// A native exception is turned into a managed one here, so nothing is returned after a
 			// failure.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return new Il2CppSystem.Nullable<XboxOneGDKPrePresentOptionsPlatformSpecificData>(il2cpp_runtime_invoke);
+			return new Il2CppSystem.Nullable<XboxOneGDKPrePresentOptionsPlatformSpecificData>(result);
 		}
 		set
 		{
