@@ -34,9 +34,8 @@ public partial class AmongUsClient : InnerNetClient
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // MoveNext takes no arguments, so a null argument array is passed to the runtime
             // invoke.
-            nint inutilArguments = IntPtr.Zero;
             nint returnedException = IntPtr.Zero;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)inutilArguments, ref returnedException);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref returnedException);
             // A managed exception thrown inside the native coroutine comes back through
             // returnedException and is rethrown here, so a failed step surfaces to the caller
             // instead of returning a stale result.
@@ -210,9 +209,8 @@ public partial class AmongUsClient : InnerNetClient
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint inutilArguments = IntPtr.Zero;
             nint returnedException = IntPtr.Zero;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)inutilArguments, ref returnedException);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
         }
@@ -336,9 +334,8 @@ public partial class AmongUsClient : InnerNetClient
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint inutilArguments = IntPtr.Zero;
             nint returnedException = IntPtr.Zero;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)inutilArguments, ref returnedException);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
         }
