@@ -13,13 +13,12 @@ public class ISubFilter : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
-			void* intPtr = default(void*);
+			IntPtr exception = IntPtr.Zero;
 			// Resolves the override on the object's actual native class so subclass getters run;
 			// the getter takes no arguments, hence the null argument array.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_FilterType_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
-			// A native exception reported through zero is rethrown before the result is converted.
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_FilterType_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			// A native exception reported through that slot is rethrown before the result is converted.
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
