@@ -17,16 +17,16 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
 				// Instance methods on a value type take a pointer to the raw struct data, not to
 				// the box. That is why this is unboxed before every invoke. No arguments are
 				// passed, so the argument array stays null.
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
 				// This must run right after the invoke and before the returned pointer is used. If
 				// the native call threw, the pointer is meaningless, and reading through it would
 				// touch invalid memory.
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A value-type return comes back boxed. Unboxing gives the address of the payload,
 				// which is read as a pointer-sized integer.
 				return *(System.IntPtr*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
@@ -37,39 +37,39 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
 				// Reference-type results come back as plain object pointers, not boxes. They are
 				// turned into managed wrappers below.
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr pointer = intPtr;
-				Utf8String result2;
+				Utf8String result;
 				// A zero pointer means the native property holds null. It maps to a managed null
 				// rather than a wrapper around address zero.
 				if (intPtr == IntPtr.Zero)
 				{
-					result2 = null;
+					result = null;
 				}
 				else
 				{
 					// The pool returns a managed wrapper for this native object. The caller gets
 					// an object tied to the native string, not a copy of its text.
-					result2 = Il2CppObjectPool.Get<Utf8String>(pointer);
+					result = Il2CppObjectPool.Get<Utf8String>(pointer);
 				}
-				return result2;
+				return result;
 			}
 			set
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				// The native invoke expects an array of argument pointers. One slot holds the
 				// single setter argument, and it lives only for this call.
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The same unboxed struct address as in the getter is the target. The new value is
 				// written into this wrapper's boxed data.
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 		
@@ -77,29 +77,29 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_SandboxId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_SandboxId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr pointer = intPtr;
-				Utf8String result2;
+				Utf8String result;
 				if (intPtr == IntPtr.Zero)
 				{
-					result2 = null;
+					result = null;
 				}
 				else
 				{
-					result2 = Il2CppObjectPool.Get<Utf8String>(pointer);
+					result = Il2CppObjectPool.Get<Utf8String>(pointer);
 				}
-				return result2;
+				return result;
 			}
 			set
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 		
@@ -107,10 +107,10 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_ClientCredentials_Public_get_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_ClientCredentials_Public_get_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The struct comes back boxed, and the wrapper is built over that boxed pointer.
 				// Changes made through the returned object do not reach this options object until
 				// it is assigned back through the setter.
@@ -118,11 +118,11 @@ namespace Epic.OnlineServices.Platform
 			}
 			set
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 		
@@ -130,10 +130,10 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A boolean return is boxed like any other value type. The payload is read through
 				// the unboxed address.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
@@ -144,29 +144,29 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_EncryptionKey_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_EncryptionKey_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr pointer = intPtr;
-				Utf8String result2;
+				Utf8String result;
 				if (intPtr == IntPtr.Zero)
 				{
-					result2 = null;
+					result = null;
 				}
 				else
 				{
-					result2 = Il2CppObjectPool.Get<Utf8String>(pointer);
+					result = Il2CppObjectPool.Get<Utf8String>(pointer);
 				}
-				return result2;
+				return result;
 			}
 			set
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_EncryptionKey_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_EncryptionKey_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 		
@@ -174,29 +174,29 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_OverrideCountryCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_OverrideCountryCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr pointer = intPtr;
-				Utf8String result2;
+				Utf8String result;
 				if (intPtr == IntPtr.Zero)
 				{
-					result2 = null;
+					result = null;
 				}
 				else
 				{
-					result2 = Il2CppObjectPool.Get<Utf8String>(pointer);
+					result = Il2CppObjectPool.Get<Utf8String>(pointer);
 				}
-				return result2;
+				return result;
 			}
 			set
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_OverrideCountryCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_OverrideCountryCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 		
@@ -204,29 +204,29 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_OverrideLocaleCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_OverrideLocaleCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr pointer = intPtr;
-				Utf8String result2;
+				Utf8String result;
 				if (intPtr == IntPtr.Zero)
 				{
-					result2 = null;
+					result = null;
 				}
 				else
 				{
-					result2 = Il2CppObjectPool.Get<Utf8String>(pointer);
+					result = Il2CppObjectPool.Get<Utf8String>(pointer);
 				}
-				return result2;
+				return result;
 			}
 			set
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_OverrideLocaleCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_OverrideLocaleCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 		
@@ -234,29 +234,29 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_DeploymentId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_DeploymentId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr pointer = intPtr;
-				Utf8String result2;
+				Utf8String result;
 				if (intPtr == IntPtr.Zero)
 				{
-					result2 = null;
+					result = null;
 				}
 				else
 				{
-					result2 = Il2CppObjectPool.Get<Utf8String>(pointer);
+					result = Il2CppObjectPool.Get<Utf8String>(pointer);
 				}
-				return result2;
+				return result;
 			}
 			set
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_DeploymentId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_DeploymentId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 		
@@ -264,10 +264,10 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The flags enum is read from its boxed payload at its underlying integer width.
 				return *(PlatformFlags*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
 			}
@@ -277,29 +277,29 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_CacheDirectory_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_CacheDirectory_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr pointer = intPtr;
-				Utf8String result2;
+				Utf8String result;
 				if (intPtr == IntPtr.Zero)
 				{
-					result2 = null;
+					result = null;
 				}
 				else
 				{
-					result2 = Il2CppObjectPool.Get<Utf8String>(pointer);
+					result = Il2CppObjectPool.Get<Utf8String>(pointer);
 				}
-				return result2;
+				return result;
 			}
 			set
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_CacheDirectory_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_CacheDirectory_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -307,10 +307,10 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The tick budget is an unsigned 32-bit value, so it cannot hold negative budgets.
 				// It is read straight from the boxed return.
 				return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
@@ -321,21 +321,21 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_RTCOptions_Public_get_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_RTCOptions_Public_get_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The nullable comes back boxed as a whole, including its has-value part. Wrapping
 				// that pointer keeps both the value and its presence.
 				return new Il2CppSystem.Nullable<RTCOptions>(intPtr);
 			}
 			set
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_RTCOptions_Public_set_Void_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_RTCOptions_Public_set_Void_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 		
@@ -343,31 +343,31 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_IntegratedPlatformOptionsContainerHandle_Public_get_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_IntegratedPlatformOptionsContainerHandle_Public_get_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr pointer = intPtr;
-				IntegratedPlatformOptionsContainer result2;
+				IntegratedPlatformOptionsContainer result;
 				if (intPtr == IntPtr.Zero)
 				{
-					result2 = null;
+					result = null;
 				}
 				else
 				{
 					// The container is a reference type, handled like the strings: zero maps to
 					// null, otherwise a pooled wrapper.
-					result2 = Il2CppObjectPool.Get<IntegratedPlatformOptionsContainer>(pointer);
+					result = Il2CppObjectPool.Get<IntegratedPlatformOptionsContainer>(pointer);
 				}
-				return result2;
+				return result;
 			}
 			set
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_IntegratedPlatformOptionsContainerHandle_Public_set_Void_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_IntegratedPlatformOptionsContainerHandle_Public_set_Void_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -375,20 +375,20 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_SystemSpecificOptions_Public_get_Nullable_1_XboxOneGDKOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_SystemSpecificOptions_Public_get_Nullable_1_XboxOneGDKOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Same boxed-nullable handling as the voice-chat options above.
 				return new Il2CppSystem.Nullable<XboxOneGDKOptionsSystemSpecificOptions>(intPtr);
 			}
 			set
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_SystemSpecificOptions_Public_set_Void_Nullable_1_XboxOneGDKOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_SystemSpecificOptions_Public_set_Void_Nullable_1_XboxOneGDKOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -396,20 +396,20 @@ namespace Epic.OnlineServices.Platform
 		{
 			get
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = null;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_TaskNetworkTimeoutSeconds_Public_get_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_TaskNetworkTimeoutSeconds_Public_get_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The timeout is a nullable double. An empty value is distinct from zero seconds.
 				return new Il2CppSystem.Nullable<double>(intPtr);
 			}
 			set
 			{
-				System.IntPtr result = IntPtr.Zero;
+				System.IntPtr exception = IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_TaskNetworkTimeoutSeconds_Public_set_Void_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_TaskNetworkTimeoutSeconds_Public_set_Void_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 		

@@ -42,14 +42,14 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint result = default(nint);
+            nint exception = default(nint);
             void** intPtr = null;
             // Instance calls on a value type pass the unboxed data pointer as the receiver;
             // passing the boxed object would shift every field read by the object header.
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTarget_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTarget_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
             // Any managed exception thrown inside the native call is rethrown here, so the
             // unboxing below only runs on success.
-            Il2CppException.RaiseExceptionIfNecessary(result);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The getter gets back a boxed IntPtr from il2cpp_runtime_invoke, so the result is
             // unboxed and read as a native-sized integer rather than used as an object pointer.
             return *(nint*)(nint)IL2CPP.il2cpp_object_unbox(obj);
@@ -61,10 +61,10 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint result = default(nint);
+            nint exception = default(nint);
             void** intPtr = null;
-            nint il2CppMethodResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubmitGraphicsCommands_Public_get_PS4SubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
-            Il2CppException.RaiseExceptionIfNecessary(result);
+            nint il2CppMethodResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubmitGraphicsCommands_Public_get_PS4SubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             nint objectPointer = il2CppMethodResult;
             // A zero native pointer maps to null, so callers see null when no callback is set
             // instead of a wrapper around address zero.
@@ -73,11 +73,11 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint result = default(nint);
+            nint exception = default(nint);
             void** intPtr = stackalloc void*[1];
             *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SubmitGraphicsCommands_Public_set_Void_PS4SubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
-            Il2CppException.RaiseExceptionIfNecessary(result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SubmitGraphicsCommands_Public_set_Void_PS4SubmitGraphicsCommandsCallback_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -86,21 +86,21 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint result = default(nint);
+            nint exception = default(nint);
             void** intPtr = null;
-            nint il2CppMethodResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
-            Il2CppException.RaiseExceptionIfNecessary(result);
+            nint il2CppMethodResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             nint objectPointer = il2CppMethodResult;
             return (il2CppMethodResult == (nint)0L) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPointer);
         }
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint result = default(nint);
+            nint exception = default(nint);
             void** intPtr = stackalloc void*[1];
             *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
-            Il2CppException.RaiseExceptionIfNecessary(result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -109,22 +109,22 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint result = default(nint);
+            nint exception = default(nint);
             void** intPtr = null;
-            nint method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTargetSubRegion_Public_get_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
-            Il2CppException.RaiseExceptionIfNecessary(result);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenRenderTargetSubRegion_Public_get_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Value-type results come back boxed; the wrapper holds that boxed copy, so changing
             // it does not write back into this struct.
-            return new Il2CppSystem.Nullable<Epic.OnlineServices.UI.Rect>(method);
+            return new Il2CppSystem.Nullable<Epic.OnlineServices.UI.Rect>(result);
         }
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint result = default(nint);
+            nint exception = default(nint);
             void** intPtr = stackalloc void*[1];
             *intPtr = (void*)(nint)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScreenRenderTargetSubRegion_Public_set_Void_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
-            Il2CppException.RaiseExceptionIfNecessary(result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScreenRenderTargetSubRegion_Public_set_Void_Nullable_1_Rect_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -135,11 +135,11 @@ public sealed class PS4PrePresentOptionsPlatformSpecificData : Il2CppSystem.Valu
     public unsafe Il2CppSystem.Nullable<Epic.OnlineServices.Result> GetResultCode()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint result = default(nint);
+        nint exception = default(nint);
         void** intPtr = null;
-        nint method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
-        return new Il2CppSystem.Nullable<Epic.OnlineServices.Result>(method);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return new Il2CppSystem.Nullable<Epic.OnlineServices.Result>(result);
     }
 
     static PS4PrePresentOptionsPlatformSpecificData()
