@@ -375,16 +375,16 @@ public static unsafe class Part005
     // ---- job 4: the Raw Input manager and its input source ----
 
     /// <summary>A joystick of the Raw Input manager, by its device index.</summary>
-    public static uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy NewRawJoystick(int index)
+    public static RawInputManager.BridgedControllerProxy NewRawJoystick(int index)
     {
-        var joystick = new uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy(New<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy>());
-        *Slot<int>(joystick.Pointer, typeof(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy), "NativeFieldInfoPtr_Index") = index;
+        var joystick = new RawInputManager.BridgedControllerProxy(New<RawInputManager.BridgedControllerProxy>());
+        *Slot<int>(joystick.Pointer, typeof(RawInputManager.BridgedControllerProxy), "NativeFieldInfoPtr_Index") = index;
         return joystick;
     }
 
     /// <summary>The button word a joystick last took from an input report.</summary>
-    public static int Buttons(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy joystick)
-        => *Field<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy, int>(joystick.Pointer, "buttons");
+    public static int Buttons(RawInputManager.BridgedControllerProxy joystick)
+        => *Field<RawInputManager.BridgedControllerProxy, int>(joystick.Pointer, "buttons");
 
     /// <summary>An input report that a HID device sent: the device index and its button word.</summary>
     public static HidInputReport NewReport(int deviceIndex, int buttons)
@@ -414,22 +414,22 @@ public static unsafe class Part005
 
     private static void RegisterRawInput()
     {
-        var manager = typeof(uLLiqTFrtaGNXKwJrafiOKIcEGkgA);
+        var manager = typeof(RawInputManager);
         // Hands each report to the joystick with its device index; the result says whether every
         // report found its joystick (reports of devices the manager does not hold are dropped).
         NativeRuntime.Register(manager, "NativeMethodInfoPtr_OiQuLVMfoMdtRTKzFCATkEziYcxjA_Private_Boolean_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0", (self, a) =>
         {
             NotNull(a[0], "reports");
-            var entries = new uLLiqTFrtaGNXKwJrafiOKIcEGkgA(self).ControllerEntries;
+            var entries = new RawInputManager(self).ControllerEntries;
             if (entries == null) throw new InvalidOperationException("The Raw Input manager has no joysticks");
-            var joysticks = Items<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy>(entries);
+            var joysticks = Items<RawInputManager.BridgedControllerProxy>(entries);
             bool all = true;
             foreach (var report in Items<HidInputReport>(a[0]))
             {
                 int index = *Field<HidInputReport, int>(report.Pointer, "deviceIndex");
-                var joystick = joysticks.FirstOrDefault(j => *Slot<int>(j.Pointer, typeof(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy), "NativeFieldInfoPtr_Index") == index);
+                var joystick = joysticks.FirstOrDefault(j => *Slot<int>(j.Pointer, typeof(RawInputManager.BridgedControllerProxy), "NativeFieldInfoPtr_Index") == index);
                 if (joystick == null) { all = false; continue; }
-                *Field<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy, int>(joystick.Pointer, "buttons") = *Field<HidInputReport, int>(report.Pointer, "buttons");
+                *Field<RawInputManager.BridgedControllerProxy, int>(joystick.Pointer, "buttons") = *Field<HidInputReport, int>(report.Pointer, "buttons");
             }
             return Box(all);
         });

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using Rewired;
 
-public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManager
+public partial class RawInputManager : Rewired.PlatformInputManager
 {
 	public partial class BridgedControllerProxy : Il2CppSystem.Object
 	{
@@ -197,7 +197,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
 			// on the enclosing type's class pointer already being resolved. The nested type is
 			// found by its native name, so a mismatch leaves the pointer empty and breaks every
 			// lookup that follows.
-			Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "szkyollSPEkdFqXuVKiOZunVJHqx");
+			Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "szkyollSPEkdFqXuVKiOZunVJHqx");
 			IntPtr classPtr = Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr;
 			// Runs the native static initializer before any field or method handle is used, so
 			// static state on the native side exists before the first call through these pointers.
@@ -542,7 +542,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
-        public unsafe void CopyFrom(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy u)
+        public unsafe void CopyFrom(RawInputManager.BridgedControllerProxy u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var num = default(IntPtr);
@@ -585,7 +585,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
-        public unsafe int CompareTo(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy u)
+        public unsafe int CompareTo(RawInputManager.BridgedControllerProxy u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var num = default(IntPtr);

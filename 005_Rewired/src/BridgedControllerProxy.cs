@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
 
-public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManager
+public partial class RawInputManager : Rewired.PlatformInputManager
 {
 	public partial class BridgedControllerProxy : Il2CppSystem.Object
 	{

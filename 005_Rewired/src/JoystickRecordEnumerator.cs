@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Injection;
 
-public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManager
+public partial class RawInputManager : Rewired.PlatformInputManager
 {
 	public partial class JoystickRecordHolder : Il2CppSystem.Object
 	{

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
 
-public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManager
+public partial class RawInputManager : Rewired.PlatformInputManager
 {
 	public partial class BridgedControllerProxy : Il2CppSystem.Object
 	{
@@ -240,7 +240,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
 		/// </summary>
 		static JoystickRecordHolder()
 		{
-			Il2CppClassPointerStore<JoystickRecordHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "NSSVwOnMyBZxJNgtrwcEpbRiIJup");
+			Il2CppClassPointerStore<JoystickRecordHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "NSSVwOnMyBZxJNgtrwcEpbRiIJup");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JoystickRecordHolder>.NativeClassPtr);
 			entriesFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordHolder>.NativeClassPtr, "SulmidkruIEagtCCOTFXkhNtncaX");
 			// These method tokens run in sequence from the constructor to ToString. Each one has

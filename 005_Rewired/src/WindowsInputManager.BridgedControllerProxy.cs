@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
 
-public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : PlatformInputManager
+public partial class RawInputManager : PlatformInputManager
 {
     //
     // Nested Types

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Rewired;
 using Rewired.Interfaces;
 
-public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : PlatformInputManager {
+public partial class RawInputManager : PlatformInputManager {
     private static readonly nint NativeFieldInfoPtr_tCXEFXzLlwBvVoFClwTnodulSSsN;
 
     private static readonly nint NativeFieldHandle02;
@@ -126,58 +126,58 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : PlatformInputManager {
     private static readonly nint NativeMethodHandle39;
 
     /// <summary>The Raw Input manager's class, fields and methods, resolved by the native names the handles carry (a field that carries none by the name of its property).</summary>
-    static uLLiqTFrtaGNXKwJrafiOKIcEGkgA()
+    static RawInputManager()
     {
-        Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "uLLiqTFrtaGNXKwJrafiOKIcEGkgA");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr);
-        NativeFieldInfoPtr_tCXEFXzLlwBvVoFClwTnodulSSsN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "tCXEFXzLlwBvVoFClwTnodulSSsN");
-        NativeFieldHandle03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "RefreshCount");
-        NativeFieldInfoPtr_DlievOCucnmojhhdcXyKVQTdrTJdB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "DlievOCucnmojhhdcXyKVQTdrTJdB");
-        NativeFieldInfoPtr_WfGPezKgieGVinxNbgCIHAVQNDagb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "WfGPezKgieGVinxNbgCIHAVQNDagb");
-        NativeFieldHandle06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "PollTimer");
-        NativeFieldInfoPtr_zvtajLKOGNxXwNlsFNMRETuSIxcz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "zvtajLKOGNxXwNlsFNMRETuSIxcz");
-        NativeFieldInfoPtr_RknXVnSMbuiCEAaGBsLQnoyXPAFP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "RknXVnSMbuiCEAaGBsLQnoyXPAFP");
-        NativeFieldInfoPtr_LXtbdeBCLGwptsGlzwYMPKEVsYlab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "LXtbdeBCLGwptsGlzwYMPKEVsYlab");
-        NativeFieldInfoPtr_ZZFxHfhtKheIKPdWSBlrKeyCzNuT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "ZZFxHfhtKheIKPdWSBlrKeyCzNuT");
-        NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "IBIMlvpPouiATbIdVdRSprliffReb");
-        NativeFieldHandle12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "DeviceDescriptor");
-        NativeFieldHandle13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "ControllerUpdateHandler");
-        NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "nILBYXWuTFiuiPKLAaGCCrmAZTMi");
-        NativeFieldInfoPtr_xsYRpoVadOKYEVJytTXQGCTEDaDz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "xsYRpoVadOKYEVJytTXQGCTEDaDz");
-        NativeFieldHandle16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "InputSourceMap");
-        NativeFieldInfoPtr_MDYoNCsmbkCeMChkjDkSIWbDmvqGb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "MDYoNCsmbkCeMChkjDkSIWbDmvqGb");
-        NativeFieldInfoPtr_NewbBEVIvTprPGNYhpAMXTmBQyPe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "NewbBEVIvTprPGNYhpAMXTmBQyPe");
-        NativeFieldInfoPtr_XYhEuvbFBCBuEqEpHHPVETlxvRTP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "XYhEuvbFBCBuEqEpHHPVETlxvRTP");
-        NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "PVjsWtiCHHzdlFdTJDxGWSjPufLE");
-        NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, "QealEOQnSUaSsIDENbjPVwwhDbFM");
-        NativeMethodInfoPtr_get_Configuration_Public_Virtual_Final_New_get_DeviceDescriptor2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "get_Configuration", "DeviceDescriptor2");
-        NativeMethodInfoPtr_set_Configuration_Public_Virtual_Final_New_set_Void_DeviceDescriptor2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "set_Configuration", "System.Void", "DeviceDescriptor2");
-        NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "get_deviceCount", "System.Int32");
-        NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "get_primaryInputManager", "PlatformInputManager");
-        NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "get_inputSource", "IInputSource");
-        NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "get_inputSourceType", "InputSource");
-        NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "Initialize", "System.Void");
-        NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "OnDestroy", "System.Void");
-        NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "GetInputDataUpdateDelegate", "System.Action<int, ControllerDataUpdater>");
-        NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "SystemDeviceConnected", "System.Void");
-        NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "SystemDeviceDisconnected", "System.Void");
-        NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "GetUnifiedMouseSource", "IUnifiedMouseSource");
-        NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "GetUnifiedKeyboardSource", "IUnifiedKeyboardSource");
-        NativeMethodInfoPtr_GXswpAmwYGnaOEscIWbCFcwtPYlc_Private_Int32_List_1_szkyollSPEkdFqXuVKiOZunVJHqx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "GXswpAmwYGnaOEscIWbCFcwtPYlc", "System.Int32", "System.Collections.Generic.List<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy>");
-        NativeMethodInfoPtr_SetUpDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "SetUpDevices", "System.Void");
-        NativeMethodInfoPtr_RefreshDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "RefreshDevices", "System.Void");
-        NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_HidInputReport_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "RefreshDevices", "System.Void", "System.Collections.Generic.IList<HidInputReport>");
-        NativeMethodInfoPtr_ClearDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "ClearDevices", "System.Void");
-        NativeMethodInfoPtr_GetDeviceReports_Private_IList_1_HidInputReport_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "GetDeviceReports", "System.Collections.Generic.IList<HidInputReport>");
-        NativeMethodInfoPtr_WdDWMCEaqBXPUxCosbPcxeMbiTEm_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "WdDWMCEaqBXPUxCosbPcxeMbiTEm", "System.Void");
-        NativeMethodInfoPtr_UGIjchjzVqDRBcsytRDtkoblGkLn_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "UGIjchjzVqDRBcsytRDtkoblGkLn", "System.Void");
-        NativeMethodInfoPtr_jZJbsymJjAqcUfhoDgSYiJFxetEP_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "jZJbsymJjAqcUfhoDgSYiJFxetEP", "System.Void");
-        NativeMethodInfoPtr_OiQuLVMfoMdtRTKzFCATkEziYcxjA_Private_Boolean_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "OiQuLVMfoMdtRTKzFCATkEziYcxjA", "System.Boolean", "System.Collections.Generic.IList<HidInputReport>");
-        NativeMethodInfoPtr_eMiOGhmXpEcePTelhwcDyLWuZZWu_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "eMiOGhmXpEcePTelhwcDyLWuZZWu", "System.Boolean");
-        NativeMethodInfoPtr_jXTSomFmFNJHxQAgymksrlynxenm_Private_Void_szkyollSPEkdFqXuVKiOZunVJHqx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr, false, "jXTSomFmFNJHxQAgymksrlynxenm", "System.Void", "uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy");
+        Il2CppClassPointerStore<RawInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "uLLiqTFrtaGNXKwJrafiOKIcEGkgA");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr);
+        NativeFieldInfoPtr_tCXEFXzLlwBvVoFClwTnodulSSsN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "tCXEFXzLlwBvVoFClwTnodulSSsN");
+        NativeFieldHandle03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "RefreshCount");
+        NativeFieldInfoPtr_DlievOCucnmojhhdcXyKVQTdrTJdB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "DlievOCucnmojhhdcXyKVQTdrTJdB");
+        NativeFieldInfoPtr_WfGPezKgieGVinxNbgCIHAVQNDagb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "WfGPezKgieGVinxNbgCIHAVQNDagb");
+        NativeFieldHandle06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "PollTimer");
+        NativeFieldInfoPtr_zvtajLKOGNxXwNlsFNMRETuSIxcz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "zvtajLKOGNxXwNlsFNMRETuSIxcz");
+        NativeFieldInfoPtr_RknXVnSMbuiCEAaGBsLQnoyXPAFP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "RknXVnSMbuiCEAaGBsLQnoyXPAFP");
+        NativeFieldInfoPtr_LXtbdeBCLGwptsGlzwYMPKEVsYlab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "LXtbdeBCLGwptsGlzwYMPKEVsYlab");
+        NativeFieldInfoPtr_ZZFxHfhtKheIKPdWSBlrKeyCzNuT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "ZZFxHfhtKheIKPdWSBlrKeyCzNuT");
+        NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "IBIMlvpPouiATbIdVdRSprliffReb");
+        NativeFieldHandle12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "DeviceDescriptor");
+        NativeFieldHandle13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "ControllerUpdateHandler");
+        NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "nILBYXWuTFiuiPKLAaGCCrmAZTMi");
+        NativeFieldInfoPtr_xsYRpoVadOKYEVJytTXQGCTEDaDz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "xsYRpoVadOKYEVJytTXQGCTEDaDz");
+        NativeFieldHandle16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "InputSourceMap");
+        NativeFieldInfoPtr_MDYoNCsmbkCeMChkjDkSIWbDmvqGb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "MDYoNCsmbkCeMChkjDkSIWbDmvqGb");
+        NativeFieldInfoPtr_NewbBEVIvTprPGNYhpAMXTmBQyPe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "NewbBEVIvTprPGNYhpAMXTmBQyPe");
+        NativeFieldInfoPtr_XYhEuvbFBCBuEqEpHHPVETlxvRTP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "XYhEuvbFBCBuEqEpHHPVETlxvRTP");
+        NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "PVjsWtiCHHzdlFdTJDxGWSjPufLE");
+        NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "QealEOQnSUaSsIDENbjPVwwhDbFM");
+        NativeMethodInfoPtr_get_Configuration_Public_Virtual_Final_New_get_DeviceDescriptor2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "get_Configuration", "DeviceDescriptor2");
+        NativeMethodInfoPtr_set_Configuration_Public_Virtual_Final_New_set_Void_DeviceDescriptor2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "set_Configuration", "System.Void", "DeviceDescriptor2");
+        NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "get_deviceCount", "System.Int32");
+        NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "get_primaryInputManager", "PlatformInputManager");
+        NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "get_inputSource", "IInputSource");
+        NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "get_inputSourceType", "InputSource");
+        NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "Initialize", "System.Void");
+        NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "OnDestroy", "System.Void");
+        NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "GetInputDataUpdateDelegate", "System.Action<int, ControllerDataUpdater>");
+        NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "SystemDeviceConnected", "System.Void");
+        NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "SystemDeviceDisconnected", "System.Void");
+        NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "GetUnifiedMouseSource", "IUnifiedMouseSource");
+        NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "GetUnifiedKeyboardSource", "IUnifiedKeyboardSource");
+        NativeMethodInfoPtr_GXswpAmwYGnaOEscIWbCFcwtPYlc_Private_Int32_List_1_szkyollSPEkdFqXuVKiOZunVJHqx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "GXswpAmwYGnaOEscIWbCFcwtPYlc", "System.Int32", "System.Collections.Generic.List<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy>");
+        NativeMethodInfoPtr_SetUpDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "SetUpDevices", "System.Void");
+        NativeMethodInfoPtr_RefreshDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "RefreshDevices", "System.Void");
+        NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_HidInputReport_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "RefreshDevices", "System.Void", "System.Collections.Generic.IList<HidInputReport>");
+        NativeMethodInfoPtr_ClearDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "ClearDevices", "System.Void");
+        NativeMethodInfoPtr_GetDeviceReports_Private_IList_1_HidInputReport_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "GetDeviceReports", "System.Collections.Generic.IList<HidInputReport>");
+        NativeMethodInfoPtr_WdDWMCEaqBXPUxCosbPcxeMbiTEm_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "WdDWMCEaqBXPUxCosbPcxeMbiTEm", "System.Void");
+        NativeMethodInfoPtr_UGIjchjzVqDRBcsytRDtkoblGkLn_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "UGIjchjzVqDRBcsytRDtkoblGkLn", "System.Void");
+        NativeMethodInfoPtr_jZJbsymJjAqcUfhoDgSYiJFxetEP_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "jZJbsymJjAqcUfhoDgSYiJFxetEP", "System.Void");
+        NativeMethodInfoPtr_OiQuLVMfoMdtRTKzFCATkEziYcxjA_Private_Boolean_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "OiQuLVMfoMdtRTKzFCATkEziYcxjA", "System.Boolean", "System.Collections.Generic.IList<HidInputReport>");
+        NativeMethodInfoPtr_eMiOGhmXpEcePTelhwcDyLWuZZWu_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "eMiOGhmXpEcePTelhwcDyLWuZZWu", "System.Boolean");
+        NativeMethodInfoPtr_jXTSomFmFNJHxQAgymksrlynxenm_Private_Void_szkyollSPEkdFqXuVKiOZunVJHqx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "jXTSomFmFNJHxQAgymksrlynxenm", "System.Void", "uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy");
     }
 
-    public uLLiqTFrtaGNXKwJrafiOKIcEGkgA(nint pointer) : base(pointer)
+    public RawInputManager(nint pointer) : base(pointer)
     {
     }
 

@@ -1,7 +1,7 @@
 using System;
 using Rewired;
 
-public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : PlatformInputManager
+public partial class RawInputManager : PlatformInputManager
 {
 	/// <summary>
 	/// Public auto-property; any caller can replace the whole flag group.

@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManager
+public partial class RawInputManager : Rewired.PlatformInputManager
 {
     public partial class BridgedControllerProxy : Il2CppSystem.Object
     {

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Rewired;
 
-public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManager
+public partial class RawInputManager : Rewired.PlatformInputManager
 {
     public partial class JoystickRecordHolder : Il2CppSystem.Object
     {

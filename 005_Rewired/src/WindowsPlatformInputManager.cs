@@ -8,7 +8,7 @@ using Il2CppSystem.Collections.Generic;
 using Rewired;
 using UnityEngine;
 
-public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : PlatformInputManager
+public partial class RawInputManager : PlatformInputManager
 {
 	public unsafe int CountItems(List<BridgedControllerProxy> items)
 	{

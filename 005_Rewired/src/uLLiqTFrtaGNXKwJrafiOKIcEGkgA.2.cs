@@ -1,7 +1,7 @@
 using Il2CppInterop.Runtime;
 using System;
 
-public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManager
+public partial class RawInputManager : Rewired.PlatformInputManager
 {
   public partial class JoystickRecordHolder : Il2CppSystem.Object
   {
@@ -33,8 +33,8 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
         // Each access resolves the field offset at run time and adds it to the object's base
         // pointer; a destroyed or null native object throws from the not-null conversion rather
         // than reading stray memory.
-        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Id));
-        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Id)) = value;
+        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Id));
+        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Id)) = value;
       }
 
       /// <summary>
@@ -43,58 +43,58 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
       /// </summary>
       public unsafe Il2CppSystem.Guid InstanceGuid
       {
-        get => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_InstanceGuid));
-        set => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_InstanceGuid)) = value;
+        get => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_InstanceGuid));
+        set => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_InstanceGuid)) = value;
       }
 
       public unsafe Il2CppSystem.Guid HardwareGuid
       {
-        get => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_HardwareGuid));
-        set => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_HardwareGuid)) = value;
+        get => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_HardwareGuid));
+        set => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_HardwareGuid)) = value;
       }
 
       public unsafe int Index
       {
-        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Index));
-        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Index)) = value;
+        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Index));
+        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Index)) = value;
       }
 
       public unsafe int Revision
       {
-        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Revision));
-        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Revision)) = value;
+        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Revision));
+        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Revision)) = value;
       }
 
       public unsafe int Priority
       {
-        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Priority));
-        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Priority)) = value;
+        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Priority));
+        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Priority)) = value;
       }
 
       public unsafe int Capacity
       {
-        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Capacity));
-        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Capacity)) = value;
+        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Capacity));
+        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Capacity)) = value;
       }
 
       public unsafe int Status
       {
-        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Status));
-        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Status)) = value;
+        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Status));
+        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Status)) = value;
       }
 
       public unsafe int UsagePage
       {
-        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_UsagePage));
-        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_UsagePage)) = value;
+        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_UsagePage));
+        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_UsagePage)) = value;
       }
 
       public unsafe bool IsActive
       {
         // Read and written as a single byte, matching the native boolean layout; any nonzero byte
         // reads as true.
-        get => *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_IsActive));
-        set => *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_IsActive)) = value;
+        get => *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_IsActive));
+        set => *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_IsActive)) = value;
       }
 
       public override unsafe string ToString()
@@ -106,7 +106,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
         nint* args = (nint*) null;
         // The method is looked up through the object's virtual table, so an override in a native
         // subclass is the one that runs, not necessarily this class's own body.
-        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RawInputManager.JoystickRecordHolder.JoystickRecord.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
         // A native exception is captured in exc rather than thrown across the boundary; it is
         // rethrown here as a managed exception before the result pointer is read.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -121,12 +121,12 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
       /// fields at their allocation defaults.
       /// </summary>
       public unsafe JoystickRecord()
-        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr))
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr))
       {
         nint exc = new nint();
         nint* args = (nint*) null;
         // The return value of a void constructor carries nothing and is not used.
-        nint num = IL2CPP.il2cpp_runtime_invoke(uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(RawInputManager.JoystickRecordHolder.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -135,26 +135,26 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
         // The native nested type is resolved by its runtime name inside the holder's class, so the
         // holder's class pointer must already be set; a renamed native type leaves every pointer
         // below unresolved.
-        Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder>.NativeClassPtr, "IsUbCvZFGrdImzCwdNKjzWFgYhqe");
+        Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder>.NativeClassPtr, "IsUbCvZFGrdImzCwdNKjzWFgYhqe");
         // Class init runs before any field or method lookup so the native static state exists
         // before the first field offset or invoke is used.
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr);
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "bjPdYScThyPydDNbkCRNjpFZeFsGb");
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_InstanceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "tUdTykDxgBCqGCixYpFbieosflKS");
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_HardwareGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "rSsgiQBLwBxXOQgdSZXDaFKJpYUHA");
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "nFfBcraymUoVTfAIgQbmWpDqKGIM");
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Revision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "SrORvcQcSYELPJTyDirjrtpZoNfKA");
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "LmpluWWlOaMRxzVuDRghRTlVHtlj");
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "acdSMFTSUSdLCcyHplSQOiRKoZSn");
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Status = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "AgoGitaCJZRYBFvgZZssrUYswHJAA");
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_UsagePage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "FUtJHSvyySJCEQpkrduZIvvRPOOA");
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "tnGCWIXVmzVLbMtzznEbnteiRkXK");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr);
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "bjPdYScThyPydDNbkCRNjpFZeFsGb");
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_InstanceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "tUdTykDxgBCqGCixYpFbieosflKS");
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_HardwareGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "rSsgiQBLwBxXOQgdSZXDaFKJpYUHA");
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "nFfBcraymUoVTfAIgQbmWpDqKGIM");
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Revision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "SrORvcQcSYELPJTyDirjrtpZoNfKA");
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "LmpluWWlOaMRxzVuDRghRTlVHtlj");
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "acdSMFTSUSdLCcyHplSQOiRKoZSn");
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_Status = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "AgoGitaCJZRYBFvgZZssrUYswHJAA");
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_UsagePage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "FUtJHSvyySJCEQpkrduZIvvRPOOA");
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, "tnGCWIXVmzVLbMtzznEbnteiRkXK");
         // Methods are found by metadata token rather than by name, so these numbers are tied to
         // the exact native assembly loaded; a token that no longer matches resolves a different or
         // missing method.
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeMethodInfoPtr_Matches_Public_Boolean_BridgedControllerProxy_JoystickRecordStatus_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, 100663895);
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, 100663896);
-        uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, 100663897);
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeMethodInfoPtr_Matches_Public_Boolean_BridgedControllerProxy_JoystickRecordStatus_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, 100663895);
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, 100663896);
+        RawInputManager.JoystickRecordHolder.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RawInputManager.JoystickRecordHolder.JoystickRecord>.NativeClassPtr, 100663897);
       }
 
       /// <summary>

@@ -7,7 +7,7 @@ using Rewired.Data;
 using Rewired.Utils.Classes.Utility;
 
 #nullable enable
-public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManager
+public partial class RawInputManager : Rewired.PlatformInputManager
 {
     /// <summary>
     /// Wraps a native object: each property reads or writes one field of it in place, so a value

@@ -24,11 +24,11 @@ public sealed class SourceTests
     [Fact]
     public void RawInputManagerHandsReportsToItsJoysticks()
     {
-        var manager = new uLLiqTFrtaGNXKwJrafiOKIcEGkgA(P.New<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>());
+        var manager = new RawInputManager(P.New<RawInputManager>());
         var first = P.NewRawJoystick(3);
         var second = P.NewRawJoystick(7);
         manager.ControllerEntries = P.NewList(first, second);
-        Assert.Equal(new[] { first.Pointer, second.Pointer }, P.Items<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy>(manager.ControllerEntries).Select(j => j.Pointer));
+        Assert.Equal(new[] { first.Pointer, second.Pointer }, P.Items<RawInputManager.BridgedControllerProxy>(manager.ControllerEntries).Select(j => j.Pointer));
 
         Assert.True(manager.TryApplyMappings(Reports(P.NewReport(7, 0b101), P.NewReport(3, 0b010))));
         Assert.Equal(0b010, P.Buttons(first));
@@ -40,7 +40,7 @@ public sealed class SourceTests
     [Fact]
     public void RawInputManagerRejectsMissingReportsAndJoysticks()
     {
-        var manager = new uLLiqTFrtaGNXKwJrafiOKIcEGkgA(P.New<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>());
+        var manager = new RawInputManager(P.New<RawInputManager>());
         Assert.Throws<Il2CppException>(() => manager.TryApplyMappings(Reports(P.NewReport(0, 1))));
         manager.ControllerEntries = P.NewList(P.NewRawJoystick(0));
         Assert.Contains("reports", Assert.Throws<Il2CppException>(() => manager.TryApplyMappings(null)).Message);
