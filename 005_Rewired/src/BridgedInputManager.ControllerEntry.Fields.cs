@@ -53,12 +53,12 @@ public partial class BridgedInputManager : PlatformInputManager
             get
             {
                 // A zero pointer means no parent is set, and the getter maps it to null.
-                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeField05));
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent));
                 return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<InputDeviceHandle>(intPtr) : null;
             }
             // Uses the conversion that does not throw on null, so assigning null stores zero and
             // clears the parent.
-            set { IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeField05)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+            set { IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
 
         public unsafe ControllerType Layout
@@ -87,8 +87,8 @@ public partial class BridgedInputManager : PlatformInputManager
 
         public unsafe int RetryCount
         {
-            get { return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeField10)); }
-            set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeField10)) = value; }
+            get { return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount)); }
+            set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount)) = value; }
         }
         public unsafe Il2CppSystem.Guid SessionId
         {
@@ -105,8 +105,8 @@ public partial class BridgedInputManager : PlatformInputManager
 
         public unsafe Il2CppSystem.Guid InstanceId
         {
-            get { return *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeField13)); }
-            set { *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeField13)) = value; }
+            get { return *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId)); }
+            set { *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId)) = value; }
         }
 
         public unsafe int Mode
@@ -148,8 +148,8 @@ public partial class BridgedInputManager : PlatformInputManager
         public unsafe bool IsEnabled2
         {
             // Reads a single byte at the field offset, matching the one-byte size of a C# bool.
-            get { return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeField20)); }
-            set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeField20)) = value; }
+            get { return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled2)); }
+            set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled2)) = value; }
         }
 
         public unsafe bool IsActive

@@ -108,7 +108,7 @@ public partial class BridgedInputManager : PlatformInputManager
 
 		private static readonly nint NativeFieldInfoPtr_DisplayName;
 
-		private static readonly nint nativeField05;
+		private static readonly nint NativeFieldInfoPtr_Parent;
 
 		private static readonly nint NativeFieldInfoPtr_Layout;
 
@@ -118,13 +118,13 @@ public partial class BridgedInputManager : PlatformInputManager
 
 		private static readonly nint NativeFieldInfoPtr_Timeout;
 
-		private static readonly nint nativeField10;
+		private static readonly nint NativeFieldInfoPtr_RetryCount;
 
 		private static readonly nint NativeFieldInfoPtr_SessionId;
 
 		private static readonly nint NativeFieldInfoPtr_ProductIdentity;
 
-		private static readonly nint nativeField13;
+		private static readonly nint NativeFieldInfoPtr_InstanceId;
 
 		private static readonly nint NativeFieldInfoPtr_Mode;
 
@@ -138,7 +138,7 @@ public partial class BridgedInputManager : PlatformInputManager
 
 		private static readonly nint NativeFieldInfoPtr_Height;
 
-		private static readonly nint nativeField20;
+		private static readonly nint NativeFieldInfoPtr_IsEnabled2;
 
 		private static readonly nint NativeFieldInfoPtr_IsActive;
 
@@ -247,22 +247,22 @@ public partial class BridgedInputManager : PlatformInputManager
 			NativeFieldInfoPtr_Revision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Revision");
 			NativeFieldInfoPtr_DeviceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "DeviceGuid");
 			NativeFieldInfoPtr_DisplayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "DisplayName");
-			nativeField05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Parent");
+			NativeFieldInfoPtr_Parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Parent");
 			NativeFieldInfoPtr_Layout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Layout");
 			NativeFieldInfoPtr_Alias = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Alias");
 			NativeFieldInfoPtr_Label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Label");
 			NativeFieldInfoPtr_Timeout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Timeout");
-			nativeField10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "RetryCount");
+			NativeFieldInfoPtr_RetryCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "RetryCount");
 			NativeFieldInfoPtr_SessionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "SessionId");
 			NativeFieldInfoPtr_ProductIdentity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "ProductIdentity");
-			nativeField13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "InstanceId");
+			NativeFieldInfoPtr_InstanceId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "InstanceId");
 			NativeFieldInfoPtr_Mode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Mode");
 			NativeFieldInfoPtr_Channel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Channel");
 			NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Offset");
 			NativeFieldInfoPtr_Threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Threshold");
 			NativeFieldInfoPtr_Width = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Width");
 			NativeFieldInfoPtr_Height = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Height");
-			nativeField20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "IsEnabled2");
+			NativeFieldInfoPtr_IsEnabled2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "IsEnabled2");
 			NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "IsActive");
 			NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Capacity");
 			NativeFieldInfoPtr_Weights = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Weights");

@@ -42,12 +42,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldSlot03));
+            var value = *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot));
             return value;
         }
         set
         {
-            *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldSlot03)) = value;
+            *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot)) = value;
         }
     }
 
@@ -174,12 +174,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldSlot12));
+            var value = *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasVibration));
             return value;
         }
         set
         {
-            *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldSlot12)) = value;
+            *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasVibration)) = value;
         }
     }
 
@@ -221,12 +221,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldSlot15));
+            var value = *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount));
             return value;
         }
         set
         {
-            *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldSlot15)) = value;
+            *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount)) = value;
         }
     }
 
@@ -285,14 +285,14 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.IntPtr*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldSlot19));
+            var value = *(System.IntPtr*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates));
             return value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Boolean>>(value);
         }
         set
         {
             var __this = (System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __value = (System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(__this, ((System.IntPtr)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldSlot19)), __value);
+            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(__this, ((System.IntPtr)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates)), __value);
         }
     }
 
@@ -317,7 +317,7 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.IntPtr*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldSlot21));
+            var value = *(System.IntPtr*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentMapping));
             // The field holds a ControllerHost, and it is returned under that type. A zero pointer
             // yields null, as with the other reference fields.
             return value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<InteropPlatformInputManager.ControllerHost>(value);
@@ -328,7 +328,7 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
             // Assigning null clears the mapping reference in the native object. The getter then
             // returns null.
             var __value = (System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(__this, ((System.IntPtr)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldSlot21)), __value);
+            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(__this, ((System.IntPtr)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentMapping)), __value);
         }
     }
 

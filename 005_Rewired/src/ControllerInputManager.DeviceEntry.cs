@@ -118,12 +118,12 @@ public partial class ControllerInputManager : PlatformInputManager
         private static readonly nint nativeInputManagerIdInfo;
         private static readonly nint nativeNameInfo;
         private static readonly nint nativeSystemIdInfo;
-        private static readonly nint BridgedSlotPtr05;
+        private static readonly nint NativeFieldInfoPtr_Parent;
         private static readonly nint nativePersistentGuidInfo;
         private static readonly nint nativeDeviceNameInfo;
         private static readonly nint nativeProductIdInfo;
         private static readonly nint nativeVendorIdInfo;
-        private static readonly nint BridgedSlotPtr10;
+        private static readonly nint NativeFieldInfoPtr_TypeGuid;
         private static readonly nint nativeDeviceHandleInfo;
         private static readonly nint nativeLengthInfo;
         private static readonly nint nativeOffsetInfo;
@@ -133,7 +133,7 @@ public partial class ControllerInputManager : PlatformInputManager
         private static readonly nint nativeAxesInfo;
         private static readonly nint nativeButtonsInfo;
         private static readonly nint nativeHatsInfo;
-        private static readonly nint BridgedSlotPtr20;
+        private static readonly nint NativeFieldInfoPtr_AxisDefaults;
         private static readonly nint nativeInputDataInfo;
         private static readonly nint NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe;
         private static readonly nint nativeBridgeMapFactoryInfo;
@@ -211,7 +211,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			nativeInputManagerIdInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "fVuPgJSlpPIfSeOgsNtYBMDtpgunA");
 			nativeNameInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "ksQXSyCMArgpTQjQVaPCEGSVXoOp");
 			nativeSystemIdInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "kJOmFeUAgkDdNXyTSilWpUlXspNF");
-			BridgedSlotPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "gEHOCsxsZmIzPJOhkLyBYoQtjRcx");
+			NativeFieldInfoPtr_Parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "gEHOCsxsZmIzPJOhkLyBYoQtjRcx");
 			// The persistent and instance GUID fields sit apart from each other in the native
 			// layout. Lookup is by name, so the order of these assignments does not need to follow
 			// the field order.
@@ -219,7 +219,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			nativeDeviceNameInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "lufcugDzGrkmtafbpDqMLPXSlCRNA");
 			nativeProductIdInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "JyzEdkAbNbxABgJyWcyFlkkleEdEb");
 			nativeVendorIdInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "wJJzsyFeFcbrSkeOTEqDpBeVNXACA");
-			BridgedSlotPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "rSsgiQBLwBxXOQgdSZXDaFKJpYUHA");
+			NativeFieldInfoPtr_TypeGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "rSsgiQBLwBxXOQgdSZXDaFKJpYUHA");
 			nativeDeviceHandleInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "HtJjzJNFnoRSOEdOsBCWuXjdSOUI");
 			// The length, offset, axis count and hat count handles are resolved independently.
 			// Whatever invariants tie them to the axes, buttons and hats arrays are kept by the
@@ -232,7 +232,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			nativeAxesInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "XJrptZuDMzJgsxBRxAwoplGIlEST");
 			nativeButtonsInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "CytlqlXAkwffzJefTcoaJwirMQhD");
 			nativeHatsInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "wsHpigDPzQcVMoNRfBDQAlRyqROgb");
-			BridgedSlotPtr20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "SMjvFtmVJPKHDGGnPQKpepfMESLb");
+			NativeFieldInfoPtr_AxisDefaults = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "SMjvFtmVJPKHDGGnPQKpepfMESLb");
 			nativeInputDataInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "TXaIKdbNzQLxBLaAwYXoGhjcfRum");
 			NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
 			nativeBridgeMapFactoryInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "CxbDKKUcFsXkVOyjAXODyEMHBOYo");

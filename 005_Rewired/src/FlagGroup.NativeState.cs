@@ -164,7 +164,7 @@ public partial class FlagGroup : Il2CppSystem.Object
             // Static fields live in the class's static storage, not at an instance offset, so they
             // are read through the runtime call into a local instead of by pointer arithmetic.
             // This needs no instance.
-            IL2CPP.il2cpp_field_static_get_value(FlagGroup.FieldHandle33, (void*)&singletonValue);
+            IL2CPP.il2cpp_field_static_get_value(FlagGroup.NativeFieldInfoPtr_SharedOptions, (void*)&singletonValue);
             return singletonValue;
         }
     }

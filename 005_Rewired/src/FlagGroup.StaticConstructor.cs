@@ -69,7 +69,7 @@ public partial class FlagGroup : Il2CppSystem.Object
 		FlagGroup.NativeFieldInfoPtr_HILgQihhCykRpuDHyMIDKaYOyawS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "HILgQihhCykRpuDHyMIDKaYOyawS");
 		FlagGroup.NativeFieldInfoPtr_rgkEcQieDyLbtAllminTwNPvpacBA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "rgkEcQieDyLbtAllminTwNPvpacBA");
 		FlagGroup.cursorPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "zdnZElRLHThhZFyGQpgWrUjOnHkj");
-		FlagGroup.FieldHandle33 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "PYybBEelzIKryyPaQvHPvHPClmIS");
+		FlagGroup.NativeFieldInfoPtr_SharedOptions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "PYybBEelzIKryyPaQvHPvHPClmIS");
 		FlagGroup.boundsPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "hWbehyfSKGpVvIcVVSzweSMtFXGQ");
 		FlagGroup.scratchBufferPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "EozitxaeHmYnEMKhUhFkRChlhdWX");
 		FlagGroup.NativeFieldInfoPtr_MQKEsjCbkeNAQncFzLfgIDuinbDDb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "MQKEsjCbkeNAQncFzLfgIDuinbDDb");
@@ -84,7 +84,7 @@ public partial class FlagGroup : Il2CppSystem.Object
 		// The tokens run upward one at a time from the getter onward. The order of these
 		// assignments follows token order, not any grouping by purpose.
 		FlagGroup.ConstructorHandle = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664389);
-		FlagGroup.MethodHandle01 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664390);
+		FlagGroup.NativeMethodInfoPtr_Reinitialize = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664390);
 		FlagGroup.restartMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664391);
 		FlagGroup.isReadyMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664392);
 		FlagGroup.isSupportedMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664393);

@@ -46,7 +46,7 @@ public partial class FlagGroup : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_HILgQihhCykRpuDHyMIDKaYOyawS;
     private static readonly IntPtr NativeFieldInfoPtr_rgkEcQieDyLbtAllminTwNPvpacBA;
     private static readonly IntPtr cursorPtr;
-    private static readonly IntPtr FieldHandle33;
+    private static readonly IntPtr NativeFieldInfoPtr_SharedOptions;
     private static readonly IntPtr boundsPtr;
     private static readonly IntPtr scratchBufferPtr;
     private static readonly IntPtr NativeFieldInfoPtr_MQKEsjCbkeNAQncFzLfgIDuinbDDb;
@@ -56,7 +56,7 @@ public partial class FlagGroup : Il2CppSystem.Object
     private static readonly IntPtr getConfigMethodPtr;
     private static readonly IntPtr setConfigMethodPtr;
     private static readonly IntPtr ConstructorHandle;
-    private static readonly IntPtr MethodHandle01;
+    private static readonly IntPtr NativeMethodInfoPtr_Reinitialize;
     private static readonly IntPtr restartMethodPtr;
     private static readonly IntPtr isReadyMethodPtr;
     private static readonly IntPtr isSupportedMethodPtr;
@@ -170,7 +170,7 @@ public partial class FlagGroup : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* intPtr2 = (IntPtr*)null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodHandle01, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr2, ref ptr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reinitialize, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr2, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return;
     }

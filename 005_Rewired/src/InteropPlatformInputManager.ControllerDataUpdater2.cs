@@ -24,7 +24,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 		private static readonly IntPtr NativeFieldInfoPtr_elLFJteTiCVpSogeBWPkFnTrudWE;
 
-		private static readonly IntPtr NativeFieldSlot03;
+		private static readonly IntPtr NativeFieldInfoPtr_Slot;
 
 		private static readonly IntPtr NativeFieldInfoPtr_ksQXSyCMArgpTQjQVaPCEGSVXoOp;
 
@@ -42,13 +42,13 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 		private static readonly IntPtr NativeFieldInfoPtr_UBrtEsGmbRAWSrptOcrGkNRvXlBrA;
 
-		private static readonly IntPtr NativeFieldSlot12;
+		private static readonly IntPtr NativeFieldInfoPtr_HasVibration;
 
 		private static readonly IntPtr NativeFieldInfoPtr_lWqppMKzzHIPnHfYbDXGuvOOIIlS;
 
 		private static readonly IntPtr NativeFieldInfoPtr_sJgnLOILuWsAJykwgKKCdvsqukrt;
 
-		private static readonly IntPtr NativeFieldSlot15;
+		private static readonly IntPtr NativeFieldInfoPtr_AxisCount;
 
 		private static readonly IntPtr NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA;
 
@@ -56,11 +56,11 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 		private static readonly IntPtr NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb;
 
-		private static readonly IntPtr NativeFieldSlot19;
+		private static readonly IntPtr NativeFieldInfoPtr_ButtonStates;
 
 		private static readonly IntPtr NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe;
 
-		private static readonly IntPtr NativeFieldSlot21;
+		private static readonly IntPtr NativeFieldInfoPtr_CurrentMapping;
 
 		private static readonly IntPtr mapFactoryFieldPtr;
 
@@ -171,7 +171,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr);
 			NativeFieldInfoPtr_RKrfLOyAYENBEutEOGQtiChmYGkg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "RKrfLOyAYENBEutEOGQtiChmYGkg");
 			NativeFieldInfoPtr_elLFJteTiCVpSogeBWPkFnTrudWE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "elLFJteTiCVpSogeBWPkFnTrudWE");
-			NativeFieldSlot03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "Slot");
+			NativeFieldInfoPtr_Slot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "Slot");
 			NativeFieldInfoPtr_ksQXSyCMArgpTQjQVaPCEGSVXoOp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "ksQXSyCMArgpTQjQVaPCEGSVXoOp");
 			NativeFieldInfoPtr_bPRlrOkFkxMeTRPpkLsCwFxiAjff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "bPRlrOkFkxMeTRPpkLsCwFxiAjff");
 			NativeFieldInfoPtr_kJOmFeUAgkDdNXyTSilWpUlXspNF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "kJOmFeUAgkDdNXyTSilWpUlXspNF");
@@ -180,16 +180,16 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 			NativeFieldInfoPtr_JxCymebXPwTiSAMyhHyaUgykzEXE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "JxCymebXPwTiSAMyhHyaUgykzEXE");
 			NativeFieldInfoPtr_XJrptZuDMzJgsxBRxAwoplGIlEST = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "XJrptZuDMzJgsxBRxAwoplGIlEST");
 			NativeFieldInfoPtr_UBrtEsGmbRAWSrptOcrGkNRvXlBrA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "UBrtEsGmbRAWSrptOcrGkNRvXlBrA");
-			NativeFieldSlot12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "HasVibration");
+			NativeFieldInfoPtr_HasVibration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "HasVibration");
 			NativeFieldInfoPtr_lWqppMKzzHIPnHfYbDXGuvOOIIlS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "lWqppMKzzHIPnHfYbDXGuvOOIIlS");
 			NativeFieldInfoPtr_sJgnLOILuWsAJykwgKKCdvsqukrt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "sJgnLOILuWsAJykwgKKCdvsqukrt");
-			NativeFieldSlot15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "AxisCount");
+			NativeFieldInfoPtr_AxisCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "AxisCount");
 			NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "SrORvcQcSYELPJTyDirjrtpZoNfKA");
 			NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "LmpluWWlOaMRxzVuDRghRTlVHtlj");
 			NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "wsHpigDPzQcVMoNRfBDQAlRyqROgb");
-			NativeFieldSlot19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "ButtonStates");
+			NativeFieldInfoPtr_ButtonStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "ButtonStates");
 			NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
-			NativeFieldSlot21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "CurrentMapping");
+			NativeFieldInfoPtr_CurrentMapping = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "CurrentMapping");
 			mapFactoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "MapFactory");
 			NativeFieldInfoPtr_YcwUCMkeBzxvZtnfpOUXimEyUsVk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "YcwUCMkeBzxvZtnfpOUXimEyUsVk");
 			displayNameFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "DisplayName");

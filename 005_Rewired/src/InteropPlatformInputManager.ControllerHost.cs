@@ -60,7 +60,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 			NativeFieldInfoPtr_MFdyDWQhUaRWdElIQxQuZKKrYHOC = IL2CPP.GetIl2CppField(classPtr, "MFdyDWQhUaRWdElIQxQuZKKrYHOC");
 			NativeFieldInfoPtr_aXukocsEHqOUfFaOXGTLbvozTyLjA = IL2CPP.GetIl2CppField(classPtr, "aXukocsEHqOUfFaOXGTLbvozTyLjA");
 			NativeFieldInfoPtr_UyKcqREWXMetSCIhigZmkzXyzIIl = IL2CPP.GetIl2CppField(classPtr, "UyKcqREWXMetSCIhigZmkzXyzIIl");
-			nativeStateField14 = IL2CPP.GetIl2CppField(classPtr, "KbxbxdFRwCxlESZSXPtZDThmvMJq");
+			NativeFieldInfoPtr_IsBlocked = IL2CPP.GetIl2CppField(classPtr, "KbxbxdFRwCxlESZSXPtZDThmvMJq");
 
 			// Methods are found by metadata token rather than by name, so these numbers must match
 			// the native assembly exactly; a shifted token binds a different method with no error

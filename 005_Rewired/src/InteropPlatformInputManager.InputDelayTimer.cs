@@ -210,7 +210,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         private static readonly IntPtr NativeFieldInfoPtr_MFdyDWQhUaRWdElIQxQuZKKrYHOC;
         private static readonly IntPtr NativeFieldInfoPtr_aXukocsEHqOUfFaOXGTLbvozTyLjA;
         private static readonly IntPtr NativeFieldInfoPtr_UyKcqREWXMetSCIhigZmkzXyzIIl;
-        private static readonly IntPtr nativeStateField14;
+        private static readonly IntPtr NativeFieldInfoPtr_IsBlocked;
         private static readonly IntPtr NativeMethodInfoPtr_get_ControllerExtension_Public_get_Extension_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_ButtonStates_Public_get_Il2CppStructArray_1_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_UpdateLoopSetting_0;

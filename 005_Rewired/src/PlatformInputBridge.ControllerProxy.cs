@@ -259,49 +259,49 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		/// <summary>
 		/// Handles to native fields of this class. No member shown here reads them.
 		/// </summary>
-		private static readonly IntPtr nativeFieldInfo1;
+		private static readonly IntPtr NativeFieldInfoPtr_PollIntervalMs;
 
-		private static readonly IntPtr nativeFieldInfo2;
+		private static readonly IntPtr NativeFieldInfoPtr_RetryCount;
 
-		private static readonly IntPtr nativeFieldInfo3;
+		private static readonly IntPtr NativeFieldInfoPtr_SessionId;
 
-		private static readonly IntPtr nativeFieldInfo4;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceName;
 
-		private static readonly IntPtr nativeFieldInfo5;
+		private static readonly IntPtr NativeFieldInfoPtr_ActiveDevice;
 
-		private static readonly IntPtr nativeFieldInfo6;
+		private static readonly IntPtr NativeFieldInfoPtr_PrimarySource;
 
-		private static readonly IntPtr nativeFieldInfo7;
+		private static readonly IntPtr NativeFieldInfoPtr_CursorPosition;
 
-		private static readonly IntPtr nativeFieldInfo8;
+		private static readonly IntPtr NativeFieldInfoPtr_ProfileName;
 
-		private static readonly IntPtr nativeFieldInfo9;
+		private static readonly IntPtr NativeFieldInfoPtr_LayoutName;
 
-		private static readonly IntPtr nativeFieldInfo10;
+		private static readonly IntPtr NativeFieldInfoPtr_MaxBufferSize;
 
-		private static readonly IntPtr nativeFieldInfo11;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceGuid;
 
-		private static readonly IntPtr nativeFieldInfo12;
+		private static readonly IntPtr NativeFieldInfoPtr_ProcessGuid;
 
-		private static readonly IntPtr nativeFieldInfo13;
+		private static readonly IntPtr NativeFieldInfoPtr_ConfigGuid;
 
-		private static readonly IntPtr nativeFieldInfo14;
+		private static readonly IntPtr NativeFieldInfoPtr_ThreadPriority;
 
-		private static readonly IntPtr nativeFieldInfo15;
+		private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
 
-		private static readonly IntPtr nativeFieldInfo16;
+		private static readonly IntPtr NativeFieldInfoPtr_Description;
 
-		private static readonly IntPtr nativeFieldInfo17;
+		private static readonly IntPtr NativeFieldInfoPtr_VendorName;
 
-		private static readonly IntPtr nativeFieldInfo18;
+		private static readonly IntPtr NativeFieldInfoPtr_ChannelIndex;
 
-		private static readonly IntPtr nativeFieldInfo19;
+		private static readonly IntPtr NativeFieldInfoPtr_SampleRate;
 
-		private static readonly IntPtr nativeFieldInfo20;
+		private static readonly IntPtr NativeFieldInfoPtr_TimeoutMs;
 
-		private static readonly IntPtr nativeFieldInfo21;
+		private static readonly IntPtr NativeFieldInfoPtr_ReconnectDelay;
 
-		private static readonly IntPtr nativeFieldInfo22;
+		private static readonly IntPtr NativeFieldInfoPtr_PlayerIndex;
 
 		private static readonly IntPtr isActiveFieldInfo;
 
@@ -422,28 +422,28 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "cfAzsCXthtQsRToiCylEDDhGCYoiA");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr);
-			nativeFieldInfo1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PollIntervalMs");
-			nativeFieldInfo2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "RetryCount");
-			nativeFieldInfo3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "SessionId");
-			nativeFieldInfo4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "DeviceName");
-			nativeFieldInfo5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ActiveDevice");
-			nativeFieldInfo6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PrimarySource");
-			nativeFieldInfo7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "CursorPosition");
-			nativeFieldInfo8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ProfileName");
-			nativeFieldInfo9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "LayoutName");
-			nativeFieldInfo10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "MaxBufferSize");
-			nativeFieldInfo11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "DeviceGuid");
-			nativeFieldInfo12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ProcessGuid");
-			nativeFieldInfo13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ConfigGuid");
-			nativeFieldInfo14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ThreadPriority");
-			nativeFieldInfo15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsEnabled");
-			nativeFieldInfo16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Description");
-			nativeFieldInfo17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "VendorName");
-			nativeFieldInfo18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ChannelIndex");
-			nativeFieldInfo19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "SampleRate");
-			nativeFieldInfo20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "TimeoutMs");
-			nativeFieldInfo21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ReconnectDelay");
-			nativeFieldInfo22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PlayerIndex");
+			NativeFieldInfoPtr_PollIntervalMs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PollIntervalMs");
+			NativeFieldInfoPtr_RetryCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "RetryCount");
+			NativeFieldInfoPtr_SessionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "SessionId");
+			NativeFieldInfoPtr_DeviceName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "DeviceName");
+			NativeFieldInfoPtr_ActiveDevice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ActiveDevice");
+			NativeFieldInfoPtr_PrimarySource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PrimarySource");
+			NativeFieldInfoPtr_CursorPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "CursorPosition");
+			NativeFieldInfoPtr_ProfileName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ProfileName");
+			NativeFieldInfoPtr_LayoutName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "LayoutName");
+			NativeFieldInfoPtr_MaxBufferSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "MaxBufferSize");
+			NativeFieldInfoPtr_DeviceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "DeviceGuid");
+			NativeFieldInfoPtr_ProcessGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ProcessGuid");
+			NativeFieldInfoPtr_ConfigGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ConfigGuid");
+			NativeFieldInfoPtr_ThreadPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ThreadPriority");
+			NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsEnabled");
+			NativeFieldInfoPtr_Description = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Description");
+			NativeFieldInfoPtr_VendorName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "VendorName");
+			NativeFieldInfoPtr_ChannelIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ChannelIndex");
+			NativeFieldInfoPtr_SampleRate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "SampleRate");
+			NativeFieldInfoPtr_TimeoutMs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "TimeoutMs");
+			NativeFieldInfoPtr_ReconnectDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ReconnectDelay");
+			NativeFieldInfoPtr_PlayerIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PlayerIndex");
 			isActiveFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsActive");
 			NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "dDGoAStqzcKZvnDtYfdbnRrFdRsiA");
 			NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "wsHpigDPzQcVMoNRfBDQAlRyqROgb");

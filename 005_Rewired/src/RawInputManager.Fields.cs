@@ -56,14 +56,14 @@ public partial class RawInputManager : Rewired.PlatformInputManager
         {
             // Int fields hold no reference, so they are read and written straight through the
             // pointer with no write barrier.
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldHandle03));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RefreshCount));
             return *(int*)(void*) (intPtr);
         }
         set
         {
             // Any int is stored as given, including zero and negatives; nothing here checks a
             // range.
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldHandle03));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RefreshCount));
             *(int*) (void*)(intPtr) = value;
         }
     }
@@ -114,7 +114,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldHandle06)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollTimer)); 
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             TimerRealTime? result;
             if (intPtr2 == (IntPtr) 0)
@@ -132,7 +132,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // Replacing the timer swaps the reference only; the old timer object is left as it
             // was.
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldHandle06)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollTimer)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 
@@ -245,7 +245,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldHandle12)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceDescriptor)); 
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             DeviceDescriptor2? result;
             if (intPtr2 == (IntPtr) 0)
@@ -261,7 +261,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldHandle12)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceDescriptor)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 
@@ -273,7 +273,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldHandle13)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerUpdateHandler)); 
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             Il2CppSystem.Action<int, ControllerDataUpdater>? result;
             if (intPtr2 == (IntPtr) 0)
@@ -290,7 +290,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // Assigning replaces the whole delegate, not adding to it; null leaves no handler set.
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldHandle13)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerUpdateHandler)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 
@@ -349,7 +349,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldHandle16)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputSourceMap)); 
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             InputSourceMap2? result;
             if (intPtr2 == (IntPtr) 0)
@@ -365,7 +365,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldHandle16)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputSourceMap)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 

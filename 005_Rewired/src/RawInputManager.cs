@@ -9,13 +9,13 @@ public partial class RawInputManager : PlatformInputManager {
 
     private static readonly nint NativeFieldHandle02;
 
-    private static readonly nint NativeFieldHandle03;
+    private static readonly nint NativeFieldInfoPtr_RefreshCount;
 
     private static readonly nint NativeFieldInfoPtr_DlievOCucnmojhhdcXyKVQTdrTJdB;
 
     private static readonly nint NativeFieldInfoPtr_WfGPezKgieGVinxNbgCIHAVQNDagb;
 
-    private static readonly nint NativeFieldHandle06;
+    private static readonly nint NativeFieldInfoPtr_PollTimer;
 
     private static readonly nint NativeFieldInfoPtr_zvtajLKOGNxXwNlsFNMRETuSIxcz;
 
@@ -27,15 +27,15 @@ public partial class RawInputManager : PlatformInputManager {
 
     private static readonly nint NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb;
 
-    private static readonly nint NativeFieldHandle12;
+    private static readonly nint NativeFieldInfoPtr_DeviceDescriptor;
 
-    private static readonly nint NativeFieldHandle13;
+    private static readonly nint NativeFieldInfoPtr_ControllerUpdateHandler;
 
     private static readonly nint NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi;
 
     private static readonly nint NativeFieldInfoPtr_xsYRpoVadOKYEVJytTXQGCTEDaDz;
 
-    private static readonly nint NativeFieldHandle16;
+    private static readonly nint NativeFieldInfoPtr_InputSourceMap;
 
     private static readonly nint NativeFieldInfoPtr_MDYoNCsmbkCeMChkjDkSIWbDmvqGb;
 
@@ -131,20 +131,20 @@ public partial class RawInputManager : PlatformInputManager {
         Il2CppClassPointerStore<RawInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "uLLiqTFrtaGNXKwJrafiOKIcEGkgA");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr);
         NativeFieldInfoPtr_tCXEFXzLlwBvVoFClwTnodulSSsN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "tCXEFXzLlwBvVoFClwTnodulSSsN");
-        NativeFieldHandle03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "RefreshCount");
+        NativeFieldInfoPtr_RefreshCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "RefreshCount");
         NativeFieldInfoPtr_DlievOCucnmojhhdcXyKVQTdrTJdB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "DlievOCucnmojhhdcXyKVQTdrTJdB");
         NativeFieldInfoPtr_WfGPezKgieGVinxNbgCIHAVQNDagb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "WfGPezKgieGVinxNbgCIHAVQNDagb");
-        NativeFieldHandle06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "PollTimer");
+        NativeFieldInfoPtr_PollTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "PollTimer");
         NativeFieldInfoPtr_zvtajLKOGNxXwNlsFNMRETuSIxcz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "zvtajLKOGNxXwNlsFNMRETuSIxcz");
         NativeFieldInfoPtr_RknXVnSMbuiCEAaGBsLQnoyXPAFP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "RknXVnSMbuiCEAaGBsLQnoyXPAFP");
         NativeFieldInfoPtr_LXtbdeBCLGwptsGlzwYMPKEVsYlab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "LXtbdeBCLGwptsGlzwYMPKEVsYlab");
         NativeFieldInfoPtr_ZZFxHfhtKheIKPdWSBlrKeyCzNuT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "ZZFxHfhtKheIKPdWSBlrKeyCzNuT");
         NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "IBIMlvpPouiATbIdVdRSprliffReb");
-        NativeFieldHandle12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "DeviceDescriptor");
-        NativeFieldHandle13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "ControllerUpdateHandler");
+        NativeFieldInfoPtr_DeviceDescriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "DeviceDescriptor");
+        NativeFieldInfoPtr_ControllerUpdateHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "ControllerUpdateHandler");
         NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "nILBYXWuTFiuiPKLAaGCCrmAZTMi");
         NativeFieldInfoPtr_xsYRpoVadOKYEVJytTXQGCTEDaDz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "xsYRpoVadOKYEVJytTXQGCTEDaDz");
-        NativeFieldHandle16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "InputSourceMap");
+        NativeFieldInfoPtr_InputSourceMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "InputSourceMap");
         NativeFieldInfoPtr_MDYoNCsmbkCeMChkjDkSIWbDmvqGb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "MDYoNCsmbkCeMChkjDkSIWbDmvqGb");
         NativeFieldInfoPtr_NewbBEVIvTprPGNYhpAMXTmBQyPe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "NewbBEVIvTprPGNYhpAMXTmBQyPe");
         NativeFieldInfoPtr_XYhEuvbFBCBuEqEpHHPVETlxvRTP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "XYhEuvbFBCBuEqEpHHPVETlxvRTP");
