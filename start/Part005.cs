@@ -529,10 +529,10 @@ public static unsafe class Part005
         NativeRuntime.Register(WgiManager, "_ctor", (self, a) =>
         {
             NotNull(a[0], "configVars");
-            *Slot<IntPtr>(self, WgiManager, "NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb") = a[0];
-            *Slot<IntPtr>(self, WgiManager, "NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE") = a[1];
-            *Slot<IntPtr>(self, WgiManager, "NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM") = a[2];
-            *Slot<IntPtr>(self, WgiManager, "NativeFieldInfoPtr_sFUjQLILmuaPxPXRsYKSJJuSsVag") = a[3];
+            *Slot<IntPtr>(self, WgiManager, "NativeFieldInfoPtr_configVars") = a[0];
+            *Slot<IntPtr>(self, WgiManager, "NativeFieldInfoPtr_BridgedMapFactory") = a[1];
+            *Slot<IntPtr>(self, WgiManager, "NativeFieldInfoPtr_NextIdProvider") = a[2];
+            *Slot<IntPtr>(self, WgiManager, "NativeFieldInfoPtr_PidVidFilter") = a[3];
             // The device manager of the active profile, set up from the configuration.
             var profile = new DeviceManager(New<DeviceManager>());
             profile.Configuration = new ConfigVars(a[0]);

@@ -129,23 +129,23 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
         }
 
         public sealed partial class RecordEnumerator : Il2CppSystem.Object {
-            private static readonly nint NativeFieldInfoPtr_PzjprMxCXAatbcFoQLwWchScQdOiB;
+            private static readonly nint NativeFieldInfoPtr_Position;
 
-            private static readonly nint NativeFieldInfoPtr_NNvfWzvhxcxmZKAypGizxQopABRu;
+            private static readonly nint NativeFieldInfoPtr_CurrentRecord;
 
-            private static readonly nint NativeFieldInfoPtr_uNgAgWMqxgEhSIWZzDxbBdYwhzxOA;
+            private static readonly nint NativeFieldInfoPtr_Version;
 
-            private static readonly nint NativeFieldInfoPtr_DVHetTpHpnzNgMUPnOqwsvgnpDrk;
+            private static readonly nint NativeFieldInfoPtr_Source;
 
-            private static readonly nint NativeFieldInfoPtr_dnBCiYlEGEuGKQYWPkdrORDnPzsM;
+            private static readonly nint NativeFieldInfoPtr_FirstValue;
 
-            private static readonly nint NativeFieldInfoPtr_DsBHpBLXSPwZZIgjcVUBMDativbH;
+            private static readonly nint NativeFieldInfoPtr_SecondValue;
 
-            private static readonly nint NativeFieldInfoPtr_UnADLXXhcSVnFnLZTjAMcBAWdTox;
+            private static readonly nint NativeFieldInfoPtr_ButtonMap;
 
-            private static readonly nint NativeFieldInfoPtr_cIVRqibKAdjnbCnbLVpTtyCaliKuA;
+            private static readonly nint NativeFieldInfoPtr_AxisMap;
 
-            private static readonly nint NativeFieldInfoPtr_CkHqQHNHyPLBeUTtGulMKybSjtiT;
+            private static readonly nint NativeFieldInfoPtr_Count;
 
             private static readonly nint NativeFieldInfoPtr_pKpwtOQStnbtOWlRlFoQFXjycbxN;
 
@@ -232,15 +232,15 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
                 // touched through raw pointers. Otherwise the native side could observe
                 // uninitialized static state.
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr);
-                NativeFieldInfoPtr_PzjprMxCXAatbcFoQLwWchScQdOiB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "PzjprMxCXAatbcFoQLwWchScQdOiB");
-                NativeFieldInfoPtr_NNvfWzvhxcxmZKAypGizxQopABRu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "NNvfWzvhxcxmZKAypGizxQopABRu");
-                NativeFieldInfoPtr_uNgAgWMqxgEhSIWZzDxbBdYwhzxOA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "uNgAgWMqxgEhSIWZzDxbBdYwhzxOA");
-                NativeFieldInfoPtr_DVHetTpHpnzNgMUPnOqwsvgnpDrk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "DVHetTpHpnzNgMUPnOqwsvgnpDrk");
-                NativeFieldInfoPtr_dnBCiYlEGEuGKQYWPkdrORDnPzsM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "dnBCiYlEGEuGKQYWPkdrORDnPzsM");
-                NativeFieldInfoPtr_DsBHpBLXSPwZZIgjcVUBMDativbH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "DsBHpBLXSPwZZIgjcVUBMDativbH");
-                NativeFieldInfoPtr_UnADLXXhcSVnFnLZTjAMcBAWdTox = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "UnADLXXhcSVnFnLZTjAMcBAWdTox");
-                NativeFieldInfoPtr_cIVRqibKAdjnbCnbLVpTtyCaliKuA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "cIVRqibKAdjnbCnbLVpTtyCaliKuA");
-                NativeFieldInfoPtr_CkHqQHNHyPLBeUTtGulMKybSjtiT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "CkHqQHNHyPLBeUTtGulMKybSjtiT");
+                NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "PzjprMxCXAatbcFoQLwWchScQdOiB");
+                NativeFieldInfoPtr_CurrentRecord = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "NNvfWzvhxcxmZKAypGizxQopABRu");
+                NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "uNgAgWMqxgEhSIWZzDxbBdYwhzxOA");
+                NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "DVHetTpHpnzNgMUPnOqwsvgnpDrk");
+                NativeFieldInfoPtr_FirstValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "dnBCiYlEGEuGKQYWPkdrORDnPzsM");
+                NativeFieldInfoPtr_SecondValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "DsBHpBLXSPwZZIgjcVUBMDativbH");
+                NativeFieldInfoPtr_ButtonMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "UnADLXXhcSVnFnLZTjAMcBAWdTox");
+                NativeFieldInfoPtr_AxisMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "cIVRqibKAdjnbCnbLVpTtyCaliKuA");
+                NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "CkHqQHNHyPLBeUTtGulMKybSjtiT");
                 NativeFieldInfoPtr_pKpwtOQStnbtOWlRlFoQFXjycbxN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "pKpwtOQStnbtOWlRlFoQFXjycbxN");
                 // Methods are resolved by metadata token rather than by name. The tokens only
                 // match the exact native assembly they were taken from, so a rebuilt game can bind
@@ -268,13 +268,13 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
                 {
                     // The field address is the object's base pointer plus the field offset the
                     // runtime reports. The offset is looked up on every access rather than cached.
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(RecordEnumerator.NativeFieldInfoPtr_PzjprMxCXAatbcFoQLwWchScQdOiB));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(RecordEnumerator.NativeFieldInfoPtr_Position));
                     return *(int*) (offset);
                 }
 
                 set
                 {
-                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(RecordEnumerator.NativeFieldInfoPtr_PzjprMxCXAatbcFoQLwWchScQdOiB));
+                    var offset = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(RecordEnumerator.NativeFieldInfoPtr_Position));
                     *(int*) (offset) = value;
                 }
             }

@@ -10,7 +10,7 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
                     // being fixed at compile time, so these accessors follow the native layout the
                     // engine reports. The NotNull conversion rejects a wrapper that has no native
                     // object behind it.
-                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_NNvfWzvhxcxmZKAypGizxQopABRu));
+                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_CurrentRecord));
                     // The slot holds a raw native object pointer. Zero means no object and is
                     // returned as null, never as an empty wrapper.
                     nint v = *(nint*)u;
@@ -31,26 +31,26 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
                     // a raw pointer store, so the IL2CPP garbage collector sees the new reference;
                     // a plain store could let the referenced object be collected while this field
                     // still points at it.
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(u, (nint)((byte*)u + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_NNvfWzvhxcxmZKAypGizxQopABRu)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(u, (nint)((byte*)u + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_CurrentRecord)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
 
             public unsafe int Version {
                 get {
-                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_uNgAgWMqxgEhSIWZzDxbBdYwhzxOA));
+                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_Version));
                     // Reads the current native value every time; nothing is cached on the managed
                     // side, so the result can change between calls.
                     return *(int*)u;
                 }
 
                 set {
-                    *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_uNgAgWMqxgEhSIWZzDxbBdYwhzxOA)) = value;
+                    *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_Version)) = value;
                 }
             }
 
             public unsafe BridgedInputManager.BridgeSettings Source {
                 get {
-                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_DVHetTpHpnzNgMUPnOqwsvgnpDrk));
+                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_Source));
                     nint v = *(nint*)u;
                     BridgedInputManager.BridgeSettings w;
                     if (v == 0) {
@@ -65,13 +65,13 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
                     // Passing null as the value stores a zero pointer, which the getter then reads
                     // back as null.
                     nint u = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(u, (nint)((byte*)u + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_DVHetTpHpnzNgMUPnOqwsvgnpDrk)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(u, (nint)((byte*)u + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_Source)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
 
             public unsafe BridgedInputManager.ControllerEntry FirstValue {
                 get {
-                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_dnBCiYlEGEuGKQYWPkdrORDnPzsM));
+                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_FirstValue));
                     nint v = *(nint*)u;
                     BridgedInputManager.ControllerEntry w;
                     if (v == 0) {
@@ -84,13 +84,13 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
 
                 set {
                     nint u = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(u, (nint)((byte*)u + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_dnBCiYlEGEuGKQYWPkdrORDnPzsM)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(u, (nint)((byte*)u + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_FirstValue)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
 
             public unsafe BridgedInputManager.ControllerEntry SecondValue {
                 get {
-                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_DsBHpBLXSPwZZIgjcVUBMDativbH));
+                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_SecondValue));
                     nint v = *(nint*)u;
                     BridgedInputManager.ControllerEntry w;
                     if (v == 0) {
@@ -103,13 +103,13 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
 
                 set {
                     nint u = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(u, (nint)((byte*)u + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_DsBHpBLXSPwZZIgjcVUBMDativbH)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(u, (nint)((byte*)u + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_SecondValue)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
 
             public unsafe BridgedInputManager.BridgeSettings.RecordCollection ButtonMap {
                 get {
-                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_UnADLXXhcSVnFnLZTjAMcBAWdTox));
+                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_ButtonMap));
                     // The enum is read as a 4-byte int straight from native memory. This only
                     // works while RecordCollection keeps int as its underlying type, matching the
                     // native field width.
@@ -117,18 +117,18 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
                 }
 
                 set {
-                    *(BridgedInputManager.BridgeSettings.RecordCollection*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_UnADLXXhcSVnFnLZTjAMcBAWdTox)) = value;
+                    *(BridgedInputManager.BridgeSettings.RecordCollection*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_ButtonMap)) = value;
                 }
             }
 
             public unsafe BridgedInputManager.BridgeSettings.RecordCollection AxisMap {
                 get {
-                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_cIVRqibKAdjnbCnbLVpTtyCaliKuA));
+                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_AxisMap));
                     return *(BridgedInputManager.BridgeSettings.RecordCollection*)u;
                 }
 
                 set {
-                    *(BridgedInputManager.BridgeSettings.RecordCollection*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_cIVRqibKAdjnbCnbLVpTtyCaliKuA)) = value;
+                    *(BridgedInputManager.BridgeSettings.RecordCollection*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_AxisMap)) = value;
                 }
             }
 
@@ -138,12 +138,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
             /// </summary>
             public unsafe int Count {
                 get {
-                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_CkHqQHNHyPLBeUTtGulMKybSjtiT));
+                    nint u = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_Count));
                     return *(int*)u;
                 }
 
                 set {
-                    *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_CkHqQHNHyPLBeUTtGulMKybSjtiT)) = value;
+                    *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedInputManager.BridgeSettings.RecordEnumerator.NativeFieldInfoPtr_Count)) = value;
                 }
             }
 

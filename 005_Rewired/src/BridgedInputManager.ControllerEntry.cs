@@ -19,12 +19,12 @@ public partial class BridgedInputManager : PlatformInputManager
 			// The field offset is looked up from the native field handle on every access instead
 			// of being cached. The bool is then read straight from the object's memory, with no
 			// managed copy kept.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UnVpPKqKfHDDcHbUMMuzjjrTcyPm);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized2);
 			return *(bool*)num;
 		}
 		set
 		{
-			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UnVpPKqKfHDDcHbUMMuzjjrTcyPm)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized2)) = value;
 		}
 	}
 
@@ -32,12 +32,12 @@ public partial class BridgedInputManager : PlatformInputManager
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sBBrAaWNzOOUTcvkkLTDtsAVdXIJ);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPolling);
 			return *(bool*)num;
 		}
 		set
 		{
-			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sBBrAaWNzOOUTcvkkLTDtsAVdXIJ)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPolling)) = value;
 		}
 	}
 
@@ -45,12 +45,12 @@ public partial class BridgedInputManager : PlatformInputManager
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TXqfyuTRAvVjKlECXdyvBtffBwxtA);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowVibration);
 			return *(bool*)num;
 		}
 		set
 		{
-			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TXqfyuTRAvVjKlECXdyvBtffBwxtA)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowVibration)) = value;
 		}
 	}
 
@@ -80,7 +80,7 @@ public partial class BridgedInputManager : PlatformInputManager
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdSource);
 			nint num2 = *(nint*)num;
 			// A zero pointer maps to null, as it does for ControllerFactory.
 			return (num2 == 0) ? null : Il2CppObjectPool.Get<Func<int>>(num2);
@@ -90,7 +90,7 @@ public partial class BridgedInputManager : PlatformInputManager
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			// This store also goes through the write barrier because the field holds an object
 			// reference.
-			IL2CPP.FieldWriteWbarrierStub(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.FieldWriteWbarrierStub(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdSource), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -146,17 +146,17 @@ public partial class BridgedInputManager : PlatformInputManager
 
 		private static readonly nint NativeFieldInfoPtr_Weights;
 
-		private static readonly nint NativeFieldInfoPtr_SMjvFtmVJPKHDGGnPQKpepfMESLb;
+		private static readonly nint NativeFieldInfoPtr_ButtonStates;
 
-		private static readonly nint NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe;
+		private static readonly nint NativeFieldInfoPtr_JoystickMap;
 
-		private static readonly nint NativeFieldInfoPtr_CxbDKKUcFsXkVOyjAXODyEMHBOYo;
+		private static readonly nint NativeFieldInfoPtr_JoystickMapFactory;
 
-		private static readonly nint NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm;
+		private static readonly nint NativeFieldInfoPtr_IsEnabled;
 
-		private static readonly nint NativeFieldInfoPtr_eIQDQfZkSYmdtUBeiFMzQFUZeUMU;
+		private static readonly nint NativeFieldInfoPtr_IsBridged;
 
-		private static readonly nint NativeFieldInfoPtr_fNsOWDGGBEJzQdSEJbTBbjYjYuNo;
+		private static readonly nint NativeFieldInfoPtr_ControllerExtension;
 
 		/// <summary>
 		/// Each handle names one native method of the entry. Every wrapper below calls the method
@@ -266,12 +266,12 @@ public partial class BridgedInputManager : PlatformInputManager
 			NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "IsActive");
 			NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Capacity");
 			NativeFieldInfoPtr_Weights = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "Weights");
-			NativeFieldInfoPtr_SMjvFtmVJPKHDGGnPQKpepfMESLb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "SMjvFtmVJPKHDGGnPQKpepfMESLb");
-			NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
-			NativeFieldInfoPtr_CxbDKKUcFsXkVOyjAXODyEMHBOYo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "CxbDKKUcFsXkVOyjAXODyEMHBOYo");
-			NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "HwWSDNGAiFPLpbJYXqmSjaEDhwTm");
-			NativeFieldInfoPtr_eIQDQfZkSYmdtUBeiFMzQFUZeUMU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "eIQDQfZkSYmdtUBeiFMzQFUZeUMU");
-			NativeFieldInfoPtr_fNsOWDGGBEJzQdSEJbTBbjYjYuNo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "fNsOWDGGBEJzQdSEJbTBbjYjYuNo");
+			NativeFieldInfoPtr_ButtonStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "SMjvFtmVJPKHDGGnPQKpepfMESLb");
+			NativeFieldInfoPtr_JoystickMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
+			NativeFieldInfoPtr_JoystickMapFactory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "CxbDKKUcFsXkVOyjAXODyEMHBOYo");
+			NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "HwWSDNGAiFPLpbJYXqmSjaEDhwTm");
+			NativeFieldInfoPtr_IsBridged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "eIQDQfZkSYmdtUBeiFMzQFUZeUMU");
+			NativeFieldInfoPtr_ControllerExtension = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "fNsOWDGGBEJzQdSEJbTBbjYjYuNo");
 			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
 			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");
 			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "get_name", "System.String");

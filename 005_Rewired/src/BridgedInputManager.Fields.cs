@@ -31,11 +31,11 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
         BridgedInputManager.NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "olBFrQUNmxOPyTRFONuXxmyUDCpg");
         BridgedInputManager.NativeFieldInfoPtr_DataUpdateDelegate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "hvzrnsrfBfDuACXhiYdkuRFlcuVv");
         BridgedInputManager.NativeFieldInfoPtr_FallbackManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "nILBYXWuTFiuiPKLAaGCCrmAZTMi");
-        BridgedInputManager.NativeFieldInfoPtr_UnVpPKqKfHDDcHbUMMuzjjrTcyPm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "UnVpPKqKfHDDcHbUMMuzjjrTcyPm");
-        BridgedInputManager.NativeFieldInfoPtr_sBBrAaWNzOOUTcvkkLTDtsAVdXIJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "sBBrAaWNzOOUTcvkkLTDtsAVdXIJ");
-        BridgedInputManager.NativeFieldInfoPtr_TXqfyuTRAvVjKlECXdyvBtffBwxtA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "TXqfyuTRAvVjKlECXdyvBtffBwxtA");
+        BridgedInputManager.NativeFieldInfoPtr_IsInitialized2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "UnVpPKqKfHDDcHbUMMuzjjrTcyPm");
+        BridgedInputManager.NativeFieldInfoPtr_IsPolling = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "sBBrAaWNzOOUTcvkkLTDtsAVdXIJ");
+        BridgedInputManager.NativeFieldInfoPtr_AllowVibration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "TXqfyuTRAvVjKlECXdyvBtffBwxtA");
         BridgedInputManager.nativeControllerFactory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "CxbDKKUcFsXkVOyjAXODyEMHBOYo");
-        BridgedInputManager.NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "BDOenjDqSYOtWQFPDsDfAShQkrwYA");
+        BridgedInputManager.NativeFieldInfoPtr_IdSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "BDOenjDqSYOtWQFPDsDfAShQkrwYA");
         // Methods are resolved by metadata token rather than by name. The tokens run in one
         // consecutive block, so they only stay valid while the native assembly keeps the same
         // build.

@@ -19,15 +19,15 @@ public partial class BridgedInputManager : PlatformInputManager
 
 	private static readonly nint NativeFieldInfoPtr_FallbackManager;
 
-	private static readonly nint NativeFieldInfoPtr_UnVpPKqKfHDDcHbUMMuzjjrTcyPm;
+	private static readonly nint NativeFieldInfoPtr_IsInitialized2;
 
-	private static readonly nint NativeFieldInfoPtr_sBBrAaWNzOOUTcvkkLTDtsAVdXIJ;
+	private static readonly nint NativeFieldInfoPtr_IsPolling;
 
-	private static readonly nint NativeFieldInfoPtr_TXqfyuTRAvVjKlECXdyvBtffBwxtA;
+	private static readonly nint NativeFieldInfoPtr_AllowVibration;
 
 	private static readonly nint nativeControllerFactory;
 
-	private static readonly nint NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA;
+	private static readonly nint NativeFieldInfoPtr_IdSource;
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Boolean_Boolean_Boolean_0;
 

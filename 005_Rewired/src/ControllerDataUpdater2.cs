@@ -29,12 +29,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_elLFJteTiCVpSogeBWPkFnTrudWE));
+            var value = *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
             return value;
         }
         set
         {
-            *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_elLFJteTiCVpSogeBWPkFnTrudWE)) = value;
+            *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
         }
     }
 
@@ -57,12 +57,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
         {
             // The Guid is copied out by value. Changing the returned struct leaves the native
             // field untouched until it is assigned back through the setter.
-            var value = *(Il2CppSystem.Guid*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ksQXSyCMArgpTQjQVaPCEGSVXoOp));
+            var value = *(Il2CppSystem.Guid*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid));
             return value;
         }
         set
         {
-            *(Il2CppSystem.Guid*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ksQXSyCMArgpTQjQVaPCEGSVXoOp)) = value;
+            *(Il2CppSystem.Guid*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid)) = value;
         }
     }
 
@@ -72,7 +72,7 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
         {
             // The native string is converted into a new managed string. Edits to the returned
             // value never reach the native field; only the setter writes it.
-            var value = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bPRlrOkFkxMeTRPpkLsCwFxiAjff)));
+            var value = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName2)));
             return value;
         }
         set
@@ -84,7 +84,7 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
             // A string field holds a reference to a native object, so it is stored through the
             // write-barrier stub rather than a raw pointer write. This lets the native garbage
             // collector see the new reference.
-            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(__this, ((System.IntPtr)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bPRlrOkFkxMeTRPpkLsCwFxiAjff)), __value);
+            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(__this, ((System.IntPtr)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName2)), __value);
         }
     }
 
@@ -92,14 +92,14 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kJOmFeUAgkDdNXyTSilWpUlXspNF)));
+            var value = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceName)));
             return value;
         }
         set
         {
             var __this = (System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __value = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(__this, ((System.IntPtr)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kJOmFeUAgkDdNXyTSilWpUlXspNF)), __value);
+            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(__this, ((System.IntPtr)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceName)), __value);
         }
     }
 
@@ -107,12 +107,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(Il2CppSystem.Guid*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JyzEdkAbNbxABgJyWcyFlkkleEdEb));
+            var value = *(Il2CppSystem.Guid*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductGuid));
             return value;
         }
         set
         {
-            *(Il2CppSystem.Guid*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JyzEdkAbNbxABgJyWcyFlkkleEdEb)) = value;
+            *(Il2CppSystem.Guid*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductGuid)) = value;
         }
     }
 
@@ -122,12 +122,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
         {
             // The enum is read at the width of its own underlying type. That type has to match the
             // native field's storage for the read to stay within the field.
-            var value = *(Rewired.Libraries.SharpDX.XInput.DeviceType*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vjNaXJxRDCWTAJsFEWYVTnEwhTHO));
+            var value = *(Rewired.Libraries.SharpDX.XInput.DeviceType*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XInputDeviceType));
             return value;
         }
         set
         {
-            *(Rewired.Libraries.SharpDX.XInput.DeviceType*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vjNaXJxRDCWTAJsFEWYVTnEwhTHO)) = value;
+            *(Rewired.Libraries.SharpDX.XInput.DeviceType*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XInputDeviceType)) = value;
         }
     }
 
@@ -135,12 +135,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(Rewired.Platforms.XInputDeviceSubType*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JxCymebXPwTiSAMyhHyaUgykzEXE));
+            var value = *(Rewired.Platforms.XInputDeviceSubType*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XInputSubType));
             return value;
         }
         set
         {
-            *(Rewired.Platforms.XInputDeviceSubType*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JxCymebXPwTiSAMyhHyaUgykzEXE)) = value;
+            *(Rewired.Platforms.XInputDeviceSubType*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XInputSubType)) = value;
         }
     }
 
@@ -148,12 +148,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XJrptZuDMzJgsxBRxAwoplGIlEST));
+            var value = *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsXInput));
             return value;
         }
         set
         {
-            *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XJrptZuDMzJgsxBRxAwoplGIlEST)) = value;
+            *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsXInput)) = value;
         }
     }
 
@@ -161,12 +161,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UBrtEsGmbRAWSrptOcrGkNRvXlBrA));
+            var value = *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsGamepad));
             return value;
         }
         set
         {
-            *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UBrtEsGmbRAWSrptOcrGkNRvXlBrA)) = value;
+            *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsGamepad)) = value;
         }
     }
 
@@ -187,12 +187,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lWqppMKzzHIPnHfYbDXGuvOOIIlS));
+            var value = *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsWireless));
             return value;
         }
         set
         {
-            *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lWqppMKzzHIPnHfYbDXGuvOOIIlS)) = value;
+            *(System.Boolean*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsWireless)) = value;
         }
     }
 
@@ -204,12 +204,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sJgnLOILuWsAJykwgKKCdvsqukrt));
+            var value = *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount));
             return value;
         }
         set
         {
-            *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sJgnLOILuWsAJykwgKKCdvsqukrt)) = value;
+            *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount)) = value;
         }
     }
 
@@ -234,12 +234,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA));
+            var value = *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HatCount));
             return value;
         }
         set
         {
-            *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA)) = value;
+            *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HatCount)) = value;
         }
     }
 
@@ -247,12 +247,12 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj));
+            var value = *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId));
             return value;
         }
         set
         {
-            *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj)) = value;
+            *(System.Int32*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId)) = value;
         }
     }
 
@@ -264,7 +264,7 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
     {
         get
         {
-            var value = *(System.IntPtr*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb));
+            var value = *(System.IntPtr*)((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues));
             // A zero pointer in the field comes back as null rather than as a wrapper around
             // address zero. Callers must therefore null-check before reading elements.
             return value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Single>>(value);
@@ -277,7 +277,7 @@ public unsafe partial class ControllerDataUpdater2 : Il2CppSystem.Object
             var __value = (System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             // Array and object references go through the write barrier for the same reason as
             // strings. A raw store could leave the collector unaware of the new reference.
-            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(__this, ((System.IntPtr)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb)), __value);
+            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(__this, ((System.IntPtr)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues)), __value);
         }
     }
 

@@ -16,7 +16,7 @@ public partial class BridgedInputManager : PlatformInputManager
 				// A reference field is read by adding the field offset to the object pointer and
 				// loading the pointer stored there. A zero pointer comes back as null, not as an
 				// empty array.
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SMjvFtmVJPKHDGGnPQKpepfMESLb);
+				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates);
 				IntPtr intPtr = *(IntPtr*)(void*)num;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr);
 			}
@@ -26,7 +26,7 @@ public partial class BridgedInputManager : PlatformInputManager
 				// Reference stores go through the write-barrier stub instead of a raw pointer
 				// write, so the native garbage collector sees the new reference. A null value
 				// stores a zero pointer.
-				IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SMjvFtmVJPKHDGGnPQKpepfMESLb), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -34,14 +34,14 @@ public partial class BridgedInputManager : PlatformInputManager
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe);
+				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap);
 				IntPtr intPtr = *(IntPtr*)(void*)num;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HardwareJoystickMap_InputManager>(intPtr);
 			}
 			set
 			{
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -49,14 +49,14 @@ public partial class BridgedInputManager : PlatformInputManager
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CxbDKKUcFsXkVOyjAXODyEMHBOYo);
+				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMapFactory);
 				IntPtr intPtr = *(IntPtr*)(void*)num;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>>(intPtr);
 			}
 			set
 			{
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CxbDKKUcFsXkVOyjAXODyEMHBOYo), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMapFactory), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -66,11 +66,11 @@ public partial class BridgedInputManager : PlatformInputManager
 			{
 				// Value-type fields such as this flag are read and written directly at the field
 				// offset. They need no write barrier because they hold no reference.
-				return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm));
+				return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
 			}
 			set
 			{
-				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm)) = value;
+				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
 			}
 		}
 
@@ -78,11 +78,11 @@ public partial class BridgedInputManager : PlatformInputManager
 		{
 			get
 			{
-				return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eIQDQfZkSYmdtUBeiFMzQFUZeUMU));
+				return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsBridged));
 			}
 			set
 			{
-				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eIQDQfZkSYmdtUBeiFMzQFUZeUMU)) = value;
+				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsBridged)) = value;
 			}
 		}
 
@@ -90,14 +90,14 @@ public partial class BridgedInputManager : PlatformInputManager
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fNsOWDGGBEJzQdSEJbTBbjYjYuNo);
+				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerExtension);
 				IntPtr intPtr = *(IntPtr*)(void*)num;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Controller.Extension>(intPtr);
 			}
 			set
 			{
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fNsOWDGGBEJzQdSEJbTBbjYjYuNo), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerExtension), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -17,7 +17,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
             {
                 // A zero pointer means the native field is unset; it is mapped to null rather than
                 // wrapped.
-                var value2 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe));
+                var value2 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap));
                 Rewired.HardwareJoystickMap_InputManager result;
                 if (value2 == IntPtr.Zero)
                 {
@@ -35,7 +35,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
             {
                 // Reference fields must be stored through the write-barrier stub so the native
                 // garbage collector sees the new reference; a plain pointer store would bypass it.
-                IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager> BridgeMapFactory
@@ -67,11 +67,11 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm));
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive));
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive)) = value;
             }
         }
         public unsafe bool IsConnected

@@ -20,7 +20,7 @@ public partial class ControllerInputManager : PlatformInputManager
             // The offset comes from the native field info on every access rather than being fixed
             // here. This keeps the read in step with the native layout. A zero pointer means the
             // native field holds no object.
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb));
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_configVars));
             return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ConfigVars>(intPtr);
         }
         set
@@ -29,7 +29,7 @@ public partial class ControllerInputManager : PlatformInputManager
             // The store goes through the write barrier so the IL2CPP garbage collector sees the
             // new reference. A plain pointer store would skip that. A null value stores a zero
             // pointer, which the getter reads back as null.
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_configVars)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -55,14 +55,14 @@ public partial class ControllerInputManager : PlatformInputManager
         get
         {
             // When no manager is linked the native field is zero and this returns null.
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi));
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_LinkedManager));
             return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlatformInputManager>(intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Assigning null clears the native link; the getter then returns null.
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_LinkedManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -71,13 +71,13 @@ public partial class ControllerInputManager : PlatformInputManager
         get
         {
             // This returns null when no factory has been stored in the native field.
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE));
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_BridgedMapFactory));
             return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>>(intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_BridgedMapFactory)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -86,13 +86,13 @@ public partial class ControllerInputManager : PlatformInputManager
         get
         {
             // This returns null when no id source has been stored in the native field.
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM));
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_NextIdProvider));
             return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<int>>(intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_NextIdProvider)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -102,13 +102,13 @@ public partial class ControllerInputManager : PlatformInputManager
         {
             // This returns null when no filter has been stored. Callers must check for null before
             // invoking the filter.
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_sFUjQLILmuaPxPXRsYKSJJuSsVag));
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_PidVidFilter));
             return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<PidVid, bool>>(intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_sFUjQLILmuaPxPXRsYKSJJuSsVag)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_PidVidFilter)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -135,9 +135,9 @@ public partial class ControllerInputManager : PlatformInputManager
         private static readonly nint nativeHatsInfo;
         private static readonly nint NativeFieldInfoPtr_AxisDefaults;
         private static readonly nint nativeInputDataInfo;
-        private static readonly nint NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe;
+        private static readonly nint NativeFieldInfoPtr_HardwareMap;
         private static readonly nint nativeBridgeMapFactoryInfo;
-        private static readonly nint NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm;
+        private static readonly nint NativeFieldInfoPtr_IsActive;
         private static readonly nint nativeIsConnectedInfo;
         private static readonly nint nativeActiveExtensionInfo;
         private static readonly nint nativeHasOverrideInfo;
@@ -234,9 +234,9 @@ public partial class ControllerInputManager : PlatformInputManager
 			nativeHatsInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "wsHpigDPzQcVMoNRfBDQAlRyqROgb");
 			NativeFieldInfoPtr_AxisDefaults = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "SMjvFtmVJPKHDGGnPQKpepfMESLb");
 			nativeInputDataInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "TXaIKdbNzQLxBLaAwYXoGhjcfRum");
-			NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
+			NativeFieldInfoPtr_HardwareMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
 			nativeBridgeMapFactoryInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "CxbDKKUcFsXkVOyjAXODyEMHBOYo");
-			NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "HwWSDNGAiFPLpbJYXqmSjaEDhwTm");
+			NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "HwWSDNGAiFPLpbJYXqmSjaEDhwTm");
 			nativeIsConnectedInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "eIQDQfZkSYmdtUBeiFMzQFUZeUMU");
 			nativeActiveExtensionInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "fNsOWDGGBEJzQdSEJbTBbjYjYuNo");
 			nativeHasOverrideInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "KbxbxdFRwCxlESZSXPtZDThmvMJq");

@@ -22,17 +22,17 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 
     private static readonly nint nativeFieldPtr5;
 
-    private static readonly nint NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb;
+    private static readonly nint NativeFieldInfoPtr_configVars;
 
     private static readonly nint ControllerDataUpdatedFieldInfoPtr;
 
-    private static readonly nint NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi;
+    private static readonly nint NativeFieldInfoPtr_LinkedManager;
 
-    private static readonly nint NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE;
+    private static readonly nint NativeFieldInfoPtr_BridgedMapFactory;
 
-    private static readonly nint NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM;
+    private static readonly nint NativeFieldInfoPtr_NextIdProvider;
 
-    private static readonly nint NativeFieldInfoPtr_sFUjQLILmuaPxPXRsYKSJJuSsVag;
+    private static readonly nint NativeFieldInfoPtr_PidVidFilter;
 
 
     /// <summary>
@@ -114,12 +114,12 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
     {
         Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "Rewired.Platforms.Microsoft.WindowsGamingInput", "WGIInputManager");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr);
-        NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "IBIMlvpPouiATbIdVdRSprliffReb");
+        NativeFieldInfoPtr_configVars = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "IBIMlvpPouiATbIdVdRSprliffReb");
         ControllerDataUpdatedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "ControllerDataUpdated");
-        NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "nILBYXWuTFiuiPKLAaGCCrmAZTMi");
-        NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "PVjsWtiCHHzdlFdTJDxGWSjPufLE");
-        NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "QealEOQnSUaSsIDENbjPVwwhDbFM");
-        NativeFieldInfoPtr_sFUjQLILmuaPxPXRsYKSJJuSsVag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "sFUjQLILmuaPxPXRsYKSJJuSsVag");
+        NativeFieldInfoPtr_LinkedManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "nILBYXWuTFiuiPKLAaGCCrmAZTMi");
+        NativeFieldInfoPtr_BridgedMapFactory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "PVjsWtiCHHzdlFdTJDxGWSjPufLE");
+        NativeFieldInfoPtr_NextIdProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "QealEOQnSUaSsIDENbjPVwwhDbFM");
+        NativeFieldInfoPtr_PidVidFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "sFUjQLILmuaPxPXRsYKSJJuSsVag");
         NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Func_2_PidVid_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.Data.ConfigVars", "System.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>", "System.Func<int>", "System.Func<Rewired.PidVid, bool>");
         NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "get_deviceCount", "System.Int32");
         NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "get_primaryInputManager", "Rewired.PlatformInputManager");

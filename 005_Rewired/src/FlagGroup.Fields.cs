@@ -17,7 +17,7 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             // The base pointer must come from a live wrapper. The offset is added to it as a byte
             // count, so the result points straight at the field slot.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hHKSGUNDSWHMybqMWNytDRaOPDfL);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             // A zero slot means the native field is empty and maps to null. Otherwise the pool
             // supplies a managed wrapper for the native object.
@@ -29,7 +29,7 @@ public partial class FlagGroup : Il2CppSystem.Object
             // Stores of object references go through the write barrier stub so the native garbage
             // collector records the new reference. A null value becomes a zero pointer, so
             // assigning null clears the field.
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hHKSGUNDSWHMybqMWNytDRaOPDfL)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -37,14 +37,14 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IMrGpHcpnoDLDfrdEdAcfHDEMjAAC);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMaps);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<HidInputReport>>(intPtr2) : null;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IMrGpHcpnoDLDfrdEdAcfHDEMjAAC)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMaps)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -101,14 +101,14 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tlDrmKanylERUGZkBiXspbbjtcxx);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConfigVariables);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Rewired.Data.ConfigVars>(intPtr2) : null;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tlDrmKanylERUGZkBiXspbbjtcxx)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConfigVariables)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -135,14 +135,14 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lnEtEqbZLmJiEqPmXeBEjpNVWrWOA);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopMode);
             return *(Rewired.Config.UpdateLoopSetting*)(void*)intPtr;
         }
         // Plain values are written with a direct store and no barrier, unlike the reference
         // properties above.
         set
         {
-            *(Rewired.Config.UpdateLoopSetting*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lnEtEqbZLmJiEqPmXeBEjpNVWrWOA)) = value;
+            *(Rewired.Config.UpdateLoopSetting*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopMode)) = value;
         }
     }
 
@@ -181,12 +181,12 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sBBrAaWNzOOUTcvkkLTDtsAVdXIJ);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowJoystick);
             return *(sbyte*)(void*)intPtr != 0;
         }
         set
         {
-            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sBBrAaWNzOOUTcvkkLTDtsAVdXIJ)) = (sbyte)(value ? 1 : 0);
+            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowJoystick)) = (sbyte)(value ? 1 : 0);
         }
     }
 
@@ -194,12 +194,12 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TXqfyuTRAvVjKlECXdyvBtffBwxtA);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowMouse);
             return *(sbyte*)(void*)intPtr != 0;
         }
         set
         {
-            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TXqfyuTRAvVjKlECXdyvBtffBwxtA)) = (sbyte)(value ? 1 : 0);
+            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowMouse)) = (sbyte)(value ? 1 : 0);
         }
     }
 
@@ -207,12 +207,12 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KHDgDmZBlefvyijfidlfAjNqoJkBA);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowKeyboard);
             return *(sbyte*)(void*)intPtr != 0;
         }
         set
         {
-            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KHDgDmZBlefvyijfidlfAjNqoJkBA)) = (sbyte)(value ? 1 : 0);
+            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowKeyboard)) = (sbyte)(value ? 1 : 0);
         }
     }
 
@@ -220,14 +220,14 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MPnfbnAlacemziBDAYWYkGnTUsxQ);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SupportedDeviceTypes);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Rewired.Config.EnhancedDeviceSupportDeviceType>>(intPtr2) : null;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MPnfbnAlacemziBDAYWYkGnTUsxQ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SupportedDeviceTypes)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -235,12 +235,12 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hctrUaRNwMWyaJLCgHoQfINBjWbDA);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseEnhancedSupport);
             return *(sbyte*)(void*)intPtr != 0;
         }
         set
         {
-            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hctrUaRNwMWyaJLCgHoQfINBjWbDA)) = (sbyte)(value ? 1 : 0);
+            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseEnhancedSupport)) = (sbyte)(value ? 1 : 0);
         }
     }
 
@@ -248,12 +248,12 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NdjIkfmaRzDXXgOPIZfiIXGzqnbS);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AutoReconnect);
             return *(sbyte*)(void*)intPtr != 0;
         }
         set
         {
-            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NdjIkfmaRzDXXgOPIZfiIXGzqnbS)) = (sbyte)(value ? 1 : 0);
+            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AutoReconnect)) = (sbyte)(value ? 1 : 0);
         }
     }
 
@@ -261,12 +261,12 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VKCBSrVwrGCegBInhiXjizxojyIF);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LogDebugMessages);
             return *(sbyte*)(void*)intPtr != 0;
         }
         set
         {
-            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VKCBSrVwrGCegBInhiXjizxojyIF)) = (sbyte)(value ? 1 : 0);
+            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LogDebugMessages)) = (sbyte)(value ? 1 : 0);
         }
     }
 
@@ -274,12 +274,12 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JciEussthBCcjhCCAEeFHbhhreXM);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SaveOnExit);
             return *(sbyte*)(void*)intPtr != 0;
         }
         set
         {
-            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JciEussthBCcjhCCAEeFHbhhreXM)) = (sbyte)(value ? 1 : 0);
+            *(sbyte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SaveOnExit)) = (sbyte)(value ? 1 : 0);
         }
     }
 
@@ -291,12 +291,12 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iLlhZBVsxirGhsLtgleSiAAtZsGI);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInterval);
             return *(int*)(void*)intPtr;
         }
         set
         {
-            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iLlhZBVsxirGhsLtgleSiAAtZsGI)) = value;
+            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInterval)) = value;
         }
     }
 
@@ -308,14 +308,14 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RJCPxIQiVWnjRaKxjDLObJiDLOAzA);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserData);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RJCPxIQiVWnjRaKxjDLObJiDLOAzA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserData)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -345,12 +345,12 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QwGoUKdLDkGtBIyqQYNBuMuofBzfA);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount);
             return *(int*)(void*)intPtr;
         }
         set
         {
-            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QwGoUKdLDkGtBIyqQYNBuMuofBzfA)) = value;
+            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount)) = value;
         }
     }
 

@@ -7,11 +7,11 @@ public partial class FlagGroup
 {
     public sealed partial class HidDeviceMatcher : Il2CppSystem.Object
     {
-        private static readonly IntPtr NativeFieldInfoPtr_wJGZcUPqHPxWEEKWfFUxAtuzClUl;
+        private static readonly IntPtr NativeFieldInfoPtr_Results;
 
-        private static readonly IntPtr NativeFieldInfoPtr_vMMnNdpkueRiLFlZguBcHzbZGgNh;
+        private static readonly IntPtr NativeFieldInfoPtr_Count;
 
-        private static readonly IntPtr NativeFieldInfoPtr_AUxmOTsIhFowfXgyZOTxdVuQwdTl;
+        private static readonly IntPtr NativeFieldInfoPtr_Filter;
 
         private static readonly IntPtr ctorMethodPtr;
 

@@ -39,12 +39,12 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xokaLbHbTBjfKjTuJDVcEOHghYhcA);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cursor);
                 return *(IntPtr*)num;
             }
             set
             {
-                *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xokaLbHbTBjfKjTuJDVcEOHghYhcA)) = value;
+                *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cursor)) = value;
             }
         }
 
@@ -77,13 +77,13 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HuKviToFlJWBJHdjpXRtIaXbpeLb);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HuKviToFlJWBJHdjpXRtIaXbpeLb), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -91,13 +91,13 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NxtfLzdGfcOWTfDALJQPDIcaUNxgB);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NxtfLzdGfcOWTfDALJQPDIcaUNxgB), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -105,13 +105,13 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VpNKcuAGGCEdvBElvObCKQNzFHGB);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VpNKcuAGGCEdvBElvObCKQNzFHGB), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -150,13 +150,13 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_llCxLpphKHsjLlahnvEcIPHJvJVE);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_llCxLpphKHsjLlahnvEcIPHJvJVE), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -164,14 +164,14 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZjAfGOzPQrcpaDuXNAuJeAqPkLEK);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count2);
                 // Int fields are blittable and hold no references, so they are copied straight to
                 // and from native memory.
                 return *(int*)num;
             }
             set
             {
-                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZjAfGOzPQrcpaDuXNAuJeAqPkLEK)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count2)) = value;
             }
         }
 
@@ -207,13 +207,13 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_palULVlYOqjEcfPLxZIFsAouCdDP);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_palULVlYOqjEcfPLxZIFsAouCdDP), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -221,12 +221,12 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XQTFTDQyjdjXlwdsQblVBOGeGNPSA);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsVisible2);
                 return *(bool*)num;
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XQTFTDQyjdjXlwdsQblVBOGeGNPSA)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsVisible2)) = value;
             }
         }
 
@@ -270,14 +270,14 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kphLqzyXimndRvmOgUgxCtNxZOmd);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Children2);
                 IntPtr intPtr = *(IntPtr*)num;
                 return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<DeviceDescriptor>>(intPtr) : null;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kphLqzyXimndRvmOgUgxCtNxZOmd), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Children2), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -289,12 +289,12 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tUPvRhesLVdpHQPqeCkSgfqDolxBb);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
                 return *(OpenOptions*)num;
             }
             set
             {
-                *(OpenOptions*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tUPvRhesLVdpHQPqeCkSgfqDolxBb)) = value;
+                *(OpenOptions*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
             }
         }
 
@@ -319,12 +319,12 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LNYvAniKeJBgmBUlEsDsTKLsIbNz);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bounds);
                 return *(StreamTimeout*)num;
             }
             set
             {
-                *(StreamTimeout*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LNYvAniKeJBgmBUlEsDsTKLsIbNz)) = value;
+                *(StreamTimeout*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bounds)) = value;
             }
         }
     }

@@ -15,45 +15,45 @@ public partial class FlagGroup : Il2CppSystem.Object
 		/// </summary>
 		private static readonly IntPtr bufferAddressFieldInfoPtr;
 
-		private static readonly IntPtr NativeFieldInfoPtr_xokaLbHbTBjfKjTuJDVcEOHghYhcA;
+		private static readonly IntPtr NativeFieldInfoPtr_Cursor;
 
 		private static readonly IntPtr NativeFieldInfoPtr_RPArAXYZYpGKbMflAjSKbAFfNpCib;
 
-		private static readonly IntPtr NativeFieldInfoPtr_HuKviToFlJWBJHdjpXRtIaXbpeLb;
+		private static readonly IntPtr NativeFieldInfoPtr_Title;
 
-		private static readonly IntPtr NativeFieldInfoPtr_NxtfLzdGfcOWTfDALJQPDIcaUNxgB;
+		private static readonly IntPtr NativeFieldInfoPtr_Label;
 
-		private static readonly IntPtr NativeFieldInfoPtr_VpNKcuAGGCEdvBElvObCKQNzFHGB;
+		private static readonly IntPtr NativeFieldInfoPtr_Description;
 
 		private static readonly IntPtr pathFieldInfoPtr;
 
 		private static readonly IntPtr NativeFieldInfoPtr_gonheBmVCFTDgXbzdrdnWfuGckqq;
 
-		private static readonly IntPtr NativeFieldInfoPtr_llCxLpphKHsjLlahnvEcIPHJvJVE;
+		private static readonly IntPtr NativeFieldInfoPtr_Name;
 
-		private static readonly IntPtr NativeFieldInfoPtr_ZjAfGOzPQrcpaDuXNAuJeAqPkLEK;
+		private static readonly IntPtr NativeFieldInfoPtr_Count2;
 
 		private static readonly IntPtr indexFieldInfoPtr;
 
 		private static readonly IntPtr NativeFieldInfoPtr_ZeWEVjKeTIcBsThXgEivCLyxCdTDA;
 
-		private static readonly IntPtr NativeFieldInfoPtr_palULVlYOqjEcfPLxZIFsAouCdDP;
+		private static readonly IntPtr NativeFieldInfoPtr_Key;
 
-		private static readonly IntPtr NativeFieldInfoPtr_XQTFTDQyjdjXlwdsQblVBOGeGNPSA;
+		private static readonly IntPtr NativeFieldInfoPtr_IsVisible2;
 
 		private static readonly IntPtr targetFieldInfoPtr;
 
 		private static readonly IntPtr itemsFieldInfoPtr;
 
-		private static readonly IntPtr NativeFieldInfoPtr_kphLqzyXimndRvmOgUgxCtNxZOmd;
+		private static readonly IntPtr NativeFieldInfoPtr_Children2;
 
-		private static readonly IntPtr NativeFieldInfoPtr_tUPvRhesLVdpHQPqeCkSgfqDolxBb;
+		private static readonly IntPtr NativeFieldInfoPtr_Position;
 
 		private static readonly IntPtr originFieldInfoPtr;
 
-		private static readonly IntPtr NativeFieldInfoPtr_LNYvAniKeJBgmBUlEsDsTKLsIbNz;
+		private static readonly IntPtr NativeFieldInfoPtr_Bounds;
 
-		private static readonly IntPtr NativeFieldInfoPtr_diDLyStlMWCuvXZvAGgBwUHHjAwD;
+		private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
 
 		/// <summary>
 		/// Method handles below are used only by the accessors that share their names; handles with
@@ -133,26 +133,26 @@ public partial class FlagGroup : Il2CppSystem.Object
 			Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "HidDeviceStatus");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr);
 			bufferAddressFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "BufferAddress");
-			NativeFieldInfoPtr_xokaLbHbTBjfKjTuJDVcEOHghYhcA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "xokaLbHbTBjfKjTuJDVcEOHghYhcA");
+			NativeFieldInfoPtr_Cursor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "xokaLbHbTBjfKjTuJDVcEOHghYhcA");
 			NativeFieldInfoPtr_RPArAXYZYpGKbMflAjSKbAFfNpCib = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "RPArAXYZYpGKbMflAjSKbAFfNpCib");
-			NativeFieldInfoPtr_HuKviToFlJWBJHdjpXRtIaXbpeLb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "HuKviToFlJWBJHdjpXRtIaXbpeLb");
-			NativeFieldInfoPtr_NxtfLzdGfcOWTfDALJQPDIcaUNxgB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "NxtfLzdGfcOWTfDALJQPDIcaUNxgB");
-			NativeFieldInfoPtr_VpNKcuAGGCEdvBElvObCKQNzFHGB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "VpNKcuAGGCEdvBElvObCKQNzFHGB");
+			NativeFieldInfoPtr_Title = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "HuKviToFlJWBJHdjpXRtIaXbpeLb");
+			NativeFieldInfoPtr_Label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "NxtfLzdGfcOWTfDALJQPDIcaUNxgB");
+			NativeFieldInfoPtr_Description = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "VpNKcuAGGCEdvBElvObCKQNzFHGB");
 			pathFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "Path");
 			NativeFieldInfoPtr_gonheBmVCFTDgXbzdrdnWfuGckqq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "gonheBmVCFTDgXbzdrdnWfuGckqq");
-			NativeFieldInfoPtr_llCxLpphKHsjLlahnvEcIPHJvJVE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "llCxLpphKHsjLlahnvEcIPHJvJVE");
-			NativeFieldInfoPtr_ZjAfGOzPQrcpaDuXNAuJeAqPkLEK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "ZjAfGOzPQrcpaDuXNAuJeAqPkLEK");
+			NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "llCxLpphKHsjLlahnvEcIPHJvJVE");
+			NativeFieldInfoPtr_Count2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "ZjAfGOzPQrcpaDuXNAuJeAqPkLEK");
 			indexFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "Index");
 			NativeFieldInfoPtr_ZeWEVjKeTIcBsThXgEivCLyxCdTDA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "ZeWEVjKeTIcBsThXgEivCLyxCdTDA");
-			NativeFieldInfoPtr_palULVlYOqjEcfPLxZIFsAouCdDP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "palULVlYOqjEcfPLxZIFsAouCdDP");
-			NativeFieldInfoPtr_XQTFTDQyjdjXlwdsQblVBOGeGNPSA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "XQTFTDQyjdjXlwdsQblVBOGeGNPSA");
+			NativeFieldInfoPtr_Key = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "palULVlYOqjEcfPLxZIFsAouCdDP");
+			NativeFieldInfoPtr_IsVisible2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "XQTFTDQyjdjXlwdsQblVBOGeGNPSA");
 			targetFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "Target");
 			itemsFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "Items2");
-			NativeFieldInfoPtr_kphLqzyXimndRvmOgUgxCtNxZOmd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "kphLqzyXimndRvmOgUgxCtNxZOmd");
-			NativeFieldInfoPtr_tUPvRhesLVdpHQPqeCkSgfqDolxBb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "tUPvRhesLVdpHQPqeCkSgfqDolxBb");
+			NativeFieldInfoPtr_Children2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "kphLqzyXimndRvmOgUgxCtNxZOmd");
+			NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "tUPvRhesLVdpHQPqeCkSgfqDolxBb");
 			originFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "Origin");
-			NativeFieldInfoPtr_LNYvAniKeJBgmBUlEsDsTKLsIbNz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "LNYvAniKeJBgmBUlEsDsTKLsIbNz");
-			NativeFieldInfoPtr_diDLyStlMWCuvXZvAGgBwUHHjAwD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "diDLyStlMWCuvXZvAGgBwUHHjAwD");
+			NativeFieldInfoPtr_Bounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "LNYvAniKeJBgmBUlEsDsTKLsIbNz");
+			NativeFieldInfoPtr_IsConnected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, "diDLyStlMWCuvXZvAGgBwUHHjAwD");
 			getNativePointerMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_NativePointer", "System.IntPtr");
 			getIsReadyMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "IsReady", "System.Boolean");
 			getIsEnabledMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_IsEnabled", "System.Boolean");

@@ -15,13 +15,13 @@ public partial class FlagGroup : Il2CppSystem.Object
 		{
 			get
 			{
-				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wJGZcUPqHPxWEEKWfFUxAtuzClUl));
+				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Results));
 				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<HidDeviceManager.DeviceRecord>>(intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wJGZcUPqHPxWEEKWfFUxAtuzClUl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Results)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -29,11 +29,11 @@ public partial class FlagGroup : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vMMnNdpkueRiLFlZguBcHzbZGgNh));
+				return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vMMnNdpkueRiLFlZguBcHzbZGgNh)) = value;
+				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
 			}
 		}
 
@@ -41,13 +41,13 @@ public partial class FlagGroup : Il2CppSystem.Object
 		{
 			get
 			{
-				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AUxmOTsIhFowfXgyZOTxdVuQwdTl));
+				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Filter));
 				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<string>>(intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AUxmOTsIhFowfXgyZOTxdVuQwdTl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Filter)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -55,9 +55,9 @@ public partial class FlagGroup : Il2CppSystem.Object
 		{
 			Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "DTngWQEyxlNmkisjbFNhWSolRvcv");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr);
-			NativeFieldInfoPtr_wJGZcUPqHPxWEEKWfFUxAtuzClUl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, "wJGZcUPqHPxWEEKWfFUxAtuzClUl");
-			NativeFieldInfoPtr_vMMnNdpkueRiLFlZguBcHzbZGgNh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, "vMMnNdpkueRiLFlZguBcHzbZGgNh");
-			NativeFieldInfoPtr_AUxmOTsIhFowfXgyZOTxdVuQwdTl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, "AUxmOTsIhFowfXgyZOTxdVuQwdTl");
+			NativeFieldInfoPtr_Results = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, "wJGZcUPqHPxWEEKWfFUxAtuzClUl");
+			NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, "vMMnNdpkueRiLFlZguBcHzbZGgNh");
+			NativeFieldInfoPtr_Filter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, "AUxmOTsIhFowfXgyZOTxdVuQwdTl");
 			ctorMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, 100664503);
 			matchesMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HidDeviceMatcher>.NativeClassPtr, 100664504);
 		}

@@ -42,7 +42,7 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr singletonValue = (IntPtr)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_GxQwkbcbNLdImsAovGLeCrLTHGcEb)));
+            IntPtr singletonValue = (IntPtr)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_Target)));
             // A zero native pointer maps to null; otherwise the pool returns a managed wrapper for
             // that pointer, which need not be the same wrapper instance across reads.
             return *(IntPtr*)(void*)singletonValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<IntPairBuffer>(*(IntPtr*)(void*)singletonValue);
@@ -53,7 +53,7 @@ public partial class FlagGroup : Il2CppSystem.Object
             // Reference fields are written through the write-barrier stub so the native garbage
             // collector sees the new reference; a raw pointer store could let the target be
             // collected while still referenced. Assigning null stores a zero pointer.
-            IL2CPP.FieldWriteWbarrierStub((IntPtr)(void*)singletonValue, (nint)(IntPtr)(((ulong)singletonValue + IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_GxQwkbcbNLdImsAovGLeCrLTHGcEb))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.FieldWriteWbarrierStub((IntPtr)(void*)singletonValue, (nint)(IntPtr)(((ulong)singletonValue + IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_Target))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
         }
     }
 
@@ -63,12 +63,12 @@ public partial class FlagGroup : Il2CppSystem.Object
         {
             // Read as a raw pointer-sized value with no wrapping or null mapping, so zero is
             // returned as IntPtr.Zero, not null.
-            IntPtr singletonValue = (IntPtr)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_xobkiYZRVaJbMvOXeOwBTwUDNRin)));
+            IntPtr singletonValue = (IntPtr)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_NativeHandle)));
             return *(IntPtr*)singletonValue;
         }
         set
         {
-            *(IntPtr*)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_xobkiYZRVaJbMvOXeOwBTwUDNRin))) = value;
+            *(IntPtr*)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_NativeHandle))) = value;
         }
     }
 
@@ -76,12 +76,12 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr singletonValue = (IntPtr)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_xCxwYzFeIXzCaKtdNuoWEqtMehyo)));
+            IntPtr singletonValue = (IntPtr)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_NativeContext)));
             return *(IntPtr*)singletonValue;
         }
         set
         {
-            *(IntPtr*)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_xCxwYzFeIXzCaKtdNuoWEqtMehyo))) = value;
+            *(IntPtr*)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_NativeContext))) = value;
         }
     }
 
@@ -103,13 +103,13 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr singletonValue = (IntPtr)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_BJFQLWBSdDEoZMsjfcylnSbDFoaS)));
+            IntPtr singletonValue = (IntPtr)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_Watchers)));
             return *(IntPtr*)(void*)singletonValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher>>(*(IntPtr*)(void*)singletonValue);
         }
         set
         {
             IntPtr singletonValue = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
-            IL2CPP.FieldWriteWbarrierStub((IntPtr)(void*)singletonValue, (nint)(IntPtr)(((ulong)singletonValue + IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_BJFQLWBSdDEoZMsjfcylnSbDFoaS))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.FieldWriteWbarrierStub((IntPtr)(void*)singletonValue, (nint)(IntPtr)(((ulong)singletonValue + IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_Watchers))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
         }
     }
 
@@ -117,14 +117,14 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr singletonValue = (IntPtr)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_HILgQihhCykRpuDHyMIDKaYOyawS)));
+            IntPtr singletonValue = (IntPtr)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_Weight)));
             // An eight-byte double read straight from native memory; no range is enforced, so NaN
             // or infinity pass through unchanged.
             return *(Double*)singletonValue;
         }
         set
         {
-            *(Double*)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_HILgQihhCykRpuDHyMIDKaYOyawS))) = value;
+            *(Double*)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_Weight))) = value;
         }
     }
 
@@ -201,13 +201,13 @@ public partial class FlagGroup : Il2CppSystem.Object
             IntPtr singletonValue;
             // The static slot holds a raw object pointer; zero is returned as null. The array is
             // shared by every FlagGroup.
-            IL2CPP.il2cpp_field_static_get_value(FlagGroup.NativeFieldInfoPtr_MQKEsjCbkeNAQncFzLfgIDuinbDDb, (void*)&singletonValue);
+            IL2CPP.il2cpp_field_static_get_value(FlagGroup.NativeFieldInfoPtr_Versions, (void*)&singletonValue);
             return singletonValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<FlagGroup.Version>>(singletonValue);
         }
         set
         {
             // Passing null stores a zero pointer, clearing the shared list for all instances.
-            IL2CPP.il2cpp_field_static_set_value(FlagGroup.NativeFieldInfoPtr_MQKEsjCbkeNAQncFzLfgIDuinbDDb, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_field_static_set_value(FlagGroup.NativeFieldInfoPtr_Versions, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
         }
     }
 
@@ -215,13 +215,13 @@ public partial class FlagGroup : Il2CppSystem.Object
     {
         get
         {
-            IntPtr singletonValue = (IntPtr)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_FPCmXPukCrBBvNHVAjucrWGNxPEE)));
+            IntPtr singletonValue = (IntPtr)(((nint)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_Listener)));
             return *(IntPtr*)(void*)singletonValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Listener>(*(IntPtr*)(void*)singletonValue);
         }
         set
         {
             IntPtr singletonValue = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
-            IL2CPP.FieldWriteWbarrierStub((IntPtr)(void*)singletonValue, (nint)(IntPtr)(((ulong)singletonValue + IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_FPCmXPukCrBBvNHVAjucrWGNxPEE))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.FieldWriteWbarrierStub((IntPtr)(void*)singletonValue, (nint)(IntPtr)(((ulong)singletonValue + IL2CPP.il2cpp_field_get_offset(FlagGroup.NativeFieldInfoPtr_Listener))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
         }
     }
 

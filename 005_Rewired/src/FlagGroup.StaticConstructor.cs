@@ -34,46 +34,46 @@ public partial class FlagGroup : Il2CppSystem.Object
 		// Field handles are looked up by their exact native names and stored in this fixed order.
 		// The name strings are the only link to the native layout. Renaming a managed handle is
 		// harmless, but changing a string points the handle at a different field or at none.
-		FlagGroup.NativeFieldInfoPtr_hHKSGUNDSWHMybqMWNytDRaOPDfL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "hHKSGUNDSWHMybqMWNytDRaOPDfL");
-		FlagGroup.NativeFieldInfoPtr_IMrGpHcpnoDLDfrdEdAcfHDEMjAAC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "IMrGpHcpnoDLDfrdEdAcfHDEMjAAC");
+		FlagGroup.NativeFieldInfoPtr_ControllerMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "hHKSGUNDSWHMybqMWNytDRaOPDfL");
+		FlagGroup.NativeFieldInfoPtr_JoystickMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "IMrGpHcpnoDLDfrdEdAcfHDEMjAAC");
 		FlagGroup.readOnlyMapsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "KArnbKzjqEElxdXYviJjLwMWZzwm");
 		FlagGroup.primaryCategoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "HmHzpqQsvjzubGKpZMzcXrmRAUiJ");
 		FlagGroup.secondaryLayoutFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "uAbQfYwgVXUdJTAYIynEfkvNrBBg");
-		FlagGroup.NativeFieldInfoPtr_tlDrmKanylERUGZkBiXspbbjtcxx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "tlDrmKanylERUGZkBiXspbbjtcxx");
+		FlagGroup.NativeFieldInfoPtr_ConfigVariables = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "tlDrmKanylERUGZkBiXspbbjtcxx");
 		FlagGroup.activeLayoutFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "OytcDzJNULTfDSJflNvcMcvKjkscb");
-		FlagGroup.NativeFieldInfoPtr_lnEtEqbZLmJiEqPmXeBEjpNVWrWOA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "lnEtEqbZLmJiEqPmXeBEjpNVWrWOA");
+		FlagGroup.NativeFieldInfoPtr_UpdateLoopMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "lnEtEqbZLmJiEqPmXeBEjpNVWrWOA");
 		FlagGroup.isInitializedFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "svQFfQMFoxkdgvHvTcOCPEKtiym");
 		FlagGroup.NativeFieldInfoPtr_UnVpPKqKfHDDcHbUMMuzjjrTcyPm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "UnVpPKqKfHDDcHbUMMuzjjrTcyPm");
-		FlagGroup.NativeFieldInfoPtr_sBBrAaWNzOOUTcvkkLTDtsAVdXIJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "sBBrAaWNzOOUTcvkkLTDtsAVdXIJ");
-		FlagGroup.NativeFieldInfoPtr_TXqfyuTRAvVjKlECXdyvBtffBwxtA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "TXqfyuTRAvVjKlECXdyvBtffBwxtA");
-		FlagGroup.NativeFieldInfoPtr_KHDgDmZBlefvyijfidlfAjNqoJkBA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "KHDgDmZBlefvyijfidlfAjNqoJkBA");
-		FlagGroup.NativeFieldInfoPtr_MPnfbnAlacemziBDAYWYkGnTUsxQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "MPnfbnAlacemziBDAYWYkGnTUsxQ");
-		FlagGroup.NativeFieldInfoPtr_hctrUaRNwMWyaJLCgHoQfINBjWbDA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "hctrUaRNwMWyaJLCgHoQfINBjWbDA");
-		FlagGroup.NativeFieldInfoPtr_NdjIkfmaRzDXXgOPIZfiIXGzqnbS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "NdjIkfmaRzDXXgOPIZfiIXGzqnbS");
-		FlagGroup.NativeFieldInfoPtr_VKCBSrVwrGCegBInhiXjizxojyIF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "VKCBSrVwrGCegBInhiXjizxojyIF");
-		FlagGroup.NativeFieldInfoPtr_JciEussthBCcjhCCAEeFHbhhreXM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "JciEussthBCcjhCCAEeFHbhhreXM");
-		FlagGroup.NativeFieldInfoPtr_iLlhZBVsxirGhsLtgleSiAAtZsGI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "iLlhZBVsxirGhsLtgleSiAAtZsGI");
-		FlagGroup.NativeFieldInfoPtr_RJCPxIQiVWnjRaKxjDLObJiDLOAzA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "RJCPxIQiVWnjRaKxjDLObJiDLOAzA");
+		FlagGroup.NativeFieldInfoPtr_AllowJoystick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "sBBrAaWNzOOUTcvkkLTDtsAVdXIJ");
+		FlagGroup.NativeFieldInfoPtr_AllowMouse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "TXqfyuTRAvVjKlECXdyvBtffBwxtA");
+		FlagGroup.NativeFieldInfoPtr_AllowKeyboard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "KHDgDmZBlefvyijfidlfAjNqoJkBA");
+		FlagGroup.NativeFieldInfoPtr_SupportedDeviceTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "MPnfbnAlacemziBDAYWYkGnTUsxQ");
+		FlagGroup.NativeFieldInfoPtr_UseEnhancedSupport = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "hctrUaRNwMWyaJLCgHoQfINBjWbDA");
+		FlagGroup.NativeFieldInfoPtr_AutoReconnect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "NdjIkfmaRzDXXgOPIZfiIXGzqnbS");
+		FlagGroup.NativeFieldInfoPtr_LogDebugMessages = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "VKCBSrVwrGCegBInhiXjizxojyIF");
+		FlagGroup.NativeFieldInfoPtr_SaveOnExit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "JciEussthBCcjhCCAEeFHbhhreXM");
+		FlagGroup.NativeFieldInfoPtr_PollingInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "iLlhZBVsxirGhsLtgleSiAAtZsGI");
+		FlagGroup.NativeFieldInfoPtr_UserData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "RJCPxIQiVWnjRaKxjDLObJiDLOAzA");
 		FlagGroup.extendedStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "ZrhqsPzlcvGrTBzBvPrQlweSXriG");
-		FlagGroup.NativeFieldInfoPtr_QwGoUKdLDkGtBIyqQYNBuMuofBzfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "QwGoUKdLDkGtBIyqQYNBuMuofBzfA");
+		FlagGroup.NativeFieldInfoPtr_RetryCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "QwGoUKdLDkGtBIyqQYNBuMuofBzfA");
 		FlagGroup.NativeFieldInfoPtr_OLWqXzGMzEGvSEGcmHZcEKHOpHdwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "OLWqXzGMzEGvSEGcmHZcEKHOpHdwA");
 		// Some handles carry descriptive managed names while their neighbours stay numbered. The
 		// managed name is the only difference: the lookup works the same way, by the native field
 		// name in quotes.
 		FlagGroup.isVisiblePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "VXZqRUTuXXFWlrglflJhtvuIuUpU");
-		FlagGroup.NativeFieldInfoPtr_GxQwkbcbNLdImsAovGLeCrLTHGcEb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "GxQwkbcbNLdImsAovGLeCrLTHGcEb");
-		FlagGroup.NativeFieldInfoPtr_xobkiYZRVaJbMvOXeOwBTwUDNRin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "xobkiYZRVaJbMvOXeOwBTwUDNRin");
-		FlagGroup.NativeFieldInfoPtr_xCxwYzFeIXzCaKtdNuoWEqtMehyo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "xCxwYzFeIXzCaKtdNuoWEqtMehyo");
+		FlagGroup.NativeFieldInfoPtr_Target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "GxQwkbcbNLdImsAovGLeCrLTHGcEb");
+		FlagGroup.NativeFieldInfoPtr_NativeHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "xobkiYZRVaJbMvOXeOwBTwUDNRin");
+		FlagGroup.NativeFieldInfoPtr_NativeContext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "xCxwYzFeIXzCaKtdNuoWEqtMehyo");
 		FlagGroup.pointerWatcherPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "zqDIkPxRnEJzqjrRpDjdxHHkcBNz");
-		FlagGroup.NativeFieldInfoPtr_BJFQLWBSdDEoZMsjfcylnSbDFoaS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "BJFQLWBSdDEoZMsjfcylnSbDFoaS");
-		FlagGroup.NativeFieldInfoPtr_HILgQihhCykRpuDHyMIDKaYOyawS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "HILgQihhCykRpuDHyMIDKaYOyawS");
+		FlagGroup.NativeFieldInfoPtr_Watchers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "BJFQLWBSdDEoZMsjfcylnSbDFoaS");
+		FlagGroup.NativeFieldInfoPtr_Weight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "HILgQihhCykRpuDHyMIDKaYOyawS");
 		FlagGroup.NativeFieldInfoPtr_rgkEcQieDyLbtAllminTwNPvpacBA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "rgkEcQieDyLbtAllminTwNPvpacBA");
 		FlagGroup.cursorPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "zdnZElRLHThhZFyGQpgWrUjOnHkj");
 		FlagGroup.NativeFieldInfoPtr_SharedOptions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "PYybBEelzIKryyPaQvHPvHPClmIS");
 		FlagGroup.boundsPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "hWbehyfSKGpVvIcVVSzweSMtFXGQ");
 		FlagGroup.scratchBufferPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "EozitxaeHmYnEMKhUhFkRChlhdWX");
-		FlagGroup.NativeFieldInfoPtr_MQKEsjCbkeNAQncFzLfgIDuinbDDb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "MQKEsjCbkeNAQncFzLfgIDuinbDDb");
-		FlagGroup.NativeFieldInfoPtr_FPCmXPukCrBBvNHVAjucrWGNxPEE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "FPCmXPukCrBBvNHVAjucrWGNxPEE");
+		FlagGroup.NativeFieldInfoPtr_Versions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "MQKEsjCbkeNAQncFzLfgIDuinbDDb");
+		FlagGroup.NativeFieldInfoPtr_Listener = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "FPCmXPukCrBBvNHVAjucrWGNxPEE");
 		FlagGroup.contextPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "KRriHwFNQeggTCwxqpydCYPjYlKU");
 		FlagGroup.isEnabledPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, "KbxbxdFRwCxlESZSXPtZDThmvMJq");
 		// From here on, methods are resolved by metadata token rather than by name. Each token has

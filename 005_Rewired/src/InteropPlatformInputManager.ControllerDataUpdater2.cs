@@ -22,39 +22,39 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 		/// </summary>
 		private static readonly IntPtr NativeFieldInfoPtr_RKrfLOyAYENBEutEOGQtiChmYGkg;
 
-		private static readonly IntPtr NativeFieldInfoPtr_elLFJteTiCVpSogeBWPkFnTrudWE;
+		private static readonly IntPtr NativeFieldInfoPtr_Index;
 
 		private static readonly IntPtr NativeFieldInfoPtr_Slot;
 
-		private static readonly IntPtr NativeFieldInfoPtr_ksQXSyCMArgpTQjQVaPCEGSVXoOp;
+		private static readonly IntPtr NativeFieldInfoPtr_InstanceGuid;
 
-		private static readonly IntPtr NativeFieldInfoPtr_bPRlrOkFkxMeTRPpkLsCwFxiAjff;
+		private static readonly IntPtr NativeFieldInfoPtr_DisplayName2;
 
-		private static readonly IntPtr NativeFieldInfoPtr_kJOmFeUAgkDdNXyTSilWpUlXspNF;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceName;
 
-		private static readonly IntPtr NativeFieldInfoPtr_JyzEdkAbNbxABgJyWcyFlkkleEdEb;
+		private static readonly IntPtr NativeFieldInfoPtr_ProductGuid;
 
-		private static readonly IntPtr NativeFieldInfoPtr_vjNaXJxRDCWTAJsFEWYVTnEwhTHO;
+		private static readonly IntPtr NativeFieldInfoPtr_XInputDeviceType;
 
-		private static readonly IntPtr NativeFieldInfoPtr_JxCymebXPwTiSAMyhHyaUgykzEXE;
+		private static readonly IntPtr NativeFieldInfoPtr_XInputSubType;
 
-		private static readonly IntPtr NativeFieldInfoPtr_XJrptZuDMzJgsxBRxAwoplGIlEST;
+		private static readonly IntPtr NativeFieldInfoPtr_IsXInput;
 
-		private static readonly IntPtr NativeFieldInfoPtr_UBrtEsGmbRAWSrptOcrGkNRvXlBrA;
+		private static readonly IntPtr NativeFieldInfoPtr_IsGamepad;
 
 		private static readonly IntPtr NativeFieldInfoPtr_HasVibration;
 
-		private static readonly IntPtr NativeFieldInfoPtr_lWqppMKzzHIPnHfYbDXGuvOOIIlS;
+		private static readonly IntPtr NativeFieldInfoPtr_IsWireless;
 
-		private static readonly IntPtr NativeFieldInfoPtr_sJgnLOILuWsAJykwgKKCdvsqukrt;
+		private static readonly IntPtr NativeFieldInfoPtr_ButtonCount;
 
 		private static readonly IntPtr NativeFieldInfoPtr_AxisCount;
 
-		private static readonly IntPtr NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA;
+		private static readonly IntPtr NativeFieldInfoPtr_HatCount;
 
-		private static readonly IntPtr NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj;
+		private static readonly IntPtr NativeFieldInfoPtr_ProductId;
 
-		private static readonly IntPtr NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb;
+		private static readonly IntPtr NativeFieldInfoPtr_AxisValues;
 
 		private static readonly IntPtr NativeFieldInfoPtr_ButtonStates;
 
@@ -64,7 +64,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 		private static readonly IntPtr mapFactoryFieldPtr;
 
-		private static readonly IntPtr NativeFieldInfoPtr_YcwUCMkeBzxvZtnfpOUXimEyUsVk;
+		private static readonly IntPtr NativeFieldInfoPtr_RefreshCallback;
 
 		private static readonly IntPtr displayNameFieldPtr;
 
@@ -170,28 +170,28 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 			Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "ControllerDataUpdater2");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr);
 			NativeFieldInfoPtr_RKrfLOyAYENBEutEOGQtiChmYGkg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "RKrfLOyAYENBEutEOGQtiChmYGkg");
-			NativeFieldInfoPtr_elLFJteTiCVpSogeBWPkFnTrudWE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "elLFJteTiCVpSogeBWPkFnTrudWE");
+			NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "elLFJteTiCVpSogeBWPkFnTrudWE");
 			NativeFieldInfoPtr_Slot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "Slot");
-			NativeFieldInfoPtr_ksQXSyCMArgpTQjQVaPCEGSVXoOp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "ksQXSyCMArgpTQjQVaPCEGSVXoOp");
-			NativeFieldInfoPtr_bPRlrOkFkxMeTRPpkLsCwFxiAjff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "bPRlrOkFkxMeTRPpkLsCwFxiAjff");
-			NativeFieldInfoPtr_kJOmFeUAgkDdNXyTSilWpUlXspNF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "kJOmFeUAgkDdNXyTSilWpUlXspNF");
-			NativeFieldInfoPtr_JyzEdkAbNbxABgJyWcyFlkkleEdEb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "JyzEdkAbNbxABgJyWcyFlkkleEdEb");
-			NativeFieldInfoPtr_vjNaXJxRDCWTAJsFEWYVTnEwhTHO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "vjNaXJxRDCWTAJsFEWYVTnEwhTHO");
-			NativeFieldInfoPtr_JxCymebXPwTiSAMyhHyaUgykzEXE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "JxCymebXPwTiSAMyhHyaUgykzEXE");
-			NativeFieldInfoPtr_XJrptZuDMzJgsxBRxAwoplGIlEST = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "XJrptZuDMzJgsxBRxAwoplGIlEST");
-			NativeFieldInfoPtr_UBrtEsGmbRAWSrptOcrGkNRvXlBrA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "UBrtEsGmbRAWSrptOcrGkNRvXlBrA");
+			NativeFieldInfoPtr_InstanceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "ksQXSyCMArgpTQjQVaPCEGSVXoOp");
+			NativeFieldInfoPtr_DisplayName2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "bPRlrOkFkxMeTRPpkLsCwFxiAjff");
+			NativeFieldInfoPtr_DeviceName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "kJOmFeUAgkDdNXyTSilWpUlXspNF");
+			NativeFieldInfoPtr_ProductGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "JyzEdkAbNbxABgJyWcyFlkkleEdEb");
+			NativeFieldInfoPtr_XInputDeviceType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "vjNaXJxRDCWTAJsFEWYVTnEwhTHO");
+			NativeFieldInfoPtr_XInputSubType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "JxCymebXPwTiSAMyhHyaUgykzEXE");
+			NativeFieldInfoPtr_IsXInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "XJrptZuDMzJgsxBRxAwoplGIlEST");
+			NativeFieldInfoPtr_IsGamepad = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "UBrtEsGmbRAWSrptOcrGkNRvXlBrA");
 			NativeFieldInfoPtr_HasVibration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "HasVibration");
-			NativeFieldInfoPtr_lWqppMKzzHIPnHfYbDXGuvOOIIlS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "lWqppMKzzHIPnHfYbDXGuvOOIIlS");
-			NativeFieldInfoPtr_sJgnLOILuWsAJykwgKKCdvsqukrt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "sJgnLOILuWsAJykwgKKCdvsqukrt");
+			NativeFieldInfoPtr_IsWireless = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "lWqppMKzzHIPnHfYbDXGuvOOIIlS");
+			NativeFieldInfoPtr_ButtonCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "sJgnLOILuWsAJykwgKKCdvsqukrt");
 			NativeFieldInfoPtr_AxisCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "AxisCount");
-			NativeFieldInfoPtr_SrORvcQcSYELPJTyDirjrtpZoNfKA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "SrORvcQcSYELPJTyDirjrtpZoNfKA");
-			NativeFieldInfoPtr_LmpluWWlOaMRxzVuDRghRTlVHtlj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "LmpluWWlOaMRxzVuDRghRTlVHtlj");
-			NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "wsHpigDPzQcVMoNRfBDQAlRyqROgb");
+			NativeFieldInfoPtr_HatCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "SrORvcQcSYELPJTyDirjrtpZoNfKA");
+			NativeFieldInfoPtr_ProductId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "LmpluWWlOaMRxzVuDRghRTlVHtlj");
+			NativeFieldInfoPtr_AxisValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "wsHpigDPzQcVMoNRfBDQAlRyqROgb");
 			NativeFieldInfoPtr_ButtonStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "ButtonStates");
 			NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
 			NativeFieldInfoPtr_CurrentMapping = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "CurrentMapping");
 			mapFactoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "MapFactory");
-			NativeFieldInfoPtr_YcwUCMkeBzxvZtnfpOUXimEyUsVk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "YcwUCMkeBzxvZtnfpOUXimEyUsVk");
+			NativeFieldInfoPtr_RefreshCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "YcwUCMkeBzxvZtnfpOUXimEyUsVk");
 			displayNameFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "DisplayName");
 			isEnabledFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "IsEnabled");
 			isDefaultFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, "IsDefault");

@@ -31,7 +31,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 // The field offset is looked up from the runtime's field info on every access, not
                 // fixed when this code is built. For example, an object at 0x1000 with a field
                 // offset of 0x18 gives a field address of 0x1018.
-                IntPtr* ptrtodirectreference = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA));
+                IntPtr* ptrtodirectreference = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerExtension2));
                 IntPtr localptr = *ptrtodirectreference;
                 // An empty field comes back as null rather than as a wrapper around a zero
                 // pointer. Otherwise the pool returns a managed wrapper for the native object.
@@ -43,7 +43,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 // The write goes through the runtime's barrier call instead of a raw pointer
                 // store, so the garbage collector sees the new reference. The value uses the plain
                 // conversion rather than the NotNull one, so assigning null stores a zero pointer.
-                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerExtension2)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         /// <summary>
@@ -51,9 +51,9 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         /// memory untouched until the whole struct is assigned back.
         /// </summary>
         public unsafe PackedInputState RawState { get {
-                return *(PackedInputState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UwgDuNpUtvnrFNYnUhhYtUjmlfTo));
+                return *(PackedInputState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawState));
             } set {
-                *(PackedInputState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UwgDuNpUtvnrFNYnUhhYtUjmlfTo)) = value;
+                *(PackedInputState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawState)) = value;
             }
         }
         public unsafe bool IsActive { get {
@@ -89,48 +89,48 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
             }
         }
         public unsafe Rewired.Utils.Classes.Utility.DualThreadLowLevelInputEventQueue InputEventQueue { get {
-                IntPtr* ptrtodirectreference = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UclGjzhWaZdLnQhuiMmwfRjfkEnFA));
+                IntPtr* ptrtodirectreference = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputEventQueue));
                 IntPtr localptr = *ptrtodirectreference;
                 return localptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.DualThreadLowLevelInputEventQueue>(localptr);
             } set {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UclGjzhWaZdLnQhuiMmwfRjfkEnFA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputEventQueue)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe Il2CppSystem.Object UserData { get {
-                IntPtr* ptrtodirectreference = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xerClufGPKOQeEXtfygnAfNcmfbsD));
+                IntPtr* ptrtodirectreference = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserData));
                 IntPtr localptr = *ptrtodirectreference;
                 return localptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(localptr);
             } set {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xerClufGPKOQeEXtfygnAfNcmfbsD)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserData)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe Rewired.Utils.Classes.Data.RingBuffer<LowLevelInputEvent> EventBuffer { get {
-                IntPtr* ptrtodirectreference = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fLFCSrbbKahTctpttoWMUIEcRMIy));
+                IntPtr* ptrtodirectreference = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventBuffer));
                 IntPtr localptr = *ptrtodirectreference;
                 return localptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Data.RingBuffer<LowLevelInputEvent>>(localptr);
             } set {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fLFCSrbbKahTctpttoWMUIEcRMIy)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventBuffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe Rewired.Utils.Classes.Data.RingBuffer<LowLevelInputEvent> PendingEventBuffer { get {
-                IntPtr* ptrtodirectreference = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hBWQHhEepmgltCliIypSAYwvCZiYA));
+                IntPtr* ptrtodirectreference = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingEventBuffer));
                 IntPtr localptr = *ptrtodirectreference;
                 return localptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Data.RingBuffer<LowLevelInputEvent>>(localptr);
             } set {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hBWQHhEepmgltCliIypSAYwvCZiYA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingEventBuffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe Il2CppSystem.Object Context { get {
-                IntPtr* ptrtodirectreference = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NkAkpvHdOzgMiJLpNrKYeDsytWnZ));
+                IntPtr* ptrtodirectreference = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Context));
                 IntPtr localptr = *ptrtodirectreference;
                 return localptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(localptr);
             } set {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NkAkpvHdOzgMiJLpNrKYeDsytWnZ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Context)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe Il2CppSystem.Object Handle { get {
@@ -147,9 +147,9 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         /// copy-then-assign-back rule as RawState and needs no write barrier.
         /// </summary>
         public unsafe LowLevelInputEvent CurrentEvent { get {
-                return *(LowLevelInputEvent*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aXukocsEHqOUfFaOXGTLbvozTyLjA));
+                return *(LowLevelInputEvent*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentEvent));
             } set {
-                *(LowLevelInputEvent*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aXukocsEHqOUfFaOXGTLbvozTyLjA)) = value;
+                *(LowLevelInputEvent*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentEvent)) = value;
             }
         }
         /// <summary>
@@ -157,9 +157,9 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         /// validation.
         /// </summary>
         public unsafe double Timestamp { get {
-                return *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UyKcqREWXMetSCIhigZmkzXyzIIl));
+                return *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp));
             } set {
-                *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UyKcqREWXMetSCIhigZmkzXyzIIl)) = value;
+                *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp)) = value;
             }
         }
         public unsafe bool IsBlocked { get {

@@ -46,20 +46,20 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 			nint classPtr = Il2CppClassPointerStore<ControllerHost>.NativeClassPtr;
 
 			NativeFieldInfoPtr_PendingEvents = IL2CPP.GetIl2CppField(classPtr, "HNQUCnKrKdTEMrshCPjUTWQiIGdg");
-			NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA = IL2CPP.GetIl2CppField(classPtr, "dDGoAStqzcKZvnDtYfdbnRrFdRsiA");
-			NativeFieldInfoPtr_UwgDuNpUtvnrFNYnUhhYtUjmlfTo = IL2CPP.GetIl2CppField(classPtr, "UwgDuNpUtvnrFNYnUhhYtUjmlfTo");
+			NativeFieldInfoPtr_ControllerExtension2 = IL2CPP.GetIl2CppField(classPtr, "dDGoAStqzcKZvnDtYfdbnRrFdRsiA");
+			NativeFieldInfoPtr_RawState = IL2CPP.GetIl2CppField(classPtr, "UwgDuNpUtvnrFNYnUhhYtUjmlfTo");
 			nativeStateField2 = IL2CPP.GetIl2CppField(classPtr, "GMJBZnbBPZJxjiGVOzUIPVMdcGYab");
 			nativeStateField3 = IL2CPP.GetIl2CppField(classPtr, "CAyWKjmrbXBRjRKfiAjWymZSQsHL");
 			nativeStateField4 = IL2CPP.GetIl2CppField(classPtr, "qfgpMXOjzxFzbZbdwwaYjKdWFyZe");
 			nativeStateField5 = IL2CPP.GetIl2CppField(classPtr, "qQxFQjFACMrQTUFzbXXrcNxYGXmQA");
-			NativeFieldInfoPtr_UclGjzhWaZdLnQhuiMmwfRjfkEnFA = IL2CPP.GetIl2CppField(classPtr, "UclGjzhWaZdLnQhuiMmwfRjfkEnFA");
-			NativeFieldInfoPtr_xerClufGPKOQeEXtfygnAfNcmfbsD = IL2CPP.GetIl2CppField(classPtr, "xerClufGPKOQeEXtfygnAfNcmfbsD");
-			NativeFieldInfoPtr_fLFCSrbbKahTctpttoWMUIEcRMIy = IL2CPP.GetIl2CppField(classPtr, "fLFCSrbbKahTctpttoWMUIEcRMIy");
-			NativeFieldInfoPtr_hBWQHhEepmgltCliIypSAYwvCZiYA = IL2CPP.GetIl2CppField(classPtr, "hBWQHhEepmgltCliIypSAYwvCZiYA");
-			NativeFieldInfoPtr_NkAkpvHdOzgMiJLpNrKYeDsytWnZ = IL2CPP.GetIl2CppField(classPtr, "NkAkpvHdOzgMiJLpNrKYeDsytWnZ");
+			NativeFieldInfoPtr_InputEventQueue = IL2CPP.GetIl2CppField(classPtr, "UclGjzhWaZdLnQhuiMmwfRjfkEnFA");
+			NativeFieldInfoPtr_UserData = IL2CPP.GetIl2CppField(classPtr, "xerClufGPKOQeEXtfygnAfNcmfbsD");
+			NativeFieldInfoPtr_EventBuffer = IL2CPP.GetIl2CppField(classPtr, "fLFCSrbbKahTctpttoWMUIEcRMIy");
+			NativeFieldInfoPtr_PendingEventBuffer = IL2CPP.GetIl2CppField(classPtr, "hBWQHhEepmgltCliIypSAYwvCZiYA");
+			NativeFieldInfoPtr_Context = IL2CPP.GetIl2CppField(classPtr, "NkAkpvHdOzgMiJLpNrKYeDsytWnZ");
 			NativeFieldInfoPtr_MFdyDWQhUaRWdElIQxQuZKKrYHOC = IL2CPP.GetIl2CppField(classPtr, "MFdyDWQhUaRWdElIQxQuZKKrYHOC");
-			NativeFieldInfoPtr_aXukocsEHqOUfFaOXGTLbvozTyLjA = IL2CPP.GetIl2CppField(classPtr, "aXukocsEHqOUfFaOXGTLbvozTyLjA");
-			NativeFieldInfoPtr_UyKcqREWXMetSCIhigZmkzXyzIIl = IL2CPP.GetIl2CppField(classPtr, "UyKcqREWXMetSCIhigZmkzXyzIIl");
+			NativeFieldInfoPtr_CurrentEvent = IL2CPP.GetIl2CppField(classPtr, "aXukocsEHqOUfFaOXGTLbvozTyLjA");
+			NativeFieldInfoPtr_Timestamp = IL2CPP.GetIl2CppField(classPtr, "UyKcqREWXMetSCIhigZmkzXyzIIl");
 			NativeFieldInfoPtr_IsBlocked = IL2CPP.GetIl2CppField(classPtr, "KbxbxdFRwCxlESZSXPtZDThmvMJq");
 
 			// Methods are found by metadata token rather than by name, so these numbers must match

@@ -42,7 +42,7 @@ public partial class InteropPlatformInputManager : global::Rewired.PlatformInput
         {
             get
             {
-                var __pptr = (IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::InteropPlatformInputManager.ControllerDataUpdater2.NativeFieldInfoPtr_YcwUCMkeBzxvZtnfpOUXimEyUsVk));
+                var __pptr = (IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::InteropPlatformInputManager.ControllerDataUpdater2.NativeFieldInfoPtr_RefreshCallback));
 
                 var __result0 = *__pptr;
                 // As with MapFactory, an empty native slot comes back as null rather than as an
@@ -53,7 +53,7 @@ public partial class InteropPlatformInputManager : global::Rewired.PlatformInput
             set
             {
                 var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var __pptr = (IntPtr*)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(global::InteropPlatformInputManager.ControllerDataUpdater2.NativeFieldInfoPtr_YcwUCMkeBzxvZtnfpOUXimEyUsVk));
+                var __pptr = (IntPtr*)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(global::InteropPlatformInputManager.ControllerDataUpdater2.NativeFieldInfoPtr_RefreshCallback));
                 var __v = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.FieldWriteWbarrierStub(__this, (IntPtr)__pptr, __v);
             }
@@ -238,9 +238,9 @@ public partial class InteropPlatformInputManager : global::Rewired.PlatformInput
         /// Handles for the timer's fields and methods. They are declared here and assigned
         /// elsewhere in this partial class.
         /// </summary>
-        private static readonly nint NativeFieldInfoPtr_nseTCUYaOHyDgqFdraxclPqhwjME;
-        private static readonly nint NativeFieldInfoPtr_pHzTfijxyNThuEjaaAYIGVijtJDp;
-        private static readonly nint NativeFieldInfoPtr_RUbqLTnbYcwoAraVbqbpWybpfsVc;
+        private static readonly nint NativeFieldInfoPtr_IsEnabled;
+        private static readonly nint NativeFieldInfoPtr_Weight;
+        private static readonly nint NativeFieldInfoPtr_Scale;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Single_0;
         private static readonly nint NativeMethodInfoPtr_qFzrPROHiFAQgNVpWGigHpXtZYfT_Public_Void_0;
         private static readonly nint NativeMethodInfoPtr_tTXyaaeEzjIaNmrQLfIUdXCtvFXS_Public_Boolean_0;

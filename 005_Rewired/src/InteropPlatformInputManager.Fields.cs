@@ -20,22 +20,22 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager 
         NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "dLaGkUlLKYUgucoRPqEBotXlISWB");
         NativeFieldInfoPtr_JoystickMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "DjEMcPoSUuBoLVIVIqrbrWHxDJFr");
         NativeFieldInfoPtr_CurrentControllerInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "RhgBxLCCiNpvGeXeqSuSZszfqrgbb");
-        NativeFieldInfoPtr_JquRgWdUnRBoXVaecqiNrPNgBeLeA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "JquRgWdUnRBoXVaecqiNrPNgBeLeA");
-        NativeFieldInfoPtr_NECEgHvdGFvhHglYLhNHHphlDQss = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "NECEgHvdGFvhHglYLhNHHphlDQss");
+        NativeFieldInfoPtr_FlagBox = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "JquRgWdUnRBoXVaecqiNrPNgBeLeA");
+        NativeFieldInfoPtr_BoolArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "NECEgHvdGFvhHglYLhNHHphlDQss");
         activeStatesFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "kpqASZcDjaafAYoCldGOWVvQLwzV");
         NativeFieldInfoPtr_RKrfLOyAYENBEutEOGQtiChmYGkg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "RKrfLOyAYENBEutEOGQtiChmYGkg");
         isPollingFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "zJtfwFtCwobPjZdfGfnhfTLeoEBu");
-        NativeFieldInfoPtr_lnEtEqbZLmJiEqPmXeBEjpNVWrWOA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "lnEtEqbZLmJiEqPmXeBEjpNVWrWOA");
-        NativeFieldInfoPtr_OaZfAsfVTZSUgJkzhhOSHdTglirnA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "OaZfAsfVTZSUgJkzhhOSHdTglirnA");
-        NativeFieldInfoPtr_mGrMqENlsaBsyHKWqOaecgmIlZSmA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "mGrMqENlsaBsyHKWqOaecgmIlZSmA");
+        NativeFieldInfoPtr_LoopSetting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "lnEtEqbZLmJiEqPmXeBEjpNVWrWOA");
+        NativeFieldInfoPtr_LoopType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "OaZfAsfVTZSUgJkzhhOSHdTglirnA");
+        NativeFieldInfoPtr_SecondaryLoopType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "mGrMqENlsaBsyHKWqOaecgmIlZSmA");
         controllerUpdatedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "hvzrnsrfBfDuACXhiYdkuRFlcuVv");
-        NativeFieldInfoPtr_wAvQIeJCKnpinEJfHqFKUNKABdXZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "wAvQIeJCKnpinEJfHqFKUNKABdXZ");
+        NativeFieldInfoPtr_IsSuspended = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "wAvQIeJCKnpinEJfHqFKUNKABdXZ");
         joystickMapFactoryFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "CxbDKKUcFsXkVOyjAXODyEMHBOYo");
-        NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "BDOenjDqSYOtWQFPDsDfAShQkrwYA");
-        NativeFieldInfoPtr_UQYBoOLSEsgcmmzhsMatPHCmZPqG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "UQYBoOLSEsgcmmzhsMatPHCmZPqG");
-        NativeFieldInfoPtr_ZfAlJwMtgbDZJZrYJuBTZgZeVeYs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "ZfAlJwMtgbDZJZrYJuBTZgZeVeYs");
-        NativeFieldInfoPtr_laMBbhiJJxhTEGsXuqamAjbDkminb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "laMBbhiJJxhTEGsXuqamAjbDkminb");
-        NativeFieldInfoPtr_bjORBAziMkcIXwwAYeFQJDCKkLEjb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "bjORBAziMkcIXwwAYeFQJDCKkLEjb");
+        NativeFieldInfoPtr_CountProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "BDOenjDqSYOtWQFPDsDfAShQkrwYA");
+        NativeFieldInfoPtr_DeviceFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "UQYBoOLSEsgcmmzhsMatPHCmZPqG");
+        NativeFieldInfoPtr_DeviceGuids = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "ZfAlJwMtgbDZJZrYJuBTZgZeVeYs");
+        NativeFieldInfoPtr_DeviceNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "laMBbhiJJxhTEGsXuqamAjbDkminb");
+        NativeFieldInfoPtr_DevicePaths = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "bjORBAziMkcIXwwAYeFQJDCKkLEjb");
 
         // Methods are resolved by metadata token, not by name, so a rebuilt native assembly with
         // shifted tokens binds these pointers to other methods without any error here.

@@ -35,9 +35,9 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         {
             Il2CppClassPointerStore<InteropPlatformInputManager.InputDelayTimer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "ZNQglfzTffPsunPxwnzNRFWqZkQg");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteropPlatformInputManager.InputDelayTimer>.NativeClassPtr);
-            NativeFieldInfoPtr_nseTCUYaOHyDgqFdraxclPqhwjME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.InputDelayTimer>.NativeClassPtr, "nseTCUYaOHyDgqFdraxclPqhwjME");
-            NativeFieldInfoPtr_pHzTfijxyNThuEjaaAYIGVijtJDp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.InputDelayTimer>.NativeClassPtr, "pHzTfijxyNThuEjaaAYIGVijtJDp");
-            NativeFieldInfoPtr_RUbqLTnbYcwoAraVbqbpWybpfsVc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.InputDelayTimer>.NativeClassPtr, "RUbqLTnbYcwoAraVbqbpWybpfsVc");
+            NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.InputDelayTimer>.NativeClassPtr, "nseTCUYaOHyDgqFdraxclPqhwjME");
+            NativeFieldInfoPtr_Weight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.InputDelayTimer>.NativeClassPtr, "pHzTfijxyNThuEjaaAYIGVijtJDp");
+            NativeFieldInfoPtr_Scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.InputDelayTimer>.NativeClassPtr, "RUbqLTnbYcwoAraVbqbpWybpfsVc");
             NativeMethodInfoPtr__ctor_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager.InputDelayTimer>.NativeClassPtr, 100664075);
             NativeMethodInfoPtr_qFzrPROHiFAQgNVpWGigHpXtZYfT_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager.InputDelayTimer>.NativeClassPtr, 100664076);
             NativeMethodInfoPtr_tTXyaaeEzjIaNmrQLfIUdXCtvFXS_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager.InputDelayTimer>.NativeClassPtr, 100664077);
@@ -47,13 +47,13 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nseTCUYaOHyDgqFdraxclPqhwjME));
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
                 return *(bool*)ptr;
             }
 
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nseTCUYaOHyDgqFdraxclPqhwjME)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
             }
         }
 
@@ -61,13 +61,13 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pHzTfijxyNThuEjaaAYIGVijtJDp));
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
                 return *(double*)ptr;
             }
 
             set
             {
-                *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pHzTfijxyNThuEjaaAYIGVijtJDp)) = value;
+                *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
             }
         }
 
@@ -75,13 +75,13 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RUbqLTnbYcwoAraVbqbpWybpfsVc));
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale));
                 return *(float*)ptr;
             }
 
             set
             {
-                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RUbqLTnbYcwoAraVbqbpWybpfsVc)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale)) = value;
             }
         }
     }
@@ -196,20 +196,20 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_PendingEvents;
-        private static readonly IntPtr NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA;
-        private static readonly IntPtr NativeFieldInfoPtr_UwgDuNpUtvnrFNYnUhhYtUjmlfTo;
+        private static readonly IntPtr NativeFieldInfoPtr_ControllerExtension2;
+        private static readonly IntPtr NativeFieldInfoPtr_RawState;
         private static readonly IntPtr nativeStateField2;
         private static readonly IntPtr nativeStateField3;
         private static readonly IntPtr nativeStateField4;
         private static readonly IntPtr nativeStateField5;
-        private static readonly IntPtr NativeFieldInfoPtr_UclGjzhWaZdLnQhuiMmwfRjfkEnFA;
-        private static readonly IntPtr NativeFieldInfoPtr_xerClufGPKOQeEXtfygnAfNcmfbsD;
-        private static readonly IntPtr NativeFieldInfoPtr_fLFCSrbbKahTctpttoWMUIEcRMIy;
-        private static readonly IntPtr NativeFieldInfoPtr_hBWQHhEepmgltCliIypSAYwvCZiYA;
-        private static readonly IntPtr NativeFieldInfoPtr_NkAkpvHdOzgMiJLpNrKYeDsytWnZ;
+        private static readonly IntPtr NativeFieldInfoPtr_InputEventQueue;
+        private static readonly IntPtr NativeFieldInfoPtr_UserData;
+        private static readonly IntPtr NativeFieldInfoPtr_EventBuffer;
+        private static readonly IntPtr NativeFieldInfoPtr_PendingEventBuffer;
+        private static readonly IntPtr NativeFieldInfoPtr_Context;
         private static readonly IntPtr NativeFieldInfoPtr_MFdyDWQhUaRWdElIQxQuZKKrYHOC;
-        private static readonly IntPtr NativeFieldInfoPtr_aXukocsEHqOUfFaOXGTLbvozTyLjA;
-        private static readonly IntPtr NativeFieldInfoPtr_UyKcqREWXMetSCIhigZmkzXyzIIl;
+        private static readonly IntPtr NativeFieldInfoPtr_CurrentEvent;
+        private static readonly IntPtr NativeFieldInfoPtr_Timestamp;
         private static readonly IntPtr NativeFieldInfoPtr_IsBlocked;
         private static readonly IntPtr NativeMethodInfoPtr_get_ControllerExtension_Public_get_Extension_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_ButtonStates_Public_get_Il2CppStructArray_1_Boolean_0;

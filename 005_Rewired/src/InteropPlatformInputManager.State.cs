@@ -17,7 +17,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             // The field's address is the native object pointer plus the offset reported by the
             // runtime. The NotNull conversion throws if this wrapper no longer has a native
             // object, so a stale wrapper fails here and not at a bad address.
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JquRgWdUnRBoXVaecqiNrPNgBeLeA));
+            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FlagBox));
             // A zero pointer means the native field is unset, and the getter returns null.
             // Otherwise the pool returns a managed wrapper for that native object, and the wrapper
             // stays tied to the native instance.
@@ -31,7 +31,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             // so the native garbage collector sees the new reference; a plain store could leave
             // the assigned object unrooted and collected while the field still points at it. A
             // null value writes a zero pointer, clearing the field.
-            IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JquRgWdUnRBoXVaecqiNrPNgBeLeA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FlagBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -39,14 +39,14 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
     {
         get
         {
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NECEgHvdGFvhHglYLhNHHphlDQss));
+            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoolArray));
             var returnPtr = *(IntPtr*)ptr; var returnValue = returnPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(returnPtr); return returnValue;
         }
 
         set
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NECEgHvdGFvhHglYLhNHHphlDQss)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoolArray)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -107,7 +107,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
     {
         get
         {
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lnEtEqbZLmJiEqPmXeBEjpNVWrWOA));
+            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopSetting));
             // The enum is read at its native width. The managed enum must keep the same underlying
             // type as the native field, or the read will cover the wrong number of bytes.
             return *(Rewired.Config.UpdateLoopSetting*)ptr;
@@ -115,7 +115,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
 
         set
         {
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lnEtEqbZLmJiEqPmXeBEjpNVWrWOA));
+            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopSetting));
             *(Rewired.Config.UpdateLoopSetting*)ptr = value;
         }
     }
@@ -124,13 +124,13 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
     {
         get
         {
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OaZfAsfVTZSUgJkzhhOSHdTglirnA));
+            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopType));
             return *(Rewired.UpdateLoopType*)ptr;
         }
 
         set
         {
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OaZfAsfVTZSUgJkzhhOSHdTglirnA));
+            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopType));
             *(Rewired.UpdateLoopType*)ptr = value;
         }
     }
@@ -139,13 +139,13 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
     {
         get
         {
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mGrMqENlsaBsyHKWqOaecgmIlZSmA));
+            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryLoopType));
             return *(Rewired.UpdateLoopType*)ptr;
         }
 
         set
         {
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mGrMqENlsaBsyHKWqOaecgmIlZSmA));
+            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryLoopType));
             *(Rewired.UpdateLoopType*)ptr = value;
         }
     }
@@ -174,13 +174,13 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
     {
         get
         {
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wAvQIeJCKnpinEJfHqFKUNKABdXZ));
+            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSuspended));
             return *(bool*)ptr;
         }
 
         set
         {
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wAvQIeJCKnpinEJfHqFKUNKABdXZ));
+            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSuspended));
             *(bool*)ptr = value;
         }
     }
@@ -208,14 +208,14 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
     {
         get
         {
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA));
+            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CountProvider));
             var returnPtr = *(IntPtr*)ptr; var returnValue = returnPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<int>>(returnPtr); return returnValue;
         }
 
         set
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CountProvider)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -227,14 +227,14 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
     {
         get
         {
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UQYBoOLSEsgcmmzhsMatPHCmZPqG));
+            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceFilter));
             var returnPtr = *(IntPtr*)ptr; var returnValue = returnPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Rewired.PidVid, bool>>(returnPtr); return returnValue;
         }
 
         set
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UQYBoOLSEsgcmmzhsMatPHCmZPqG)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceFilter)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -250,7 +250,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             // Static fields have no instance base, so the value is copied out through the runtime
             // into a local pointer-sized slot. That slot starts at zero, so an unset field comes
             // back as null.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZfAlJwMtgbDZJZrYJuBTZgZeVeYs, &value);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DeviceGuids, &value);
             var returnPtr = value; var returnValue = returnPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<Il2CppSystem.Guid>>(returnPtr); return returnValue;
         }
 
@@ -258,7 +258,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
         {
             // The static setter passes the object pointer itself as the value to store; assigning
             // null stores a zero pointer and clears the field.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ZfAlJwMtgbDZJZrYJuBTZgZeVeYs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DeviceGuids, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -267,13 +267,13 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
         get
         {
             var value = new IntPtr(0);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_laMBbhiJJxhTEGsXuqamAjbDkminb, &value);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DeviceNames, &value);
             var returnPtr = value; var returnValue = returnPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStringArray>(returnPtr); return returnValue;
         }
 
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_laMBbhiJJxhTEGsXuqamAjbDkminb, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DeviceNames, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -282,13 +282,13 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
         get
         {
             var value = new IntPtr(0);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_bjORBAziMkcIXwwAYeFQJDCKkLEjb, &value);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DevicePaths, &value);
             var returnPtr = value; var returnValue = returnPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStringArray>(returnPtr); return returnValue;
         }
 
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_bjORBAziMkcIXwwAYeFQJDCKkLEjb, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DevicePaths, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

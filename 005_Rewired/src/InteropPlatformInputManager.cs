@@ -18,9 +18,9 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 	private static readonly IntPtr NativeFieldInfoPtr_CurrentControllerInfo;
 
-	private static readonly IntPtr NativeFieldInfoPtr_JquRgWdUnRBoXVaecqiNrPNgBeLeA;
+	private static readonly IntPtr NativeFieldInfoPtr_FlagBox;
 
-	private static readonly IntPtr NativeFieldInfoPtr_NECEgHvdGFvhHglYLhNHHphlDQss;
+	private static readonly IntPtr NativeFieldInfoPtr_BoolArray;
 
 	private static readonly IntPtr activeStatesFieldInfoPtr;
 
@@ -28,27 +28,27 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 	private static readonly IntPtr isPollingFieldInfoPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_lnEtEqbZLmJiEqPmXeBEjpNVWrWOA;
+	private static readonly IntPtr NativeFieldInfoPtr_LoopSetting;
 
-	private static readonly IntPtr NativeFieldInfoPtr_OaZfAsfVTZSUgJkzhhOSHdTglirnA;
+	private static readonly IntPtr NativeFieldInfoPtr_LoopType;
 
-	private static readonly IntPtr NativeFieldInfoPtr_mGrMqENlsaBsyHKWqOaecgmIlZSmA;
+	private static readonly IntPtr NativeFieldInfoPtr_SecondaryLoopType;
 
 	private static readonly IntPtr controllerUpdatedFieldInfoPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_wAvQIeJCKnpinEJfHqFKUNKABdXZ;
+	private static readonly IntPtr NativeFieldInfoPtr_IsSuspended;
 
 	private static readonly IntPtr joystickMapFactoryFieldInfoPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA;
+	private static readonly IntPtr NativeFieldInfoPtr_CountProvider;
 
-	private static readonly IntPtr NativeFieldInfoPtr_UQYBoOLSEsgcmmzhsMatPHCmZPqG;
+	private static readonly IntPtr NativeFieldInfoPtr_DeviceFilter;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ZfAlJwMtgbDZJZrYJuBTZgZeVeYs;
+	private static readonly IntPtr NativeFieldInfoPtr_DeviceGuids;
 
-	private static readonly IntPtr NativeFieldInfoPtr_laMBbhiJJxhTEGsXuqamAjbDkminb;
+	private static readonly IntPtr NativeFieldInfoPtr_DeviceNames;
 
-	private static readonly IntPtr NativeFieldInfoPtr_bjORBAziMkcIXwwAYeFQJDCKkLEjb;
+	private static readonly IntPtr NativeFieldInfoPtr_DevicePaths;
 
 	/// <summary>
 	/// Native method handles. Each name encodes visibility, return type and parameter types, so

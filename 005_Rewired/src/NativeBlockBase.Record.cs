@@ -22,19 +22,19 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
         {
         }
 
-        private static readonly System.IntPtr NativeFieldInfoPtr_piJVzPYaMPVrdEDFlcKYFHMboDGtA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Code;
         private static readonly System.IntPtr levelFieldPtr;
-        private static readonly System.IntPtr NativeFieldInfoPtr_DipfOeXizNmwkcPBUEExAjmJDbj;
-        private static readonly System.IntPtr NativeFieldInfoPtr_mAzivhFQllfARqVZpGrDGBOQzIykA;
-        private static readonly System.IntPtr NativeFieldInfoPtr_RsVALjKpXWluLcKNiKAFFXFxMYjDb;
-        private static readonly System.IntPtr NativeFieldInfoPtr_ayvTySsYHajlKiHFZBrBGkudSJUd;
-        private static readonly System.IntPtr NativeFieldInfoPtr_JVIurqRPOBLwabJRzesQFibScoKY;
-        private static readonly System.IntPtr NativeFieldInfoPtr_vfDiiWniWevZSPJpUfdtNIKEGnFG;
-        private static readonly System.IntPtr NativeFieldInfoPtr_NqgpHazArHGqZTyjuCaBdIQntbAA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_IsActive;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Width;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Height;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Weight;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Length;
+        private static readonly System.IntPtr NativeFieldInfoPtr_IsLocked;
+        private static readonly System.IntPtr NativeFieldInfoPtr_IsVisible;
         private static readonly System.IntPtr isEnabledFieldPtr;
-        private static readonly System.IntPtr NativeFieldInfoPtr_LLydVNhuLaTUwduOuOancczjsHeJb;
-        private static readonly System.IntPtr NativeFieldInfoPtr_MTlPzekIngOwwQLqsMYcKJZqWtzf;
-        private static readonly System.IntPtr NativeFieldInfoPtr_paPLkUAmgHcbAkdvycMRGjYVULsDb;
+        private static readonly System.IntPtr NativeFieldInfoPtr_IsDirty;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Indices;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Primary;
 
         /// <summary>
         /// Resolves every field handle once per process; the accessors below only turn these
@@ -48,19 +48,19 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
             // The runtime class is initialised before any field lookup, so field handles are taken
             // from a fully set up class.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr);
-            NativeFieldInfoPtr_piJVzPYaMPVrdEDFlcKYFHMboDGtA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "piJVzPYaMPVrdEDFlcKYFHMboDGtA");
+            NativeFieldInfoPtr_Code = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "piJVzPYaMPVrdEDFlcKYFHMboDGtA");
             levelFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "OuEhntGCwdIyCQeoizWGhHCKHgxi");
-            NativeFieldInfoPtr_DipfOeXizNmwkcPBUEExAjmJDbj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "DipfOeXizNmwkcPBUEExAjmJDbj");
-            NativeFieldInfoPtr_mAzivhFQllfARqVZpGrDGBOQzIykA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "mAzivhFQllfARqVZpGrDGBOQzIykA");
-            NativeFieldInfoPtr_RsVALjKpXWluLcKNiKAFFXFxMYjDb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "RsVALjKpXWluLcKNiKAFFXFxMYjDb");
-            NativeFieldInfoPtr_ayvTySsYHajlKiHFZBrBGkudSJUd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "ayvTySsYHajlKiHFZBrBGkudSJUd");
-            NativeFieldInfoPtr_JVIurqRPOBLwabJRzesQFibScoKY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "JVIurqRPOBLwabJRzesQFibScoKY");
-            NativeFieldInfoPtr_vfDiiWniWevZSPJpUfdtNIKEGnFG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "vfDiiWniWevZSPJpUfdtNIKEGnFG");
-            NativeFieldInfoPtr_NqgpHazArHGqZTyjuCaBdIQntbAA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "NqgpHazArHGqZTyjuCaBdIQntbAA");
+            NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "DipfOeXizNmwkcPBUEExAjmJDbj");
+            NativeFieldInfoPtr_Width = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "mAzivhFQllfARqVZpGrDGBOQzIykA");
+            NativeFieldInfoPtr_Height = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "RsVALjKpXWluLcKNiKAFFXFxMYjDb");
+            NativeFieldInfoPtr_Weight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "ayvTySsYHajlKiHFZBrBGkudSJUd");
+            NativeFieldInfoPtr_Length = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "JVIurqRPOBLwabJRzesQFibScoKY");
+            NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "vfDiiWniWevZSPJpUfdtNIKEGnFG");
+            NativeFieldInfoPtr_IsVisible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "NqgpHazArHGqZTyjuCaBdIQntbAA");
             isEnabledFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "eGURrHubLrnmQWVHzSsuKQLOJYbw");
-            NativeFieldInfoPtr_LLydVNhuLaTUwduOuOancczjsHeJb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "LLydVNhuLaTUwduOuOancczjsHeJb");
-            NativeFieldInfoPtr_MTlPzekIngOwwQLqsMYcKJZqWtzf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "MTlPzekIngOwwQLqsMYcKJZqWtzf");
-            NativeFieldInfoPtr_paPLkUAmgHcbAkdvycMRGjYVULsDb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "paPLkUAmgHcbAkdvycMRGjYVULsDb");
+            NativeFieldInfoPtr_IsDirty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "LLydVNhuLaTUwduOuOancczjsHeJb");
+            NativeFieldInfoPtr_Indices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "MTlPzekIngOwwQLqsMYcKJZqWtzf");
+            NativeFieldInfoPtr_Primary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBlockBase.Record>.NativeClassPtr, "paPLkUAmgHcbAkdvycMRGjYVULsDb");
         }
 
         public ushort Code
@@ -69,11 +69,11 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
             {
                 // Every accessor throws on a null wrapper, because the object pointer is taken
                 // with the NotNull call before the field offset is added.
-                return *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_piJVzPYaMPVrdEDFlcKYFHMboDGtA));
+                return *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Code));
             }
             set
             {
-                *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_piJVzPYaMPVrdEDFlcKYFHMboDGtA)) = value;
+                *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Code)) = value;
             }
         }
 
@@ -96,11 +96,11 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
             {
                 // Flag fields are read as one-byte bools at their offset, so any nonzero byte
                 // reads as true.
-                return *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DipfOeXizNmwkcPBUEExAjmJDbj));
+                return *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive));
             }
             set
             {
-                *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DipfOeXizNmwkcPBUEExAjmJDbj)) = value;
+                *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive)) = value;
             }
         }
 
@@ -108,11 +108,11 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
         {
             get
             {
-                return *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mAzivhFQllfARqVZpGrDGBOQzIykA));
+                return *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Width));
             }
             set
             {
-                *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mAzivhFQllfARqVZpGrDGBOQzIykA)) = value;
+                *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Width)) = value;
             }
         }
 
@@ -120,11 +120,11 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
         {
             get
             {
-                return *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RsVALjKpXWluLcKNiKAFFXFxMYjDb));
+                return *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Height));
             }
             set
             {
-                *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RsVALjKpXWluLcKNiKAFFXFxMYjDb)) = value;
+                *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Height)) = value;
             }
         }
 
@@ -132,11 +132,11 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
         {
             get
             {
-                return *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ayvTySsYHajlKiHFZBrBGkudSJUd));
+                return *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
             }
             set
             {
-                *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ayvTySsYHajlKiHFZBrBGkudSJUd)) = value;
+                *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
             }
         }
 
@@ -144,11 +144,11 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
         {
             get
             {
-                return *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JVIurqRPOBLwabJRzesQFibScoKY));
+                return *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length));
             }
             set
             {
-                *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JVIurqRPOBLwabJRzesQFibScoKY)) = value;
+                *(ushort*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length)) = value;
             }
         }
 
@@ -156,11 +156,11 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
         {
             get
             {
-                return *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vfDiiWniWevZSPJpUfdtNIKEGnFG));
+                return *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked));
             }
             set
             {
-                *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vfDiiWniWevZSPJpUfdtNIKEGnFG)) = value;
+                *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked)) = value;
             }
         }
 
@@ -168,11 +168,11 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
         {
             get
             {
-                return *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NqgpHazArHGqZTyjuCaBdIQntbAA));
+                return *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsVisible));
             }
             set
             {
-                *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NqgpHazArHGqZTyjuCaBdIQntbAA)) = value;
+                *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsVisible)) = value;
             }
         }
 
@@ -192,11 +192,11 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
         {
             get
             {
-                return *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LLydVNhuLaTUwduOuOancczjsHeJb));
+                return *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty));
             }
             set
             {
-                *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LLydVNhuLaTUwduOuOancczjsHeJb)) = value;
+                *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty)) = value;
             }
         }
 
@@ -207,7 +207,7 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
                 IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reads the raw array reference held in the field; zero means no array is
                 // attached.
-                IntPtr intPtr = *(IntPtr*)((long)value + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MTlPzekIngOwwQLqsMYcKJZqWtzf));
+                IntPtr intPtr = *(IntPtr*)((long)value + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Indices));
                 if (intPtr == IntPtr.Zero)
                 {
                     // A zero pointer is reported as null instead of a wrapper around an empty
@@ -224,7 +224,7 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
                 // A reference field is stored through the write-barrier call rather than a raw
                 // pointer write, so the garbage collector sees the new reference; assigning null
                 // stores a zero pointer.
-                IL2CPP.FieldWriteWbarrierStub((IntPtr)((void*)value2), (IntPtr)((void*)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MTlPzekIngOwwQLqsMYcKJZqWtzf))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub((IntPtr)((void*)value2), (IntPtr)((void*)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Indices))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -234,7 +234,7 @@ public abstract unsafe partial class NativeBlockBase : Il2CppSystem.Object
             {
                 // Returns a boxed copy of the embedded section value, so changes made through the
                 // returned Section alter that copy and never reach this record.
-                return new NativeBlockBase.Record.Section(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeBlockBase.Record.Section>.NativeClassPtr, (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_paPLkUAmgHcbAkdvycMRGjYVULsDb))));
+                return new NativeBlockBase.Record.Section(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeBlockBase.Record.Section>.NativeClassPtr, (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Primary))));
             }
         }
         public sealed class Section : Il2CppSystem.ValueType

@@ -17,11 +17,11 @@ public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 				// Reads the flags struct by value straight from the object's memory at the
 				// runtime-reported field offset, so a copy is returned and changing it does not
 				// write back without the setter.
-				return *(RewiredNativeBindings.StateFlags*)(void*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LDUPmpglWOETJgujbmZOWDBxCMCIA));
+				return *(RewiredNativeBindings.StateFlags*)(void*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Record));
 			}
 			set
 			{
-				*(RewiredNativeBindings.StateFlags*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LDUPmpglWOETJgujbmZOWDBxCMCIA)) = value;
+				*(RewiredNativeBindings.StateFlags*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Record)) = value;
 			}
 		}
 
@@ -39,7 +39,7 @@ public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 		{
 			get
 			{
-				nint num = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rVsKLNsooyXrWlHIHUBoFPHXWZAP));
+				nint num = *(nint*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buffer));
 				// A zero pointer means the field is unset and maps to null; otherwise the pool
 				// supplies the managed wrapper for that native object.
 				return (num == 0) ? null : Il2CppObjectPool.Get<global::Rewired.Utils.Classes.Data.NativeBuffer>(num);
@@ -48,7 +48,7 @@ public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 			{
 				// Reference fields go through the write-barrier stub so the runtime's garbage
 				// collector tracks the new reference; null stores a zero pointer.
-				IL2CPP.FieldWriteWbarrierStub(Pointer, (nint)((byte*)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rVsKLNsooyXrWlHIHUBoFPHXWZAP)), (value == null) ? nint.Zero : ((Il2CppObjectBase)value).Pointer);
+				IL2CPP.FieldWriteWbarrierStub(Pointer, (nint)((byte*)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buffer)), (value == null) ? nint.Zero : ((Il2CppObjectBase)value).Pointer);
 			}
 		}
 
@@ -74,9 +74,9 @@ public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 			// Runs the native static constructor so static state exists before any field offset or
 			// method is used.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr);
-			NativeFieldInfoPtr_LDUPmpglWOETJgujbmZOWDBxCMCIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, "LDUPmpglWOETJgujbmZOWDBxCMCIA");
+			NativeFieldInfoPtr_Record = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, "LDUPmpglWOETJgujbmZOWDBxCMCIA");
 			NativeFieldInfoPtr_HZhUvfpLGxXbehnnNswncPgitRDT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, "HZhUvfpLGxXbehnnNswncPgitRDT");
-			NativeFieldInfoPtr_rVsKLNsooyXrWlHIHUBoFPHXWZAP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, "rVsKLNsooyXrWlHIHUBoFPHXWZAP");
+			NativeFieldInfoPtr_Buffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, "rVsKLNsooyXrWlHIHUBoFPHXWZAP");
 			countFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, "kOnfhrfhmJYmvqmABdTgFHhVtTtCA");
 			ctorMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663793);
 			isConnectedMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663794);

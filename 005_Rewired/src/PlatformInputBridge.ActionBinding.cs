@@ -334,11 +334,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
     public partial class NativeInputState : Il2CppSystem.Object
     {
-        private static readonly System.IntPtr NativeFieldInfoPtr_LDUPmpglWOETJgujbmZOWDBxCMCIA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Record;
 
         private static readonly System.IntPtr NativeFieldInfoPtr_HZhUvfpLGxXbehnnNswncPgitRDT;
 
-        private static readonly System.IntPtr NativeFieldInfoPtr_rVsKLNsooyXrWlHIHUBoFPHXWZAP;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Buffer;
 
         private static readonly System.IntPtr countFieldInfoPtr;
 

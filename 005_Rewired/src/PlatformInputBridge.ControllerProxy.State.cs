@@ -37,7 +37,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Zero means the native field holds null, so null is returned rather than wrapping
                 // address zero.
-                nint pointer = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA));
+                nint pointer = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerExtension));
                 // The pool returns a managed wrapper over the native object; this does not copy
                 // the object.
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Rewired.Controller.Extension>(pointer);
@@ -49,7 +49,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 // registers the new reference; a raw pointer write could let it miss one. A null
                 // value stores zero because Il2CppObjectBaseToPtr, unlike the NotNull form,
                 // accepts null.
-                IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerExtension), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -58,7 +58,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             get
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint pointer = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb));
+                nint pointer = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FloatValues));
                 // The returned array wraps native storage, so writing its elements changes the
                 // controller's values in place.
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(pointer);
@@ -66,7 +66,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             set
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FloatValues), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -90,13 +90,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             get
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint pointer = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe));
+                nint pointer = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap));
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Rewired.HardwareJoystickMap_InputManager>(pointer);
             }
             set
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -123,12 +123,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm);
+                nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected);
                 return *(bool*)address;
             }
             set
             {
-                nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm);
+                nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected);
                 *(bool*)address = value;
             }
         }
@@ -168,17 +168,17 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         /// These are native field and method handles. Each wrapper member uses one of them to reach
         /// the member it mirrors.
         /// </summary>
-        private static readonly nint NativeFieldInfoPtr_UhYnfQOGNDrKxAuLtyetnAJeNZxc;
-        private static readonly nint NativeFieldInfoPtr_CAyWKjmrbXBRjRKfiAjWymZSQsHL;
-        private static readonly nint NativeFieldInfoPtr_UclGjzhWaZdLnQhuiMmwfRjfkEnFA;
-        private static readonly nint NativeFieldInfoPtr_EYtOLroCEdIqEXhCPmAeGhvcrZku;
-        private static readonly nint NativeFieldInfoPtr_tnXCqdNNNOwdLPRZSuXINxUzGkIF;
-        private static readonly nint NativeFieldInfoPtr_cPESpAfRbDRzryWGluKoWrtTtmnq;
-        private static readonly nint NativeFieldInfoPtr_GIBOEJQosYydSIDjVKLDxzrPTWIp;
+        private static readonly nint NativeFieldInfoPtr_UpdateCount;
+        private static readonly nint NativeFieldInfoPtr_ButtonLoops;
+        private static readonly nint NativeFieldInfoPtr_InputEventQueue;
+        private static readonly nint NativeFieldInfoPtr_ActiveSource;
+        private static readonly nint NativeFieldInfoPtr_Processor;
+        private static readonly nint NativeFieldInfoPtr_SecondaryProcessor;
+        private static readonly nint NativeFieldInfoPtr_UserData;
         private static readonly nint NativeFieldInfoPtr_GMJBZnbBPZJxjiGVOzUIPVMdcGYab;
-        private static readonly nint NativeFieldInfoPtr_bJfMUzQKWYcdliDtvhoxVhbOBmtdb;
-        private static readonly nint NativeFieldInfoPtr_crwGDpDiSquSCCOMhNqpveFBXGCuA;
-        private static readonly nint NativeFieldInfoPtr_KbxbxdFRwCxlESZSXPtZDThmvMJq;
+        private static readonly nint NativeFieldInfoPtr_ActiveHandle;
+        private static readonly nint NativeFieldInfoPtr_Listener;
+        private static readonly nint NativeFieldInfoPtr_IsPaused;
         private static readonly nint flagArrayGetterMethodInfo;
         private static readonly nint rawEntriesGetterMethodInfo;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_KRaUSsFBBHJDPgcjZWrEYoMMPWwn_UpdateLoopSetting_0;

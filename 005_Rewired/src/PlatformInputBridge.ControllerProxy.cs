@@ -305,17 +305,17 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
 		private static readonly IntPtr isActiveFieldInfo;
 
-		private static readonly IntPtr NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA;
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerExtension;
 
-		private static readonly IntPtr NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb;
+		private static readonly IntPtr NativeFieldInfoPtr_FloatValues;
 
 		private static readonly IntPtr boolValuesFieldInfo;
 
-		private static readonly IntPtr NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe;
+		private static readonly IntPtr NativeFieldInfoPtr_JoystickMap;
 
 		private static readonly IntPtr joystickMapFactoryFieldInfo;
 
-		private static readonly IntPtr NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm;
+		private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
 
 		private static readonly IntPtr isCalibratedFieldInfo;
 
@@ -445,12 +445,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			NativeFieldInfoPtr_ReconnectDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ReconnectDelay");
 			NativeFieldInfoPtr_PlayerIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PlayerIndex");
 			isActiveFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsActive");
-			NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "dDGoAStqzcKZvnDtYfdbnRrFdRsiA");
-			NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "wsHpigDPzQcVMoNRfBDQAlRyqROgb");
+			NativeFieldInfoPtr_ControllerExtension = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "dDGoAStqzcKZvnDtYfdbnRrFdRsiA");
+			NativeFieldInfoPtr_FloatValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "wsHpigDPzQcVMoNRfBDQAlRyqROgb");
 			boolValuesFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "BoolValues");
-			NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
+			NativeFieldInfoPtr_JoystickMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
 			joystickMapFactoryFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "JoystickMapFactory");
-			NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "HwWSDNGAiFPLpbJYXqmSjaEDhwTm");
+			NativeFieldInfoPtr_IsConnected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "HwWSDNGAiFPLpbJYXqmSjaEDhwTm");
 			isCalibratedFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsCalibrated");
 			isInvertedFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsInverted");
 			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_rewiredId", "System.Int32");

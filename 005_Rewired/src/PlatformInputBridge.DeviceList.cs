@@ -7,18 +7,18 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {
   public unsafe partial class InputAction : Il2CppSystem.Object
   {
-    private static readonly IntPtr NativeFieldInfoPtr_fRFuaIbGcdvSwKWzijfwLGDdTfiW;
+    private static readonly IntPtr NativeFieldInfoPtr_PrimaryHandle;
     private static readonly IntPtr NativeFieldInfoPtr_EbAEwwMyYWhIwHFmrAixrcrEicSS;
-    private static readonly IntPtr NativeFieldInfoPtr_SaZrnieiYjBrNKXOAlowHNhQkpuiA;
+    private static readonly IntPtr NativeFieldInfoPtr_Scale;
 
     /// <summary>The nested class by its own name (the files show no native one), its fields by the native names the handles carry.</summary>
     static InputAction()
     {
         Il2CppClassPointerStore<InputAction>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "InputAction");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputAction>.NativeClassPtr);
-        NativeFieldInfoPtr_fRFuaIbGcdvSwKWzijfwLGDdTfiW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputAction>.NativeClassPtr, "fRFuaIbGcdvSwKWzijfwLGDdTfiW");
+        NativeFieldInfoPtr_PrimaryHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputAction>.NativeClassPtr, "fRFuaIbGcdvSwKWzijfwLGDdTfiW");
         NativeFieldInfoPtr_EbAEwwMyYWhIwHFmrAixrcrEicSS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputAction>.NativeClassPtr, "EbAEwwMyYWhIwHFmrAixrcrEicSS");
-        NativeFieldInfoPtr_SaZrnieiYjBrNKXOAlowHNhQkpuiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputAction>.NativeClassPtr, "SaZrnieiYjBrNKXOAlowHNhQkpuiA");
+        NativeFieldInfoPtr_Scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputAction>.NativeClassPtr, "SaZrnieiYjBrNKXOAlowHNhQkpuiA");
     }
 
     public InputAction(IntPtr pointer) : base(pointer)
@@ -32,7 +32,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         // The field offset is looked up on every access instead of being cached, so the accessor
         // always uses the native runtime's layout for this field.
         var fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-          (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fRFuaIbGcdvSwKWzijfwLGDdTfiW));
+          (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryHandle));
         // A zero pointer means the native field is unset and maps to null. Otherwise the object
         // pool returns a managed wrapper for the native object.
         return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputProcessor>(fieldValue);
@@ -45,7 +45,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         // the collector unaware of it. A null value is stored as a zero pointer.
         IL2CPP.FieldWriteWbarrierStub(objectPointer,
           (IntPtr)((byte*)(nint)objectPointer +
-            (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fRFuaIbGcdvSwKWzijfwLGDdTfiW)),
+            (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryHandle)),
           IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
@@ -63,9 +63,9 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
     public double Scale
     {
       get => *(double*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SaZrnieiYjBrNKXOAlowHNhQkpuiA));
+        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale));
       set => *(double*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SaZrnieiYjBrNKXOAlowHNhQkpuiA)) = value;
+        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale)) = value;
     }
   }
 

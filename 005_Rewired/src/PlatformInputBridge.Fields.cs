@@ -20,20 +20,20 @@ public partial class PlatformInputBridge : PlatformInputManager
 
 	public List<PlatformInputBridge.ControllerProxy> Devices
 	{
-		get { return ReadObjectField<List<PlatformInputBridge.ControllerProxy>>(NativeFieldInfoPtr_hHKSGUNDSWHMybqMWNytDRaOPDfL); }
-		set { WriteObjectField(NativeFieldInfoPtr_hHKSGUNDSWHMybqMWNytDRaOPDfL, value); }
+		get { return ReadObjectField<List<PlatformInputBridge.ControllerProxy>>(NativeFieldInfoPtr_Devices); }
+		set { WriteObjectField(NativeFieldInfoPtr_Devices, value); }
 	}
 
 	public int Index
 	{
-		get { return ReadValueField<int>(NativeFieldInfoPtr_IcVGIBPpzhMISwKWulhXZdUTApmGA); }
-		set { WriteValueField(NativeFieldInfoPtr_IcVGIBPpzhMISwKWulhXZdUTApmGA, value); }
+		get { return ReadValueField<int>(NativeFieldInfoPtr_Index); }
+		set { WriteValueField(NativeFieldInfoPtr_Index, value); }
 	}
 
 	public PlatformInputBridge.DeviceList Config
 	{
-		get { return ReadObjectField<PlatformInputBridge.DeviceList>(NativeFieldInfoPtr_gRJFadYgFKdvCyfqInubAqqODPgEA); }
-		set { WriteObjectField(NativeFieldInfoPtr_gRJFadYgFKdvCyfqInubAqqODPgEA, value); }
+		get { return ReadObjectField<PlatformInputBridge.DeviceList>(NativeFieldInfoPtr_Config); }
+		set { WriteObjectField(NativeFieldInfoPtr_Config, value); }
 	}
 
 	public bool IsEnabled
@@ -62,26 +62,26 @@ public partial class PlatformInputBridge : PlatformInputManager
 
 	public PlatformInputManager FallbackManager
 	{
-		get { return ReadObjectField<PlatformInputManager>(NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi); }
-		set { WriteObjectField(NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi, value); }
+		get { return ReadObjectField<PlatformInputManager>(NativeFieldInfoPtr_FallbackManager); }
+		set { WriteObjectField(NativeFieldInfoPtr_FallbackManager, value); }
 	}
 
 	public TimerRealTime RealTimer
 	{
-		get { return ReadObjectField<TimerRealTime>(NativeFieldInfoPtr_yUKkneLZWOJTKgfkTsIvlUppkIBA); }
-		set { WriteObjectField(NativeFieldInfoPtr_yUKkneLZWOJTKgfkTsIvlUppkIBA, value); }
+		get { return ReadObjectField<TimerRealTime>(NativeFieldInfoPtr_RealTimer); }
+		set { WriteObjectField(NativeFieldInfoPtr_RealTimer, value); }
 	}
 
 	public ValueBox<bool> ReadyFlag
 	{
-		get { return ReadObjectField<ValueBox<bool>>(NativeFieldInfoPtr_cMAEKxqboILYQlnJclTSpNOUGpTBA); }
-		set { WriteObjectField(NativeFieldInfoPtr_cMAEKxqboILYQlnJclTSpNOUGpTBA, value); }
+		get { return ReadObjectField<ValueBox<bool>>(NativeFieldInfoPtr_ReadyFlag); }
+		set { WriteObjectField(NativeFieldInfoPtr_ReadyFlag, value); }
 	}
 
 	public PlatformInputBridge.NativeInputState Mapping
 	{
-		get { return ReadObjectField<PlatformInputBridge.NativeInputState>(NativeFieldInfoPtr_ZXvgJesqXNJJMrULYZoOlDCwFeDK); }
-		set { WriteObjectField(NativeFieldInfoPtr_ZXvgJesqXNJJMrULYZoOlDCwFeDK, value); }
+		get { return ReadObjectField<PlatformInputBridge.NativeInputState>(NativeFieldInfoPtr_Mapping); }
+		set { WriteObjectField(NativeFieldInfoPtr_Mapping, value); }
 	}
 
 	public int RetryCount
@@ -98,14 +98,14 @@ public partial class PlatformInputBridge : PlatformInputManager
 
 	public ValueBox<List<PlatformInputBridge.ActionBinding>> Entries
 	{
-		get { return ReadObjectField<ValueBox<List<PlatformInputBridge.ActionBinding>>>(NativeFieldInfoPtr_JquRgWdUnRBoXVaecqiNrPNgBeLeA); }
-		set { WriteObjectField(NativeFieldInfoPtr_JquRgWdUnRBoXVaecqiNrPNgBeLeA, value); }
+		get { return ReadObjectField<ValueBox<List<PlatformInputBridge.ActionBinding>>>(NativeFieldInfoPtr_Entries); }
+		set { WriteObjectField(NativeFieldInfoPtr_Entries, value); }
 	}
 
 	public Il2CppSystem.Object Tag
 	{
-		get { return ReadObjectField<Il2CppSystem.Object>(NativeFieldInfoPtr_xerClufGPKOQeEXtfygnAfNcmfbsD); }
-		set { WriteObjectField(NativeFieldInfoPtr_xerClufGPKOQeEXtfygnAfNcmfbsD, value); }
+		get { return ReadObjectField<Il2CppSystem.Object>(NativeFieldInfoPtr_Tag); }
+		set { WriteObjectField(NativeFieldInfoPtr_Tag, value); }
 	}
 
 	public Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager> JoystickMapFactory
@@ -116,8 +116,8 @@ public partial class PlatformInputBridge : PlatformInputManager
 
 	public Il2CppSystem.Func<int> CountProvider
 	{
-		get { return ReadObjectField<Il2CppSystem.Func<int>>(NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA); }
-		set { WriteObjectField(NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA, value); }
+		get { return ReadObjectField<Il2CppSystem.Func<int>>(NativeFieldInfoPtr_CountProvider); }
+		set { WriteObjectField(NativeFieldInfoPtr_CountProvider, value); }
 	}
 
 	/// <summary>

@@ -46,17 +46,17 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             // Field handles are looked up by their exact native names. Renaming the managed
             // properties does not affect these strings, but changing a string breaks the matching
             // property.
-            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_UhYnfQOGNDrKxAuLtyetnAJeNZxc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "UhYnfQOGNDrKxAuLtyetnAJeNZxc");
-            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_CAyWKjmrbXBRjRKfiAjWymZSQsHL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "CAyWKjmrbXBRjRKfiAjWymZSQsHL");
-            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_UclGjzhWaZdLnQhuiMmwfRjfkEnFA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "UclGjzhWaZdLnQhuiMmwfRjfkEnFA");
-            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_EYtOLroCEdIqEXhCPmAeGhvcrZku = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "EYtOLroCEdIqEXhCPmAeGhvcrZku");
-            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_tnXCqdNNNOwdLPRZSuXINxUzGkIF = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "tnXCqdNNNOwdLPRZSuXINxUzGkIF");
-            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_cPESpAfRbDRzryWGluKoWrtTtmnq = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "cPESpAfRbDRzryWGluKoWrtTtmnq");
-            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_GIBOEJQosYydSIDjVKLDxzrPTWIp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "GIBOEJQosYydSIDjVKLDxzrPTWIp");
+            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_UpdateCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "UhYnfQOGNDrKxAuLtyetnAJeNZxc");
+            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_ButtonLoops = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "CAyWKjmrbXBRjRKfiAjWymZSQsHL");
+            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_InputEventQueue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "UclGjzhWaZdLnQhuiMmwfRjfkEnFA");
+            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_ActiveSource = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "EYtOLroCEdIqEXhCPmAeGhvcrZku");
+            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_Processor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "tnXCqdNNNOwdLPRZSuXINxUzGkIF");
+            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_SecondaryProcessor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "cPESpAfRbDRzryWGluKoWrtTtmnq");
+            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_UserData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "GIBOEJQosYydSIDjVKLDxzrPTWIp");
             PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_GMJBZnbBPZJxjiGVOzUIPVMdcGYab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "GMJBZnbBPZJxjiGVOzUIPVMdcGYab");
-            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_bJfMUzQKWYcdliDtvhoxVhbOBmtdb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "bJfMUzQKWYcdliDtvhoxVhbOBmtdb");
-            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_crwGDpDiSquSCCOMhNqpveFBXGCuA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "crwGDpDiSquSCCOMhNqpveFBXGCuA");
-            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_KbxbxdFRwCxlESZSXPtZDThmvMJq = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "KbxbxdFRwCxlESZSXPtZDThmvMJq");
+            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_ActiveHandle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "bJfMUzQKWYcdliDtvhoxVhbOBmtdb");
+            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_Listener = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "crwGDpDiSquSCCOMhNqpveFBXGCuA");
+            PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_IsPaused = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, "KbxbxdFRwCxlESZSXPtZDThmvMJq");
             // Methods are resolved by metadata token rather than by name. The tokens run
             // consecutively, so they are tied to one exact build of the native assembly and go
             // stale if it changes.
@@ -99,12 +99,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 // Address = native object base + field offset. For example, with a base of 0x1000
                 // and an offset of 0x10, the int is read at 0x1010. The offset is looked up on
                 // every access rather than cached.
-                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_UhYnfQOGNDrKxAuLtyetnAJeNZxc));
+                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_UpdateCount));
                 return *(int*)value;
             }
             set
             {
-                *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_UhYnfQOGNDrKxAuLtyetnAJeNZxc)) = value;
+                *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_UpdateCount)) = value;
             }
         }
 
@@ -116,7 +116,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_CAyWKjmrbXBRjRKfiAjWymZSQsHL));
+                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_ButtonLoops));
                 // Reads the raw native reference stored in the field; zero means the field is
                 // unset.
                 nint value2 = *(nint*)value;
@@ -141,7 +141,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 // Reference stores must go through the write-barrier helper so the native garbage
                 // collector sees the new reference. A raw pointer write could leave the referenced
                 // object collectable while it is still held here.
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_CAyWKjmrbXBRjRKfiAjWymZSQsHL)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_ButtonLoops)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
             }
         }
 
@@ -153,7 +153,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_UclGjzhWaZdLnQhuiMmwfRjfkEnFA));
+                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_InputEventQueue));
                 nint value2 = *(nint*)value;
                 Rewired.Utils.Classes.Utility.DualThreadLowLevelInputEventQueue result;
                 if (value2 == 0)
@@ -169,7 +169,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             set
             {
                 nint valuePtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_UclGjzhWaZdLnQhuiMmwfRjfkEnFA)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_InputEventQueue)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
             }
         }
 
@@ -181,7 +181,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_EYtOLroCEdIqEXhCPmAeGhvcrZku));
+                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_ActiveSource));
                 nint value2 = *(nint*)value;
                 PlatformInputBridge.ControllerMapEntry result;
                 if (value2 == 0)
@@ -197,7 +197,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             set
             {
                 nint valuePtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_EYtOLroCEdIqEXhCPmAeGhvcrZku)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_ActiveSource)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
             }
         }
 
@@ -209,7 +209,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_tnXCqdNNNOwdLPRZSuXINxUzGkIF));
+                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_Processor));
                 nint value2 = *(nint*)value;
                 InputProcessor result;
                 if (value2 == 0)
@@ -225,7 +225,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             set
             {
                 nint valuePtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_tnXCqdNNNOwdLPRZSuXINxUzGkIF)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_Processor)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
             }
         }
 
@@ -233,7 +233,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_cPESpAfRbDRzryWGluKoWrtTtmnq));
+                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_SecondaryProcessor));
                 nint value2 = *(nint*)value;
                 InputProcessor result;
                 if (value2 == 0)
@@ -249,7 +249,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             set
             {
                 nint valuePtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_cPESpAfRbDRzryWGluKoWrtTtmnq)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_SecondaryProcessor)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
             }
         }
 
@@ -261,7 +261,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_GIBOEJQosYydSIDjVKLDxzrPTWIp));
+                nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_UserData));
                 nint value2 = *(nint*)value;
                 Il2CppSystem.Object result;
                 if (value2 == 0)
@@ -277,7 +277,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             set
             {
                 nint valuePtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_GIBOEJQosYydSIDjVKLDxzrPTWIp)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(valuePtr, (nint)((byte*)valuePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputEventTypes.NativeFieldInfoPtr_UserData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
             }
         }
 
@@ -301,7 +301,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bJfMUzQKWYcdliDtvhoxVhbOBmtdb);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveHandle);
                 IntPtr objectPointer = *(IntPtr*)fieldAddress;
                 // A zero field maps to null instead of a wrapper around nothing. Otherwise the
                 // pool supplies the wrapper for that pointer.
@@ -313,7 +313,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 // Object references are stored through the write-barrier stub so the native
                 // garbage collector records the new reference. A raw pointer store would skip
                 // that. A null value stores zero.
-                IL2CPP.FieldWriteWbarrierStub(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bJfMUzQKWYcdliDtvhoxVhbOBmtdb), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveHandle), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -321,7 +321,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_crwGDpDiSquSCCOMhNqpveFBXGCuA);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Listener);
                 IntPtr objectPointer = *(IntPtr*)fieldAddress;
                 return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputEventTypes.AxisSettings>(objectPointer);
             }
@@ -330,7 +330,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same rule as ActiveHandle: the reference goes through the write barrier, and
                 // null clears the field.
-                IL2CPP.FieldWriteWbarrierStub(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_crwGDpDiSquSCCOMhNqpveFBXGCuA), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Listener), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -338,13 +338,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KbxbxdFRwCxlESZSXPtZDThmvMJq);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPaused);
                 return *(bool*)fieldAddress;
             }
             set
             {
                 // A bool holds no object reference, so a direct store needs no write barrier.
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KbxbxdFRwCxlESZSXPtZDThmvMJq);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPaused);
                 *(bool*)fieldAddress = value;
             }
         }

@@ -25,23 +25,23 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		// invalid field info.
 		NativeFieldInfoPtr_NativeHandle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "LFvzAvlhWfpByBFvEkwUINlUSZeF");
 		contextFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "AYIIJGvKjYQHADZRvWyHwouVAxqH");
-		NativeFieldInfoPtr_hHKSGUNDSWHMybqMWNytDRaOPDfL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "hHKSGUNDSWHMybqMWNytDRaOPDfL");
-		NativeFieldInfoPtr_IcVGIBPpzhMISwKWulhXZdUTApmGA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "IcVGIBPpzhMISwKWulhXZdUTApmGA");
-		NativeFieldInfoPtr_gRJFadYgFKdvCyfqInubAqqODPgEA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "gRJFadYgFKdvCyfqInubAqqODPgEA");
+		NativeFieldInfoPtr_Devices = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "hHKSGUNDSWHMybqMWNytDRaOPDfL");
+		NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "IcVGIBPpzhMISwKWulhXZdUTApmGA");
+		NativeFieldInfoPtr_Config = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "gRJFadYgFKdvCyfqInubAqqODPgEA");
 		NativeFieldInfoPtr_olBFrQUNmxOPyTRFONuXxmyUDCpg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "olBFrQUNmxOPyTRFONuXxmyUDCpg");
 		updaterFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "OytcDzJNULTfDSJflNvcMcvKjkscb");
 		updateLoopFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "iMjDWkGrvSjYQiCzMnCgcnUciceqA");
 		controllerUpdatedFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "hvzrnsrfBfDuACXhiYdkuRFlcuVv");
-		NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "nILBYXWuTFiuiPKLAaGCCrmAZTMi");
-		NativeFieldInfoPtr_yUKkneLZWOJTKgfkTsIvlUppkIBA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "yUKkneLZWOJTKgfkTsIvlUppkIBA");
-		NativeFieldInfoPtr_cMAEKxqboILYQlnJclTSpNOUGpTBA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cMAEKxqboILYQlnJclTSpNOUGpTBA");
-		NativeFieldInfoPtr_ZXvgJesqXNJJMrULYZoOlDCwFeDK = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "ZXvgJesqXNJJMrULYZoOlDCwFeDK");
+		NativeFieldInfoPtr_FallbackManager = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "nILBYXWuTFiuiPKLAaGCCrmAZTMi");
+		NativeFieldInfoPtr_RealTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "yUKkneLZWOJTKgfkTsIvlUppkIBA");
+		NativeFieldInfoPtr_ReadyFlag = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cMAEKxqboILYQlnJclTSpNOUGpTBA");
+		NativeFieldInfoPtr_Mapping = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "ZXvgJesqXNJJMrULYZoOlDCwFeDK");
 		NativeFieldInfoPtr_nQCiSTraDPhmQGMbVyRbDQEBSQybA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "nQCiSTraDPhmQGMbVyRbDQEBSQybA");
 		timeoutFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "rHhjQpYCoDLzMUVWxEoeWRZWFyko");
-		NativeFieldInfoPtr_JquRgWdUnRBoXVaecqiNrPNgBeLeA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "JquRgWdUnRBoXVaecqiNrPNgBeLeA");
-		NativeFieldInfoPtr_xerClufGPKOQeEXtfygnAfNcmfbsD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "xerClufGPKOQeEXtfygnAfNcmfbsD");
+		NativeFieldInfoPtr_Entries = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "JquRgWdUnRBoXVaecqiNrPNgBeLeA");
+		NativeFieldInfoPtr_Tag = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "xerClufGPKOQeEXtfygnAfNcmfbsD");
 		joystickMapFactoryFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "CxbDKKUcFsXkVOyjAXODyEMHBOYo");
-		NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "BDOenjDqSYOtWQFPDsDfAShQkrwYA");
+		NativeFieldInfoPtr_CountProvider = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "BDOenjDqSYOtWQFPDsDfAShQkrwYA");
 
 		// Methods are resolved by metadata token, not by name. The tokens run in sequence from
 		// 100663651 to 100663692, one per method, and they only hold for the assembly they were

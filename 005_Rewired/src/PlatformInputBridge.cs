@@ -17,11 +17,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
     private static readonly IntPtr contextFieldInfo;
 
-    private static readonly IntPtr NativeFieldInfoPtr_hHKSGUNDSWHMybqMWNytDRaOPDfL;
+    private static readonly IntPtr NativeFieldInfoPtr_Devices;
 
-    private static readonly IntPtr NativeFieldInfoPtr_IcVGIBPpzhMISwKWulhXZdUTApmGA;
+    private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-    private static readonly IntPtr NativeFieldInfoPtr_gRJFadYgFKdvCyfqInubAqqODPgEA;
+    private static readonly IntPtr NativeFieldInfoPtr_Config;
 
     private static readonly IntPtr NativeFieldInfoPtr_olBFrQUNmxOPyTRFONuXxmyUDCpg;
 
@@ -31,25 +31,25 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
     private static readonly IntPtr controllerUpdatedFieldInfo;
 
-    private static readonly IntPtr NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi;
+    private static readonly IntPtr NativeFieldInfoPtr_FallbackManager;
 
-    private static readonly IntPtr NativeFieldInfoPtr_yUKkneLZWOJTKgfkTsIvlUppkIBA;
+    private static readonly IntPtr NativeFieldInfoPtr_RealTimer;
 
-    private static readonly IntPtr NativeFieldInfoPtr_cMAEKxqboILYQlnJclTSpNOUGpTBA;
+    private static readonly IntPtr NativeFieldInfoPtr_ReadyFlag;
 
-    private static readonly IntPtr NativeFieldInfoPtr_ZXvgJesqXNJJMrULYZoOlDCwFeDK;
+    private static readonly IntPtr NativeFieldInfoPtr_Mapping;
 
     private static readonly IntPtr NativeFieldInfoPtr_nQCiSTraDPhmQGMbVyRbDQEBSQybA;
 
     private static readonly IntPtr timeoutFieldInfo;
 
-    private static readonly IntPtr NativeFieldInfoPtr_JquRgWdUnRBoXVaecqiNrPNgBeLeA;
+    private static readonly IntPtr NativeFieldInfoPtr_Entries;
 
-    private static readonly IntPtr NativeFieldInfoPtr_xerClufGPKOQeEXtfygnAfNcmfbsD;
+    private static readonly IntPtr NativeFieldInfoPtr_Tag;
 
     private static readonly IntPtr joystickMapFactoryFieldInfo;
 
-    private static readonly IntPtr NativeFieldInfoPtr_BDOenjDqSYOtWQFPDsDfAShQkrwYA;
+    private static readonly IntPtr NativeFieldInfoPtr_CountProvider;
 
     /// <summary>
     /// Each method handle identifies one native method. The long names encode the parameter and

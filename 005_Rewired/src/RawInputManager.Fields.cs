@@ -20,7 +20,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
             // The field offset comes from the runtime on every access instead of a fixed number,
             // so it follows the layout of the loaded game. The NotNull conversion throws when this
             // wrapper has no native object, instead of reading near address zero.
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tCXEFXzLlwBvVoFClwTnodulSSsN)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerEntries)); 
             // The slot holds a raw native reference, and zero means the field is unset.
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             Il2CppSystem.Collections.Generic.List<BridgedControllerProxy>? result;
@@ -46,7 +46,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
             // Reference stores go through the write barrier so the game's garbage collector
             // records the new reference; a plain pointer store could let it miss the object. A
             // null value converts to zero and clears the field.
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tCXEFXzLlwBvVoFClwTnodulSSsN)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerEntries)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 
@@ -72,7 +72,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DlievOCucnmojhhdcXyKVQTdrTJdB)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputSettings)); 
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             JoystickRecordHolder? result;
             if (intPtr2 == (IntPtr) 0)
@@ -90,7 +90,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // Same barrier rule as the other reference fields; passing null clears the settings
             // field.
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DlievOCucnmojhhdcXyKVQTdrTJdB)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputSettings)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 
@@ -98,14 +98,14 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WfGPezKgieGVinxNbgCIHAVQNDagb));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPollingEnabled));
             // A native bool field takes one byte, and reading it as bool reads just that byte.
             return *(bool*)(void*) (intPtr);
         }
         set
         {
             // Stored directly like the int fields, since a bool holds no reference.
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WfGPezKgieGVinxNbgCIHAVQNDagb));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPollingEnabled));
             *(bool*) (void*)(intPtr) = value;
         }
     }
@@ -140,7 +140,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zvtajLKOGNxXwNlsFNMRETuSIxcz)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectedState)); 
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             ObservableBox<bool>? result;
             if (intPtr2 == (IntPtr) 0)
@@ -158,7 +158,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zvtajLKOGNxXwNlsFNMRETuSIxcz)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectedState)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 
@@ -166,7 +166,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RknXVnSMbuiCEAaGBsLQnoyXPAFP)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SuspendedState)); 
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             ObservableBox<bool>? result;
             if (intPtr2 == (IntPtr) 0)
@@ -182,7 +182,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RknXVnSMbuiCEAaGBsLQnoyXPAFP)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SuspendedState)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 
@@ -190,14 +190,14 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LXtbdeBCLGwptsGlzwYMPKEVsYlab));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxControllerCount));
             return *(int*)(void*) (intPtr);
         }
         set
         {
             // Stored with no bound, and nothing here keeps it in step with the number of entries
             // in ControllerEntries.
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LXtbdeBCLGwptsGlzwYMPKEVsYlab));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxControllerCount));
             *(int*) (void*)(intPtr) = value;
         }
     }
@@ -206,13 +206,13 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZZFxHfhtKheIKPdWSBlrKeyCzNuT));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastPolledIndex));
             return *(int*)(void*) (intPtr);
         }
         set
         {
             // Stored as given, without checking it against the size of ControllerEntries.
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZZFxHfhtKheIKPdWSBlrKeyCzNuT));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastPolledIndex));
             *(int*) (void*)(intPtr) = value;
         }
     }
@@ -221,7 +221,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configVars)); 
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             ConfigVars? result;
             if (intPtr2 == (IntPtr) 0)
@@ -237,7 +237,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configVars)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 
@@ -301,7 +301,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseInputManager)); 
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             PlatformInputManager? result;
             if (intPtr2 == (IntPtr) 0)
@@ -317,7 +317,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseInputManager)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 
@@ -325,7 +325,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xsYRpoVadOKYEVJytTXQGCTEDaDz)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlatformDevice)); 
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             PlatformDevice2? result;
             if (intPtr2 == (IntPtr) 0)
@@ -341,7 +341,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xsYRpoVadOKYEVJytTXQGCTEDaDz)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlatformDevice)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 
@@ -376,12 +376,12 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MDYoNCsmbkCeMChkjDkSIWbDmvqGb));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized));
             return *(bool*)(void*) (intPtr);
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MDYoNCsmbkCeMChkjDkSIWbDmvqGb));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized));
             *(bool*) (void*)(intPtr) = value;
         }
     }
@@ -390,12 +390,12 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewbBEVIvTprPGNYhpAMXTmBQyPe));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasFocus));
             return *(bool*)(void*) (intPtr);
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewbBEVIvTprPGNYhpAMXTmBQyPe));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasFocus));
             *(bool*) (void*)(intPtr) = value;
         }
     }
@@ -404,12 +404,12 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XYhEuvbFBCBuEqEpHHPVETlxvRTP));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsBackgroundEnabled));
             return *(bool*)(void*) (intPtr);
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XYhEuvbFBCBuEqEpHHPVETlxvRTP));
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsBackgroundEnabled));
             *(bool*) (void*)(intPtr) = value;
         }
     }
@@ -418,7 +418,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMapFactory)); 
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>? result;
             if (intPtr2 == (IntPtr) 0)
@@ -435,7 +435,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMapFactory)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 
@@ -445,7 +445,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
         {
             // When the field is unset the getter returns null, and invoking the result without a
             // check throws.
-            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM)); 
+            IntPtr intPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdProvider)); 
             IntPtr intPtr2 = *(IntPtr*)(void*) intPtr;
             Il2CppSystem.Func<int>? result;
             if (intPtr2 == (IntPtr) 0)
@@ -461,7 +461,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdProvider)), (IntPtr) (IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?) value)));
         }
     }
 }

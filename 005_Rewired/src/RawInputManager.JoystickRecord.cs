@@ -170,18 +170,18 @@ public partial class RawInputManager : Rewired.PlatformInputManager
     public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
     {
       private static readonly nint NativeFieldInfoPtr_PzjprMxCXAatbcFoQLwWchScQdOiB;
-      private static readonly nint NativeFieldInfoPtr_NNvfWzvhxcxmZKAypGizxQopABRu;
+      private static readonly nint NativeFieldInfoPtr_CurrentRecord;
       /// <summary>
       /// The native enumerator records the creating thread's ID, in the usual pattern where the
       /// first enumeration on that thread reuses this object and other threads get a new one.
       /// </summary>
-      private static readonly nint NativeFieldInfoPtr_uNgAgWMqxgEhSIWZzDxbBdYwhzxOA;
-      private static readonly nint NativeFieldInfoPtr_DVHetTpHpnzNgMUPnOqwsvgnpDrk;
-      private static readonly nint NativeFieldInfoPtr_dnBCiYlEGEuGKQYWPkdrORDnPzsM;
-      private static readonly nint NativeFieldInfoPtr_DsBHpBLXSPwZZIgjcVUBMDativbH;
+      private static readonly nint NativeFieldInfoPtr_Version;
+      private static readonly nint NativeFieldInfoPtr_NextHolder;
+      private static readonly nint NativeFieldInfoPtr_PrimaryInfo;
+      private static readonly nint NativeFieldInfoPtr_SecondaryInfo;
       private static readonly nint NativeFieldInfoPtr_UnADLXXhcSVnFnLZTjAMcBAWdTox;
-      private static readonly nint NativeFieldInfoPtr_cIVRqibKAdjnbCnbLVpTtyCaliKuA;
-      private static readonly nint NativeFieldInfoPtr_CkHqQHNHyPLBeUTtGulMKybSjtiT;
+      private static readonly nint NativeFieldInfoPtr_Mode;
+      private static readonly nint NativeFieldInfoPtr_Threshold;
       private static readonly nint LimitFieldInfoPtr;
       /// <summary>
       /// The integer constructor argument sets the initial state field.

@@ -31,7 +31,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
                     // reading through a null pointer when this wrapper has no native object.
                     IntPtr ptr =
                         (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                        IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cIVRqibKAdjnbCnbLVpTtyCaliKuA));
+                        IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode));
                     // Reads the enum directly as native memory, so its underlying size must match
                     // the field's native width.
                     return *(JoystickRecordStatus*)ptr;
@@ -39,7 +39,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
                 set
                 {
                     *(JoystickRecordStatus*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                    IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cIVRqibKAdjnbCnbLVpTtyCaliKuA)) = value;
+                    IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode)) = value;
                 }
             }
             public unsafe int Threshold
@@ -48,14 +48,14 @@ public partial class RawInputManager : Rewired.PlatformInputManager
                 {
                     IntPtr ptr =
                         (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                        IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CkHqQHNHyPLBeUTtGulMKybSjtiT));
+                        IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threshold));
                     // A plain int read; no range check is applied to the value.
                     return *(int*)ptr;
                 }
                 set
                 {
                     *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                    IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CkHqQHNHyPLBeUTtGulMKybSjtiT)) = value;
+                    IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threshold)) = value;
                 }
             }
             public unsafe int Limit

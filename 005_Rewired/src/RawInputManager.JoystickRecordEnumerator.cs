@@ -76,14 +76,14 @@ public partial class RawInputManager : Rewired.PlatformInputManager
 				// below see an initialized class.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr);
 				NativeFieldInfoPtr_PzjprMxCXAatbcFoQLwWchScQdOiB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "PzjprMxCXAatbcFoQLwWchScQdOiB");
-				NativeFieldInfoPtr_NNvfWzvhxcxmZKAypGizxQopABRu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "NNvfWzvhxcxmZKAypGizxQopABRu");
-				NativeFieldInfoPtr_uNgAgWMqxgEhSIWZzDxbBdYwhzxOA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "uNgAgWMqxgEhSIWZzDxbBdYwhzxOA");
-				NativeFieldInfoPtr_DVHetTpHpnzNgMUPnOqwsvgnpDrk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "DVHetTpHpnzNgMUPnOqwsvgnpDrk");
-				NativeFieldInfoPtr_dnBCiYlEGEuGKQYWPkdrORDnPzsM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "dnBCiYlEGEuGKQYWPkdrORDnPzsM");
-				NativeFieldInfoPtr_DsBHpBLXSPwZZIgjcVUBMDativbH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "DsBHpBLXSPwZZIgjcVUBMDativbH");
+				NativeFieldInfoPtr_CurrentRecord = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "NNvfWzvhxcxmZKAypGizxQopABRu");
+				NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "uNgAgWMqxgEhSIWZzDxbBdYwhzxOA");
+				NativeFieldInfoPtr_NextHolder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "DVHetTpHpnzNgMUPnOqwsvgnpDrk");
+				NativeFieldInfoPtr_PrimaryInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "dnBCiYlEGEuGKQYWPkdrORDnPzsM");
+				NativeFieldInfoPtr_SecondaryInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "DsBHpBLXSPwZZIgjcVUBMDativbH");
 				NativeFieldInfoPtr_UnADLXXhcSVnFnLZTjAMcBAWdTox = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "UnADLXXhcSVnFnLZTjAMcBAWdTox");
-				NativeFieldInfoPtr_cIVRqibKAdjnbCnbLVpTtyCaliKuA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "cIVRqibKAdjnbCnbLVpTtyCaliKuA");
-				NativeFieldInfoPtr_CkHqQHNHyPLBeUTtGulMKybSjtiT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "CkHqQHNHyPLBeUTtGulMKybSjtiT");
+				NativeFieldInfoPtr_Mode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "cIVRqibKAdjnbCnbLVpTtyCaliKuA");
+				NativeFieldInfoPtr_Threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "CkHqQHNHyPLBeUTtGulMKybSjtiT");
 				LimitFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "pKpwtOQStnbtOWlRlFoQFXjycbxN");
 				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, 100663898);
 				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, 100663900);
@@ -116,7 +116,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
 				{
 					// The field holds a raw native object pointer; zero means no record and yields
 					// null, otherwise the pooled wrapper for that pointer is returned.
-					nint num = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NNvfWzvhxcxmZKAypGizxQopABRu));
+					nint num = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentRecord));
 					return (num == 0) ? null : Il2CppObjectPool.Get<JoystickRecord>(num);
 				}
 				set
@@ -124,7 +124,7 @@ public partial class RawInputManager : Rewired.PlatformInputManager
 					// Reference fields go through the write-barrier stub rather than a plain store
 					// so the native garbage collector learns about the new reference; a null value
 					// stores a zero pointer.
-					IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NNvfWzvhxcxmZKAypGizxQopABRu), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentRecord), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -134,11 +134,11 @@ public partial class RawInputManager : Rewired.PlatformInputManager
 				{
 					// Read in place each time, so the value reflects whatever the native side last
 					// wrote.
-					return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uNgAgWMqxgEhSIWZzDxbBdYwhzxOA));
+					return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
 				}
 				set
 				{
-					*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uNgAgWMqxgEhSIWZzDxbBdYwhzxOA)) = value;
+					*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
 				}
 			}
 
@@ -146,12 +146,12 @@ public partial class RawInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					nint num = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DVHetTpHpnzNgMUPnOqwsvgnpDrk));
+					nint num = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHolder));
 					return (num == 0) ? null : Il2CppObjectPool.Get<JoystickRecordHolder>(num);
 				}
 				set
 				{
-					IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DVHetTpHpnzNgMUPnOqwsvgnpDrk), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHolder), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -159,12 +159,12 @@ public partial class RawInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					nint num = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dnBCiYlEGEuGKQYWPkdrORDnPzsM));
+					nint num = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryInfo));
 					return (num == 0) ? null : Il2CppObjectPool.Get<BridgedControllerProxy>(num);
 				}
 				set
 				{
-					IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dnBCiYlEGEuGKQYWPkdrORDnPzsM), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -172,12 +172,12 @@ public partial class RawInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					nint num = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DsBHpBLXSPwZZIgjcVUBMDativbH));
+					nint num = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryInfo));
 					return (num == 0) ? null : Il2CppObjectPool.Get<BridgedControllerProxy>(num);
 				}
 				set
 				{
-					IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DsBHpBLXSPwZZIgjcVUBMDativbH), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

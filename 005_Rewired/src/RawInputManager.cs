@@ -5,47 +5,47 @@ using Rewired;
 using Rewired.Interfaces;
 
 public partial class RawInputManager : PlatformInputManager {
-    private static readonly nint NativeFieldInfoPtr_tCXEFXzLlwBvVoFClwTnodulSSsN;
+    private static readonly nint NativeFieldInfoPtr_ControllerEntries;
 
     private static readonly nint NativeFieldHandle02;
 
     private static readonly nint NativeFieldInfoPtr_RefreshCount;
 
-    private static readonly nint NativeFieldInfoPtr_DlievOCucnmojhhdcXyKVQTdrTJdB;
+    private static readonly nint NativeFieldInfoPtr_InputSettings;
 
-    private static readonly nint NativeFieldInfoPtr_WfGPezKgieGVinxNbgCIHAVQNDagb;
+    private static readonly nint NativeFieldInfoPtr_IsPollingEnabled;
 
     private static readonly nint NativeFieldInfoPtr_PollTimer;
 
-    private static readonly nint NativeFieldInfoPtr_zvtajLKOGNxXwNlsFNMRETuSIxcz;
+    private static readonly nint NativeFieldInfoPtr_ConnectedState;
 
-    private static readonly nint NativeFieldInfoPtr_RknXVnSMbuiCEAaGBsLQnoyXPAFP;
+    private static readonly nint NativeFieldInfoPtr_SuspendedState;
 
-    private static readonly nint NativeFieldInfoPtr_LXtbdeBCLGwptsGlzwYMPKEVsYlab;
+    private static readonly nint NativeFieldInfoPtr_MaxControllerCount;
 
-    private static readonly nint NativeFieldInfoPtr_ZZFxHfhtKheIKPdWSBlrKeyCzNuT;
+    private static readonly nint NativeFieldInfoPtr_LastPolledIndex;
 
-    private static readonly nint NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb;
+    private static readonly nint NativeFieldInfoPtr_configVars;
 
     private static readonly nint NativeFieldInfoPtr_DeviceDescriptor;
 
     private static readonly nint NativeFieldInfoPtr_ControllerUpdateHandler;
 
-    private static readonly nint NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi;
+    private static readonly nint NativeFieldInfoPtr_BaseInputManager;
 
-    private static readonly nint NativeFieldInfoPtr_xsYRpoVadOKYEVJytTXQGCTEDaDz;
+    private static readonly nint NativeFieldInfoPtr_PlatformDevice;
 
     private static readonly nint NativeFieldInfoPtr_InputSourceMap;
 
-    private static readonly nint NativeFieldInfoPtr_MDYoNCsmbkCeMChkjDkSIWbDmvqGb;
+    private static readonly nint NativeFieldInfoPtr_IsInitialized;
 
-    private static readonly nint NativeFieldInfoPtr_NewbBEVIvTprPGNYhpAMXTmBQyPe;
+    private static readonly nint NativeFieldInfoPtr_HasFocus;
 
-    private static readonly nint NativeFieldInfoPtr_XYhEuvbFBCBuEqEpHHPVETlxvRTP;
+    private static readonly nint NativeFieldInfoPtr_IsBackgroundEnabled;
 
-    private static readonly nint NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE;
+    private static readonly nint NativeFieldInfoPtr_JoystickMapFactory;
 
-    private static readonly nint NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM;
+    private static readonly nint NativeFieldInfoPtr_IdProvider;
 
     private static readonly nint NativeMethodInfoPtr_get_Configuration_Public_Virtual_Final_New_get_DeviceDescriptor2_0;
 
@@ -130,26 +130,26 @@ public partial class RawInputManager : PlatformInputManager {
     {
         Il2CppClassPointerStore<RawInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "uLLiqTFrtaGNXKwJrafiOKIcEGkgA");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr);
-        NativeFieldInfoPtr_tCXEFXzLlwBvVoFClwTnodulSSsN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "tCXEFXzLlwBvVoFClwTnodulSSsN");
+        NativeFieldInfoPtr_ControllerEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "tCXEFXzLlwBvVoFClwTnodulSSsN");
         NativeFieldInfoPtr_RefreshCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "RefreshCount");
-        NativeFieldInfoPtr_DlievOCucnmojhhdcXyKVQTdrTJdB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "DlievOCucnmojhhdcXyKVQTdrTJdB");
-        NativeFieldInfoPtr_WfGPezKgieGVinxNbgCIHAVQNDagb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "WfGPezKgieGVinxNbgCIHAVQNDagb");
+        NativeFieldInfoPtr_InputSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "DlievOCucnmojhhdcXyKVQTdrTJdB");
+        NativeFieldInfoPtr_IsPollingEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "WfGPezKgieGVinxNbgCIHAVQNDagb");
         NativeFieldInfoPtr_PollTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "PollTimer");
-        NativeFieldInfoPtr_zvtajLKOGNxXwNlsFNMRETuSIxcz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "zvtajLKOGNxXwNlsFNMRETuSIxcz");
-        NativeFieldInfoPtr_RknXVnSMbuiCEAaGBsLQnoyXPAFP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "RknXVnSMbuiCEAaGBsLQnoyXPAFP");
-        NativeFieldInfoPtr_LXtbdeBCLGwptsGlzwYMPKEVsYlab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "LXtbdeBCLGwptsGlzwYMPKEVsYlab");
-        NativeFieldInfoPtr_ZZFxHfhtKheIKPdWSBlrKeyCzNuT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "ZZFxHfhtKheIKPdWSBlrKeyCzNuT");
-        NativeFieldInfoPtr_IBIMlvpPouiATbIdVdRSprliffReb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "IBIMlvpPouiATbIdVdRSprliffReb");
+        NativeFieldInfoPtr_ConnectedState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "zvtajLKOGNxXwNlsFNMRETuSIxcz");
+        NativeFieldInfoPtr_SuspendedState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "RknXVnSMbuiCEAaGBsLQnoyXPAFP");
+        NativeFieldInfoPtr_MaxControllerCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "LXtbdeBCLGwptsGlzwYMPKEVsYlab");
+        NativeFieldInfoPtr_LastPolledIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "ZZFxHfhtKheIKPdWSBlrKeyCzNuT");
+        NativeFieldInfoPtr_configVars = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "IBIMlvpPouiATbIdVdRSprliffReb");
         NativeFieldInfoPtr_DeviceDescriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "DeviceDescriptor");
         NativeFieldInfoPtr_ControllerUpdateHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "ControllerUpdateHandler");
-        NativeFieldInfoPtr_nILBYXWuTFiuiPKLAaGCCrmAZTMi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "nILBYXWuTFiuiPKLAaGCCrmAZTMi");
-        NativeFieldInfoPtr_xsYRpoVadOKYEVJytTXQGCTEDaDz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "xsYRpoVadOKYEVJytTXQGCTEDaDz");
+        NativeFieldInfoPtr_BaseInputManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "nILBYXWuTFiuiPKLAaGCCrmAZTMi");
+        NativeFieldInfoPtr_PlatformDevice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "xsYRpoVadOKYEVJytTXQGCTEDaDz");
         NativeFieldInfoPtr_InputSourceMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "InputSourceMap");
-        NativeFieldInfoPtr_MDYoNCsmbkCeMChkjDkSIWbDmvqGb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "MDYoNCsmbkCeMChkjDkSIWbDmvqGb");
-        NativeFieldInfoPtr_NewbBEVIvTprPGNYhpAMXTmBQyPe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "NewbBEVIvTprPGNYhpAMXTmBQyPe");
-        NativeFieldInfoPtr_XYhEuvbFBCBuEqEpHHPVETlxvRTP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "XYhEuvbFBCBuEqEpHHPVETlxvRTP");
-        NativeFieldInfoPtr_PVjsWtiCHHzdlFdTJDxGWSjPufLE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "PVjsWtiCHHzdlFdTJDxGWSjPufLE");
-        NativeFieldInfoPtr_QealEOQnSUaSsIDENbjPVwwhDbFM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "QealEOQnSUaSsIDENbjPVwwhDbFM");
+        NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "MDYoNCsmbkCeMChkjDkSIWbDmvqGb");
+        NativeFieldInfoPtr_HasFocus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "NewbBEVIvTprPGNYhpAMXTmBQyPe");
+        NativeFieldInfoPtr_IsBackgroundEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "XYhEuvbFBCBuEqEpHHPVETlxvRTP");
+        NativeFieldInfoPtr_JoystickMapFactory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "PVjsWtiCHHzdlFdTJDxGWSjPufLE");
+        NativeFieldInfoPtr_IdProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "QealEOQnSUaSsIDENbjPVwwhDbFM");
         NativeMethodInfoPtr_get_Configuration_Public_Virtual_Final_New_get_DeviceDescriptor2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "get_Configuration", "DeviceDescriptor2");
         NativeMethodInfoPtr_set_Configuration_Public_Virtual_Final_New_set_Void_DeviceDescriptor2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "set_Configuration", "System.Void", "DeviceDescriptor2");
         NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "get_deviceCount", "System.Int32");

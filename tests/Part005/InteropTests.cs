@@ -74,7 +74,7 @@ public sealed unsafe class InteropTests
         bridge.Index = 7;
         bridge.IsEnabled = true;
         bridge.RetryCount = -3;
-        Assert.Equal(7, *P.Slot<int>(bridge.Pointer, typeof(PlatformInputBridge), "NativeFieldInfoPtr_IcVGIBPpzhMISwKWulhXZdUTApmGA"));
+        Assert.Equal(7, *P.Slot<int>(bridge.Pointer, typeof(PlatformInputBridge), "NativeFieldInfoPtr_Index"));
         Assert.Equal((7, true, -3), (bridge.Index, bridge.IsEnabled, bridge.RetryCount));
         bridge.IsEnabled = false;
         Assert.Equal((7, false), (bridge.Index, bridge.IsEnabled));
