@@ -417,7 +417,7 @@ public static unsafe class Part005
         var manager = typeof(RawInputManager);
         // Hands each report to the joystick with its device index; the result says whether every
         // report found its joystick (reports of devices the manager does not hold are dropped).
-        NativeRuntime.Register(manager, "NativeMethodInfoPtr_OiQuLVMfoMdtRTKzFCATkEziYcxjA_Private_Boolean_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0", (self, a) =>
+        NativeRuntime.Register(manager, "NativeMethodInfoPtr_TryApplyMappings_Private_Boolean_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0", (self, a) =>
         {
             NotNull(a[0], "reports");
             var entries = new RawInputManager(self).ControllerEntries;

@@ -33,7 +33,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_tpevtaPONvCbOPLLHaJdyPWHGzZx_Public_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_0, instance, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_CompareWith_Public_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_0, instance, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Value-type results come back boxed, so the pointer is unboxed and its payload read
 			// as an int.
@@ -44,7 +44,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_eoNUQUHMlXQrwOfObYLDIXlpHRmJ_Private_BridgedControllerHWInfo_0, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0, instance, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means the native side returned null; map it to null instead of
 			// wrapping nothing.
@@ -87,7 +87,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_bqZsUfrwXrMerppiHuLJWqqIVlrD_Private_Void_0, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_RefreshState_Private_Void_0, instance, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -95,7 +95,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_WIpskiOWInYZQmpjrkbqBXWXXrsg_Private_Void_0, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_ClearCachedState_Private_Void_0, instance, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -105,7 +105,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(axis);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_vnCvKvBouGzkuuAXKItHRJiObMoL_Private_Single_Axis_0, instance, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0, instance, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same unboxing rule as the comparisons, with the payload read as a float.
 			return *(float*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
@@ -117,7 +117,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(button);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_JGDQHEtIojOrseFMsraOcCyeFxrcA_Private_Boolean_Button_0, instance, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0, instance, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -126,7 +126,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_UpdateState_Private_Void_0, instance, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -134,7 +134,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_ivJwMqcgQnAEQDgLumDHXCkgoImoA_Private_String_0, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_GetDeviceName_Private_String_0, instance, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Copies the native string into a managed one; later changes on the native side are
 			// not reflected in it.
@@ -150,7 +150,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 			// This and ApplyController share a name but are distinct overloads split by parameter
 			// type, each bound through its own method-info pointer; mixing the pointers up would
 			// pass an object of the wrong type.
-			IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0, instance, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0, instance, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -160,7 +160,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0, instance, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_ApplyController_Private_Void_BridgedController_0, instance, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -168,7 +168,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_kODywkpNeirqKIWAOhDSThtXSQZd_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_GetUnknownHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, instance, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			if (result == IntPtr.Zero)
 			{
@@ -187,7 +187,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 			IntPtr exception = IntPtr.Zero;
 			// Static call: no receiver exists, so the instance pointer is zero and neither
 			// argument is checked for null beforehand.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_rfLHjamfrvjAnxvnjhnGjJsToSdk_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_CompareControllers_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -198,7 +198,7 @@ public partial class BridgedInputManager : global::Rewired.PlatformInputManager
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_vHbfdITdtZyWDoGZidCsFpxOBeOiA_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.ControllerEntry.NativeMethodInfoPtr_CompareControllerOrder_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}

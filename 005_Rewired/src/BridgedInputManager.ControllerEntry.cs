@@ -198,25 +198,25 @@ public partial class BridgedInputManager : PlatformInputManager
 
 		private static readonly nint NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
 
-		private static readonly nint NativeMethodInfoPtr_tpevtaPONvCbOPLLHaJdyPWHGzZx_Public_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_0;
+		private static readonly nint NativeMethodInfoPtr_CompareWith_Public_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_0;
 
-		private static readonly nint NativeMethodInfoPtr_eoNUQUHMlXQrwOfObYLDIXlpHRmJ_Private_BridgedControllerHWInfo_0;
+		private static readonly nint NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0;
 
 		private static readonly nint NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
 
 		private static readonly nint NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
 
-		private static readonly nint NativeMethodInfoPtr_bqZsUfrwXrMerppiHuLJWqqIVlrD_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr_RefreshState_Private_Void_0;
 
-		private static readonly nint NativeMethodInfoPtr_WIpskiOWInYZQmpjrkbqBXWXXrsg_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr_ClearCachedState_Private_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr_SetAxis_Private_Void_Axis_Int32_0;
 
 		private static readonly nint NativeMethodInfoPtr_SetButton_Private_Void_Button_Int32_0;
 
-		private static readonly nint NativeMethodInfoPtr_vnCvKvBouGzkuuAXKItHRJiObMoL_Private_Single_Axis_0;
+		private static readonly nint NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0;
 
-		private static readonly nint NativeMethodInfoPtr_JGDQHEtIojOrseFMsraOcCyeFxrcA_Private_Boolean_Button_0;
+		private static readonly nint NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0;
 
 		private static readonly nint NativeMethodInfoPtr_GetHatValue_Private_Boolean_Int32_Int32_HatType_0;
 
@@ -224,19 +224,19 @@ public partial class BridgedInputManager : PlatformInputManager
 
 		private static readonly nint NativeMethodInfoPtr_GetDeviceType_Private_ControlDeviceType_DeviceKind_0;
 
-		private static readonly nint NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr_UpdateState_Private_Void_0;
 
-		private static readonly nint NativeMethodInfoPtr_ivJwMqcgQnAEQDgLumDHXCkgoImoA_Private_String_0;
+		private static readonly nint NativeMethodInfoPtr_GetDeviceName_Private_String_0;
 
-		private static readonly nint NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly nint NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
 
-		private static readonly nint NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0;
+		private static readonly nint NativeMethodInfoPtr_ApplyController_Private_Void_BridgedController_0;
 
-		private static readonly nint NativeMethodInfoPtr_kODywkpNeirqKIWAOhDSThtXSQZd_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+		private static readonly nint NativeMethodInfoPtr_GetUnknownHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
 
-		private static readonly nint NativeMethodInfoPtr_rfLHjamfrvjAnxvnjhnGjJsToSdk_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0;
+		private static readonly nint NativeMethodInfoPtr_CompareControllers_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0;
 
-		private static readonly nint NativeMethodInfoPtr_vHbfdITdtZyWDoGZidCsFpxOBeOiA_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0;
+		private static readonly nint NativeMethodInfoPtr_CompareControllerOrder_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0;
 
 		/// <summary>The nested class by the native name its comparers' handles carried, its fields and methods by the names the handles carry.</summary>
 		static ControllerEntry()
@@ -287,21 +287,21 @@ public partial class BridgedInputManager : PlatformInputManager
 			NativeMethodInfoPtr_AttachController_Public_Void_ControllerEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "AttachController", "System.Void", "BridgedInputManager.ControllerEntry");
 			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "Update", "System.Void");
 			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "FillData", "System.Void", "Rewired.ControllerDataUpdater");
-			NativeMethodInfoPtr_tpevtaPONvCbOPLLHaJdyPWHGzZx_Public_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "tpevtaPONvCbOPLLHaJdyPWHGzZx", "System.Int32", "BridgedInputManager.ControllerEntry");
-			NativeMethodInfoPtr_eoNUQUHMlXQrwOfObYLDIXlpHRmJ_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "eoNUQUHMlXQrwOfObYLDIXlpHRmJ", "Rewired.BridgedControllerHWInfo");
+			NativeMethodInfoPtr_CompareWith_Public_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "tpevtaPONvCbOPLLHaJdyPWHGzZx", "System.Int32", "BridgedInputManager.ControllerEntry");
+			NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "eoNUQUHMlXQrwOfObYLDIXlpHRmJ", "Rewired.BridgedControllerHWInfo");
 			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "ToBridgedController", "Rewired.BridgedController");
 			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "Rewired.ControllerDisconnectedEventArgs");
-			NativeMethodInfoPtr_bqZsUfrwXrMerppiHuLJWqqIVlrD_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "bqZsUfrwXrMerppiHuLJWqqIVlrD", "System.Void");
-			NativeMethodInfoPtr_WIpskiOWInYZQmpjrkbqBXWXXrsg_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "WIpskiOWInYZQmpjrkbqBXWXXrsg", "System.Void");
-			NativeMethodInfoPtr_vnCvKvBouGzkuuAXKItHRJiObMoL_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "vnCvKvBouGzkuuAXKItHRJiObMoL", "System.Single", "Rewired.Data.Mapping.HardwareJoystickMap.Platform_SDL2_Base.Axis");
-			NativeMethodInfoPtr_JGDQHEtIojOrseFMsraOcCyeFxrcA_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "JGDQHEtIojOrseFMsraOcCyeFxrcA", "System.Boolean", "Rewired.Data.Mapping.HardwareJoystickMap.Platform_SDL2_Base.Button");
-			NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "kEIKNRuflotJMGPZCZrjbNEpOWZA", "System.Void");
-			NativeMethodInfoPtr_ivJwMqcgQnAEQDgLumDHXCkgoImoA_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "ivJwMqcgQnAEQDgLumDHXCkgoImoA", "System.String");
-			NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "FUpEnRfZKusAxqfkFZYzdRVRUyzkA", "System.Void", "Rewired.BridgedControllerHWInfo");
-			NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "FUpEnRfZKusAxqfkFZYzdRVRUyzkA", "System.Void", "Rewired.BridgedController");
-			NativeMethodInfoPtr_kODywkpNeirqKIWAOhDSThtXSQZd_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "kODywkpNeirqKIWAOhDSThtXSQZd", "Il2CppReferenceArray<Rewired.UnknownControllerHat>");
-			NativeMethodInfoPtr_rfLHjamfrvjAnxvnjhnGjJsToSdk_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "rfLHjamfrvjAnxvnjhnGjJsToSdk", "System.Int32", "BridgedInputManager.ControllerEntry", "BridgedInputManager.ControllerEntry");
-			NativeMethodInfoPtr_vHbfdITdtZyWDoGZidCsFpxOBeOiA_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "vHbfdITdtZyWDoGZidCsFpxOBeOiA", "System.Int32", "BridgedInputManager.ControllerEntry", "BridgedInputManager.ControllerEntry");
+			NativeMethodInfoPtr_RefreshState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "bqZsUfrwXrMerppiHuLJWqqIVlrD", "System.Void");
+			NativeMethodInfoPtr_ClearCachedState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "WIpskiOWInYZQmpjrkbqBXWXXrsg", "System.Void");
+			NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "vnCvKvBouGzkuuAXKItHRJiObMoL", "System.Single", "Rewired.Data.Mapping.HardwareJoystickMap.Platform_SDL2_Base.Axis");
+			NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "JGDQHEtIojOrseFMsraOcCyeFxrcA", "System.Boolean", "Rewired.Data.Mapping.HardwareJoystickMap.Platform_SDL2_Base.Button");
+			NativeMethodInfoPtr_UpdateState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "kEIKNRuflotJMGPZCZrjbNEpOWZA", "System.Void");
+			NativeMethodInfoPtr_GetDeviceName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "ivJwMqcgQnAEQDgLumDHXCkgoImoA", "System.String");
+			NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "FUpEnRfZKusAxqfkFZYzdRVRUyzkA", "System.Void", "Rewired.BridgedControllerHWInfo");
+			NativeMethodInfoPtr_ApplyController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "FUpEnRfZKusAxqfkFZYzdRVRUyzkA", "System.Void", "Rewired.BridgedController");
+			NativeMethodInfoPtr_GetUnknownHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "kODywkpNeirqKIWAOhDSThtXSQZd", "Il2CppReferenceArray<Rewired.UnknownControllerHat>");
+			NativeMethodInfoPtr_CompareControllers_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "rfLHjamfrvjAnxvnjhnGjJsToSdk", "System.Int32", "BridgedInputManager.ControllerEntry", "BridgedInputManager.ControllerEntry");
+			NativeMethodInfoPtr_CompareControllerOrder_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "vHbfdITdtZyWDoGZidCsFpxOBeOiA", "System.Int32", "BridgedInputManager.ControllerEntry", "BridgedInputManager.ControllerEntry");
 		}
 
 		public virtual unsafe int rewiredId

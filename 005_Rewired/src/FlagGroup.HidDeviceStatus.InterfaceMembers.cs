@@ -27,7 +27,7 @@ public partial class FlagGroup : Il2CppSystem.Object
                 nint __result;
                 nint __exc = default;
                 nint* __args = null;
-                __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qzKmJjNnmMjDzAygwMZkVDssiaIR_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exc);
+                __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exc);
                 // Any exception raised on the native side is thrown here as a managed exception,
                 // so the return value is never converted after a failure.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
@@ -43,7 +43,7 @@ public partial class FlagGroup : Il2CppSystem.Object
                 nint __result;
                 nint __exc = default;
                 nint* __args = null;
-                __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SDvgIcAWNrBcwxiwfVjuKjRDKpjgb_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exc);
+                __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
                 // The native call returns a boxed boolean; unboxing gives a pointer to its value,
                 // which is read directly.

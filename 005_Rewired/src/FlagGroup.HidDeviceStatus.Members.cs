@@ -115,9 +115,9 @@ public partial class FlagGroup : Il2CppSystem.Object
 
 		private static readonly IntPtr getIsDirtyMethodInfoPtr;
 
-		private static readonly IntPtr NativeMethodInfoPtr_qzKmJjNnmMjDzAygwMZkVDssiaIR_Public_Virtual_Final_New_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_DisplayName_Public_Virtual_Final_New_get_String_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_SDvgIcAWNrBcwxiwfVjuKjRDKpjgb_Public_Virtual_Final_New_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsActive_Public_Virtual_Final_New_get_Boolean_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
@@ -171,8 +171,8 @@ public partial class FlagGroup : Il2CppSystem.Object
 			getCountMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_Count", "System.Int32");
 			getIndex2MethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_Index2", "System.Int32");
 			getIsDirtyMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "get_IsDirty", "System.Boolean");
-			NativeMethodInfoPtr_qzKmJjNnmMjDzAygwMZkVDssiaIR_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "qzKmJjNnmMjDzAygwMZkVDssiaIR", "System.String");
-			NativeMethodInfoPtr_SDvgIcAWNrBcwxiwfVjuKjRDKpjgb_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "SDvgIcAWNrBcwxiwfVjuKjRDKpjgb", "System.Boolean");
+			NativeMethodInfoPtr_get_DisplayName_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "qzKmJjNnmMjDzAygwMZkVDssiaIR", "System.String");
+			NativeMethodInfoPtr_get_IsActive_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "SDvgIcAWNrBcwxiwfVjuKjRDKpjgb", "System.Boolean");
 			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDeviceStatus>.NativeClassPtr, false, "Dispose", "System.Void");
 		}
 

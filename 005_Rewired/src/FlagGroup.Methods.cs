@@ -3,9 +3,9 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class FlagGroup : Il2CppSystem.Object
 {
-	private static readonly nint NativeMethodInfoPtr_wEcmzQPJUYCLCFdBbFbFFCVohcBTA_Private_Int32_0;
-	private static readonly nint NativeMethodInfoPtr_naWfaxJBFyAVwLmAmoraJOQgQCepA_Private_Int32_0;
-	private static readonly nint NativeMethodInfoPtr_usuFBliwLtyqEMAYaoNGhfgHUyRcb_Private_Static_Int32_HQXUOjGBtcCBEbCXgDocfmauonxdA_HQXUOjGBtcCBEbCXgDocfmauonxdA_0;
+	private static readonly nint NativeMethodInfoPtr_GetPrimaryValue_Private_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_GetSecondaryValue_Private_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_CompareReports_Private_Static_Int32_HQXUOjGBtcCBEbCXgDocfmauonxdA_HQXUOjGBtcCBEbCXgDocfmauonxdA_0;
 	private static readonly nint NativeMethodInfoPtr_jkFqHAUEEJtaFqZKkRgDZFOsbihp_Private_Void_0;
 	private static readonly nint NativeMethodInfoPtr_pRWnIPNmMhhUvifCBHAgujCcAWQCb_Private_Void_0;
 	private static readonly nint NativeMethodInfoPtr_wZPbKudPkcvydpimPEMsOBHNebVsA_Private_Void_0;
@@ -22,13 +22,13 @@ public partial class FlagGroup : Il2CppSystem.Object
 	private static readonly nint NativeMethodInfoPtr_tKveJQReCdhHHEpPiPRBufKmFPgHb_Private_Void_0;
 	private static readonly nint NativeMethodInfoPtr_BHUiHkNtqDzUFHGRngrFKgQcwGdv_Private_Void_0;
 	private static readonly nint NativeMethodInfoPtr_syxnBinWMeSsNSCZVQwZFnbmnPFq_Private_Void_0;
-	private static readonly nint NativeMethodInfoPtr_QQGfeofYUEFBlTIhepYTchGoTqQc_Private_Void_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0;
-	private static readonly nint NativeMethodInfoPtr_HjccpHFkbKotGSlAuqXBGyMfIwWrA_Private_Static_hlVzimnqOojRtdGwoockICfaDvTg_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0;
+	private static readonly nint NativeMethodInfoPtr_SetMessageHandler_Private_Void_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0;
+	private static readonly nint NativeMethodInfoPtr_CreateDevice_Private_Static_hlVzimnqOojRtdGwoockICfaDvTg_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0;
 	private static readonly nint NativeMethodInfoPtr_sNXlYltOiybBKwMjzvqGAekZuYKO_Private_Void_0;
 	private static readonly nint NativeMethodInfoPtr_ZLPXqfOBhZlvpBmeEaKfDNjWGWOg_Private_Void_0;
 	private static readonly nint NativeMethodInfoPtr_HdfwFniisebmZDERQPcTAGpgqjJlA_Private_Void_0;
-	private static readonly nint NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0;
-	private static readonly nint NativeMethodInfoPtr_StYuAADfnLnoGtPqaqFLreAmSkaT_Private_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_IsReady2_Private_Boolean_0;
 
 	public unsafe int GetPrimaryValue()
 	{
@@ -38,7 +38,7 @@ public partial class FlagGroup : Il2CppSystem.Object
 		nint exc = default;
 		// The native method returns its int boxed, and any native exception is written to exc
 		// instead of being thrown.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wEcmzQPJUYCLCFdBbFbFFCVohcBTA_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrimaryValue_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// Rethrows a native exception as a managed one. This must run before unboxing, because
 		// after a failure the result pointer is not a valid box.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -50,7 +50,7 @@ public partial class FlagGroup : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_naWfaxJBFyAVwLmAmoraJOQgQCepA_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSecondaryValue_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -67,7 +67,7 @@ public partial class FlagGroup : Il2CppSystem.Object
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(v);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_usuFBliwLtyqEMAYaoNGhfgHUyRcb_Private_Static_Int32_HQXUOjGBtcCBEbCXgDocfmauonxdA_HQXUOjGBtcCBEbCXgDocfmauonxdA_0, 0, (void**)ptr, ref ret);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareReports_Private_Static_Int32_HQXUOjGBtcCBEbCXgDocfmauonxdA_HQXUOjGBtcCBEbCXgDocfmauonxdA_0, 0, (void**)ptr, ref ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -211,7 +211,7 @@ public partial class FlagGroup : Il2CppSystem.Object
 		nint ret = default;
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QQGfeofYUEFBlTIhepYTchGoTqQc_Private_Void_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ret);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMessageHandler_Private_Void_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
 
@@ -223,7 +223,7 @@ public partial class FlagGroup : Il2CppSystem.Object
 		nint exc = default;
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HjccpHFkbKotGSlAuqXBGyMfIwWrA_Private_Static_hlVzimnqOojRtdGwoockICfaDvTg_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0, 0, (void**)ptr, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDevice_Private_Static_hlVzimnqOojRtdGwoockICfaDvTg_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0, 0, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A null native result stays null. Otherwise the pointer is wrapped through the object
 		// pool rather than by constructing a wrapper directly.
@@ -271,7 +271,7 @@ public partial class FlagGroup : Il2CppSystem.Object
 		nint exc = default;
 		// Resolves the override on the object's actual native class first, so a subclass's
 		// finalizer logic runs instead of only this class's.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -279,7 +279,7 @@ public partial class FlagGroup : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StYuAADfnLnoGtPqaqFLreAmSkaT_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReady2_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native bool comes back boxed like the ints and is read the same way.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);

@@ -165,9 +165,9 @@ public partial class FlagGroup : Il2CppSystem.Object
 		// This token jumps from 100664456 to 100664458. Nothing in this constructor resolves
 		// 100664457, so no handle here refers to the method at that token.
 		FlagGroup.MethodHandle59 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, 100664458);
-		NativeMethodInfoPtr_wEcmzQPJUYCLCFdBbFbFFCVohcBTA_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "wEcmzQPJUYCLCFdBbFbFFCVohcBTA", "System.Int32");
-		NativeMethodInfoPtr_naWfaxJBFyAVwLmAmoraJOQgQCepA_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "naWfaxJBFyAVwLmAmoraJOQgQCepA", "System.Int32");
-		NativeMethodInfoPtr_usuFBliwLtyqEMAYaoNGhfgHUyRcb_Private_Static_Int32_HQXUOjGBtcCBEbCXgDocfmauonxdA_HQXUOjGBtcCBEbCXgDocfmauonxdA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "usuFBliwLtyqEMAYaoNGhfgHUyRcb", "System.Int32", "HidInputReport", "HidInputReport");
+		NativeMethodInfoPtr_GetPrimaryValue_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "wEcmzQPJUYCLCFdBbFbFFCVohcBTA", "System.Int32");
+		NativeMethodInfoPtr_GetSecondaryValue_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "naWfaxJBFyAVwLmAmoraJOQgQCepA", "System.Int32");
+		NativeMethodInfoPtr_CompareReports_Private_Static_Int32_HQXUOjGBtcCBEbCXgDocfmauonxdA_HQXUOjGBtcCBEbCXgDocfmauonxdA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "usuFBliwLtyqEMAYaoNGhfgHUyRcb", "System.Int32", "HidInputReport", "HidInputReport");
 		NativeMethodInfoPtr_jkFqHAUEEJtaFqZKkRgDZFOsbihp_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "jkFqHAUEEJtaFqZKkRgDZFOsbihp", "System.Void");
 		NativeMethodInfoPtr_pRWnIPNmMhhUvifCBHAgujCcAWQCb_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "pRWnIPNmMhhUvifCBHAgujCcAWQCb", "System.Void");
 		NativeMethodInfoPtr_wZPbKudPkcvydpimPEMsOBHNebVsA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "wZPbKudPkcvydpimPEMsOBHNebVsA", "System.Void");
@@ -184,12 +184,12 @@ public partial class FlagGroup : Il2CppSystem.Object
 		NativeMethodInfoPtr_tKveJQReCdhHHEpPiPRBufKmFPgHb_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "tKveJQReCdhHHEpPiPRBufKmFPgHb", "System.Void");
 		NativeMethodInfoPtr_BHUiHkNtqDzUFHGRngrFKgQcwGdv_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "BHUiHkNtqDzUFHGRngrFKgQcwGdv", "System.Void");
 		NativeMethodInfoPtr_syxnBinWMeSsNSCZVQwZFnbmnPFq_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "syxnBinWMeSsNSCZVQwZFnbmnPFq", "System.Void");
-		NativeMethodInfoPtr_QQGfeofYUEFBlTIhepYTchGoTqQc_Private_Void_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "QQGfeofYUEFBlTIhepYTchGoTqQc", "System.Void", "NativeInputDevice.WindowMessageHandler");
-		NativeMethodInfoPtr_HjccpHFkbKotGSlAuqXBGyMfIwWrA_Private_Static_hlVzimnqOojRtdGwoockICfaDvTg_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "HjccpHFkbKotGSlAuqXBGyMfIwWrA", "NativeInputDevice", "NativeInputDevice.WindowMessageHandler");
+		NativeMethodInfoPtr_SetMessageHandler_Private_Void_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "QQGfeofYUEFBlTIhepYTchGoTqQc", "System.Void", "NativeInputDevice.WindowMessageHandler");
+		NativeMethodInfoPtr_CreateDevice_Private_Static_hlVzimnqOojRtdGwoockICfaDvTg_DlhGqBAcSoaWsRXgNZbwDQoGkbZGb_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "HjccpHFkbKotGSlAuqXBGyMfIwWrA", "NativeInputDevice", "NativeInputDevice.WindowMessageHandler");
 		NativeMethodInfoPtr_sNXlYltOiybBKwMjzvqGAekZuYKO_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "sNXlYltOiybBKwMjzvqGAekZuYKO", "System.Void");
 		NativeMethodInfoPtr_ZLPXqfOBhZlvpBmeEaKfDNjWGWOg_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "ZLPXqfOBhZlvpBmeEaKfDNjWGWOg", "System.Void");
 		NativeMethodInfoPtr_HdfwFniisebmZDERQPcTAGpgqjJlA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "HdfwFniisebmZDERQPcTAGpgqjJlA", "System.Void");
-		NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "kONViQuzxwhRMrNRqosajBxGDJsI", "System.Void");
-		NativeMethodInfoPtr_StYuAADfnLnoGtPqaqFLreAmSkaT_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "StYuAADfnLnoGtPqaqFLreAmSkaT", "System.Boolean");
+		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "kONViQuzxwhRMrNRqosajBxGDJsI", "System.Void");
+		NativeMethodInfoPtr_IsReady2_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlagGroup>.NativeClassPtr, false, "StYuAADfnLnoGtPqaqFLreAmSkaT", "System.Boolean");
 	}
 }

@@ -132,7 +132,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 		private static readonly IntPtr NativeMethodInfoPtr_HandleDisconnect_Private_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_ORssUTNkaBjulfuhbhLZSoypSPSGA_Private_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsConnected2_Private_Boolean_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_eBsCpoEakRNKBfQwBSomvktoSlCDA_Private_Void_0;
 
@@ -150,13 +150,13 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_XInputButton_Il2CppStructArray_1_Boolean_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ClearBindings_Private_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_qDBpeKNVqqirGADiDFwTGFAdVzRLA_Private_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetDeviceName_Private_String_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_BindControllerHWInfo_Private_Void_BridgedControllerHWInfo_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0;
+		private static readonly IntPtr NativeMethodInfoPtr_BindController_Private_Void_BridgedController_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
@@ -216,13 +216,13 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
 			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
 			NativeMethodInfoPtr_HandleDisconnect_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "HandleDisconnect", "System.Void");
-			NativeMethodInfoPtr_ORssUTNkaBjulfuhbhLZSoypSPSGA_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "ORssUTNkaBjulfuhbhLZSoypSPSGA", "System.Boolean");
+			NativeMethodInfoPtr_IsConnected2_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "ORssUTNkaBjulfuhbhLZSoypSPSGA", "System.Boolean");
 			NativeMethodInfoPtr_eBsCpoEakRNKBfQwBSomvktoSlCDA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "eBsCpoEakRNKBfQwBSomvktoSlCDA", "System.Void");
 			NativeMethodInfoPtr_XBEGfjGcxMmvpkMfwaamSsxWnGkg_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "XBEGfjGcxMmvpkMfwaamSsxWnGkg", "System.Void");
-			NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "kEIKNRuflotJMGPZCZrjbNEpOWZA", "System.Void");
-			NativeMethodInfoPtr_qDBpeKNVqqirGADiDFwTGFAdVzRLA_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "qDBpeKNVqqirGADiDFwTGFAdVzRLA", "System.String");
-			NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "FUpEnRfZKusAxqfkFZYzdRVRUyzkA", "System.Void", "Rewired.BridgedControllerHWInfo");
-			NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "FUpEnRfZKusAxqfkFZYzdRVRUyzkA", "System.Void", "Rewired.BridgedController");
+			NativeMethodInfoPtr_ClearBindings_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "kEIKNRuflotJMGPZCZrjbNEpOWZA", "System.Void");
+			NativeMethodInfoPtr_GetDeviceName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "qDBpeKNVqqirGADiDFwTGFAdVzRLA", "System.String");
+			NativeMethodInfoPtr_BindControllerHWInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "FUpEnRfZKusAxqfkFZYzdRVRUyzkA", "System.Void", "Rewired.BridgedControllerHWInfo");
+			NativeMethodInfoPtr_BindController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "FUpEnRfZKusAxqfkFZYzdRVRUyzkA", "System.Void", "Rewired.BridgedController");
 			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "Dispose", "System.Void");
 			NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataUpdater2>.NativeClassPtr, false, "kONViQuzxwhRMrNRqosajBxGDJsI", "System.Void");
 		}

@@ -81,7 +81,7 @@ public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 			ctorMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663793);
 			isConnectedMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663794);
 			NativeMethodInfoPtr_FXEpyUzquRDZyweRpSfAaFKRPjut_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663795);
-			NativeMethodInfoPtr_naWfaxJBFyAVwLmAmoraJOQgQCepA_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663796);
+			NativeMethodInfoPtr_ReadCount_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663796);
 		}
 
 		public NativeInputState(nint pointer)
@@ -96,7 +96,7 @@ public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 			nint* intPtr = null;
 			// A null argument array is passed because the method takes no parameters; the pointer
 			// is checked as non-null first.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_naWfaxJBFyAVwLmAmoraJOQgQCepA_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadCount_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			// Rethrows any runtime exception as a managed exception before the result is touched.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int comes back boxed, so it is unboxed and read from the box's data.

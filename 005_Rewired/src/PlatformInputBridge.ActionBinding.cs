@@ -348,7 +348,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
         private static readonly System.IntPtr NativeMethodInfoPtr_FXEpyUzquRDZyweRpSfAaFKRPjut_Public_Void_Int32_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_naWfaxJBFyAVwLmAmoraJOQgQCepA_Private_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReadCount_Private_Int32_0;
 
         /// <summary>
         /// Allocates the native object, then runs its parameterless native constructor on it.

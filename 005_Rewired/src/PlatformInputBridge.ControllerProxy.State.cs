@@ -192,7 +192,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         private static readonly nint onShutdownMethodInfo;
         private static readonly nint onUpdateMethodInfo;
         private static readonly nint disposeMethodInfo;
-        private static readonly nint NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
         private static readonly nint NativeMethodInfoPtr_mVrnEUyZIqoeCODwGZpTwLyPKBgN_Protected_Virtual_New_Void_Boolean_0;
         private static readonly nint NativeMethodInfoPtr_ICCKEREgwEBEXNIRvYzHUVaTkTgp_Private_Static_Single_Int32_0;
 

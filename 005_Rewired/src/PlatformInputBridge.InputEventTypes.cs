@@ -23,7 +23,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             nint* ptr = (nint*)(void*)null;
             // The native exception slot starts at zero; the runtime writes a managed exception
             // object into it only if the native call throws.
-            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
             // Turns a non-zero exception slot into a managed exception. Without this, a native
             // failure during finalization would pass silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -74,7 +74,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             PlatformInputBridge.InputEventTypes.onUpdateMethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663749);
             PlatformInputBridge.InputEventTypes.disposeMethodInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663750);
             // This handle is the one the finalizer invokes through virtual dispatch.
-            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_kONViQuzxwhRMrNRqosajBxGDJsI_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663751);
+            PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663751);
             PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_mVrnEUyZIqoeCODwGZpTwLyPKBgN_Protected_Virtual_New_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663752);
             PlatformInputBridge.InputEventTypes.NativeMethodInfoPtr_ICCKEREgwEBEXNIRvYzHUVaTkTgp_Private_Static_Single_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.InputEventTypes>.NativeClassPtr, 100663753);
         }

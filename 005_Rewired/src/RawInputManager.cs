@@ -81,7 +81,7 @@ public partial class RawInputManager : PlatformInputManager {
 
     private static readonly nint NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
 
-    private static readonly nint NativeMethodInfoPtr_GXswpAmwYGnaOEscIWbCFcwtPYlc_Private_Int32_List_1_szkyollSPEkdFqXuVKiOZunVJHqx_0;
+    private static readonly nint NativeMethodInfoPtr_CountItems_Private_Int32_List_1_szkyollSPEkdFqXuVKiOZunVJHqx_0;
 
     private static readonly nint NativeMethodInfoPtr_SetUpDevices_Private_Void_0;
 
@@ -93,17 +93,17 @@ public partial class RawInputManager : PlatformInputManager {
 
     private static readonly nint NativeMethodInfoPtr_GetDeviceReports_Private_IList_1_HidInputReport_0;
 
-    private static readonly nint NativeMethodInfoPtr_WdDWMCEaqBXPUxCosbPcxeMbiTEm_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Reset_Private_Void_0;
 
-    private static readonly nint NativeMethodInfoPtr_UGIjchjzVqDRBcsytRDtkoblGkLn_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Poll_Private_Void_0;
 
-    private static readonly nint NativeMethodInfoPtr_jZJbsymJjAqcUfhoDgSYiJFxetEP_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Initialize6_Private_Void_0;
 
-    private static readonly nint NativeMethodInfoPtr_OiQuLVMfoMdtRTKzFCATkEziYcxjA_Private_Boolean_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0;
+    private static readonly nint NativeMethodInfoPtr_TryApplyMappings_Private_Boolean_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0;
 
-    private static readonly nint NativeMethodInfoPtr_eMiOGhmXpEcePTelhwcDyLWuZZWu_Private_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_IsReady_Private_Boolean_0;
 
-    private static readonly nint NativeMethodInfoPtr_jXTSomFmFNJHxQAgymksrlynxenm_Private_Void_szkyollSPEkdFqXuVKiOZunVJHqx_0;
+    private static readonly nint NativeMethodInfoPtr_AddItem_Private_Void_szkyollSPEkdFqXuVKiOZunVJHqx_0;
 
     private static readonly nint NativeMethodHandle30;
 
@@ -163,18 +163,18 @@ public partial class RawInputManager : PlatformInputManager {
         NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "SystemDeviceDisconnected", "System.Void");
         NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "GetUnifiedMouseSource", "IUnifiedMouseSource");
         NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "GetUnifiedKeyboardSource", "IUnifiedKeyboardSource");
-        NativeMethodInfoPtr_GXswpAmwYGnaOEscIWbCFcwtPYlc_Private_Int32_List_1_szkyollSPEkdFqXuVKiOZunVJHqx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "GXswpAmwYGnaOEscIWbCFcwtPYlc", "System.Int32", "System.Collections.Generic.List<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy>");
+        NativeMethodInfoPtr_CountItems_Private_Int32_List_1_szkyollSPEkdFqXuVKiOZunVJHqx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "GXswpAmwYGnaOEscIWbCFcwtPYlc", "System.Int32", "System.Collections.Generic.List<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy>");
         NativeMethodInfoPtr_SetUpDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "SetUpDevices", "System.Void");
         NativeMethodInfoPtr_RefreshDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "RefreshDevices", "System.Void");
         NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_HidInputReport_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "RefreshDevices", "System.Void", "System.Collections.Generic.IList<HidInputReport>");
         NativeMethodInfoPtr_ClearDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "ClearDevices", "System.Void");
         NativeMethodInfoPtr_GetDeviceReports_Private_IList_1_HidInputReport_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "GetDeviceReports", "System.Collections.Generic.IList<HidInputReport>");
-        NativeMethodInfoPtr_WdDWMCEaqBXPUxCosbPcxeMbiTEm_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "WdDWMCEaqBXPUxCosbPcxeMbiTEm", "System.Void");
-        NativeMethodInfoPtr_UGIjchjzVqDRBcsytRDtkoblGkLn_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "UGIjchjzVqDRBcsytRDtkoblGkLn", "System.Void");
-        NativeMethodInfoPtr_jZJbsymJjAqcUfhoDgSYiJFxetEP_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "jZJbsymJjAqcUfhoDgSYiJFxetEP", "System.Void");
-        NativeMethodInfoPtr_OiQuLVMfoMdtRTKzFCATkEziYcxjA_Private_Boolean_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "OiQuLVMfoMdtRTKzFCATkEziYcxjA", "System.Boolean", "System.Collections.Generic.IList<HidInputReport>");
-        NativeMethodInfoPtr_eMiOGhmXpEcePTelhwcDyLWuZZWu_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "eMiOGhmXpEcePTelhwcDyLWuZZWu", "System.Boolean");
-        NativeMethodInfoPtr_jXTSomFmFNJHxQAgymksrlynxenm_Private_Void_szkyollSPEkdFqXuVKiOZunVJHqx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "jXTSomFmFNJHxQAgymksrlynxenm", "System.Void", "uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy");
+        NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "WdDWMCEaqBXPUxCosbPcxeMbiTEm", "System.Void");
+        NativeMethodInfoPtr_Poll_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "UGIjchjzVqDRBcsytRDtkoblGkLn", "System.Void");
+        NativeMethodInfoPtr_Initialize6_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "jZJbsymJjAqcUfhoDgSYiJFxetEP", "System.Void");
+        NativeMethodInfoPtr_TryApplyMappings_Private_Boolean_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "OiQuLVMfoMdtRTKzFCATkEziYcxjA", "System.Boolean", "System.Collections.Generic.IList<HidInputReport>");
+        NativeMethodInfoPtr_IsReady_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "eMiOGhmXpEcePTelhwcDyLWuZZWu", "System.Boolean");
+        NativeMethodInfoPtr_AddItem_Private_Void_szkyollSPEkdFqXuVKiOZunVJHqx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, false, "jXTSomFmFNJHxQAgymksrlynxenm", "System.Void", "uLLiqTFrtaGNXKwJrafiOKIcEGkgA.BridgedControllerProxy");
     }
 
     public RawInputManager(nint pointer) : base(pointer)
