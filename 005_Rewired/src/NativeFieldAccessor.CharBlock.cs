@@ -11,7 +11,7 @@ using Il2CppSystem.Collections.Generic;
 public sealed partial class NativeFieldAccessor : Il2CppSystem.ValueType {
     
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
-    public partial struct OawskNQFOuhNfgEJSZKZJaNrOAPeA {
+    public partial struct NativeStructLayout {
         /// <summary>
         /// Static fields take no space in a struct instance, so these pointers never move the
         /// explicit offsets below. There is one pointer for Header, then one for each character

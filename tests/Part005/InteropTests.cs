@@ -109,10 +109,10 @@ public sealed unsafe class InteropTests
         var copy = *(NativeObjectProxy.NativeStructLayout*)IL2CPP.il2cpp_object_unbox(box);
         Assert.Equal((3, 9, 'C', 'Z', (short)-2), (copy.ReadCount, copy.Priority, copy.Label, copy.Label259, copy.Weight));
 
-        Assert.Equal(536, Unsafe.SizeOf<NativeFieldAccessor.OawskNQFOuhNfgEJSZKZJaNrOAPeA>());
-        var block = new NativeFieldAccessor.OawskNQFOuhNfgEJSZKZJaNrOAPeA { CharAt16 = 'H', CharAt534 = 'd' };
+        Assert.Equal(536, Unsafe.SizeOf<NativeFieldAccessor.NativeStructLayout>());
+        var block = new NativeFieldAccessor.NativeStructLayout { CharAt16 = 'H', CharAt534 = 'd' };
         block.Header.SecondValue = 12;
-        var blockCopy = *(NativeFieldAccessor.OawskNQFOuhNfgEJSZKZJaNrOAPeA*)IL2CPP.il2cpp_object_unbox(NativeRuntime.Box(block));
+        var blockCopy = *(NativeFieldAccessor.NativeStructLayout*)IL2CPP.il2cpp_object_unbox(NativeRuntime.Box(block));
         Assert.Equal(('H', 'd', 12), (blockCopy.CharAt16, blockCopy.CharAt534, blockCopy.Header.SecondValue));
     }
 
