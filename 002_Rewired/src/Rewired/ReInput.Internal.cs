@@ -1,4 +1,4 @@
-// The native static fields of ReInput that hold the values ReInput.3.cs reads under its *_Internal names
+// The native static fields of ReInput that hold the values ReInput.ManagedMembers.cs reads under its *_Internal names
 // (and applicationIsPlaying), and the native static methods it calls, where no native static field or property stood for them: each is read and
 // written at its native field, resolved by name in the static constructor.
 using System;
