@@ -129,23 +129,23 @@ public partial class JoystickController : Il2CppSystem.Object{
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "JoystickController");
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr);
-		BridgedFieldInfo01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo01");
-		BridgedFieldInfo02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo02");
-		BridgedFieldInfo03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo03");
-		BridgedFieldInfo04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo04");
-		BridgedFieldInfo05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo05");
-		BridgedFieldInfo06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo06");
-		BridgedFieldInfo07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo07");
-		BridgedFieldInfo08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo08");
-		BridgedFieldInfo09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo09");
-		BridgedFieldInfo10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo10");
-		BridgedFieldInfo11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo11");
-		BridgedFieldInfo12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo12");
-		BridgedFieldInfo13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo13");
-		BridgedFieldInfo14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo14");
-		BridgedFieldInfo15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo15");
-		BridgedFieldInfo16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo16");
-		BridgedFieldInfo17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "BridgedFieldInfo17");
+		NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_Index");
+		NativeFieldInfoPtr_Flags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_Flags");
+		NativeFieldInfoPtr_Capacity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_Capacity");
+		NativeFieldInfoPtr_Identifier = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_Identifier");
+		NativeFieldInfoPtr_DisplayName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_DisplayName");
+		NativeFieldInfoPtr_Timeout = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_Timeout");
+		NativeFieldInfoPtr_Description = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_Description");
+		NativeFieldInfoPtr_Label = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_Label");
+		NativeFieldInfoPtr_Priority = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_Priority");
+		NativeFieldInfoPtr_Mode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_Mode");
+		NativeFieldInfoPtr_Samples = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_Samples");
+		NativeFieldInfoPtr_EnabledSlots = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_EnabledSlots");
+		NativeFieldInfoPtr_ActiveSlots = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_ActiveSlots");
+		NativeFieldInfoPtr_Weights = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_Weights");
+		NativeFieldInfoPtr_LockedSlots = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_LockedSlots");
+		NativeFieldInfoPtr_JoystickMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_JoystickMap");
+		NativeFieldInfoPtr_IsReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, "NativeFieldInfoPtr_IsReady");
 		NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "get_rewiredId", "Int32");
 		NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "set_rewiredId", "Void", "Int32");
 		NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "get_inputManagerId", "Int32");
@@ -195,23 +195,23 @@ public partial class JoystickController : Il2CppSystem.Object{
 		NativeMethodInfoPtr_ryNEDHYgtaGnQAxQJtkRQPmLNjpaA_Public_Static_Int32_zhQheEWHFcibFaGUdvbxDsLyvoQhA_zhQheEWHFcibFaGUdvbxDsLyvoQhA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerInputManager.JoystickController>.NativeClassPtr, false, "ryNEDHYgtaGnQAxQJtkRQPmLNjpaA", "Int32", "zhQheEWHFcibFaGUdvbxDsLyvoQhA", "zhQheEWHFcibFaGUdvbxDsLyvoQhA");
 	}
 
-private static readonly nint BridgedFieldInfo01;
-private static readonly nint BridgedFieldInfo02;
-private static readonly nint BridgedFieldInfo03;
-private static readonly nint BridgedFieldInfo04;
-private static readonly nint BridgedFieldInfo05;
-private static readonly nint BridgedFieldInfo06;
-private static readonly nint BridgedFieldInfo07;
-private static readonly nint BridgedFieldInfo08;
-private static readonly nint BridgedFieldInfo09;
-private static readonly nint BridgedFieldInfo10;
-private static readonly nint BridgedFieldInfo11;
-private static readonly nint BridgedFieldInfo12;
-private static readonly nint BridgedFieldInfo13;
-private static readonly nint BridgedFieldInfo14;
-private static readonly nint BridgedFieldInfo15;
-private static readonly nint BridgedFieldInfo16;
-private static readonly nint BridgedFieldInfo17;
+private static readonly nint NativeFieldInfoPtr_Index;
+private static readonly nint NativeFieldInfoPtr_Flags;
+private static readonly nint NativeFieldInfoPtr_Capacity;
+private static readonly nint NativeFieldInfoPtr_Identifier;
+private static readonly nint NativeFieldInfoPtr_DisplayName;
+private static readonly nint NativeFieldInfoPtr_Timeout;
+private static readonly nint NativeFieldInfoPtr_Description;
+private static readonly nint NativeFieldInfoPtr_Label;
+private static readonly nint NativeFieldInfoPtr_Priority;
+private static readonly nint NativeFieldInfoPtr_Mode;
+private static readonly nint NativeFieldInfoPtr_Samples;
+private static readonly nint NativeFieldInfoPtr_EnabledSlots;
+private static readonly nint NativeFieldInfoPtr_ActiveSlots;
+private static readonly nint NativeFieldInfoPtr_Weights;
+private static readonly nint NativeFieldInfoPtr_LockedSlots;
+private static readonly nint NativeFieldInfoPtr_JoystickMap;
+private static readonly nint NativeFieldInfoPtr_IsReady;
 /// <summary>
 /// Each of these holds the native method handle that its wrapper passes to the runtime invoke. A
 /// wrapper can only work once its handle has been resolved.
