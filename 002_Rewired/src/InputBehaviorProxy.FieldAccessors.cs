@@ -18,7 +18,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
                 // the field at 0x1020. The NotNull conversion requires this proxy to wrap a native
                 // object.
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                   IL2CPP.il2cpp_field_get_offset(FieldHandle01));
+                                   IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title));
                 // This returns a managed copy of the native string, so editing the result never
                 // changes the field. Assign to Title to write a new value back.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
@@ -34,7 +34,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
                 // it. The managed value is first converted into a fresh native string.
                 IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr +
                                                             IL2CPP.il2cpp_field_get_offset(
-                                                                FieldHandle01)),
+                                                                NativeFieldInfoPtr_Title)),
                     IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -56,7 +56,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle02));
+                                       NativeFieldInfoPtr_Priority));
                 return *(int*)ptr;
             }
         }
@@ -66,7 +66,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                        IL2CPP.il2cpp_field_get_offset(FieldHandle02)) =
+                        IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) =
                     value;
             }
         }
@@ -80,7 +80,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle03));
+                                       NativeFieldInfoPtr_Index));
                 return *(int*)ptr;
             }
         }
@@ -89,7 +89,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                        IL2CPP.il2cpp_field_get_offset(FieldHandle03)) = value;
+                        IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
             }
         }
     }
@@ -102,7 +102,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle04));
+                                       NativeFieldInfoPtr_Capacity));
                 return *(int*)ptr;
             }
         }
@@ -111,7 +111,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                        IL2CPP.il2cpp_field_get_offset(FieldHandle04)) = value;
+                        IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Capacity)) = value;
             }
         }
     }
@@ -124,7 +124,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle05));
+                                       NativeFieldInfoPtr_Behavior));
                 var intPtr = *(IntPtr*)ptr;
                 // A zero pointer maps to null. Any other pointer is looked up through
                 // Il2CppObjectPool to get a managed wrapper of the requested type.
@@ -141,7 +141,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
                 // instead.
                 IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr +
                                                             IL2CPP.il2cpp_field_get_offset(
-                                                                FieldHandle05)),
+                                                                NativeFieldInfoPtr_Behavior)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -155,7 +155,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle06));
+                                       NativeFieldInfoPtr_Section));
                 var intPtr = *(IntPtr*)ptr;
                 // Same rule as Behavior: a zero pointer gives null, and anything else is wrapped
                 // through the pool.
@@ -171,7 +171,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
                 // collector sees it.
                 IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr +
                                                             IL2CPP.il2cpp_field_get_offset(
-                                                                FieldHandle06)),
+                                                                NativeFieldInfoPtr_Section)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -186,7 +186,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
                 IntPtr value;
                 // The native call writes the field's value into this local. The local's type must
                 // be exactly as wide as the static field, or the write would overrun it.
-                IL2CPP.il2cpp_field_static_get_value(FieldHandle07, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Config, &value);
                 // A static field that holds zero is reported as null rather than wrapped.
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Data.ConfigVars>(value);
             }
@@ -195,7 +195,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
         {
             unsafe
             {
-                IL2CPP.il2cpp_field_static_set_value(FieldHandle07,
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Config,
                     (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -208,7 +208,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(FieldHandle08, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Defaults, &value);
                 return value == IntPtr.Zero
                     ? null
                     : Il2CppObjectPool.Get<Bindings>(value);
@@ -218,7 +218,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
         {
             unsafe
             {
-                IL2CPP.il2cpp_field_static_set_value(FieldHandle08,
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Defaults,
                     (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -234,7 +234,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 Rewired.UpdateLoopType value;
-                IL2CPP.il2cpp_field_static_get_value(FieldHandle09, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UpdateLoop, &value);
                 return value;
             }
         }
@@ -249,7 +249,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
                 double value;
                 // A double is 8 bytes here, while Scale reads a 4-byte float. Each static getter's
                 // local must keep its own field's width.
-                IL2CPP.il2cpp_field_static_get_value(FieldHandle10, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Tolerance, &value);
                 return value;
             }
         }
@@ -262,7 +262,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 float value;
-                IL2CPP.il2cpp_field_static_get_value(FieldHandle11, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Scale, &value);
                 return value;
             }
         }
@@ -275,7 +275,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 uint value;
-                IL2CPP.il2cpp_field_static_get_value(FieldHandle12, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxSize, &value);
                 return value;
             }
         }
@@ -289,7 +289,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle13));
+                                       NativeFieldInfoPtr_Speed));
                 return *(float*)ptr;
             }
         }
@@ -298,7 +298,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                          IL2CPP.il2cpp_field_get_offset(FieldHandle13)) =
+                          IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Speed)) =
                     value;
             }
         }
@@ -312,7 +312,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle14));
+                                       NativeFieldInfoPtr_Deadzone));
                 return *(float*)ptr;
             }
         }
@@ -323,7 +323,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                          IL2CPP.il2cpp_field_get_offset(FieldHandle14)) =
+                          IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Deadzone)) =
                     value;
             }
         }
@@ -337,7 +337,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle15));
+                                       NativeFieldInfoPtr_Sensitivity));
                 return *(float*)ptr;
             }
         }
@@ -348,7 +348,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                          IL2CPP.il2cpp_field_get_offset(FieldHandle15)) =
+                          IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sensitivity)) =
                     value;
             }
         }
@@ -362,7 +362,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle16));
+                                       NativeFieldInfoPtr_Threshold));
                 return *(float*)ptr;
             }
         }
@@ -373,7 +373,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                          IL2CPP.il2cpp_field_get_offset(FieldHandle16)) =
+                          IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threshold)) =
                     value;
             }
         }
@@ -387,7 +387,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle17));
+                                       NativeFieldInfoPtr_ButtonState));
                 return *(Rewired.ButtonStateFlags*)ptr;
             }
         }
@@ -399,7 +399,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 *(Rewired.ButtonStateFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                              IL2CPP.il2cpp_field_get_offset(
-                                                 FieldHandle17)) = value;
+                                                 NativeFieldInfoPtr_ButtonState)) = value;
             }
         }
     }
@@ -412,7 +412,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle18));
+                                       NativeFieldInfoPtr_PreviousButtonState));
                 // This is a separate field. Setting ButtonState does not copy the old value here,
                 // so callers must keep the two in step themselves.
                 return *(Rewired.ButtonStateFlags*)ptr;
@@ -424,7 +424,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 *(Rewired.ButtonStateFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                              IL2CPP.il2cpp_field_get_offset(
-                                                 FieldHandle18)) = value;
+                                                 NativeFieldInfoPtr_PreviousButtonState)) = value;
             }
         }
     }
@@ -437,7 +437,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle19));
+                                       NativeFieldInfoPtr_Duration));
                 return *(float*)ptr;
             }
         }
@@ -447,7 +447,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                          IL2CPP.il2cpp_field_get_offset(FieldHandle19)) =
+                          IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration)) =
                     value;
             }
         }
@@ -461,7 +461,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle20));
+                                       NativeFieldInfoPtr_IsEnabled));
                 // The bool is read as a single byte and must match the native field's one-byte
                 // bool.
                 return *(bool*)ptr;
@@ -472,7 +472,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                         IL2CPP.il2cpp_field_get_offset(FieldHandle20)) =
+                         IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) =
                     value;
             }
         }
@@ -486,7 +486,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle21));
+                                       NativeFieldInfoPtr_XAxisMode));
                 // The enum is read with the width of its underlying type, which must equal the
                 // native field's width.
                 return *(Rewired.AxisCoordinateMode*)ptr;
@@ -498,7 +498,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 *(Rewired.AxisCoordinateMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                                IL2CPP.il2cpp_field_get_offset(
-                                                   FieldHandle21)) = value;
+                                                   NativeFieldInfoPtr_XAxisMode)) = value;
             }
         }
     }
@@ -511,7 +511,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle22));
+                                       NativeFieldInfoPtr_YAxisMode));
                 return *(Rewired.AxisCoordinateMode*)ptr;
             }
         }
@@ -521,7 +521,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 *(Rewired.AxisCoordinateMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                                IL2CPP.il2cpp_field_get_offset(
-                                                   FieldHandle22)) = value;
+                                                   NativeFieldInfoPtr_YAxisMode)) = value;
             }
         }
     }
@@ -534,7 +534,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle23));
+                                       NativeFieldInfoPtr_Handler));
                 var intPtr = *(IntPtr*)ptr;
                 // Same rule as Behavior: a zero pointer gives null, and anything else is wrapped
                 // through the pool.
@@ -550,7 +550,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
                 // collector sees it.
                 IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr +
                                                             IL2CPP.il2cpp_field_get_offset(
-                                                                FieldHandle23)),
+                                                                NativeFieldInfoPtr_Handler)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -564,7 +564,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle24));
+                                       NativeFieldInfoPtr_Count));
                 return *(uint*)ptr;
             }
         }
@@ -575,7 +575,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                         IL2CPP.il2cpp_field_get_offset(FieldHandle24)) =
+                         IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) =
                     value;
             }
         }
@@ -589,7 +589,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle25));
+                                       NativeFieldInfoPtr_Revision));
                 return *(uint*)ptr;
             }
         }
@@ -600,7 +600,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                         IL2CPP.il2cpp_field_get_offset(FieldHandle25)) =
+                         IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision)) =
                     value;
             }
         }
@@ -614,7 +614,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle26));
+                                       NativeFieldInfoPtr_IsVisible2));
                 return *(bool*)ptr;
             }
         }
@@ -623,7 +623,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                         IL2CPP.il2cpp_field_get_offset(FieldHandle26)) =
+                         IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsVisible2)) =
                     value;
             }
         }
@@ -637,7 +637,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    IL2CPP.il2cpp_field_get_offset(
-                                       FieldHandle27));
+                                       NativeFieldInfoPtr_Bounds));
                 // Dereferencing copies the whole struct. Changing members of the returned
                 // SettingsBlock leaves the native field untouched until the copy is assigned back
                 // through the setter. SettingsBlock must match the native layout byte for byte.
@@ -650,7 +650,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             {
                 *(SettingsBlock*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   IL2CPP.il2cpp_field_get_offset(
-                                      FieldHandle27)) = value;
+                                      NativeFieldInfoPtr_Bounds)) = value;
             }
         }
     }
@@ -666,7 +666,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
             unsafe
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(FieldHandle28, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Version, &value);
                 return value;
             }
         }

@@ -93,11 +93,11 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
         {
             // Reads the flag as a signed byte and treats any non-zero value as true, so a native
             // byte other than 0 or 1 still reads as true.
-            return *(sbyte*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldHandle34)) != 0;
+            return *(sbyte*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty2)) != 0;
         }
         set
         {
-            *(bool*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldHandle34)) = value;
+            *(bool*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty2)) = value;
         }
     }
 
