@@ -22,19 +22,19 @@ namespace Rewired
       // The field names are the native identifiers as they stand in the compiled library, so each
       // lookup has to match one exactly; a misspelt name leaves its cached pointer unresolved, and
       // the property that uses it then fails on access.
-      ControllerTemplate.CachedFieldPtr1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "gWsanYkjIRiDNxQaCqeJDOlsLFefb");
-      ControllerTemplate.CachedFieldPtr2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "NsRFUoBLVeZwnSsExKWhwStYeoRV");
-      ControllerTemplate.CachedFieldPtr3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "sKEfXRhGnVSsmWsCqaKxYnjRjSNb");
-      ControllerTemplate.CachedFieldPtr4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "lhWaVPChlXfgMFgLlRTKGxoUGNtgA");
-      ControllerTemplate.CachedFieldPtr5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "kBQCwpezNkzOSieVywbtGqWVutgb");
-      ControllerTemplate.CachedFieldPtr6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "gDhzIOqcbIAwWxsdDHyTeeoAKNufA");
-      ControllerTemplate.CachedFieldPtr7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "MjXwpaWgoFbhLALGDhNxlBElkuGl");
-      ControllerTemplate.CachedFieldPtr8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "vhJUQfFLMFsGfWeHcAXohuizoZbfb");
-      ControllerTemplate.CachedFieldPtr9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "PJsfrUccxmYdHSchFBpgezfghTKFA");
-      ControllerTemplate.CachedFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "ZdSpjvRkgdsTMzWPFjtUndkXnkT");
-      ControllerTemplate.CachedFieldPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "pWquskIZiDEOlilKSzVSUWvspUFo");
-      ControllerTemplate.CachedFieldPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "gEeATosTQCMbHLilWWJWbUSEBdYj");
-      ControllerTemplate.CachedFieldPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "aplyKYJQthDqFZJRnEooAHmQTlabA");
+      ControllerTemplate.NativeFieldInfoPtr_SharedLabel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "gWsanYkjIRiDNxQaCqeJDOlsLFefb");
+      ControllerTemplate.NativeFieldInfoPtr_DisplayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "NsRFUoBLVeZwnSsExKWhwStYeoRV");
+      ControllerTemplate.NativeFieldInfoPtr_Description = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "sKEfXRhGnVSsmWsCqaKxYnjRjSNb");
+      ControllerTemplate.NativeFieldInfoPtr_SortOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "lhWaVPChlXfgMFgLlRTKGxoUGNtgA");
+      ControllerTemplate.NativeFieldInfoPtr_TemplateId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "kBQCwpezNkzOSieVywbtGqWVutgb");
+      ControllerTemplate.NativeFieldInfoPtr_DeviceLocalization = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "gDhzIOqcbIAwWxsdDHyTeeoAKNufA");
+      ControllerTemplate.NativeFieldInfoPtr_OwnerController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "MjXwpaWgoFbhLALGDhNxlBElkuGl");
+      ControllerTemplate.NativeFieldInfoPtr_ElementsById = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "vhJUQfFLMFsGfWeHcAXohuizoZbfb");
+      ControllerTemplate.NativeFieldInfoPtr_ElementsByKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "PJsfrUccxmYdHSchFBpgezfghTKFA");
+      ControllerTemplate.NativeFieldInfoPtr_ElementArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "ZdSpjvRkgdsTMzWPFjtUndkXnkT");
+      ControllerTemplate.NativeFieldInfoPtr_ReadOnlyElements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "pWquskIZiDEOlilKSzVSUWvspUFo");
+      ControllerTemplate.NativeFieldInfoPtr_Options = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "gEeATosTQCMbHLilWWJWbUSEBdYj");
+      ControllerTemplate.NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "aplyKYJQthDqFZJRnEooAHmQTlabA");
       // Methods are resolved by metadata token rather than by name, so these numbers are valid
       // only against the exact library build they were read from.
       ControllerTemplate.NativeMethodInfoPtr__ctor_Protected_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, 100664503);
@@ -78,14 +78,14 @@ namespace Rewired
         IntPtr value2;
         // The static getter copies the raw string pointer into the local; a null native string
         // comes back from the conversion as null.
-        IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.CachedFieldPtr1, (void*)(&value2));
+        IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.NativeFieldInfoPtr_SharedLabel, (void*)(&value2));
         return IL2CPP.Il2CppStringToManaged(value2);
       }
       set
       {
         // A new native string is allocated from the managed value on every set; later changes to
         // the managed string are not reflected.
-        IL2CPP.il2cpp_field_static_set_value(ControllerTemplate.CachedFieldPtr1, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+        IL2CPP.il2cpp_field_static_set_value(ControllerTemplate.NativeFieldInfoPtr_SharedLabel, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
       }
     }
 
@@ -97,7 +97,7 @@ namespace Rewired
     {
       get
       {
-        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr2));
+        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_DisplayName));
         // The field holds a pointer to a native string, which is converted to a fresh managed copy
         // on each read, so repeated reads return equal but separate strings.
         return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)value));
@@ -108,7 +108,7 @@ namespace Rewired
         // Reference fields are written through the write-barrier stub instead of a plain store, so
         // that the native garbage collector learns about the new reference and does not collect it
         // while the template still holds it.
-        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr2)), IL2CPP.ManagedStringToIl2Cpp(value));
+        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_DisplayName)), IL2CPP.ManagedStringToIl2Cpp(value));
       }
     }
 
@@ -116,13 +116,13 @@ namespace Rewired
     {
       get
       {
-        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr3));
+        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_Description));
         return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)value));
       }
       set
       {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr3)), IL2CPP.ManagedStringToIl2Cpp(value));
+        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_Description)), IL2CPP.ManagedStringToIl2Cpp(value));
       }
     }
 
@@ -134,14 +134,14 @@ namespace Rewired
     {
       get
       {
-        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr4));
+        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_SortOrder));
         // The field is read as a 32-bit integer at the offset; the native field must really be an
         // int, or this reads the wrong bytes.
         return *(int*)((void*)value);
       }
       set
       {
-        *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr4)) = value;
+        *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_SortOrder)) = value;
       }
     }
 
@@ -153,12 +153,12 @@ namespace Rewired
     {
       get
       {
-        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr5));
+        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_TemplateId));
         return *(Il2CppSystem.Guid*)((void*)value);
       }
       set
       {
-        *(Il2CppSystem.Guid*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr5)) = value;
+        *(Il2CppSystem.Guid*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_TemplateId)) = value;
       }
     }
 
@@ -166,7 +166,7 @@ namespace Rewired
     {
       get
       {
-        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr6));
+        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_DeviceLocalization));
         IntPtr intPtr = *(IntPtr*)((void*)value);
         DeviceLocalizationInfo result;
         // An empty native reference comes back as null rather than a wrapper around a zero
@@ -188,7 +188,7 @@ namespace Rewired
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Assigning null stores a zero pointer, which clears the reference; later reads then
         // return null.
-        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr6)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_DeviceLocalization)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -196,7 +196,7 @@ namespace Rewired
     {
       get
       {
-        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr7));
+        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_OwnerController));
         IntPtr intPtr = *(IntPtr*)((void*)value);
         Controller result;
         if (intPtr == IntPtr.Zero)
@@ -212,7 +212,7 @@ namespace Rewired
       set
       {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr7)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_OwnerController)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -224,7 +224,7 @@ namespace Rewired
     {
       get
       {
-        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr8));
+        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ElementsById));
         IntPtr intPtr = *(IntPtr*)((void*)value);
         ADictionary<int, IControllerTemplateElement> result;
         if (intPtr == IntPtr.Zero)
@@ -240,7 +240,7 @@ namespace Rewired
       set
       {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr8)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ElementsById)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -252,7 +252,7 @@ namespace Rewired
     {
       get
       {
-        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr9));
+        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ElementsByKey));
         IntPtr intPtr = *(IntPtr*)((void*)value);
         ADictionary<string, IControllerTemplateElement> result;
         if (intPtr == IntPtr.Zero)
@@ -268,7 +268,7 @@ namespace Rewired
       set
       {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr9)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ElementsByKey)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -280,7 +280,7 @@ namespace Rewired
     {
       get
       {
-        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr10));
+        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ElementArray));
         IntPtr intPtr = *(IntPtr*)((void*)value);
         Il2CppReferenceArray<IControllerTemplateElement> result;
         if (intPtr == IntPtr.Zero)
@@ -296,7 +296,7 @@ namespace Rewired
       set
       {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr10)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ElementArray)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -308,7 +308,7 @@ namespace Rewired
     {
       get
       {
-        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr11));
+        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ReadOnlyElements));
         IntPtr intPtr = *(IntPtr*)((void*)value);
         Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<IControllerTemplateElement> result;
         if (intPtr == IntPtr.Zero)
@@ -324,7 +324,7 @@ namespace Rewired
       set
       {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr11)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ReadOnlyElements)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -332,7 +332,7 @@ namespace Rewired
     {
       get
       {
-        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr12));
+        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_Options));
         IntPtr intPtr = *(IntPtr*)((void*)value);
         InputHub2 result;
         if (intPtr == IntPtr.Zero)
@@ -348,7 +348,7 @@ namespace Rewired
       set
       {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr12)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_Options)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -360,12 +360,12 @@ namespace Rewired
     {
       get
       {
-        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr13));
+        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_Flags));
         return *(int*)((void*)value);
       }
       set
       {
-        *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.CachedFieldPtr13)) = value;
+        *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_Flags)) = value;
       }
     }
   }

@@ -179,31 +179,31 @@ namespace Rewired
 		/// <summary>
 		/// Native field handles resolved once per type and reused by field accessors.
 		/// </summary>
-		private static readonly IntPtr CachedFieldPtr1;
+		private static readonly IntPtr NativeFieldInfoPtr_SharedLabel;
 
-		private static readonly IntPtr CachedFieldPtr2;
+		private static readonly IntPtr NativeFieldInfoPtr_DisplayName;
 
-		private static readonly IntPtr CachedFieldPtr3;
+		private static readonly IntPtr NativeFieldInfoPtr_Description;
 
-		private static readonly IntPtr CachedFieldPtr4;
+		private static readonly IntPtr NativeFieldInfoPtr_SortOrder;
 
-		private static readonly IntPtr CachedFieldPtr5;
+		private static readonly IntPtr NativeFieldInfoPtr_TemplateId;
 
-		private static readonly IntPtr CachedFieldPtr6;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceLocalization;
 
-		private static readonly IntPtr CachedFieldPtr7;
+		private static readonly IntPtr NativeFieldInfoPtr_OwnerController;
 
-		private static readonly IntPtr CachedFieldPtr8;
+		private static readonly IntPtr NativeFieldInfoPtr_ElementsById;
 
-		private static readonly IntPtr CachedFieldPtr9;
+		private static readonly IntPtr NativeFieldInfoPtr_ElementsByKey;
 
-		private static readonly IntPtr CachedFieldPtr10;
+		private static readonly IntPtr NativeFieldInfoPtr_ElementArray;
 
-		private static readonly IntPtr CachedFieldPtr11;
+		private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyElements;
 
-		private static readonly IntPtr CachedFieldPtr12;
+		private static readonly IntPtr NativeFieldInfoPtr_Options;
 
-		private static readonly IntPtr CachedFieldPtr13;
+		private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
 		/// <summary>
 		/// Native method handles resolved once per type; each wrapper member passes its handle to
