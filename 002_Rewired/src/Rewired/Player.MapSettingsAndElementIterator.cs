@@ -240,26 +240,26 @@ namespace Rewired
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr);
                         // These twenty field handles are resolved once here and kept in the static
                         // fields below; no accessor in this part reads them.
-                        MapElementIterator.FieldInfoPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "dBQbAarBkNnOcBpmWbAkhghffUTd");
-                        MapElementIterator.FieldInfoPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "lHIUNFnhYhrwMMruxlcJbScYJFEf");
-                        MapElementIterator.FieldInfoPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "GCVviyKittArLKGWfFwZVxoRtlgUA");
-                        MapElementIterator.FieldInfoPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "SPZwWgkugIdIobuRoanvoELOxALn");
-                        MapElementIterator.FieldInfoPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "wTdwqWPpHJyhbydqsmiTPijdczEBA");
-                        MapElementIterator.FieldInfoPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "nRuIinfLvwzjrSCAtBNSGkCORxujA");
-                        MapElementIterator.FieldInfoPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "zpusPfHRRMgwVLZweeLgSANdoFAe");
-                        MapElementIterator.FieldInfoPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "ecADIEetYkamATtkzsPirSfJZlzV");
-                        MapElementIterator.FieldInfoPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "mqcNvlmqlaXucVgvJXGODAwyHejU");
-                        MapElementIterator.FieldInfoPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "HjVYVpwRqWWnAmbnKTCIfuxSAsjm");
-                        MapElementIterator.FieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "RMJEoXtoZMtwULyaBvSFzYLhgaKj");
-                        MapElementIterator.FieldInfoPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "NGoDsrkiKABiOBzXCjjnCIXciAdse");
-                        MapElementIterator.FieldInfoPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "VHhutnBRifNJWYDGBPqHCuaOWuPp");
-                        MapElementIterator.FieldInfoPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "jrkEEqbPtDMlPGdCgVtgjMQWkDqrA");
-                        MapElementIterator.FieldInfoPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "pPGgUESwNACgnGeuXdCQJJGRwcRF");
-                        MapElementIterator.FieldInfoPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "evxtukMcOwvmabHYrbqjjMgKfezrA");
-                        MapElementIterator.FieldInfoPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "cMrAkoevxdfacDoLnsFsFgtodjSf");
-                        MapElementIterator.FieldInfoPtr18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "jebsgQRnnKyIMrCrCWuNDXIQhLhT");
-                        MapElementIterator.FieldInfoPtr19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "lvfNGFnMqwiCDIoykZNGjbiYyKML");
-                        MapElementIterator.FieldInfoPtr20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "nTvjDtEiFZQLgzKXSZfADCzzcWoQ");
+                        MapElementIterator.NativeFieldInfoPtr_ElementIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "dBQbAarBkNnOcBpmWbAkhghffUTd");
+                        MapElementIterator.NativeFieldInfoPtr_ElementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "lHIUNFnhYhrwMMruxlcJbScYJFEf");
+                        MapElementIterator.NativeFieldInfoPtr_Order = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "GCVviyKittArLKGWfFwZVxoRtlgUA");
+                        MapElementIterator.NativeFieldInfoPtr_Target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "SPZwWgkugIdIobuRoanvoELOxALn");
+                        MapElementIterator.NativeFieldInfoPtr_FallbackTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "wTdwqWPpHJyhbydqsmiTPijdczEBA");
+                        MapElementIterator.NativeFieldInfoPtr_OwnerHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "nRuIinfLvwzjrSCAtBNSGkCORxujA");
+                        MapElementIterator.NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "zpusPfHRRMgwVLZweeLgSANdoFAe");
+                        MapElementIterator.NativeFieldInfoPtr_IsInverted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "ecADIEetYkamATtkzsPirSfJZlzV");
+                        MapElementIterator.NativeFieldInfoPtr_IsRequired = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "mqcNvlmqlaXucVgvJXGODAwyHejU");
+                        MapElementIterator.NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "HjVYVpwRqWWnAmbnKTCIfuxSAsjm");
+                        MapElementIterator.NativeFieldInfoPtr_Threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "RMJEoXtoZMtwULyaBvSFzYLhgaKj");
+                        MapElementIterator.NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "NGoDsrkiKABiOBzXCjjnCIXciAdse");
+                        MapElementIterator.NativeFieldInfoPtr_Configuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "VHhutnBRifNJWYDGBPqHCuaOWuPp");
+                        MapElementIterator.NativeFieldInfoPtr_Sequence = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "jrkEEqbPtDMlPGdCgVtgjMQWkDqrA");
+                        MapElementIterator.NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "pPGgUESwNACgnGeuXdCQJJGRwcRF");
+                        MapElementIterator.NativeFieldInfoPtr_ControllerMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "evxtukMcOwvmabHYrbqjjMgKfezrA");
+                        MapElementIterator.NativeFieldInfoPtr_Layer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "cMrAkoevxdfacDoLnsFsFgtodjSf");
+                        MapElementIterator.NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "jebsgQRnnKyIMrCrCWuNDXIQhLhT");
+                        MapElementIterator.NativeFieldInfoPtr_ElementMapList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "lvfNGFnMqwiCDIoykZNGjbiYyKML");
+                        MapElementIterator.NativeFieldInfoPtr_ElementMapEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapElementIterator>.NativeClassPtr, "nTvjDtEiFZQLgzKXSZfADCzzcWoQ");
                         // Methods are resolved by metadata token rather than by name; the tokens
                         // must match the loaded native assembly, and a mismatch would bind the
                         // wrong method or none.
@@ -277,45 +277,45 @@ namespace Rewired
                     {
                     }
 
-                    private static readonly IntPtr FieldInfoPtr01;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
 
-                    private static readonly IntPtr FieldInfoPtr02;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementMap;
 
-                    private static readonly IntPtr FieldInfoPtr03;
+                    private static readonly IntPtr NativeFieldInfoPtr_Order;
 
-                    private static readonly IntPtr FieldInfoPtr04;
+                    private static readonly IntPtr NativeFieldInfoPtr_Target;
 
-                    private static readonly IntPtr FieldInfoPtr05;
+                    private static readonly IntPtr NativeFieldInfoPtr_FallbackTarget;
 
-                    private static readonly IntPtr FieldInfoPtr06;
+                    private static readonly IntPtr NativeFieldInfoPtr_OwnerHelper;
 
-                    private static readonly IntPtr FieldInfoPtr07;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
 
-                    private static readonly IntPtr FieldInfoPtr08;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsInverted;
 
-                    private static readonly IntPtr FieldInfoPtr09;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsRequired;
 
-                    private static readonly IntPtr FieldInfoPtr10;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsActive;
 
-                    private static readonly IntPtr FieldInfoPtr11;
+                    private static readonly IntPtr NativeFieldInfoPtr_Threshold;
 
-                    private static readonly IntPtr FieldInfoPtr12;
+                    private static readonly IntPtr NativeFieldInfoPtr_Count;
 
-                    private static readonly IntPtr FieldInfoPtr13;
+                    private static readonly IntPtr NativeFieldInfoPtr_Configuration;
 
-                    private static readonly IntPtr FieldInfoPtr14;
+                    private static readonly IntPtr NativeFieldInfoPtr_Sequence;
 
-                    private static readonly IntPtr FieldInfoPtr15;
+                    private static readonly IntPtr NativeFieldInfoPtr_Priority;
 
-                    private static readonly IntPtr FieldInfoPtr16;
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerMaps;
 
-                    private static readonly IntPtr FieldInfoPtr17;
+                    private static readonly IntPtr NativeFieldInfoPtr_Layer;
 
-                    private static readonly IntPtr FieldInfoPtr18;
+                    private static readonly IntPtr NativeFieldInfoPtr_Version;
 
-                    private static readonly IntPtr FieldInfoPtr19;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementMapList;
 
-                    private static readonly IntPtr FieldInfoPtr20;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementMapEnumerator;
 
                     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
