@@ -58,8 +58,8 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
 			/// field's size: 8 bytes for double, 4 for float.
 			/// </summary>
 			public unsafe double Delay {
-				get { return *(double*)GetFieldAddress(nativeFieldInfoPointerOne); }
-				set { *(double*)GetFieldAddress(nativeFieldInfoPointerOne) = value; }
+				get { return *(double*)GetFieldAddress(NativeFieldInfoPtr_Delay); }
+				set { *(double*)GetFieldAddress(NativeFieldInfoPtr_Delay) = value; }
 			}
 
 			public Rewired.InputBehavior Behavior {
@@ -87,8 +87,8 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
 			}
 
 			public unsafe Rewired.AxisCoordinateMode SecondaryCoordinateMode {
-				get { return *(Rewired.AxisCoordinateMode*)GetFieldAddress(nativeFieldInfoPointerSix); }
-				set { *(Rewired.AxisCoordinateMode*)GetFieldAddress(nativeFieldInfoPointerSix) = value; }
+				get { return *(Rewired.AxisCoordinateMode*)GetFieldAddress(NativeFieldInfoPtr_SecondaryCoordinateMode); }
+				set { *(Rewired.AxisCoordinateMode*)GetFieldAddress(NativeFieldInfoPtr_SecondaryCoordinateMode) = value; }
 			}
 
 			public unsafe Rewired.ButtonStateFlags ButtonState {
@@ -102,8 +102,8 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
 			}
 
 			public unsafe Rewired.ButtonStateFlags HeldButtons {
-				get { return *(Rewired.ButtonStateFlags*)GetFieldAddress(nativeFieldInfoPointerNine); }
-				set { *(Rewired.ButtonStateFlags*)GetFieldAddress(nativeFieldInfoPointerNine) = value; }
+				get { return *(Rewired.ButtonStateFlags*)GetFieldAddress(NativeFieldInfoPtr_HeldButtons); }
+				set { *(Rewired.ButtonStateFlags*)GetFieldAddress(NativeFieldInfoPtr_HeldButtons) = value; }
 			}
 
 			public unsafe Rewired.ButtonStateFlags PressedButtons {
@@ -112,8 +112,8 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
 			}
 
 			public unsafe float Gravity {
-				get { return *(float*)GetFieldAddress(nativeFieldInfoPointerEleven); }
-				set { *(float*)GetFieldAddress(nativeFieldInfoPointerEleven) = value; }
+				get { return *(float*)GetFieldAddress(NativeFieldInfoPtr_Gravity); }
+				set { *(float*)GetFieldAddress(NativeFieldInfoPtr_Gravity) = value; }
 			}
 
 			public unsafe float Scale2 {
@@ -132,13 +132,13 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object {
 			}
 
 			public unsafe double Interval {
-				get { return *(double*)GetFieldAddress(nativeFieldInfoPointerFifteen); }
-				set { *(double*)GetFieldAddress(nativeFieldInfoPointerFifteen) = value; }
+				get { return *(double*)GetFieldAddress(NativeFieldInfoPtr_Interval); }
+				set { *(double*)GetFieldAddress(NativeFieldInfoPtr_Interval) = value; }
 			}
 
 			public unsafe double Duration {
-				get { return *(double*)GetFieldAddress(nativeFieldInfoPointerSixteen); }
-				set { *(double*)GetFieldAddress(nativeFieldInfoPointerSixteen) = value; }
+				get { return *(double*)GetFieldAddress(NativeFieldInfoPtr_Duration); }
+				set { *(double*)GetFieldAddress(NativeFieldInfoPtr_Duration) = value; }
 			}
 
 			public unsafe double Timestamp {

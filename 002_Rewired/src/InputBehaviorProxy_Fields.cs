@@ -7,7 +7,7 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
     {
         public partial class Entry2 : Il2CppSystem.Object
         {
-            private static readonly nint nativeFieldInfoPointerOne;
+            private static readonly nint NativeFieldInfoPtr_Delay;
 
             private static readonly nint NativeFieldInfoPtr_ODVMwqzTwnRNglkLxlmFevsGoGWA;
 
@@ -17,17 +17,17 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 
             private static readonly nint NativeFieldInfoPtr_uFyItZhxHEkAIRyxWgVjNMFrppxgA;
 
-            private static readonly nint nativeFieldInfoPointerSix;
+            private static readonly nint NativeFieldInfoPtr_SecondaryCoordinateMode;
 
             private static readonly nint NativeFieldInfoPtr_mdNAtANHwiAoYIoKusyAaLpVUIyoA;
 
             private static readonly nint NativeFieldInfoPtr_VtouOUNuYhbOrjOkcdtjFhbcWRlh;
 
-            private static readonly nint nativeFieldInfoPointerNine;
+            private static readonly nint NativeFieldInfoPtr_HeldButtons;
 
             private static readonly nint NativeFieldInfoPtr_TdBdKQYsyoVAyaPFiZDlOrnxlTKy;
 
-            private static readonly nint nativeFieldInfoPointerEleven;
+            private static readonly nint NativeFieldInfoPtr_Gravity;
 
             private static readonly nint NativeFieldInfoPtr_PNHbOygapmiNqBHxBkDbxVeyRomyA;
 
@@ -35,9 +35,9 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
 
             private static readonly nint NativeFieldInfoPtr_ixrizTWohRWIorSHLtbcXhBAvLXh;
 
-            private static readonly nint nativeFieldInfoPointerFifteen;
+            private static readonly nint NativeFieldInfoPtr_Interval;
 
-            private static readonly nint nativeFieldInfoPointerSixteen;
+            private static readonly nint NativeFieldInfoPtr_Duration;
 
             private static readonly nint NativeFieldInfoPtr_yvbitGShlKaZKlSmxAuoXUKfqoTL;
 
@@ -123,22 +123,22 @@ public sealed partial class InputBehaviorProxy : Il2CppSystem.Object
                 // Field handles are looked up by their native names, which must match the game's
                 // metadata exactly; a rename on the native side leaves the handle unresolved
                 // without any error at this point.
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerOne = IL2CPP.GetIl2CppField(entryClassPtr, "ZUABmzIhzdwJfhCEmGulrnBjYhvGA");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_Delay = IL2CPP.GetIl2CppField(entryClassPtr, "ZUABmzIhzdwJfhCEmGulrnBjYhvGA");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_ODVMwqzTwnRNglkLxlmFevsGoGWA = IL2CPP.GetIl2CppField(entryClassPtr, "ODVMwqzTwnRNglkLxlmFevsGoGWA");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_JQMEfqFYjksHowSYJKJCATPhpTwPb = IL2CPP.GetIl2CppField(entryClassPtr, "JQMEfqFYjksHowSYJKJCATPhpTwPb");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_gZJoGaggcCZZAXkxIhvlibBayJvu = IL2CPP.GetIl2CppField(entryClassPtr, "gZJoGaggcCZZAXkxIhvlibBayJvu");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_uFyItZhxHEkAIRyxWgVjNMFrppxgA = IL2CPP.GetIl2CppField(entryClassPtr, "uFyItZhxHEkAIRyxWgVjNMFrppxgA");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerSix = IL2CPP.GetIl2CppField(entryClassPtr, "dqzcdWcQEprZSMbotkcDdRWJBajsA");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_SecondaryCoordinateMode = IL2CPP.GetIl2CppField(entryClassPtr, "dqzcdWcQEprZSMbotkcDdRWJBajsA");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_mdNAtANHwiAoYIoKusyAaLpVUIyoA = IL2CPP.GetIl2CppField(entryClassPtr, "mdNAtANHwiAoYIoKusyAaLpVUIyoA");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_VtouOUNuYhbOrjOkcdtjFhbcWRlh = IL2CPP.GetIl2CppField(entryClassPtr, "VtouOUNuYhbOrjOkcdtjFhbcWRlh");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerNine = IL2CPP.GetIl2CppField(entryClassPtr, "OFStcMlLlvLkXAqsCwzpGBpmFDuDA");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_HeldButtons = IL2CPP.GetIl2CppField(entryClassPtr, "OFStcMlLlvLkXAqsCwzpGBpmFDuDA");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_TdBdKQYsyoVAyaPFiZDlOrnxlTKy = IL2CPP.GetIl2CppField(entryClassPtr, "TdBdKQYsyoVAyaPFiZDlOrnxlTKy");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerEleven = IL2CPP.GetIl2CppField(entryClassPtr, "LhgbAFqJBEEtnAPVzTWNlwZzdxUCA");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_Gravity = IL2CPP.GetIl2CppField(entryClassPtr, "LhgbAFqJBEEtnAPVzTWNlwZzdxUCA");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_PNHbOygapmiNqBHxBkDbxVeyRomyA = IL2CPP.GetIl2CppField(entryClassPtr, "PNHbOygapmiNqBHxBkDbxVeyRomyA");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_xPoQMsQQglcntSHTuCprBeNbZReqA = IL2CPP.GetIl2CppField(entryClassPtr, "xPoQMsQQglcntSHTuCprBeNbZReqA");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_ixrizTWohRWIorSHLtbcXhBAvLXh = IL2CPP.GetIl2CppField(entryClassPtr, "ixrizTWohRWIorSHLtbcXhBAvLXh");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerFifteen = IL2CPP.GetIl2CppField(entryClassPtr, "PnFxZrLJnxDVnRyfeiaCuoESSfZD");
-                InputBehaviorProxy.EntryGroup.Entry2.nativeFieldInfoPointerSixteen = IL2CPP.GetIl2CppField(entryClassPtr, "BigYjXDaJnxXdFsJhVcMiIdmziiw");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_Interval = IL2CPP.GetIl2CppField(entryClassPtr, "PnFxZrLJnxDVnRyfeiaCuoESSfZD");
+                InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_Duration = IL2CPP.GetIl2CppField(entryClassPtr, "BigYjXDaJnxXdFsJhVcMiIdmziiw");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_yvbitGShlKaZKlSmxAuoXUKfqoTL = IL2CPP.GetIl2CppField(entryClassPtr, "yvbitGShlKaZKlSmxAuoXUKfqoTL");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_PhjsOYGDcWWNFAiJshStWTDJHECN = IL2CPP.GetIl2CppField(entryClassPtr, "PhjsOYGDcWWNFAiJshStWTDJHECN");
                 InputBehaviorProxy.EntryGroup.Entry2.NativeFieldInfoPtr_NTmKmExMukNyOtMqSaOnQxGYrbNf = IL2CPP.GetIl2CppField(entryClassPtr, "NTmKmExMukNyOtMqSaOnQxGYrbNf");
