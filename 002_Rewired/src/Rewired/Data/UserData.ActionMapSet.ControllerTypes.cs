@@ -57,10 +57,10 @@ namespace Rewired.Data
           // Runs the native class initializer so that the class is ready before its field offsets
           // are queried.
           IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UserData.InteropWrappers.ActionMapSet>.NativeClassPtr);
-          UserData.InteropWrappers.ActionMapSet.fieldInfoPtrOne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InteropWrappers.ActionMapSet>.NativeClassPtr, "rykTrxjRYBjLHkdlpMuVkKSgJjXF");
-          UserData.InteropWrappers.ActionMapSet.fieldInfoPtrTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InteropWrappers.ActionMapSet>.NativeClassPtr, "sMDbfmhVpamGVzIgKcXVMlgsDlpGA");
-          UserData.InteropWrappers.ActionMapSet.fieldInfoPtrThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InteropWrappers.ActionMapSet>.NativeClassPtr, "sgyXpkcmmLynNkzNJOWqTPMZxZXd");
-          UserData.InteropWrappers.ActionMapSet.fieldInfoPtrFour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InteropWrappers.ActionMapSet>.NativeClassPtr, "fDjCEJnYmaiITEZhwVRpDdqdTgqs");
+          UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_OwnerUserData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InteropWrappers.ActionMapSet>.NativeClassPtr, "rykTrxjRYBjLHkdlpMuVkKSgJjXF");
+          UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_ControllerTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InteropWrappers.ActionMapSet>.NativeClassPtr, "sMDbfmhVpamGVzIgKcXVMlgsDlpGA");
+          UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_SupportedControllerTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InteropWrappers.ActionMapSet>.NativeClassPtr, "sgyXpkcmmLynNkzNJOWqTPMZxZXd");
+          UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_ExcludedControllerTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InteropWrappers.ActionMapSet>.NativeClassPtr, "fDjCEJnYmaiITEZhwVRpDdqdTgqs");
           UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_xMBMfwYfcPkDWclSMJZhlItLaQz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InteropWrappers.ActionMapSet>.NativeClassPtr, "xMBMfwYfcPkDWclSMJZhlItLaQz");
           UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_LgtrtQvGUqdLXKKblWFomoDABGwT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InteropWrappers.ActionMapSet>.NativeClassPtr, "LgtrtQvGUqdLXKKblWFomoDABGwT");
           UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_CqwdZLasHmSYXDOatrFqqHLNbJuEA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InteropWrappers.ActionMapSet>.NativeClassPtr, "CqwdZLasHmSYXDOatrFqqHLNbJuEA");
@@ -105,7 +105,7 @@ namespace Rewired.Data
         {
           get
           {
-            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.fieldInfoPtrOne));
+            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_OwnerUserData));
             return intPtr == IntPtr.Zero ? (UserData) null : Il2CppObjectPool.Get<UserData>(intPtr);
           }
           set
@@ -115,7 +115,7 @@ namespace Rewired.Data
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             // Assigning null stores a zero pointer, because the non-throwing conversion is used
             // for the value.
-            IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.fieldInfoPtrOne)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_OwnerUserData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
           }
         }
         
@@ -127,13 +127,13 @@ namespace Rewired.Data
         {
           get
           {
-            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.fieldInfoPtrTwo));
+            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_ControllerTypes));
             return intPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<UserData.InteropWrappers.MapItem>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UserData.InteropWrappers.MapItem>>(intPtr);
           }
           set
           {
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.fieldInfoPtrTwo)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_ControllerTypes)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
           }
         }
         
@@ -145,13 +145,13 @@ namespace Rewired.Data
         {
           get
           {
-            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.fieldInfoPtrThree));
+            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_SupportedControllerTypes));
             return intPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<UserData.InteropWrappers.MapItem>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UserData.InteropWrappers.MapItem>>(intPtr);
           }
           set
           {
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.fieldInfoPtrThree)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_SupportedControllerTypes)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
           }
         }
         
@@ -163,13 +163,13 @@ namespace Rewired.Data
         {
           get
           {
-            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.fieldInfoPtrFour));
+            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_ExcludedControllerTypes));
             return intPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<UserData.InteropWrappers.MapItem>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UserData.InteropWrappers.MapItem>>(intPtr);
           }
           set
           {
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.fieldInfoPtrFour)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(UserData.InteropWrappers.ActionMapSet.NativeFieldInfoPtr_ExcludedControllerTypes)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
           }
         }
         

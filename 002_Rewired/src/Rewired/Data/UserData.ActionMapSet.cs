@@ -110,13 +110,13 @@ namespace Rewired.Data
 
             public sealed partial class ActionMapSet : Il2CppSystem.Object
             {
-                private static readonly IntPtr fieldInfoPtrOne;
+                private static readonly IntPtr NativeFieldInfoPtr_OwnerUserData;
 
-                private static readonly IntPtr fieldInfoPtrTwo;
+                private static readonly IntPtr NativeFieldInfoPtr_ControllerTypes;
 
-                private static readonly IntPtr fieldInfoPtrThree;
+                private static readonly IntPtr NativeFieldInfoPtr_SupportedControllerTypes;
 
-                private static readonly IntPtr fieldInfoPtrFour;
+                private static readonly IntPtr NativeFieldInfoPtr_ExcludedControllerTypes;
 
                 private static readonly IntPtr NativeFieldInfoPtr_xMBMfwYfcPkDWclSMJZhlItLaQz;
 
