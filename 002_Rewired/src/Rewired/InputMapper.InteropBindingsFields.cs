@@ -206,12 +206,12 @@ namespace Rewired
 			{
 				get
 				{
-					byte* fieldAddress = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropBindings.cachedFieldPtr12);
+					byte* fieldAddress = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropBindings.NativeFieldInfoPtr_PendingAssignment);
 					return *(ElementAssignment*)fieldAddress;
 				}
 				set
 				{
-					*(ElementAssignment*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropBindings.cachedFieldPtr12)) = value;
+					*(ElementAssignment*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropBindings.NativeFieldInfoPtr_PendingAssignment)) = value;
 				}
 			}
 
