@@ -317,7 +317,7 @@ namespace Rewired
 			{
 			}
 
-			public static unsafe UnityTouch jvdHJASpnUhImEOGQmsLnMbcfiVcb
+			public static unsafe UnityTouch SharedInstance
 			{
 				get
 				{
