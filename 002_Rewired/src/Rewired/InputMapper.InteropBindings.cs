@@ -46,7 +46,7 @@ namespace Rewired
 				cachedFieldPtr9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, "cachedFieldPtr9");
 				cachedFieldPtr10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, "cachedFieldPtr10");
 				cachedFieldPtr11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, "cachedFieldPtr11");
-				NativeFieldInfoPtr_PendingAssignment = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, "NativeFieldInfoPtr_PendingAssignment");
+				NativeFieldInfoPtr_PendingAssignment = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, "cachedFieldPtr12");
 				NativeMethodInfoPtr_CurrentStatus_Public_get_Status_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, false, "CurrentStatus", "Status");
 				NativeMethodInfoPtr_Strength_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, false, "Strength", "Single");
 				NativeMethodInfoPtr_ActiveContext_Public_get_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper.InteropBindings>.NativeClassPtr, false, "ActiveContext", "Context");
