@@ -1,475 +1,342 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
-#pragma warning disable CS1591
-
-public partial class PlatformInputBridge : Rewired.PlatformInputManager
+/// <summary>
+/// Managed wrapper over a native controller object. Each member forwards to the matching native
+/// virtual method through the runtime invoke API and converts the result to a managed value.
+/// </summary>
+public class ControllerProxy : Il2CppObjectBase
 {
-	public partial class ControllerProxy : Il2CppSystem.Object
+	/// <summary>
+	/// Native method handles are filled in once by the static constructor and shared by all
+	/// instances.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_HardwareName_Public_Abstract_Virtual_New_get_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Id_Public_Abstract_Virtual_New_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Index_Public_Abstract_Virtual_New_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_VendorProductId_Public_Abstract_Virtual_New_get_PidVid_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_InstanceGuid_Public_Abstract_Virtual_New_get_Guid_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ControllerTypeValue_Public_Abstract_Virtual_New_get_ControllerType_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsConnected_Public_Abstract_Virtual_New_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ControllerExtension_Public_Abstract_Virtual_New_get_Extension_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsActive_Public_Abstract_Virtual_New_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_UpdateOrder_Public_Abstract_Virtual_New_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_UpdateLoopType_0;
+
+	private static readonly nint NativeMethodInfoPtr_UpdateFinished_Public_Abstract_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ResetState_Public_Abstract_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearValues_Public_Abstract_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CheckState_Public_Abstract_Virtual_New_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetOutput_Public_Abstract_Virtual_New_Void_Int32_Single_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_Shutdown_Public_Abstract_Virtual_New_Void_0;
+
+	/// <summary>
+	/// Returns the controller name converted from the native string.
+	/// </summary>
+	public virtual unsafe string Name
 	{
-		/// <summary>
-		/// Each member here forwards to the native method of the same name through
-		/// il2cpp_runtime_invoke. The first Il2CppObjectBaseToPtrNotNull call discards its result;
-		/// it only makes the call throw before anything native runs if this wrapper has no native
-		/// object. The native id comes back boxed, so it is unboxed and copied out as an int.
-		/// </summary>
-		public virtual unsafe int rewiredId
+		get
 		{
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				// A native exception does not unwind through here. It is written into intPtr, and
-				// the next line turns it into a managed exception, so nothing reads obj when the
-				// call fails.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
-			}
+			// This first call throws if the wrapper no longer holds a native pointer, before
+			// anything is invoked on the native side.
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = (IntPtr*)(void*)null;
+			// The virtual method is resolved against the runtime class of this instance, so an
+			// overriding native subclass's implementation is the one invoked. The argument array
+			// is null because the getter takes no parameters.
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			// Any native exception is rethrown as a managed one here, before the returned pointer
+			// is read. A failed call may return a null pointer, so this check must stay ahead of
+			// the conversion.
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.Il2CppStringToManaged(value);
 		}
+	}
 
-		public virtual unsafe int inputManagerId
-		{
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
-			}
-		}
-
-		public virtual unsafe string Name
-		{
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				// The native string is converted into a new managed string, so later changes on
-				// the native side are not reflected in the returned value.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.Il2CppStringToManaged(intPtr2);
-			}
-		}
-
-		public virtual unsafe Il2CppSystem.Nullable<long> systemId
-		{
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				// This result is not unboxed like the int getters above. The returned pointer is
-				// handed to the Il2CppSystem.Nullable<long> wrapper constructor, so the "has
-				// value" check happens on that wrapper, not here.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return new Il2CppSystem.Nullable<long>(intPtr2);
-			}
-		}
-
-		public virtual unsafe int unityId
-		{
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
-			}
-		}
-
-		public virtual unsafe Rewired.Controller.Extension extension
-		{
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				Rewired.Controller.Extension result;
-				// Il2CppObjectPool.Get must not receive a zero pointer. A native null is returned
-				// as a managed null, so callers must check for null before using the extension.
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Rewired.Controller.Extension>(intPtr3);
-				}
-				return result;
-			}
-		}
-
-		public virtual unsafe Il2CppSystem.Guid instanceGuid
-		{
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				// The Guid is a struct, so the dereference copies it. Changing the returned value
-				// does not touch the native controller.
-				return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(obj);
-			}
-		}
-
-		public virtual unsafe Il2CppSystem.Guid persistentGuid
-		{
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				// This is copied the same way as instanceGuid. The two are separate native
-				// properties, so they can differ on the same controller.
-				return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(obj);
-			}
-		}
-
-		public virtual unsafe void StopVibration()
+	/// <summary>
+	/// Hardware-reported name, converted from the native string on every read; nothing is cached.
+	/// </summary>
+	public virtual unsafe string HardwareName
+	{
+		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = (IntPtr*)(void*)null;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_get_HardwareName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.Il2CppStringToManaged(value);
 		}
+	}
 
-		/// <summary>
-		/// The chained constructor first allocates an uninitialized native object of this class.
-		/// The body then runs the native constructor on it, so the object is not ready until that
-		/// invoke returns.
-		/// </summary>
-		public unsafe ControllerProxy(PlatformInputBridge.InputEventTypes additionalControllerTemplatesProvider, Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager> hardwareJoystickMapFactory) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlatformInputBridge.ControllerProxy>.NativeClassPtr))
-		{
-			IntPtr intPtr2 = IntPtr.Zero;
-			IntPtr* args = stackalloc IntPtr[2];
-			// Il2CppObjectBaseToPtr, unlike the NotNull variant, passes a null argument on as a
-			// zero pointer. The slot order must match the native constructor's parameter order:
-			// slot 0 is the provider and slot 1 is the joystick map factory.
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(additionalControllerTemplatesProvider);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(hardwareJoystickMapFactory);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr__ctor_Public_Void_InputEventTypes_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr2);
-			// If the native constructor throws, this rethrows from the managed constructor. The
-			// native object allocated above is left unreferenced.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-		}
-
-		public unsafe void ResetState()
+	/// <summary>
+	/// Every read calls into the native side; callers that need a stable value should read it once.
+	/// </summary>
+	public virtual unsafe int Id
+	{
+		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_ResetState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = (IntPtr*)(void*)null;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_get_Id_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			// Value-type results come back boxed. Unboxing yields a pointer to the raw payload,
+			// which is read as a 32-bit int.
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
+	}
 
-		public unsafe void Attach(PlatformInputBridge.ControllerProxy controller)
+	public virtual unsafe int Index
+	{
+		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* args = stackalloc IntPtr[1];
-			// A null controller is passed as a zero pointer and is not rejected on the managed
-			// side, so the native Attach decides what happens.
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_Attach_Public_Void_ControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = (IntPtr*)(void*)null;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_get_Index_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
+	}
 
-		public virtual unsafe void Update()
+	/// <summary>
+	/// Vendor and product identifiers, returned as a copied value struct.
+	/// </summary>
+	public virtual unsafe global::Rewired.PidVid VendorProductId
+	{
+		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = (IntPtr*)(void*)null;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_get_VendorProductId_Public_Abstract_Virtual_New_get_PidVid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			// The struct is copied out of the native box, so the managed PidVid layout must match
+			// the native one field for field.
+			return *(global::Rewired.PidVid*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
+	}
 
-		public virtual unsafe void FillData(Rewired.ControllerDataUpdater dataUpdater)
+	public virtual unsafe global::Il2CppSystem.Guid InstanceGuid
+	{
+		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* args = stackalloc IntPtr[1];
-			// dataUpdater may be null. In that case a zero pointer reaches the native FillData.
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = (IntPtr*)(void*)null;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_get_InstanceGuid_Public_Abstract_Virtual_New_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			// The Guid is copied out of the native box by value, so later changes on the native
+			// side are not reflected in the returned value.
+			return *(global::Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
+	}
 
-		public unsafe int IndexOfController(PlatformInputBridge.ControllerProxy controller)
+	public virtual unsafe global::Rewired.ControllerType ControllerTypeValue
+	{
+		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* args = stackalloc IntPtr[1];
-			// A null controller is also passed through here as a zero pointer. The index comes
-			// back boxed and is unboxed like the id getters.
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_IndexOfController_Public_Int32_ControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = (IntPtr*)(void*)null;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_get_ControllerTypeValue_Public_Abstract_Virtual_New_get_ControllerType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			// The enum is read straight from the boxed payload, so the managed enum's underlying
+			// type must match the native size.
+			return *(global::Rewired.ControllerType*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
+	}
 
-		public unsafe Rewired.BridgedControllerHWInfo GetHardwareInfo()
+	public virtual unsafe bool IsConnected
+	{
+		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			Rewired.BridgedControllerHWInfo result;
-			// A zero pointer maps to null, as in extension. Otherwise the pool returns a wrapper
-			// for this native hardware info object.
-			if (intPtr2 == IntPtr.Zero)
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = (IntPtr*)(void*)null;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_get_IsConnected_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			// The boolean is read from the first byte of the boxed payload.
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+	}
+
+	/// <summary>
+	/// Returns null when the controller has no extension.
+	/// </summary>
+	public virtual unsafe global::Rewired.Controller.Extension ControllerExtension
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = (IntPtr*)(void*)null;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_get_ControllerExtension_Public_Abstract_Virtual_New_get_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr intPtr2 = intPtr;
+			global::Rewired.Controller.Extension result;
+			// A null native reference yields null instead of a wrapper around a zero pointer.
+			if (intPtr != (IntPtr)0)
 			{
-				result = null;
+				// The object pool returns a managed wrapper for this native pointer, so repeated
+				// reads of the property refer to the same native extension.
+				result = Il2CppObjectPool.Get<global::Rewired.Controller.Extension>(intPtr2);
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Rewired.BridgedControllerHWInfo>(intPtr3);
-			}
-			return result;
-		}
-
-		public virtual unsafe Rewired.BridgedController ToBridgedController()
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerProxy.NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			Rewired.BridgedController result;
-			// Callers get null when the native conversion returns no object, so they must check
-			// the result before handing it on.
-			if (intPtr2 == IntPtr.Zero)
-			{
 				result = null;
 			}
-			else
-			{
-				result = Il2CppObjectPool.Get<Rewired.BridgedController>(intPtr3);
-			}
 			return result;
 		}
-
-		/// <summary>
-		/// Handles to native fields of this class. No member shown here reads them.
-		/// </summary>
-		private static readonly IntPtr nativeFieldInfo1;
-
-		private static readonly IntPtr nativeFieldInfo2;
-
-		private static readonly IntPtr nativeFieldInfo3;
-
-		private static readonly IntPtr nativeFieldInfo4;
-
-		private static readonly IntPtr nativeFieldInfo5;
-
-		private static readonly IntPtr nativeFieldInfo6;
-
-		private static readonly IntPtr nativeFieldInfo7;
-
-		private static readonly IntPtr nativeFieldInfo8;
-
-		private static readonly IntPtr nativeFieldInfo9;
-
-		private static readonly IntPtr nativeFieldInfo10;
-
-		private static readonly IntPtr nativeFieldInfo11;
-
-		private static readonly IntPtr nativeFieldInfo12;
-
-		private static readonly IntPtr nativeFieldInfo13;
-
-		private static readonly IntPtr nativeFieldInfo14;
-
-		private static readonly IntPtr nativeFieldInfo15;
-
-		private static readonly IntPtr nativeFieldInfo16;
-
-		private static readonly IntPtr nativeFieldInfo17;
-
-		private static readonly IntPtr nativeFieldInfo18;
-
-		private static readonly IntPtr nativeFieldInfo19;
-
-		private static readonly IntPtr nativeFieldInfo20;
-
-		private static readonly IntPtr nativeFieldInfo21;
-
-		private static readonly IntPtr nativeFieldInfo22;
-
-		private static readonly IntPtr isActiveFieldInfo;
-
-		private static readonly IntPtr NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA;
-
-		private static readonly IntPtr NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb;
-
-		private static readonly IntPtr boolValuesFieldInfo;
-
-		private static readonly IntPtr NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe;
-
-		private static readonly IntPtr joystickMapFactoryFieldInfo;
-
-		private static readonly IntPtr NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm;
-
-		private static readonly IntPtr isCalibratedFieldInfo;
-
-		private static readonly IntPtr isInvertedFieldInfo;
-
-		/// <summary>
-		/// Handles to native methods, one per signature. The name carries visibility, return type
-		/// and parameter types, so overloads such as the two ReadAxisValue and ApplyHardwareInfo
-		/// methods each get their own entry. Using the wrong handle in an invoke passes arguments
-		/// the native method does not expect.
-		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_InputEventTypes_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ResetState_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Attach_Public_Void_ControllerProxy_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IndexOfController_Public_Int32_ControllerProxy_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_QueryStatus_Public_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_UpdateElements_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_UpdateElementsAlternate_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ProcessAxis_Private_Void_Axis_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ProcessButton_Private_Void_Button_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ReadAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ReadAxisValue_Private_Single_DirectInputAxis_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ReadButtonValue_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ReadHatDirection_Private_Boolean_Int32_Int32_HatType_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ReadAxisDirection_Private_Single_Int32_AxisDirection_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_TryGetCustomButton_Private_Boolean_CustomCalculationSourceData_Il2CppStructArray_1_Boolean_byref_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_TryGetCustomAxis_Private_Boolean_CustomCalculationSourceData_byref_Single_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ToControlDeviceType_Private_ControlDeviceType_InputDeviceType_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Initialize_Private_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_BuildName_Private_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CreateHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Release_Protected_Virtual_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CompareById_Public_Static_Int32_ControllerProxy_ControllerProxy_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_ControllerProxy_ControllerProxy_0;
-
-		/// <summary>The nested class by the native name the bridge's list handles carried, its fields and methods by the names the handles carry.</summary>
-		static ControllerProxy()
+	}
+
+	public virtual unsafe bool IsActive
+	{
+		get
 		{
-			Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "cfAzsCXthtQsRToiCylEDDhGCYoiA");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr);
-			nativeFieldInfo1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PollIntervalMs");
-			nativeFieldInfo2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "RetryCount");
-			nativeFieldInfo3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "SessionId");
-			nativeFieldInfo4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "DeviceName");
-			nativeFieldInfo5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ActiveDevice");
-			nativeFieldInfo6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PrimarySource");
-			nativeFieldInfo7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "CursorPosition");
-			nativeFieldInfo8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ProfileName");
-			nativeFieldInfo9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "LayoutName");
-			nativeFieldInfo10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "MaxBufferSize");
-			nativeFieldInfo11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "DeviceGuid");
-			nativeFieldInfo12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ProcessGuid");
-			nativeFieldInfo13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ConfigGuid");
-			nativeFieldInfo14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ThreadPriority");
-			nativeFieldInfo15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsEnabled");
-			nativeFieldInfo16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Description");
-			nativeFieldInfo17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "VendorName");
-			nativeFieldInfo18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ChannelIndex");
-			nativeFieldInfo19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "SampleRate");
-			nativeFieldInfo20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "TimeoutMs");
-			nativeFieldInfo21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ReconnectDelay");
-			nativeFieldInfo22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PlayerIndex");
-			isActiveFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsActive");
-			NativeFieldInfoPtr_dDGoAStqzcKZvnDtYfdbnRrFdRsiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "dDGoAStqzcKZvnDtYfdbnRrFdRsiA");
-			NativeFieldInfoPtr_wsHpigDPzQcVMoNRfBDQAlRyqROgb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "wsHpigDPzQcVMoNRfBDQAlRyqROgb");
-			boolValuesFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "BoolValues");
-			NativeFieldInfoPtr_cNQOBilDgUZmDotqcVREDrrooBLe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "cNQOBilDgUZmDotqcVREDrrooBLe");
-			joystickMapFactoryFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "JoystickMapFactory");
-			NativeFieldInfoPtr_HwWSDNGAiFPLpbJYXqmSjaEDhwTm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "HwWSDNGAiFPLpbJYXqmSjaEDhwTm");
-			isCalibratedFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsCalibrated");
-			isInvertedFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsInverted");
-			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
-			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");
-			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_name", "System.String");
-			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_systemId", "System.Nullable<long>");
-			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_unityId", "System.Int32");
-			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_extension", "Rewired.Controller.Extension");
-			NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_instanceGuid", "System.Guid");
-			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_persistentGuid", "System.Guid");
-			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "StopVibration", "System.Void");
-			NativeMethodInfoPtr__ctor_Public_Void_InputEventTypes_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, ".ctor", "System.Void", "PlatformInputBridge.InputEventTypes", "System.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>");
-			NativeMethodInfoPtr_ResetState_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ResetState", "System.Void");
-			NativeMethodInfoPtr_Attach_Public_Void_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "Attach", "System.Void", "PlatformInputBridge.ControllerProxy");
-			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "Update", "System.Void");
-			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "FillData", "System.Void", "Rewired.ControllerDataUpdater");
-			NativeMethodInfoPtr_IndexOfController_Public_Int32_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "IndexOfController", "System.Int32", "PlatformInputBridge.ControllerProxy");
-			NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "GetHardwareInfo", "Rewired.BridgedControllerHWInfo");
-			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ToBridgedController", "Rewired.BridgedController");
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = (IntPtr*)(void*)null;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_get_IsActive_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
+	}
+
+	public virtual unsafe int UpdateOrder
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = (IntPtr*)(void*)null;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_get_UpdateOrder_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+	}
+
+	/// <summary>
+	/// Forwards the end-of-update notification. It is expected to follow the controller's update on
+	/// the native side; the wrapper itself enforces no ordering.
+	/// </summary>
+	public virtual unsafe void UpdateFinished()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* ptr = (IntPtr*)(void*)null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_UpdateFinished_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// Forwards a state reset to the native controller; native exceptions surface as managed
+	/// exceptions.
+	/// </summary>
+	public virtual unsafe void ResetState()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* ptr = (IntPtr*)(void*)null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_ResetState_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// Forwards a request to clear current input values to the native controller.
+	/// </summary>
+	public virtual unsafe void ClearValues()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* ptr = (IntPtr*)(void*)null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_ClearValues_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// Returns the native result unboxed as a boolean.
+	/// </summary>
+	public virtual unsafe bool CheckState()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* ptr = (IntPtr*)(void*)null;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_CheckState_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+	}
+
+	/// <summary>
+	/// Forwards shutdown to the native controller. The managed wrapper stays alive afterwards, and
+	/// further calls still reach the native object.
+	/// </summary>
+	public virtual unsafe void Shutdown()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* ptr = (IntPtr*)(void*)null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerProxy.NativeMethodInfoPtr_Shutdown_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	static ControllerProxy()
+	{
+		// The native class is looked up by assembly file, an empty namespace and its runtime name,
+		// and stored before any method token is resolved, because every token lookup below is made
+		// relative to this class pointer. If the lookup fails, every pointer derived from it is
+		// unusable.
+		Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "sLcaxfGUdKELctqFKBkjzjBqgZRT");
+		// Each method pointer is resolved by metadata token against the class above. The tokens
+		// are consecutive and must match the loaded assembly exactly; a mismatch binds a property
+		// to the wrong native method.
+		ControllerProxy.NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665784);
+		ControllerProxy.NativeMethodInfoPtr_get_HardwareName_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665785);
+		ControllerProxy.NativeMethodInfoPtr_get_Id_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665786);
+		ControllerProxy.NativeMethodInfoPtr_get_Index_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665787);
+		ControllerProxy.NativeMethodInfoPtr_get_VendorProductId_Public_Abstract_Virtual_New_get_PidVid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665788);
+		ControllerProxy.NativeMethodInfoPtr_get_InstanceGuid_Public_Abstract_Virtual_New_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665789);
+		ControllerProxy.NativeMethodInfoPtr_get_ControllerTypeValue_Public_Abstract_Virtual_New_get_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665790);
+		ControllerProxy.NativeMethodInfoPtr_get_IsConnected_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665791);
+		ControllerProxy.NativeMethodInfoPtr_get_ControllerExtension_Public_Abstract_Virtual_New_get_Extension_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665792);
+		ControllerProxy.NativeMethodInfoPtr_get_IsActive_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665793);
+		ControllerProxy.NativeMethodInfoPtr_get_UpdateOrder_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665794);
+		ControllerProxy.NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665795);
+		ControllerProxy.NativeMethodInfoPtr_UpdateFinished_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665796);
+		ControllerProxy.NativeMethodInfoPtr_ResetState_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665797);
+		ControllerProxy.NativeMethodInfoPtr_ClearValues_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665798);
+		ControllerProxy.NativeMethodInfoPtr_CheckState_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665799);
+		ControllerProxy.NativeMethodInfoPtr_SetOutput_Public_Abstract_Virtual_New_Void_Int32_Single_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665800);
+		ControllerProxy.NativeMethodInfoPtr_Shutdown_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100665801);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object; no native instance is created here, and the pointer is
+	/// handed to the base class as is.
+	/// </summary>
+	public ControllerProxy(IntPtr pointer)
+		: base(pointer)
+	{
 	}
 }

@@ -22,6 +22,8 @@ public unsafe class RTCTests
     {
         var device = new InputDeviceInformation { DeviceId = Text("mic-2"), DeviceName = Text("USB microphone"), _DefaultDevice_k__BackingField = true };
         Assert.Equal(("mic-2", "USB microphone", true), (Text(device.DeviceId), Text(device.DeviceName), device.DefaultDevice));
+        var native = new InputDeviceInformationInternal { m_ApiVersion = 1, m_DefaultDevice = 1, m_DeviceId = device.DeviceId.Pointer, m_DeviceName = device.DeviceName.Pointer };
+        Assert.Equal((device.DeviceId.Pointer, device.DeviceName.Pointer), (native.m_DeviceId, native.m_DeviceName));
 
         var info = new OnQueryInputDevicesInformationCallbackInfo { _ResultCode_k__BackingField = (Result)0 };
         Result? received = null;
@@ -88,6 +90,9 @@ public unsafe class RTCTests
         var packet = Segment(new byte[] { 1, 2, 3 });
         var send = new SendDataOptions { LocalUserId = local, RoomName = joined.RoomName, Data = packet };
         Assert.Equal(new byte[] { 1, 2, 3 }, Segment(send.Data));
+        IntPtr data = *(IntPtr*)IL2CPP.il2cpp_object_unbox(send.Data.Pointer);
+        var sendNative = new SendDataOptionsInternal { m_ApiVersion = 1, m_LocalUserId = send.LocalUserId.Pointer, m_RoomName = send.RoomName.Pointer, m_DataLengthBytes = 3, m_Data = data };
+        Assert.Equal((local.Pointer, joined.RoomName.Pointer, 3u, data), (sendNative.m_LocalUserId, sendNative.m_RoomName, sendNative.m_DataLengthBytes, sendNative.m_Data));
         var sending = new UpdateSendingOptions { LocalUserId = local, RoomName = joined.RoomName, _DataEnabled_k__BackingField = true };
         Assert.True(sending.DataEnabled);
 

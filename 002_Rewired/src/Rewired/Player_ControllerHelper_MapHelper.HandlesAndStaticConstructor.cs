@@ -1,0 +1,1338 @@
+using System;
+using System.Dynamic;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
+using Rewired;
+using UnityEngine;
+
+namespace Rewired
+{
+	public sealed partial class Player : Il2CppSystem.Object
+	{
+		public sealed partial class ControllerHelper : Il2CppSystem.Object
+		{
+			public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper
+			{
+				private static readonly nint NativeMethodInfoPtr_ttghiiYhzQJsKQlriYxNlfzotrMq_Private_Void_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_ZVdbOahhsDMgYpgqTQiwKdhUPlmKA_Private_Void_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_hyOzgkpvDPMWdfxAchEFtFeKeBeC_Private_Void_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_oCxalWVCMusGYSHIBFSmIJXwqpajA_Private_vUluXsRssqqTHGOorDrBIndPAadW_0;
+
+				private sealed class MethodInfoStoreGeneric_GetAllMaps_Public_IEnumerable_1_T_0<T>
+				{
+					internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					{
+						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+					}))));
+				}
+
+				private sealed class MethodInfoStoreGeneric_GetAllMaps_Public_Int32_List_1_T_0<T>
+				{
+					internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					{
+						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+					}))));
+				}
+
+				private sealed class MethodInfoStoreGeneric_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0<T>
+				{
+					internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					{
+						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+					}))));
+				}
+
+				private sealed class MethodInfoStoreGeneric_GetAllMapsInCategory_Public_Int32_String_List_1_T_0<T>
+				{
+					internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					{
+						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+					}))));
+				}
+
+				private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_EzquJbHEydffWdoNsmXAduNipKns_CyLIHYrgPsXJSPGIXMMCKhWGZnNj_CivyAOWvRKPsTDBqoIBdmQrvjYZC_0;
+
+				private static readonly nint NativeFieldInfoPtr_rmzUgKnkcXzRxgrBflbDpeziOhIr;
+
+				private static readonly nint NativeFieldInfoPtr_dKxeWVrXJNsFqEAYKfLlJKDBwaWd;
+
+				private static readonly nint NativeFieldInfoPtr_JzLBwDullgkQLozUBYHRGdbOnLzK;
+
+				private static readonly nint NativeFieldInfoPtr_zpsGffkEPPCuyvXTFJkseafxpOJhb;
+
+				private static readonly nint NativeFieldInfoPtr_PepMhenJqcbUUGeSKxXFIMiVkKCdb;
+
+				private static readonly nint NativeFieldInfoPtr_Index;
+
+				private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_MapContainer2_MapLayoutOptions_MapEnablerOptions_0;
+
+				private static readonly nint NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0;
+
+				private static readonly nint NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_String_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapInternal_Private_Void_Int32_Int32_Int32_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapInternal_Private_Void_Int32_String_String_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapInternal_Private_Void_ControllerType_Int32_Int32_Int32_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapInternal_Private_Void_ControllerType_Int32_String_String_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_ControllerType_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMaps_Public_Int32_ControllerType_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_ControllerType_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_Int32_ControllerType_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_List_1_T_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_ControllerType_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_ControllerType_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMaps_Public_IList_1_T_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_ControllerType_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_ControllerType_Int32_Int32_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_ControllerType_Int32_String_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_Int32_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_T_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_T_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Int32_Int32_List_1_T_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Int32_String_List_1_T_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_T_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_T_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_T_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategory_Public_T_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategory_Public_T_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMap_Public_Void_Int32_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMap_Public_Void_ControllerType_Int32_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMap_Public_Void_Int32_ControllerMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMap_Public_Void_ControllerType_Int32_ControllerMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapFromXml_Public_Boolean_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapFromXml_Public_Boolean_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapsFromXml_Public_Int32_Int32_List_1_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapsFromXml_Public_Int32_ControllerType_Int32_List_1_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapsFromJson_Public_Int32_Int32_List_1_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapsFromJson_Public_Int32_ControllerType_Int32_List_1_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMap_Public_Void_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMap_Public_Void_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMaps_Public_Void_ControllerType_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_1;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_1;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearAllMaps_Public_Void_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_Controller_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_Controller_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_Controller_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_Controller_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Controller_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Controller_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Controller_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Controller_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Controller_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Controller_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_Controller_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_Controller_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_ControllerElementTarget_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_IControllerElementTarget_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_ControllerElementTarget_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_ControllerElementTarget_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_IControllerElementTarget_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_IControllerElementTarget_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_ControllerElementTarget_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_IControllerElementTarget_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_ControllerElementTarget_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_ControllerElementTarget_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_IControllerElementTarget_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_IControllerElementTarget_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_ControllerElementTarget_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_IControllerElementTarget_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_ControllerElementTarget_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_ControllerElementTarget_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_IControllerElementTarget_Int32_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_IControllerElementTarget_String_Boolean_List_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppArrayBase_1_T_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_ControllerType_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_Controller_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_ControllerType_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadDefaultMaps_Public_Void_ControllerType_0;
+
+				private static readonly nint NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0;
+
+				private static readonly nint NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_ControllerType_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_Initialize_Internal_Void_0;
+
+				private static readonly nint NativeMethodInfoPtr_ResetMaps_Internal_Void_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ReloadMaps_Internal_Void_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_RefreshMaps_Internal_Void_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ClearMapCache_Internal_Void_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetControllerEntry_Private_ControllerEntry_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetJoystickMaps_Internal_TargetList_1_JoystickMap_Joystick_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadJoystickMaps_Private_Void_Joystick_TargetList_1_JoystickMap_MapLoadOptions_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetCustomControllerMaps_Internal_TargetList_1_CustomControllerMap_CustomController_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadCustomControllerMaps_Private_Void_CustomController_TargetList_1_CustomControllerMap_MapLoadOptions_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_OnMapAdded_Internal_Void_Controller_ControllerMap_0;
+
+				private static readonly nint MapsSavedNativePtr;
+
+				private static readonly nint MapsLoadedNativePtr;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapList_Private_IList_1_ControllerMap_ControllerType_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapList_Private_IList_1_ControllerMap_Controller_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_Controller_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_ControllerType_Int32_Int32_Int32_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_Controller_Int32_Int32_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_ControllerType_Int32_String_String_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_LoadMapForController_Private_Void_Controller_String_String_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapInternal_Private_Void_Controller_ControllerMap_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapInternal_Private_Void_ControllerType_Int32_ControllerMap_BoolOption_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapFromXmlInternal_Private_Boolean_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapsFromXmlInternal_Private_Int32_ControllerType_Int32_List_1_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapFromJsonInternal_Private_Boolean_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddMapsFromJsonInternal_Private_Int32_ControllerType_Int32_List_1_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMapInternal_Private_Void_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMapInternal_Private_Void_Controller_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMapInternal_Private_Void_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_AddEmptyMapInternal_Private_Void_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_ControllerType_Int32_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_ControllerType_Int32_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_Controller_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_ControllerType_Int32_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_Controller_String_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_ControllerType_Int32_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_Controller_Int32_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_ControllerType_Int32_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_Controller_String_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapArray_Private_Il2CppReferenceArray_1_ControllerMap_ControllerType_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapSaveDataInternal_Private_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint MapSaveDataArrayNativePtr;
+
+				private static readonly nint NativeMethodInfoPtr_GetAllMapSaveDataInternal_Private_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Boolean_0;
+
+				private static readonly nint AllMapSaveDataArrayNativePtr;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_ControllerType_Int32_Int32_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_Controller_Int32_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_ControllerType_Int32_String_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_Controller_String_List_1_ControllerMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_MapsInCategoryInternal_Private_IEnumerable_1_ControllerMap_ControllerType_Int32_Int32_0;
+
+				private static readonly nint ElementMapsNativePtr;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithActionInternal_Private_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithActionInternal_Private_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithActionInternal_Private_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithActionCore_Private_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithActionCore_Private_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithActionCore_Private_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithActionInternal_Private_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithActionInternal_Private_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Private_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Private_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithActionInternal_Private_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithActionInternal_Private_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstButtonMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ButtonMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstAxisMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_AxisMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithActionInternal_Private_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetButtonMapsWithActionInternal_Private_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Private_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Private_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithActionInternal_Private_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithActionInternal_Private_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetFirstElementMapWithElementTargetInternal_Private_ActionElementMap_IControllerElementTarget_Boolean_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_ElementMapsWithElementTargetInternal_Private_IEnumerable_1_ActionElementMap_IControllerElementTarget_Boolean_Int32_Boolean_0;
+
+				private static readonly nint NativeMethodInfoPtr_GetElementMapsWithElementTargetInternal_Private_Int32_IControllerElementTarget_Boolean_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+				/// <summary>
+				/// The static constructor binds this wrapper to the native MapHelper class. It
+				/// fills one class pointer, six field-info pointers and 337 method-info pointers,
+				/// which wrapper members read instead of looking anything up on each call. It runs
+				/// once, before MapHelper is first used. If any line throws, the runtime marks the
+				/// type as failed, and every later use of MapHelper raises
+				/// TypeInitializationException, so the type is never left half bound.
+				/// </summary>
+				static MapHelper()
+				{
+					// The class pointer is resolved first because every field and method lookup
+					// below passes it as the owning class. MapHelper is looked up as a nested type
+					// named "MapHelper" under the ControllerHelper class pointer, so the outer
+					// pointer has to be available when this line runs. Il2CppClassPointerStore<T>
+					// is a generic static holder with one slot per closed type. Once written, this
+					// value is what Il2CppClassPointerStore<MapHelper>.NativeClassPtr returns
+					// everywhere else in the process.
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper>.NativeClassPtr, "MapHelper");
+					// Runs the native class initializer for MapHelper before any native method is
+					// reached through the pointers bound below. It sits in the wrapper's static
+					// constructor because the runtime runs that constructor before the first
+					// static member access or the first instance of MapHelper. That guarantees no
+					// call through these pointers can reach the native side before the native
+					// class is initialized.
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr);
+					// Field-info pointers are looked up by the exact native field name, so each
+					// string literal must match the name in the native class exactly. The part
+					// after NativeFieldInfoPtr_ is only the wrapper's label for the field. The six
+					// field lookups do not depend on each other and can be reordered, but all of
+					// them need the class pointer resolved at the top of this constructor.
+					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_rmzUgKnkcXzRxgrBflbDpeziOhIr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "rmzUgKnkcXzRxgrBflbDpeziOhIr");
+					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_dKxeWVrXJNsFqEAYKfLlJKDBwaWd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "dKxeWVrXJNsFqEAYKfLlJKDBwaWd");
+					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_JzLBwDullgkQLozUBYHRGdbOnLzK = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "JzLBwDullgkQLozUBYHRGdbOnLzK");
+					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_zpsGffkEPPCuyvXTFJkseafxpOJhb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "zpsGffkEPPCuyvXTFJkseafxpOJhb");
+					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_PepMhenJqcbUUGeSKxXFIMiVkKCdb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "PepMhenJqcbUUGeSKxXFIMiVkKCdb");
+					Rewired.Player.ControllerHelper.MapHelper.NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "aplyKYJQthDqFZJRnEooAHmQTlabA");
+					// Method pointers are bound by metadata token, not by name. The long field
+					// name is only a label that records visibility, return type and parameter
+					// types to keep overloads apart, and nothing checks it against the token.
+					// Changing a number silently rebinds the field to whatever native method
+					// carries that token. Worked number: 100667738 is 0x0600115A; the top byte
+					// 0x06 marks a method-definition token, and the low bytes give row 0x115A,
+					// which is 4442. This first binding is the internal constructor.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_MapContainer2_MapLayoutOptions_MapEnablerOptions_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667738);
+					// Property getters are bound by token like ordinary methods, 100667739 and
+					// 100667740. A get_ prefix in the native name marks a getter accessor, so a
+					// wrapper property reads its value by invoking this method pointer.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667739);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667740);
+					// Eight LoadMap overloads use tokens 100667741 to 100667748. The first four
+					// take (Int32, Int32, Int32), (Int32, String, String), (ControllerType, Int32,
+					// Int32, Int32) and (ControllerType, Int32, String, String). The last four
+					// repeat those shapes with a trailing Boolean, in the same order.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667741);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667742);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667743);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667744);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667745);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667746);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667747);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_String_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667748);
+					// The four private LoadMapInternal bindings repeat the shapes of the first
+					// four LoadMap overloads with a BoolOption appended, using tokens 100667749 to
+					// 100667752. Private in the name records the native method's visibility, and
+					// the pointer is bound the same way as a public one.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMapInternal_Private_Void_Int32_Int32_Int32_BoolOption_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667749);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMapInternal_Private_Void_Int32_String_String_BoolOption_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667750);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMapInternal_Private_Void_ControllerType_Int32_Int32_Int32_BoolOption_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667751);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMapInternal_Private_Void_ControllerType_Int32_String_String_BoolOption_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667752);
+					// GetAllMaps has six bindings, 100667753 to 100667758, laid out as pairs. One
+					// member of each pair returns IEnumerable, and the other returns Int32 and
+					// takes a List to fill. The pairs cover ControllerMap, the generic T, and
+					// ControllerMap filtered by ControllerType.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667753);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667754);
+					// A T in place of a concrete type marks a generic method. The token resolves
+					// only the generic method definition, so before a call for a given T the
+					// definition has to be instantiated with that type argument. The same holds
+					// for every binding below whose name carries T, such as the generic
+					// GetAllMapsInCategory, GetMaps, GetMap, GetFirstMapInCategory and
+					// GetMapSaveData entries.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667755);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667756);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667757);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMaps_Public_Int32_ControllerType_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667758);
+					// GetAllMapsInCategory takes twelve tokens, 100667759 to 100667770. The
+					// category is passed either as String or as Int32, and the String form always
+					// comes first in each pair. The enumerable shapes come before the List-filling
+					// shapes that return Int32.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667759);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667760);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667761);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667762);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667763);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_Int32_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667764);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667765);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667766);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667767);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_List_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667768);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_ControllerType_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667769);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_ControllerType_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667770);
+					// GetMaps has three bindings returning IList. The generic form takes an Int32,
+					// one form takes a ControllerType and an Int32, and one takes a Controller
+					// object.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMaps_Public_IList_1_T_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667771);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_ControllerType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667772);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667773);
+					// GetMapsInCategory takes twelve tokens, 100667774 to 100667785. Forms that
+					// take a Controller object need an instance, while ControllerType forms name
+					// the controller by type plus Int32. The category is again given as Int32 or
+					// String, and the generic T forms close the group.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_ControllerType_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667774);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_ControllerType_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667775);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667776);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667777);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_ControllerType_Int32_Int32_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667778);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_ControllerType_Int32_String_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667779);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_Int32_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667780);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667781);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_T_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667782);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_T_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667783);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Int32_Int32_List_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667784);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Int32_String_List_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667785);
+					// GetMap has ten bindings, 100667786 to 100667795. The first three are generic
+					// over T. The (Int32) form at 100667789 is the only one here with a single
+					// parameter. The rest pair ControllerType plus Int32 or a Controller object
+					// with Int32, Int32 plus Int32, or String plus String.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMap_Public_T_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667786);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMap_Public_T_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667787);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMap_Public_T_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667788);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMap_Public_ControllerMap_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667789);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667790);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667791);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667792);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667793);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667794);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667795);
+					// GetFirstMapInCategory has six bindings, 100667796 to 100667801. Two are
+					// generic, taking Int32 with String or Int32 with Int32. Four return
+					// ControllerMap, for a ControllerType plus Int32 or a Controller, with the
+					// category as String or Int32.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstMapInCategory_Public_T_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667796);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstMapInCategory_Public_T_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667797);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_ControllerType_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667798);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_ControllerType_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667799);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667800);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667801);
+					// AddMap has six bindings, 100667802 to 100667807. They cover three ways of
+					// naming the target (Int32, a Controller, or ControllerType plus Int32), each
+					// first without and then with a trailing Boolean. All of them take the
+					// ControllerMap to add.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMap_Public_Void_Int32_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667802);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667803);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMap_Public_Void_ControllerType_Int32_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667804);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMap_Public_Void_Int32_ControllerMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667805);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667806);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMap_Public_Void_ControllerType_Int32_ControllerMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667807);
+					// The serialized-map additions take eight tokens, 100667808 to 100667815, with
+					// the XML block first and the JSON block in the same layout after it. Singular
+					// forms return Boolean and take a single String. Plural forms return Int32 and
+					// take a List of String. Each pair comes once with a bare Int32 and once with
+					// a ControllerType in front.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapFromXml_Public_Boolean_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667808);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapFromXml_Public_Boolean_ControllerType_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667809);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapsFromXml_Public_Int32_Int32_List_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667810);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapsFromXml_Public_Int32_ControllerType_Int32_List_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667811);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667812);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_ControllerType_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667813);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapsFromJson_Public_Int32_Int32_List_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667814);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapsFromJson_Public_Int32_ControllerType_Int32_List_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667815);
+					// AddEmptyMap has four bindings, 100667816 to 100667819. The map is identified
+					// either by two Int32 values or by two Strings, with the ControllerType forms
+					// following the bare Int32 forms.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667816);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667817);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddEmptyMap_Public_Void_ControllerType_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667818);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddEmptyMap_Public_Void_ControllerType_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667819);
+					// RemoveMap has six bindings, 100667820 to 100667825: (Int32, Int32), (Int32,
+					// Int32, Int32), (Int32, String, String), then the same three shapes with a
+					// ControllerType in front.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667820);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667821);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667822);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667823);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667824);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667825);
+					// Every Clear* binding ends in a Boolean parameter. The clear family takes the
+					// 27 tokens from 100667826 to 100667852 (852 − 826 + 1 = 27): ClearMaps,
+					// ClearMapsInCategory, ClearMapsInLayout, ClearMapsForController,
+					// ClearMapsForControllerInLayout and finally ClearAllMaps. These two ClearMaps
+					// entries cover all maps, and the second is narrowed by a ControllerType.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667826);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMaps_Public_Void_ControllerType_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667827);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667828);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667829);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667830);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667831);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667832);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667833);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667834);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667835);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667836);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667837);
+					// ClearMapsInLayout has four bindings, 100667838 to 100667841. The layout is
+					// given as Int32 or String, and the ControllerType forms come after the plain
+					// ones.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667838);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667839);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667840);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667841);
+					// ClearMapsForController has six bindings, 100667842 to 100667847. These are
+					// three shapes with an Int32 target, with or without an extra Int32 or String,
+					// repeated with a ControllerType in front.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667842);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667843);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667844);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsForController_Public_Void_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667845);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsForController_Public_Void_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667846);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsForController_Public_Void_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667847);
+					// ClearMapsForControllerInLayout has four bindings, 100667848 to 100667851.
+					// Both the controller and the layout are given in every shape, the layout as
+					// Int32 or String.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667848);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667849);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667850);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667851);
+					// ClearAllMaps is the one clear binding with no target or category argument,
+					// only the Boolean.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearAllMaps_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667852);
+					// The public action queries take nine groups of eight tokens, 72 in all, from
+					// 100667853 to 100667924. The three families are button, axis and element, and
+					// each has a First form returning one ActionElementMap, an enumerable form,
+					// and a Get form that fills a List. Every group walks the same eight parameter
+					// shapes in the same order: (ControllerType, Int32, Int32), (ControllerType,
+					// Int32, String), (Controller, Int32), (Controller, String), (ControllerType,
+					// Int32), (ControllerType, String), (Int32), (String), each followed by a
+					// Boolean.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667853);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667854);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_Controller_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667855);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_Controller_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667856);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667857);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667858);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667859);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstButtonMapWithAction_Public_ActionElementMap_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667860);
+					// ButtonMapsWithAction returns IEnumerable of ActionElementMap over the same
+					// eight shapes as the First forms above, using tokens 100667861 to 100667868.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667861);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667862);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667863);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667864);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667865);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667866);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667867);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ButtonMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667868);
+					// The Get forms return Int32 and place the List of ActionElementMap after the
+					// Boolean, using tokens 100667869 to 100667876 in the shared eight-shape
+					// order.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667869);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667870);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_Controller_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667871);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_Controller_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667872);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667873);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667874);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667875);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667876);
+					// The axis family starts here. GetFirstAxisMapWithAction follows the
+					// eight-shape order of the button family exactly, using tokens 100667877 to
+					// 100667884.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667877);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667878);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Controller_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667879);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Controller_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667880);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667881);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667882);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667883);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667884);
+					// AxisMapsWithAction is the enumerable axis form, using tokens 100667885 to
+					// 100667892.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667885);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667886);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667887);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667888);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667889);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667890);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667891);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667892);
+					// GetAxisMapsWithAction is the List-filling axis form returning Int32, using
+					// tokens 100667893 to 100667900.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667893);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667894);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Controller_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667895);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Controller_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667896);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667897);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667898);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667899);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667900);
+					// The element family starts here with GetFirstElementMapWithAction, using
+					// tokens 100667901 to 100667908 in the same shape order.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667901);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667902);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Controller_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667903);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Controller_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667904);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667905);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667906);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667907);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667908);
+					// ElementMapsWithAction is the enumerable element form, using tokens 100667909
+					// to 100667916.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667909);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667910);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667911);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667912);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667913);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667914);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667915);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667916);
+					// GetElementMapsWithAction is the List-filling element form, using tokens
+					// 100667917 to 100667924, which closes the 72-token action block.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667917);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667918);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_Controller_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667919);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_Controller_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667920);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667921);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667922);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667923);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667924);
+					// Element-target queries take 18 tokens, 100667925 to 100667942, in three
+					// families of six. Each family is the enumerable, First and Get-with-List
+					// form. Within a family the order is: concrete ControllerElementTarget,
+					// IControllerElementTarget interface, concrete with Int32, concrete with
+					// String, interface with Int32, interface with String. Every shape ends in a
+					// Boolean.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_ControllerElementTarget_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667925);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_IControllerElementTarget_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667926);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_ControllerElementTarget_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667927);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_ControllerElementTarget_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667928);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_IControllerElementTarget_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667929);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithElementTarget_Public_IEnumerable_1_ActionElementMap_IControllerElementTarget_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667930);
+					// GetFirstElementMapWithElementTarget returns a single ActionElementMap over
+					// the six element-target shapes, using tokens 100667931 to 100667936.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_ControllerElementTarget_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667931);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_IControllerElementTarget_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667932);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_ControllerElementTarget_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667933);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_ControllerElementTarget_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667934);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_IControllerElementTarget_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667935);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Public_ActionElementMap_IControllerElementTarget_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667936);
+					// GetElementMapsWithElementTarget returns Int32 and takes a List after the
+					// Boolean, using tokens 100667937 to 100667942.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_ControllerElementTarget_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667937);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_IControllerElementTarget_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667938);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_ControllerElementTarget_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667939);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_ControllerElementTarget_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667940);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_IControllerElementTarget_Int32_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667941);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithElementTarget_Public_Int32_IControllerElementTarget_String_Boolean_List_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667942);
+					// The save-data bindings take five tokens, 100667943 to 100667947. The generic
+					// forms return Il2CppArrayBase of T. The non-generic forms return
+					// Il2CppReferenceArray of ControllerMapSaveData, the wrapper type for a native
+					// array of reference elements. Each form ends in a Boolean.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppArrayBase_1_T_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667943);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667944);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667945);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667946);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667947);
+					// SetAllMapsEnabled has four bindings, 100667948 to 100667951, all returning
+					// Int32 with the Boolean first. They are narrowed by nothing, by
+					// ControllerType, by a Controller, or by ControllerType plus Int32.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667948);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667949);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667950);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetAllMapsEnabled_Public_Int32_Boolean_ControllerType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667951);
+					// SetMapsEnabled has eleven bindings, 100667952 to 100667962. Each starts with
+					// the Boolean, then names the maps by Int32, by String or by two Strings. The
+					// shapes repeat under a ControllerType prefix and a Controller prefix, each
+					// adding an Int32 where the names use numbers.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667952);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667953);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667954);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667955);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667956);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667957);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_ControllerType_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667958);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667959);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667960);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667961);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667962);
+					// LoadDefaultMaps is a single binding that takes only a ControllerType.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadDefaultMaps_Public_Void_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667963);
+					// ContainsMapInCategory has four bindings. One takes an InputMapCategory
+					// object, the others take the category as Int32 or String, and the last adds a
+					// ControllerType in front.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667964);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667965);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667966);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_ControllerType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667967);
+					// The InputBehaviors getter returns IList of InputBehavior. The two
+					// GetInputBehavior bindings after it look one up by Int32 or by String.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667968);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667969);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667970);
+					// Five internal map-lifecycle bindings use tokens 100667971 to 100667975:
+					// Initialize, ResetMaps, ReloadMaps, RefreshMaps and ClearMapCache. All but
+					// Initialize take one Boolean.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_Initialize_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667971);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ResetMaps_Internal_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667972);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ReloadMaps_Internal_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667973);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RefreshMaps_Internal_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667974);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ClearMapCache_Internal_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667975);
+					// GetControllerEntry is private, takes no arguments and returns a
+					// ControllerEntry.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetControllerEntry_Private_ControllerEntry_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667976);
+					// Joystick and custom-controller maps come in matching pairs. A Get returns a
+					// TargetList of the map type for a controller and a Boolean, and a Load takes
+					// the controller, that TargetList, a MapLoadOptions value and a Boolean.
+					// Joystick comes first, then custom controller.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetJoystickMaps_Internal_TargetList_1_JoystickMap_Joystick_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667977);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadJoystickMaps_Private_Void_Joystick_TargetList_1_JoystickMap_MapLoadOptions_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667978);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetCustomControllerMaps_Internal_TargetList_1_CustomControllerMap_CustomController_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667979);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadCustomControllerMaps_Private_Void_CustomController_TargetList_1_CustomControllerMap_MapLoadOptions_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667980);
+					// OnMapAdded is internal and takes the Controller and the ControllerMap that
+					// was added.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_OnMapAdded_Internal_Void_Controller_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667981);
+					// MapsSavedNativePtr and MapsLoadedNativePtr hold method pointers taken from
+					// the same token run as their neighbours, 100667982 and 100667983. Only their
+					// names leave the NativeMethodInfoPtr_ pattern, so a search by that prefix
+					// misses them, while a search by token finds them.
+					Rewired.Player.ControllerHelper.MapHelper.MapsSavedNativePtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667982);
+					Rewired.Player.ControllerHelper.MapHelper.MapsLoadedNativePtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667983);
+					// GetMapList has two private forms returning IList of ControllerMap: one for
+					// ControllerType plus Int32, and one for a Controller object.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapList_Private_IList_1_ControllerMap_ControllerType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667984);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapList_Private_IList_1_ControllerMap_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667985);
+					// LoadMapForController has eight private bindings, 100667986 to 100667993. The
+					// ControllerType-plus-Int32 and Controller forms alternate. The Int32 and
+					// String shapes come first, then the same four with a BoolOption appended.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMapForController_Private_Void_ControllerType_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667986);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMapForController_Private_Void_Controller_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667987);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMapForController_Private_Void_ControllerType_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667988);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMapForController_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667989);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMapForController_Private_Void_ControllerType_Int32_Int32_Int32_BoolOption_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667990);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMapForController_Private_Void_Controller_Int32_Int32_BoolOption_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667991);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMapForController_Private_Void_ControllerType_Int32_String_String_BoolOption_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667992);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_LoadMapForController_Private_Void_Controller_String_String_BoolOption_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667993);
+					// The two AddMapInternal forms take the ControllerMap and a BoolOption, naming
+					// the target either by Controller or by ControllerType plus Int32.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapInternal_Private_Void_Controller_ControllerMap_BoolOption_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667994);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapInternal_Private_Void_ControllerType_Int32_ControllerMap_BoolOption_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667995);
+					// The private XML and JSON helpers take four tokens, 100667996 to 100667999.
+					// Each takes ControllerType plus Int32; singular forms return Boolean and take
+					// a String, while plural forms return Int32 and take a List of String.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapFromXmlInternal_Private_Boolean_ControllerType_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667996);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapsFromXmlInternal_Private_Int32_ControllerType_Int32_List_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667997);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapFromJsonInternal_Private_Boolean_ControllerType_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667998);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddMapsFromJsonInternal_Private_Int32_ControllerType_Int32_List_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100667999);
+					// AddEmptyMapInternal has four forms. The ControllerType-plus-Int32 and
+					// Controller forms alternate, first with two Int32 values and then with two
+					// Strings.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddEmptyMapInternal_Private_Void_ControllerType_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668000);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddEmptyMapInternal_Private_Void_Controller_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668001);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddEmptyMapInternal_Private_Void_ControllerType_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668002);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AddEmptyMapInternal_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668003);
+					// RemoveMapInternal has eight forms, 100668004 to 100668011, again alternating
+					// ControllerType-plus-Int32 and Controller. They remove by one Int32, by a
+					// ControllerMap, by two Int32 values, or by two Strings.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMapInternal_Private_Void_ControllerType_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668004);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668005);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMapInternal_Private_Void_ControllerType_Int32_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668006);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668007);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMapInternal_Private_Void_ControllerType_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668008);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668009);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMapInternal_Private_Void_ControllerType_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668010);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_RemoveMapInternal_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668011);
+					// GetMapInternal has six forms, 100668012 to 100668017, alternating the two
+					// target styles over an Int32, a pair of Int32 values, and a pair of Strings.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_ControllerType_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668012);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_Controller_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668013);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_ControllerType_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668014);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_Controller_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668015);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_ControllerType_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668016);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapInternal_Private_ControllerMap_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668017);
+					// GetFirstMapInCategoryInternal has four forms, with the category as Int32
+					// first and then as String.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_ControllerType_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668018);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_Controller_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668019);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_ControllerType_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668020);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstMapInCategoryInternal_Private_ControllerMap_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668021);
+					// GetMapArray is private and returns Il2CppReferenceArray of ControllerMap for
+					// a ControllerType.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapArray_Private_Il2CppReferenceArray_1_ControllerMap_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668022);
+					// GetMapSaveDataInternal takes ControllerType, Int32 and Boolean and returns
+					// an Il2CppReferenceArray of ControllerMapSaveData.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapSaveDataInternal_Private_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668023);
+					// MapSaveDataArrayNativePtr is a method pointer like the lines around it,
+					// bound to token 100668024. It sits between GetMapSaveDataInternal and
+					// GetAllMapSaveDataInternal in token order, but its name does not follow the
+					// NativeMethodInfoPtr_ pattern.
+					Rewired.Player.ControllerHelper.MapHelper.MapSaveDataArrayNativePtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668024);
+					// GetAllMapSaveDataInternal takes ControllerType and Boolean and returns an
+					// Il2CppReferenceArray of ControllerMapSaveData.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapSaveDataInternal_Private_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668025);
+					// AllMapSaveDataArrayNativePtr is likewise a method pointer, bound to token
+					// 100668026, directly after GetAllMapSaveDataInternal. A rename that assumes
+					// every method pointer starts with NativeMethodInfoPtr_ would skip this field
+					// and the other four like it.
+					Rewired.Player.ControllerHelper.MapHelper.AllMapSaveDataArrayNativePtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668026);
+					// GetMapsInCategoryInternal has four List-filling forms returning Int32, with
+					// the category as Int32 then String, each for ControllerType plus Int32 and
+					// for a Controller.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_ControllerType_Int32_Int32_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668027);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_Controller_Int32_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668028);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_ControllerType_Int32_String_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668029);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategoryInternal_Private_Int32_Controller_String_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668030);
+					// MapsInCategoryInternal is the enumerable form over ControllerType, Int32 and
+					// Int32.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_MapsInCategoryInternal_Private_IEnumerable_1_ControllerMap_ControllerType_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668031);
+					// ElementMapsNativePtr is a method pointer bound to token 100668032, placed
+					// between MapsInCategoryInternal and the private action-query bindings. It is
+					// one of the five method pointers whose names do not carry the
+					// NativeMethodInfoPtr_ prefix.
+					Rewired.Player.ControllerHelper.MapHelper.ElementMapsNativePtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668032);
+					// The private action queries without a category or layout argument take twelve
+					// tokens, 100668033 to 100668044. The order is button, axis, element, and
+					// within each a First form then an enumerable form, with the action given as
+					// Int32 or String.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstButtonMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668033);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstButtonMapWithActionInternal_Private_ActionElementMap_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668034);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ButtonMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668035);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ButtonMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668036);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstAxisMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668037);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstAxisMapWithActionInternal_Private_ActionElementMap_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668038);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AxisMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668039);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AxisMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668040);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668041);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithActionInternal_Private_ActionElementMap_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668042);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668043);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668044);
+					// The three Core methods share one signature: (Int32, Int32, Boolean, List of
+					// ActionElementMap, Boolean) returning Int32. Since only the name differs
+					// between them, swapping two of these tokens would still match every call's
+					// argument shape and would fail only in behaviour, not at the call.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithActionCore_Private_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668045);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithActionCore_Private_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668046);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithActionCore_Private_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668047);
+					// Private List-filling action queries take six tokens, 100668048 to 100668053,
+					// in button, axis, element order. Each takes ControllerType, the action as
+					// Int32 or String, a Boolean, the List and a trailing Boolean.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithActionInternal_Private_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668048);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithActionInternal_Private_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668049);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Private_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668050);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Private_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668051);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithActionInternal_Private_Int32_ControllerType_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668052);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithActionInternal_Private_Int32_ControllerType_String_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668053);
+					// The private action queries with an extra Int32 after the ControllerType take
+					// twelve tokens, 100668054 to 100668065. They follow the same button, axis,
+					// element and First-then-enumerable order as the earlier twelve.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstButtonMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668054);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstButtonMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668055);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ButtonMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668056);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ButtonMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668057);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstAxisMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668058);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstAxisMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668059);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AxisMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668060);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_AxisMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668061);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668062);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithActionInternal_Private_ActionElementMap_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668063);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668064);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithActionInternal_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668065);
+					// The List-filling versions with the extra Int32 take six tokens, 100668066 to
+					// 100668071, again in button, axis, element order with Int32 before String.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithActionInternal_Private_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668066);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetButtonMapsWithActionInternal_Private_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668067);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Private_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668068);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Private_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668069);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithActionInternal_Private_Int32_ControllerType_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668070);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithActionInternal_Private_Int32_ControllerType_Int32_String_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668071);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstElementMapWithElementTargetInternal_Private_ActionElementMap_IControllerElementTarget_Boolean_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668072);
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ElementMapsWithElementTargetInternal_Private_IEnumerable_1_ActionElementMap_IControllerElementTarget_Boolean_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668073);
+					// This is the last binding in the run. 100668074 is 0x060012AA, row 4778, and
+					// 4778 − 4442 + 1 = 337, which matches the count of method tokens assigned in
+					// this constructor with no gaps between them. The three element-target
+					// internals take an IControllerElementTarget, a Boolean, an Int32 and a
+					// Boolean, and the list form adds a List and a final Boolean.
+					Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetElementMapsWithElementTargetInternal_Private_Int32_IControllerElementTarget_Boolean_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, 100668074);
+					NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_EzquJbHEydffWdoNsmXAduNipKns_CyLIHYrgPsXJSPGIXMMCKhWGZnNj_CivyAOWvRKPsTDBqoIBdmQrvjYZC_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, ".ctor", "Void", "Player", "ControllerHelper", "EzquJbHEydffWdoNsmXAduNipKns", "CyLIHYrgPsXJSPGIXMMCKhWGZnNj", "CivyAOWvRKPsTDBqoIBdmQrvjYZC");
+					NativeMethodInfoPtr_ttghiiYhzQJsKQlriYxNlfzotrMq_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "ttghiiYhzQJsKQlriYxNlfzotrMq", "Void", "Controller", "String", "String");
+					NativeMethodInfoPtr_ZVdbOahhsDMgYpgqTQiwKdhUPlmKA_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "ZVdbOahhsDMgYpgqTQiwKdhUPlmKA", "Void", "Controller", "String", "String");
+					NativeMethodInfoPtr_hyOzgkpvDPMWdfxAchEFtFeKeBeC_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "hyOzgkpvDPMWdfxAchEFtFeKeBeC", "Void", "Controller", "String", "String");
+					NativeMethodInfoPtr_oCxalWVCMusGYSHIBFSmIJXwqpajA_Private_vUluXsRssqqTHGOorDrBIndPAadW_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "oCxalWVCMusGYSHIBFSmIJXwqpajA", "vUluXsRssqqTHGOorDrBIndPAadW");
+				}
+			}
+		}
+	}
+}
