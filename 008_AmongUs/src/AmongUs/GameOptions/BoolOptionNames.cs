@@ -19,6 +19,6 @@ public enum BoolOptionNames
     Roles = 11,
     ShapeshifterLeaveSkin = 1000,
     ImpostorsCanSeeProtect = 1100,
-    NoisemakerImpostorAlert = 1300,
+    NoisemakerImpostorAlert = 1600,
     Invalid = 0,
 }
