@@ -107,6 +107,10 @@ public sealed unsafe class DeviceTests
         joystick.InvokeNativePointerHandler1(drag);
         Assert.Equal(new[] { new Vector2(25, 0), new Vector2(0, -50) }, positions);
         Assert.Equal(new[] { new Vector2(0.5f, 0), new Vector2(0, -1) }, values);
+
+        // The joystick's own stick-position event reads back as the class its native field holds.
+        *Field<TouchJoystick, IntPtr>(joystick, "_onStickPositionChanged") = New<TouchJoystick.StickPositionChangedEventHandler>().Pointer;
+        Assert.IsType<TouchJoystick.StickPositionChangedEventHandler>(joystick._onStickPositionChanged);
     }
 
     [Fact]

@@ -86,13 +86,13 @@ public sealed partial class TouchJoystick : TouchInteractable
 		}
 	}
 
-	public unsafe TouchJoystick.ValueChangedEventHandler _onStickPositionChanged
+	public unsafe TouchJoystick.StickPositionChangedEventHandler _onStickPositionChanged
 	{
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__onStickPositionChanged);
 			IntPtr handle = *(IntPtr*)fieldAddress;
-			return handle == IntPtr.Zero ? null : Il2CppObjectPool.Get<TouchJoystick.ValueChangedEventHandler>(handle);
+			return handle == IntPtr.Zero ? null : Il2CppObjectPool.Get<TouchJoystick.StickPositionChangedEventHandler>(handle);
 		}
 		set
 		{
