@@ -64,7 +64,7 @@ namespace Rewired
             private static readonly IntPtr NativeMethodInfoPtr_set_holdDurationToMapKeyboardModifierKeyAsPrimary_Public_set_Void_Single_0;
             private static readonly IntPtr NativeMethodInfoPtr_get_isElementAllowedCallback_Public_get_Predicate_1_ControllerPollingInfo_0;
             private static readonly IntPtr NativeMethodInfoPtr_set_isElementAllowedCallback_Public_set_Void_Predicate_1_ControllerPollingInfo_0;
-            private static readonly IntPtr NativeClassPtr;
+            private static readonly IntPtr NativeMethodInfoPtr_GetDelegate_Public_T_String_0;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_Options_0;
             private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_Options_0;
@@ -141,7 +141,7 @@ namespace Rewired
                 NativeMethodInfoPtr_set_holdDurationToMapKeyboardModifierKeyAsPrimary_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667142);
                 NativeMethodInfoPtr_get_isElementAllowedCallback_Public_get_Predicate_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667143);
                 NativeMethodInfoPtr_set_isElementAllowedCallback_Public_set_Void_Predicate_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667144);
-                NativeClassPtr = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667145);
+                NativeMethodInfoPtr_GetDelegate_Public_T_String_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667145);
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667146);
                 NativeMethodInfoPtr__ctor_Private_Void_Options_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667147);
                 NativeMethodInfoPtr_Clone_Public_Options_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667148);

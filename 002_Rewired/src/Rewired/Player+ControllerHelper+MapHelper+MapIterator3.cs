@@ -257,9 +257,9 @@ public sealed partial class Player : Il2CppSystem.Object
 
 				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
-				private static readonly IntPtr ResetMethodPtr;
+				private static readonly IntPtr currentGetterPtr;
 
-				private static readonly IntPtr DisposeMethodPtr;
+				private static readonly IntPtr getEnumeratorPtr;
 
 				/// <summary>
 				/// Each read is a native call, not a cached field, so it reflects the iterator's
@@ -270,7 +270,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr exc = IntPtr.Zero;
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ResetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(currentGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 						// Native exceptions are captured in exc and rethrown here before the
 						// result pointer is used. Any error therefore surfaces as a managed
 						// exception rather than a bad pointer read.
@@ -284,7 +284,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerator<T0> System_Collections_Generic_IEnumerable_T__GetEnumerator()
 				{
 					IntPtr exc = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DisposeMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getEnumeratorPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// A zero result maps to null; otherwise the pooled wrapper for that native
 					// enumerator is returned.

@@ -47,10 +47,10 @@ public sealed partial class Player
 					// must match the loaded game assembly exactly.
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapIterator<T0>>.NativeClassPtr, 100668190);
 					NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapIterator<T0>>.NativeClassPtr, 100668192);
-					// Reset and Dispose handles are stored separately from the named method
-					// pointers; nothing in this file calls them.
-					Player.ControllerHelper.MapHelper.ControllerMapIterator<T0>.ResetMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ControllerMapIterator<T0>>.NativeClassPtr, 100668193);
-					Player.ControllerHelper.MapHelper.ControllerMapIterator<T0>.DisposeMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ControllerMapIterator<T0>>.NativeClassPtr, 100668196);
+					// The typed Current getter and GetEnumerator, three and six tokens after the
+					// constructor as in MapListAccessor; the wrappers beside the fields call them.
+					Player.ControllerHelper.MapHelper.ControllerMapIterator<T0>.currentGetterPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ControllerMapIterator<T0>>.NativeClassPtr, 100668193);
+					Player.ControllerHelper.MapHelper.ControllerMapIterator<T0>.getEnumeratorPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ControllerMapIterator<T0>>.NativeClassPtr, 100668196);
 				}
 
 				/// <summary>
